@@ -14,7 +14,7 @@ namespace On.OTAPI;
 /// NetMessage, NPC, Main, Tile, Item and the rest would also shadow the Terraria types of the same
 /// names.
 /// </summary>
-public static class Hooks
+public static partial class Hooks
 {
     /// <summary>
     /// Each hook point comes as two delegate types and one event. orig_ has the target's exact
@@ -534,7 +534,7 @@ public static class Hooks
     /// Tile creation: a static factory hook plus hooks on every member of the CreateHandler
     /// delegate type.
     /// </summary>
-    public static class Tile
+    public static partial class Tile
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.ITile orig_InvokeCreate();
@@ -554,7 +554,7 @@ public static class Hooks
         /// and EndInvoke are the members every delegate type carries, and each gets its own hook
         /// below.
         /// </summary>
-        public static class CreateHandler
+        public static partial class CreateHandler
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Terraria.ITile orig_Invoke(global::OTAPI.Hooks.Tile.CreateHandler self, global::Terraria.ITile existing);
@@ -583,10 +583,6 @@ public static class Hooks
                 add => HookEndpointManager.Add<hook_ctor>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
                 remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(object), typeof(nint)], null), value);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::OTAPI.Hooks.Tile.CreateHandler self, global::Terraria.ITile existing, AsyncCallback callback, object @object);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::OTAPI.Hooks.Tile.CreateHandler self, global::Terraria.ITile existing, AsyncCallback callback, object @object);
             /// <summary>
             /// The trailing object is the caller's async state. The @ prefix lets the keyword serve
             /// as a parameter name.
@@ -596,10 +592,6 @@ public static class Hooks
                 add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.ITile), typeof(AsyncCallback), typeof(object)], null), value);
                 remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.ITile), typeof(AsyncCallback), typeof(object)], null), value);
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Terraria.ITile orig_EndInvoke(global::OTAPI.Hooks.Tile.CreateHandler self, System.IAsyncResult result);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Terraria.ITile hook_EndInvoke(orig_EndInvoke orig, global::OTAPI.Hooks.Tile.CreateHandler self, System.IAsyncResult result);
             /// <summary>
             /// Takes the IAsyncResult from BeginInvoke and returns the ITile result.
             /// </summary>
@@ -644,9 +636,9 @@ public static class Hooks
             remove => HookEndpointManager.Remove<hook_InvokeGetData>(typeof(global::OTAPI.Hooks.MessageBuffer).GetMethod("InvokeGetData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.MessageBuffer), typeof(byte).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int)], null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InvokeClientUUIDReceived(global::Terraria.MessageBuffer instance, System.IO.BinaryReader reader, int start, int length, ref int messageType);
+        public delegate void orig_InvokeClientUUIDReceived(global::Terraria.MessageBuffer instance, global::System.IO.BinaryReader reader, int start, int length, ref int messageType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InvokeClientUUIDReceived(orig_InvokeClientUUIDReceived orig, global::Terraria.MessageBuffer instance, System.IO.BinaryReader reader, int start, int length, ref int messageType);
+        public delegate void hook_InvokeClientUUIDReceived(orig_InvokeClientUUIDReceived orig, global::Terraria.MessageBuffer instance, global::System.IO.BinaryReader reader, int start, int length, ref int messageType);
         /// <summary>
         /// Only messageType is by ref. reader is a shared object, so reading from it before calling
         /// orig moves the stream position that orig then starts from.
