@@ -11,7 +11,7 @@ namespace On.ReLogic.Content
     /// Hooking CanReadExtension changes only the answer to callers that ask. Hooking RegisterReader
     /// changes what actually gets stored.
     /// </summary>
-    public static class AssetReaderCollection
+    public static partial class AssetReaderCollection
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanReadExtension(orig_CanReadExtension orig, global::ReLogic.Content.AssetReaderCollection self, string extension);

@@ -25,14 +25,8 @@ using IL;
 /// Each event wraps one member of the game's AssetReaderCollection. Adding a handler installs a
 /// detour on that member, and removing the handler takes the detour off again.
 /// </summary>
-public static class AssetReaderCollection
+public static partial class AssetReaderCollection
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::ReLogic.Content.AssetReaderCollection self);
-    /// <summary>
-    /// A hook receives orig, which is the next handler or the original body. If the hook never
-    /// calls orig, the constructor body does not run for that instance.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Content.AssetReaderCollection self);
     public static event hook_ctor ctor
     {
         add
@@ -48,12 +42,6 @@ public static class AssetReaderCollection
             HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Content.AssetReaderCollection).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_CanReadExtension(global::ReLogic.Content.AssetReaderCollection self, string @extension);
-    /// <summary>
-    /// A hook that returns without calling orig replaces the game's answer for that extension.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_CanReadExtension(orig_CanReadExtension orig, global::ReLogic.Content.AssetReaderCollection self, string @extension);
     public static event hook_CanReadExtension CanReadExtension
     {
         add
@@ -67,9 +55,6 @@ public static class AssetReaderCollection
             HookEndpointManager.Remove<hook_CanReadExtension>(typeof(global::ReLogic.Content.AssetReaderCollection).GetMethod("CanReadExtension", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(string) }, null), value);
         }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RegisterReader(global::ReLogic.Content.AssetReaderCollection self, global::ReLogic.Content.Readers.IAssetReader reader, string[] extensions);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_RegisterReader(orig_RegisterReader orig, global::ReLogic.Content.AssetReaderCollection self, global::ReLogic.Content.Readers.IAssetReader reader, string[] extensions);
     public static event hook_RegisterReader RegisterReader
     {
         add
