@@ -4,9 +4,9 @@ namespace On.ReLogic.Content.Readers
     /// Delegate pairs for the compiled content reader. The nested class mirrors the nested content
     /// manager type, so its hooks live one level deeper.
     /// </summary>
-    public static class XnbReader
+    public static partial class XnbReader
     {
-        public static class InternalContentManager
+        public static partial class InternalContentManager
         {
             /// <summary>
             /// Whatever stream a hook returns is the stream the manager reads, so a replacement

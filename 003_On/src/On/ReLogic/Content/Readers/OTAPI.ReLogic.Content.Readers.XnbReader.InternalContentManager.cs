@@ -14,19 +14,10 @@ namespace On.ReLogic.Content.Readers
 	/// unqualified XnbReader binds to this hook class, and ReLogic binds to On.ReLogic, so the real
 	/// types are named through global::.
 	/// </summary>
-	public static class XnbReader
+	public static partial class XnbReader
 	{
-		public static class InternalContentManager
+		public static partial class InternalContentManager
 		{
-			/// <summary>
-			/// These delegates are hidden from IntelliSense but stay public because the events
-			/// below are typed by them. orig runs the original constructor body, so a hook that
-			/// never calls it skips that body.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, IServiceProvider serviceProvider);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, IServiceProvider serviceProvider);
 
 			/// <summary>
 			/// A handler gets orig, the instance and the original argument, in that order. It must
@@ -41,10 +32,6 @@ namespace On.ReLogic.Content.Readers
 				// member it was added to.
 				remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetStream(global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, Stream stream);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_SetStream(orig_SetStream orig, global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, Stream stream);
 
 			/// <summary>
 			/// The hook sees the stream argument first and may pass a different stream on to orig.
@@ -54,10 +41,6 @@ namespace On.ReLogic.Content.Readers
 				add => HookEndpointManager.Add<hook_SetStream>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
 				remove => HookEndpointManager.Remove<hook_SetStream>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader.InternalContentManager).GetMethod("SetStream", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IO.Stream)}, null), (Delegate)value);
 			}
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate Stream orig_OpenStream(global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, string assetName);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate Stream hook_OpenStream(orig_OpenStream orig, global::ReLogic.Content.Readers.XnbReader.InternalContentManager self, string assetName);
 
 			/// <summary>
 			/// The hook's return value is what the caller of OpenStream receives. A hook that
@@ -70,11 +53,6 @@ namespace On.ReLogic.Content.Readers
 			}
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::ReLogic.Content.Readers.XnbReader self, IServiceProvider services);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Content.Readers.XnbReader self, IServiceProvider services);
-
 		/// <summary>
 		/// This targets XnbReader's own constructor, not the nested InternalContentManager's, even
 		/// though both take a single IServiceProvider.
@@ -84,10 +62,6 @@ namespace On.ReLogic.Content.Readers
 			add => HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 			remove => HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IServiceProvider)}, null), (Delegate)value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose_bool(global::ReLogic.Content.Readers.XnbReader self, System.Boolean disposing);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose_bool(orig_Dispose_bool orig, global::ReLogic.Content.Readers.XnbReader self, System.Boolean disposing);
 
 		/// <summary>
 		/// disposing reaches the original only through orig, so a hook can change or suppress it.
@@ -99,10 +73,6 @@ namespace On.ReLogic.Content.Readers
 			add => HookEndpointManager.Add<hook_Dispose_bool>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
 			remove => HookEndpointManager.Remove<hook_Dispose_bool>((MethodBase)typeof(global::ReLogic.Content.Readers.XnbReader).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Boolean)}, null), (Delegate)value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose(global::ReLogic.Content.Readers.XnbReader self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::ReLogic.Content.Readers.XnbReader self);
 
 		public static event hook_Dispose Dispose
 		{
