@@ -5,7 +5,7 @@ namespace On.ReLogic.Content.Sources
     /// Delegate pairs for the framework content source. It also exposes one static method, whose
     /// hook has no instance argument.
     /// </summary>
-    public static class XnaContentSource
+    public static partial class XnaContentSource
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ClearRejections(orig_ClearRejections orig, global::ReLogic.Content.Sources.XnaContentSource self);
         /// <summary>

@@ -5,7 +5,7 @@ namespace On.ReLogic.Content.Sources
     /// Delegate pairs for the zip archive content source. It has three constructor overloads, told
     /// apart by their parameter-type suffixes, and two static path helpers.
     /// </summary>
-    public static class ZipContentSource
+    public static partial class ZipContentSource
     {
         /// <summary>
         /// The bool decides for each archive entry whether it is kept. Returning false without orig
@@ -62,11 +62,6 @@ namespace On.ReLogic.Content.Sources
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_ZipPathContainsInvalidCharacters(orig_ZipPathContainsInvalidCharacters orig, string path);
         /// <summary>
-        /// This overload receives an archive that is already opened. The hook can swap it or
-        /// contentDir before forwarding.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_ZipFile_string(orig_ctor_ZipFile_string orig, global::ReLogic.Content.Sources.ZipContentSource self, Ionic.Zip.ZipFile zip, string contentDir);
-        /// <summary>
         /// This overload takes only a path. The hook sees it before the original opens anything.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor_string(orig_ctor_string orig, global::ReLogic.Content.Sources.ZipContentSource self, string path);
@@ -88,7 +83,6 @@ namespace On.ReLogic.Content.Sources
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_RejectAsset(global::ReLogic.Content.Sources.ZipContentSource self, string assetName, global::ReLogic.Content.IRejectionReason reason);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_TryGetRejections(global::ReLogic.Content.Sources.ZipContentSource self, global::System.Collections.Generic.List<string> rejectionReasons);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_ZipPathContainsInvalidCharacters(string path);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_ZipFile_string(global::ReLogic.Content.Sources.ZipContentSource self, Ionic.Zip.ZipFile zip, string contentDir);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_string(global::ReLogic.Content.Sources.ZipContentSource self, string path);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor_string_string(global::ReLogic.Content.Sources.ZipContentSource self, string path, string contentDir);
     }

@@ -11,7 +11,7 @@ namespace On.ReLogic.Content.Sources
     /// Each event resolves its target member through reflection on every add and remove, with
     /// nothing cached. Subscribing and unsubscribing each repeat the lookup.
     /// </summary>
-    public static class ZipContentSource
+    public static partial class ZipContentSource
     {
         /// <summary>
         /// There is one event per constructor overload, named after its parameter types, so
@@ -248,96 +248,11 @@ namespace On.ReLogic.Content.Sources
                 HookEndpointManager.Remove<hook_RefreshEntryFilter>(typeof(global::ReLogic.Content.Sources.ZipContentSource).GetMethod("<Refresh>b__16_0", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Ionic.Zip.ZipEntry) }, null)!, value);
             }
         }
-        /// <summary>
-        /// Each orig delegate mirrors the target member's signature, with the instance passed first
-        /// as self for instance members. A mismatch in any parameter or return type breaks the
-        /// binding to the target.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(global::ReLogic.Content.Sources.ZipContentSource self, string path);
-        /// <summary>
-        /// A hook receives orig as its first argument. The original constructor body runs only if
-        /// the hook invokes orig, so a hook that never calls it leaves that work undone.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(orig_ctor_string orig, global::ReLogic.Content.Sources.ZipContentSource self, string path);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_string(global::ReLogic.Content.Sources.ZipContentSource self, string path, string contentDir);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_string(orig_ctor_string_string orig, global::ReLogic.Content.Sources.ZipContentSource self, string path, string contentDir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_ZipFile_string(global::ReLogic.Content.Sources.ZipContentSource self, global::Ionic.Zip.ZipFile zip, string contentDir);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor_ZipFile_string(orig_ctor_ZipFile_string orig, global::ReLogic.Content.Sources.ZipContentSource self, global::Ionic.Zip.ZipFile zip, string contentDir);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasAsset(global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasAsset(orig_HasAsset orig, global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<string> orig_GetAllAssetsStartingWith(global::ReLogic.Content.Sources.ZipContentSource self, string assetNameStart);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<string> hook_GetAllAssetsStartingWith(orig_GetAllAssetsStartingWith orig, global::ReLogic.Content.Sources.ZipContentSource self, string assetNameStart);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetExtension(global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetExtension(orig_GetExtension orig, global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Stream orig_OpenStream(global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Stream hook_OpenStream(orig_OpenStream orig, global::ReLogic.Content.Sources.ZipContentSource self, string assetName);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Refresh(global::ReLogic.Content.Sources.ZipContentSource self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Refresh(orig_Refresh orig, global::ReLogic.Content.Sources.ZipContentSource self);
-
-        /// <summary>
-        /// This has no self parameter because the target is static.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ZipPathContainsInvalidCharacters(string path);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ZipPathContainsInvalidCharacters(orig_ZipPathContainsInvalidCharacters orig, string path);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_CleanZipPath(string path);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_CleanZipPath(orig_CleanZipPath orig, string path);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose_bool(global::ReLogic.Content.Sources.ZipContentSource self, bool disposing);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose_bool(orig_Dispose_bool orig, global::ReLogic.Content.Sources.ZipContentSource self, bool disposing);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::ReLogic.Content.Sources.ZipContentSource self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::ReLogic.Content.Sources.ZipContentSource self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RejectAsset(global::ReLogic.Content.Sources.ZipContentSource self, string assetName, global::ReLogic.Content.IRejectionReason reason);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RejectAsset(orig_RejectAsset orig, global::ReLogic.Content.Sources.ZipContentSource self, string assetName, global::ReLogic.Content.IRejectionReason reason);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearRejections(global::ReLogic.Content.Sources.ZipContentSource self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearRejections(orig_ClearRejections orig, global::ReLogic.Content.Sources.ZipContentSource self);
-
-        /// <summary>
-        /// List&lt;String&gt; and List&lt;string&gt; name the same type, so this matches the
-        /// List&lt;string&gt; used in the lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetRejections(global::ReLogic.Content.Sources.ZipContentSource self, List<String> rejectionReasons);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetRejections(orig_TryGetRejections orig, global::ReLogic.Content.Sources.ZipContentSource self, List<String> rejectionReasons);
 
         /// <summary>
         /// The filter takes the source as self and the ZipEntry being checked, and returns bool.
