@@ -10,7 +10,7 @@ namespace On.ReLogic.Graphics
 	/// <summary>
 	///     Manually ported extension class to allow wrapping.
 	/// </summary>
-	public static class FontPage
+	public static partial class FontPage
 	{
 		/// <summary>
 		/// Glyphs, padding, characters and kerning are separate lists passed to one constructor. A

@@ -1,15 +1,15 @@
 namespace On.ReLogic.Graphics;
 
 using System;
-using System.CodeDom.Compiler;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Globalization;
-using System.Reflection;
+using global::System.CodeDom.Compiler;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.Globalization;
+using global::System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.RuntimeDetour;
-using MonoMod.Utils;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.Utils;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// There is one event per hooked member of the font type. Each hook_X receives orig_X first, then
@@ -17,7 +17,7 @@ using MonoMod.RuntimeDetour.HookGen;
 /// skips the routine, and the hook's return value becomes the result. Every add and remove repeats
 /// the reflection lookup.
 /// </summary>
-public static class DynamicSpriteFont {
+public static partial class DynamicSpriteFont {
 	public static event hook_ctor ctor {
 		// Public|NonPublic|Instance finds the constructor whatever its access, and leaves out any
 		// static constructor. The types must be given exactly and in order: float, int, char.
@@ -197,14 +197,6 @@ public static class DynamicSpriteFont {
 		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::ReLogic.Graphics.DynamicSpriteFont.DrawCharacter self, global::System.IAsyncResult result);
 	}
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_AreCharactersSupported(global::ReLogic.Graphics.DynamicSpriteFont self, IEnumerable<char> characters);
-	/// <summary>
-	/// The hook and orig receive the same IEnumerable&lt;char&gt;. If the hook enumerates it before
-	/// calling orig, a source that can be read only once reaches orig already consumed.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_AreCharactersSupported(orig_AreCharactersSupported orig, global::ReLogic.Graphics.DynamicSpriteFont self, IEnumerable<char> characters);
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate string orig_CreateCroppedText(global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth);
 	/// <summary>
 	/// The string returned here is what the caller receives as the cropped text. Calling orig is
@@ -212,26 +204,6 @@ public static class DynamicSpriteFont {
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate string hook_CreateCroppedText(orig_CreateCroppedText orig, global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string orig_CreateWrappedText_string_float_CultureInfo(global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth, CultureInfo culture);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string hook_CreateWrappedText_string_float_CultureInfo(orig_CreateWrappedText_string_float_CultureInfo orig, global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth, CultureInfo culture);
-	/// <summary>
-	/// Both middle arguments are float, so passing firstLineOffset where maxWidth belongs still
-	/// compiles.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string orig_CreateWrappedText_string_float_float_CultureInfo(global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth, float firstLineOffset, CultureInfo culture);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string hook_CreateWrappedText_string_float_float_CultureInfo(orig_CreateWrappedText_string_float_float_CultureInfo orig, global::ReLogic.Graphics.DynamicSpriteFont self, string text, float maxWidth, float firstLineOffset, CultureInfo culture);
-	/// <summary>
-	/// The order is scale, then maxWidth, then firstLineOffset. All three are float, so the
-	/// compiler will not catch a hook that passes them to orig in a different order.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string orig_CreateWrappedText_string_float_float_float_CultureInfo(global::ReLogic.Graphics.DynamicSpriteFont self, string text, float scale, float maxWidth, float firstLineOffset, CultureInfo culture);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate string hook_CreateWrappedText_string_float_float_float_CultureInfo(orig_CreateWrappedText_string_float_float_float_CultureInfo orig, global::ReLogic.Graphics.DynamicSpriteFont self, string text, float scale, float maxWidth, float firstLineOffset, CultureInfo culture);
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_DrawCustomFast(global::ReLogic.Graphics.DynamicSpriteFont self, global::ReLogic.Graphics.DynamicSpriteFont.DrawCharacter draw, string text, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Vector2 scale);
 	/// <summary>
