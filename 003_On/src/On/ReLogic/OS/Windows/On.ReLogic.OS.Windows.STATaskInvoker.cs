@@ -11,19 +11,11 @@ namespace On.ReLogic.OS.Windows
     /// On-style hooks for the game's single-threaded-apartment task runner, covering its
     /// construction, invoking, thread start, shutdown and disposal.
     /// </summary>
-    public static class STATaskInvoker
+    public static partial class STATaskInvoker
     {
         // vanilla delegates
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::ReLogic.OS.Windows.STATaskInvoker self);
-        /// <summary>
-        /// There is no self parameter because Invoke is looked up as a static method, so neither
-        /// orig nor the hook carries an instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(System.Action action);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InvokeAndWait(global::ReLogic.OS.Windows.STATaskInvoker self, System.Action action);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_TaskThreadStart(global::ReLogic.OS.Windows.STATaskInvoker self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -38,14 +30,6 @@ namespace On.ReLogic.OS.Windows
         // the actual hook delegate
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.Windows.STATaskInvoker self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, System.Action action);
-        /// <summary>
-        /// InvokeAndWait and Invoke both take one Action. They are told apart by name and by
-        /// Instance versus Static, and only this one passes self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InvokeAndWait(orig_InvokeAndWait orig, global::ReLogic.OS.Windows.STATaskInvoker self, System.Action action);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_TaskThreadStart(orig_TaskThreadStart orig, global::ReLogic.OS.Windows.STATaskInvoker self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -7,11 +7,6 @@ namespace On.ReLogic.OS.Windows;
 public static partial class STATaskInvoker
 {
 /// <summary>
-/// Hooks construction; self is allocated but not yet initialised.
-/// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.Windows.STATaskInvoker self);
-/// <summary>
 /// A separate method of this class, hooked with the same signature as the constructor.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -21,10 +16,5 @@ public delegate void hook_Unnamed(orig_Unnamed orig, global::ReLogic.OS.Windows.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public delegate void orig_Unnamed(global::ReLogic.OS.Windows.STATaskInvoker self);
-/// <summary>
-/// Skipping this leaves self without constructor initialisation.
-/// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::ReLogic.OS.Windows.STATaskInvoker self);
 }
 #pragma warning restore CS1591, IDE0060, IDE0079, IDE1008

@@ -8,14 +8,7 @@ using MonoMod.Cil;
 
 namespace On.ReLogic.OS.Windows {
     /// <summary>Contains callbacks for on Clipboard.</summary>
-    public static class Clipboard {
-        /// <summary>
-        /// The string a hook returns is what callers get in place of the original result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetClipboard(global::ReLogic.OS.Windows.Clipboard self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetClipboard(orig_GetClipboard orig, global::ReLogic.OS.Windows.Clipboard self);
+    public static partial class Clipboard {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_GetClipboard GetClipboard {
             // Every target in this class is resolved by name plus parameter types. If the game
@@ -32,14 +25,6 @@ namespace On.ReLogic.OS.Windows {
                     null),
                 value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetClipboard(global::ReLogic.OS.Windows.Clipboard self, string text);
-        /// <summary>
-        /// text reaches the original only as the value the hook passes to orig. A hook can
-        /// therefore rewrite or replace it before it is stored.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetClipboard(orig_SetClipboard orig, global::ReLogic.OS.Windows.Clipboard self, string text);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_SetClipboard SetClipboard {
             remove => HookEndpointManager.Remove<hook_SetClipboard>(
@@ -58,10 +43,6 @@ namespace On.ReLogic.OS.Windows {
                     null),
                 value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_TryToGetClipboardText(global::ReLogic.OS.Windows.Clipboard self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_TryToGetClipboardText(orig_TryToGetClipboardText orig, global::ReLogic.OS.Windows.Clipboard self);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_TryToGetClipboardText TryToGetClipboardText {
             // Detaching needs the same delegate instance that was attached. A new lambda with the
@@ -78,14 +59,6 @@ namespace On.ReLogic.OS.Windows {
                     null),
                 value);
         }
-        /// <summary>
-        /// InvokeInStaThread and GetApartmentStateSafely are static methods, so their orig and hook
-        /// delegates take no self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InvokeInStaThread(global::System.Action callback);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InvokeInStaThread(orig_InvokeInStaThread orig, global::System.Action callback);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_InvokeInStaThread InvokeInStaThread {
             // The flags use Static rather than Instance. With Instance, this lookup would not find
@@ -106,13 +79,6 @@ namespace On.ReLogic.OS.Windows {
                     null),
                 value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.ApartmentState orig_GetApartmentStateSafely();
-        /// <summary>
-        /// The ApartmentState a hook returns replaces the original result for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Threading.ApartmentState hook_GetApartmentStateSafely(orig_GetApartmentStateSafely orig);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_GetApartmentStateSafely GetApartmentStateSafely {
             remove => HookEndpointManager.Remove<hook_GetApartmentStateSafely>(
@@ -127,13 +93,6 @@ namespace On.ReLogic.OS.Windows {
                     null),
                 value);
         }
-        /// <summary>
-        /// The constructor takes no arguments, so a hook sees only orig and self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.OS.Windows.Clipboard self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.Windows.Clipboard self);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_ctor ctor {
             // Type.EmptyTypes together with Instance selects only the parameterless instance

@@ -11,7 +11,7 @@ namespace On.ReLogic.OS.Windows
 	/// The hook receives an orig_ delegate for the original code, plus the instance and the
 	/// arguments, and it decides whether and when to call orig.
 	/// </summary>
-	public static class WindowService
+	public static partial class WindowService
 	{
 		/// <summary>
 		/// GetScaling takes no parameters, so the lookup passes an empty Type[]. The float the hook
@@ -169,10 +169,6 @@ namespace On.ReLogic.OS.Windows
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetBounds(On.ReLogic.OS.Windows.WindowService.orig_GetBounds orig, global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float orig_GetScaling(global::ReLogic.OS.Windows.WindowService self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_GetScaling(On.ReLogic.OS.Windows.WindowService.orig_GetScaling orig, global::ReLogic.OS.Windows.WindowService self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_IsSizeable(global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_IsSizeable(On.ReLogic.OS.Windows.WindowService.orig_IsSizeable orig, global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window);
@@ -180,10 +176,6 @@ namespace On.ReLogic.OS.Windows
 		public delegate void orig_SetPosition(global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window, int x, int y);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_SetPosition(On.ReLogic.OS.Windows.WindowService.orig_SetPosition orig, global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window, int x, int y);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SetQuickEditEnabled(global::ReLogic.OS.Windows.WindowService self, bool enabled);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetQuickEditEnabled(On.ReLogic.OS.Windows.WindowService.orig_SetQuickEditEnabled orig, global::ReLogic.OS.Windows.WindowService self, bool enabled);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_SetUnicodeTitle(global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window, string title);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -196,13 +188,5 @@ namespace On.ReLogic.OS.Windows
 		public delegate void orig_StopFlashingIcon(global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_StopFlashingIcon(On.ReLogic.OS.Windows.WindowService.orig_StopFlashingIcon orig, global::ReLogic.OS.Windows.WindowService self, global::Microsoft.Xna.Framework.GameWindow window);
-		/// <summary>
-		/// orig_ctor takes only self and returns void. The object already exists when a constructor
-		/// hook runs, so the hook cannot substitute a different instance.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::ReLogic.OS.Windows.WindowService self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(On.ReLogic.OS.Windows.WindowService.orig_ctor orig, global::ReLogic.OS.Windows.WindowService self);
 	}
 }
