@@ -6,7 +6,7 @@ namespace On.ReLogic.Peripherals.RGB
 	/// TryGettingRequest returns a Newtonsoft JObject, and a hook may return its own object in
 	/// place of the result from orig.
 	/// </summary>
-	public static class ARgbGameValueTracker
+	public static partial class ARgbGameValueTracker
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate JObject orig_TryGettingRequest(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker self);

@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace On.ReLogic.Peripherals.RGB
 {
 	/// <summary>Hooks for <see cref="global::ReLogic.Peripherals.RGB.ChromaShader" />.</summary>
-	public static class ChromaShader
+	public static partial class ChromaShader
 	{
 		/// <summary>Hooks for a bound processor.</summary>
 		public static class BoundProcessor
@@ -46,40 +46,8 @@ namespace On.ReLogic.Peripherals.RGB
 			}
 		}
 		/// <summary>Hooks for a processor.</summary>
-		public static class Processor
+		public static partial class Processor
 		{
-			/// <summary>Represents the method that will run for an asynchronous call.</summary>
-			/// <param name="device">Represents an RGB device.</param>
-			/// <param name="fragment">Represents an RGB fragment consisting of a grid of cells.</param>
-			/// <param name="quality">The quality of the effect that was selected from the UI.</param>
-			/// <param name="time">The number of seconds since the effect began running.</param>
-			/// <param name="callback">The callback.</param>
-			/// <param name="object">The state object of the asynchronous call.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time, System.AsyncCallback callback, object @object);
-			/// <summary>
-			/// Invokes <see cref="orig_BeginInvoke"/> with the current hook chain.
-			/// </summary>
-			/// <param name="device">Represents an RGB device.</param>
-			/// <param name="fragment">Represents an RGB fragment consisting of a grid of cells.</param>
-			/// <param name="quality">The quality of the effect that was selected from the UI.</param>
-			/// <param name="time">The number of seconds since the effect began running.</param>
-			/// <param name="callback">The callback.</param>
-			/// <param name="object">The state object of the asynchronous call.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time, System.AsyncCallback callback, object @object);
-			/// <summary>
-			/// Invokes the method.
-			/// </summary>
-			/// <param name="result">The result.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, System.IAsyncResult result);
-			/// <summary>
-			/// Invokes <see cref="orig_EndInvoke"/> with the current hook chain.
-			/// </summary>
-			/// <param name="result">The result.</param>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, System.IAsyncResult result);
 			/// <summary>
 			/// Invokes the method.
 			/// </summary>
@@ -98,16 +66,6 @@ namespace On.ReLogic.Peripherals.RGB
 			/// <param name="time">The number of seconds since the effect began running.</param>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(orig_Invoke orig, global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-			/// <summary>
-			/// Invokes the method.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, object @object, System.IntPtr method);
-			/// <summary>
-			/// Invokes <see cref="orig_ctor"/> with the current hook chain.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.ChromaShader.Processor self, object @object, System.IntPtr method);
 			/// <summary>
 			/// Adds or removes a hook.
 			/// </summary>

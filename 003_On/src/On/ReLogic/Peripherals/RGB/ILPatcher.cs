@@ -59,8 +59,8 @@ namespace On.ReLogic.Peripherals.RGB
 }
 namespace IL.ReLogic.Peripherals.RGB
 {
-    using Vector3 = Microsoft.Xna.Framework.Vector3;
-    using Vector4 = Microsoft.Xna.Framework.Vector4;
+    using Vector3 = global::Microsoft.Xna.Framework.Vector3;
+    using Vector4 = global::Microsoft.Xna.Framework.Vector4;
 
     /// <summary>
     /// Shares its name with the On class but lives in a separate namespace. Handlers here rewrite
@@ -120,10 +120,10 @@ namespace On.ReLogic.Peripherals.RGB
         /// another library would not match the delegate the detour expects.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, Vector3 multiplier);
+        public delegate void orig_ctor_Vector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, global::ReLogic.Peripherals.RGB.Vector3 multiplier);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, Vector3 multiplier);
+        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, global::ReLogic.Peripherals.RGB.Vector3 multiplier);
 
         public static event hook_ctor_Vector3 ctor_Vector3
         {
@@ -151,10 +151,10 @@ namespace On.ReLogic.Peripherals.RGB
         /// handler returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply_refVector4(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector4 color);
+        public delegate void orig_Apply_refVector4(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector4 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply_refVector4(orig_Apply_refVector4 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector4 color);
+        public delegate void hook_Apply_refVector4(orig_Apply_refVector4 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector4 color);
 
         public static event hook_Apply_refVector4 Apply_refVector4
         {
@@ -179,10 +179,10 @@ namespace On.ReLogic.Peripherals.RGB
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply_refVector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector3 color);
+        public delegate void orig_Apply_refVector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector3 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply_refVector3(orig_Apply_refVector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector3 color);
+        public delegate void hook_Apply_refVector3(orig_Apply_refVector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector3 color);
 
         public static event hook_Apply_refVector3 Apply_refVector3
         {
@@ -207,8 +207,8 @@ namespace On.ReLogic.Peripherals.RGB
 }
 namespace IL.ReLogic.Peripherals.RGB
 {
-    using Vector3 = Microsoft.Xna.Framework.Vector3;
-    using Vector4 = Microsoft.Xna.Framework.Vector4;
+    using Vector3 = global::Microsoft.Xna.Framework.Vector3;
+    using Vector4 = global::Microsoft.Xna.Framework.Vector4;
 
     public static class DeviceColorProfile
     {
@@ -259,17 +259,8 @@ namespace On.ReLogic.Peripherals.RGB
     /// No Vector aliases are declared here because neither hooked member of this type takes an XNA
     /// vector.
     /// </summary>
-    public static class ARgbGameValueTracker
+    public static partial class ARgbGameValueTracker
     {
-        /// <summary>
-        /// The original returns a JObject, so every handler must return one too. Returning orig's
-        /// result unchanged keeps the game's behaviour.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Newtonsoft.Json.Linq.JObject orig_TryGettingRequest(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Newtonsoft.Json.Linq.JObject hook_TryGettingRequest(orig_TryGettingRequest orig, global::ReLogic.Peripherals.RGB.ARgbGameValueTracker self);
 
         /// <summary>
         /// Only one overload is hooked, so the event carries the bare method name with no parameter
@@ -291,12 +282,6 @@ namespace On.ReLogic.Peripherals.RGB
                     }, null), (Delegate) value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.ARgbGameValueTracker self);
 
         public static event hook_ctor ctor
         {
@@ -419,8 +404,8 @@ namespace IL.ReLogic.Peripherals.RGB
 }
 namespace IL.ReLogic.Text
 {
-    using CultureInfo = System.Globalization.CultureInfo;
-    using StringReader = System.IO.StringReader;
+    using CultureInfo = global::System.Globalization.CultureInfo;
+    using StringReader = global::System.IO.StringReader;
 
     /// <summary>
     /// The targets here are static, so lookups use BindingFlags.Static. With Instance they would

@@ -1,9 +1,9 @@
 namespace On.ReLogic.Peripherals.RGB
 {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Each event here stands for one method of the pipeline type with the same name. Subscribing
@@ -211,7 +211,7 @@ namespace IL.ReLogic.Peripherals.RGB
     using MonoMod.Cil;
     using MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// These events take IL manipulators for the same methods the On events cover. Each accessor

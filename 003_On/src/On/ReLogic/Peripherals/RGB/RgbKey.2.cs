@@ -4,7 +4,7 @@ namespace On.ReLogic.Peripherals.RGB {
     /// ReLogic.Peripherals.RGB.RgbKey. The member is looked up by reflection on every add and every
     /// remove, so a hook applies to all RgbKey instances, not to one object.
     /// </summary>
-    public static class RgbKey {
+    public static partial class RgbKey {
         public static event hook_ctor ctor {
             add {
                 // The lookup asks for both public and non-public instance members, so private
@@ -224,74 +224,38 @@ namespace On.ReLogic.Peripherals.RGB {
         /// original parameters in their original order. Calling orig runs the original member, or
         /// the next hook in the chain. Not calling it skips that behaviour for the call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig, global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FadeTo(orig_FadeTo orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color targetColor, float time);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBaseColor(orig_SetBaseColor orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetFlashing_Color_Color_float_float(orig_SetFlashing_Color_Color_float_float orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color baseColor, global::Microsoft.Xna.Framework.Color flashColor, float time, float flashesPerSecond);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetFlashing_Color_float_float(orig_SetFlashing_Color_float_float orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color flashColor, float time, float flashesPerSecond);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetIntegerRepresentation(orig_SetIntegerRepresentation orig, global::ReLogic.Peripherals.RGB.RgbKey self, int integerValue);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetSolid(orig_SetSolid orig, global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetSolid_Color(orig_SetSolid_Color orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetTargetColor(orig_SetTargetColor orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::ReLogic.Peripherals.RGB.RgbKey self, float timeElapsed);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateFadeEffect(orig_UpdateFadeEffect orig, global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateFlashingEffect(orig_UpdateFlashingEffect orig, global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateSolidEffect(orig_UpdateSolidEffect orig, global::ReLogic.Peripherals.RGB.RgbKey self);
-        /// <summary>
-        /// In a constructor hook, self is the instance already allocated. If orig is never called,
-        /// the constructor body does not run and its fields keep their default values.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Input.Keys key, string keyTriggerName);
         /// <summary>
         /// Each orig delegate has the signature of the original member, with the instance made
         /// explicit as the first parameter self. Pass the self received by the hook so the call
         /// acts on the same object.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Clear(global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FadeTo(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color targetColor, float time);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBaseColor(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetFlashing_Color_Color_float_float(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color baseColor, global::Microsoft.Xna.Framework.Color flashColor, float time, float flashesPerSecond);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetFlashing_Color_float_float(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color flashColor, float time, float flashesPerSecond);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetIntegerRepresentation(global::ReLogic.Peripherals.RGB.RgbKey self, int integerValue);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetSolid(global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetSolid_Color(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetTargetColor(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::ReLogic.Peripherals.RGB.RgbKey self, float timeElapsed);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateFadeEffect(global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateFlashingEffect(global::ReLogic.Peripherals.RGB.RgbKey self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateSolidEffect(global::ReLogic.Peripherals.RGB.RgbKey self);
-        /// <summary>
-        /// The constructor's orig has no return value. It initialises self in place, with key and
-        /// keyTriggerName passed through as given.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.RgbKey self, global::Microsoft.Xna.Framework.Input.Keys key, string keyTriggerName);
     }
 }
