@@ -5,7 +5,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// <summary>
     /// MonoMod patch for ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.
     /// </summary>
-    public static class RazerDeviceGroup {
+    public static partial class RazerDeviceGroup {
         #nullable disable
         /// <summary>
         /// The constructor takes a VendorColorProfile, not the per-device profile that the headset
@@ -65,16 +65,6 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Uninitialize>(
                 typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
-        /// <summary>
-        /// The hook's return value is the enumerator callers iterate over, so a hook can filter or
-        /// wrap the devices that orig yields. A hook that skips orig must return its own
-        /// enumerator.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.IEnumerator<global::ReLogic.Peripherals.RGB.RgbDevice> orig_GetEnumerator(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup self);
-        /// <summary>Hook on method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.GetEnumerator()" />.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.IEnumerator<global::ReLogic.Peripherals.RGB.RgbDevice> hook_GetEnumerator(orig_GetEnumerator orig, global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup self);
         /// <summary>Hook on method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.GetEnumerator()" />.</summary>
         public static event hook_GetEnumerator GetEnumerator {
             // The method is matched by name with no parameters. The delegate's

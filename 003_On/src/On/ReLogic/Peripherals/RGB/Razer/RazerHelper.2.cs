@@ -4,18 +4,8 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// <summary>
     /// MonoMod patch for ReLogic.Peripherals.RGB.Razer.RazerHelper.
     /// </summary>
-    public static class RazerHelper {
-        #nullable disable
-        /// <summary>
-        /// The orig delegate mirrors the static target exactly and has no instance parameter. A
-        /// hook calls it to run the original conversion, or skips it and supplies the result
-        /// itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4 color);
-        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_Vector4ToDeviceColor(orig_Vector4ToDeviceColor orig, Microsoft.Xna.Framework.Vector4 color);
+    public static partial class RazerHelper {
+#nullable disable
         /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4)" />.</summary>
         public static event hook_Vector4ToDeviceColor Vector4ToDeviceColor {
             // The lookup includes non-public members and requires exactly one Vector4 parameter.
@@ -27,16 +17,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Vector4ToDeviceColor>(
                 typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHelper).GetMethod("Vector4ToDeviceColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Microsoft.Xna.Framework.Vector4)}, null), value);
         }
-        #nullable disable
-        /// <summary>
-        /// This follows the same pattern for the Color overload. The returned uint is what the
-        /// caller receives, so a hook that skips orig must produce the whole packed value itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint orig_XnaColorToDeviceColor(Microsoft.Xna.Framework.Color color);
-        /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.XnaColorToDeviceColor(Microsoft.Xna.Framework.Color)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_XnaColorToDeviceColor(orig_XnaColorToDeviceColor orig, Microsoft.Xna.Framework.Color color);
+#nullable disable
         /// <summary>Hook on static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.XnaColorToDeviceColor(Microsoft.Xna.Framework.Color)" />.</summary>
         public static event hook_XnaColorToDeviceColor XnaColorToDeviceColor {
             // The single Color parameter in the lookup keeps this distinct from the Vector4

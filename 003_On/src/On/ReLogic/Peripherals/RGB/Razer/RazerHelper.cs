@@ -3,7 +3,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer
     /// <summary>
     /// Hook signatures for the static color conversion helpers, which take no self.
     /// </summary>
-    public static class RazerHelper
+    public static partial class RazerHelper
     {
         /// <summary>
         /// Both converters return a packed uint; a hook replacing one should keep output consistent

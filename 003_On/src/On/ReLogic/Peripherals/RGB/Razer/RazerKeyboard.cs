@@ -3,7 +3,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer
     /// <summary>
     /// Hook signatures for the Razer keyboard: Present, Render, constructor and static constructor.
     /// </summary>
-    public static class RazerKeyboard
+    public static partial class RazerKeyboard
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self);

@@ -3,7 +3,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer
     /// <summary>
     /// Hook signatures for the Razer keypad, same shape as the headset hooks.
     /// </summary>
-    public static class RazerKeypad
+    public static partial class RazerKeypad
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad self);

@@ -4,7 +4,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer
     /// Hook signatures for the Razer mousepad; besides the usual Present and constructor it exposes
     /// a static position list factory.
     /// </summary>
-    public static class RazerMousepad
+    public static partial class RazerMousepad
     {
         /// <summary>
         /// Static and argument-free; a hook may return its own Point array in place of the one orig

@@ -11,7 +11,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// Hook events for RazerKeyboard: the constructor, Render over a key sequence, and a
     /// parameterless Present. Delegate shapes for the static constructor appear below as well.
     /// </summary>
-    public static class RazerKeyboard {
+    public static partial class RazerKeyboard {
 
         public static event hook_ctor ctor {
             add {
@@ -45,41 +45,6 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// The static constructor's original takes no instance and no arguments.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Render(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self, IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey> keys);
-        
-		/// <summary>
-		/// The static constructor hook receives only orig, with no instance and no parameters to
-		/// pass along.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        /// <summary>
-        /// The handler can hand orig the incoming keys, a different sequence, or not call it at
-        /// all. Whatever it passes is what the original Render sees.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Render(orig_Render orig, global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self, IEnumerable<global::ReLogic.Peripherals.RGB.RgbKey> keys);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Present(orig_Present orig, global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard self);
 
     }
 }

@@ -11,7 +11,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// inside On.ReLogic a bare ReLogic would resolve to On.ReLogic. That is why every reference to
     /// the game type starts with global::.
     /// </summary>
-    public static class RazerKeypad {
+    public static partial class RazerKeypad {
 
         public static event hook_ctor ctor {
             add {
@@ -37,22 +37,6 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad self);
-        
-        /// <summary>
-        /// The handler receives the original as orig. The original constructor body runs only if
-        /// the handler invokes it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.Razer.RazerKeypad self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Present(orig_Present orig, global::ReLogic.Peripherals.RGB.Razer.RazerKeypad self);
 
     }
 }

@@ -11,7 +11,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// DeviceColorProfile and a parameterless Present. Names are written with global:: because this
     /// class and the On.ReLogic namespace hide the game's own names.
     /// </summary>
-    public static class RazerMouse {
+    public static partial class RazerMouse {
 
         public static event hook_ctor ctor {
             add {
@@ -35,26 +35,6 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMouse).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// The original constructor is shown as a delegate whose first parameter is the instance
-        /// under construction.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.Razer.RazerMouse self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerMouse self);
-        
-        /// <summary>
-        /// A handler that skips orig leaves the mouse object without whatever its constructor would
-        /// have set up.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.Razer.RazerMouse self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Present(orig_Present orig, global::ReLogic.Peripherals.RGB.Razer.RazerMouse self);
 
     }
 }

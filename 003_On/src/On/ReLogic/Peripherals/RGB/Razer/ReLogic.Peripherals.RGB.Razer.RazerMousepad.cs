@@ -12,7 +12,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
     /// CreatePositionList, which needs its own binding flags and delegate shapes. Point comes from
     /// the Microsoft.Xna.Framework import.
     /// </summary>
-    public static class RazerMousepad {
+    public static partial class RazerMousepad {
 
         public static event hook_ctor ctor {
             add {
@@ -49,32 +49,6 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        /// <summary>
-        /// The original has no self parameter because the method is static. It takes nothing and
-        /// returns a Point array.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Point[] orig_CreatePositionList();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Present(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad self);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.Razer.RazerMousepad self, global::ReLogic.Peripherals.RGB.DeviceColorProfile colorProfile);
-
-        /// <summary>
-        /// The handler's return value is what the caller receives in place of the original list. It
-        /// may call orig and adjust that array, or build its own.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Point[] hook_CreatePositionList(orig_CreatePositionList orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Present(orig_Present orig, global::ReLogic.Peripherals.RGB.Razer.RazerMousepad self);
 
     }
 }
