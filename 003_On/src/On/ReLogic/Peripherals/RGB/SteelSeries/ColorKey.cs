@@ -3,15 +3,8 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
     /// <summary>
     /// Hook signatures for the SteelSeries ColorKey, whose request is built with Newtonsoft.Json.
     /// </summary>
-    public static class ColorKey
+    public static partial class ColorKey
     {
-        /// <summary>
-        /// Returns a JObject; a hook may edit the object orig returns or supply its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Newtonsoft.Json.Linq.JObject orig_TryGettingRequest(global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Newtonsoft.Json.Linq.JObject hook_TryGettingRequest(ReLogic.Peripherals.RGB.SteelSeries.ColorKey.orig_TryGettingRequest orig, global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self);
         /// <summary>
         /// Receives both the color and a visibility flag, so a hook can override either before
         /// calling orig.

@@ -17,9 +17,9 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
 		/// Hidden from editor completion; these delegate types exist to give the hook event its
 		/// signature.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.SteelSeries.GameSenseSpecificInfo self);
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.SteelSeries.GameSenseSpecificInfo self);
 		public static event hook_ctor ctor
 		{

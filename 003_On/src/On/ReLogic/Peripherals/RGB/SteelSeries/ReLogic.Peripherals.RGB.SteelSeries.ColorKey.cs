@@ -5,7 +5,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries{
     /// handler receives orig plus the instance and arguments. The original body runs only if the
     /// handler invokes orig.
     /// </summary>
-    public static class ColorKey
+    public static partial class ColorKey
     {
         /// <summary>
         /// Targets the instance UpdateColor taking (Color, bool) in that order. The Type array,
@@ -43,21 +43,6 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries{
                     , value);
             }
         }
-
-        /// <summary>Delegate type for <see cref="UpdateColor"/>.</summary>
-        /// <param name="orig">A delegate which calls the original, unmodified method. Returns the value of the UpdateColor method, if it is not void.</param>
-        /// <param name="self">The instance of <see cref="ReLogic.Peripherals.RGB.SteelSeries.ColorKey"/>.</param>
-        /// <param name="isVisible">Method parameter.</param>
-        /// <param name="color">Method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateColor(orig_UpdateColor orig, global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self, global::Microsoft.Xna.Framework.Color color, bool isVisible);
-
-        /// <summary>Delegate type for <see cref="UpdateColor"/>.</summary>
-        /// <param name="self">The instance of <see cref="ReLogic.Peripherals.RGB.SteelSeries.ColorKey"/>.</param>
-        /// <param name="isVisible">Method parameter.</param>
-        /// <param name="color">Method parameter.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateColor(global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self, global::Microsoft.Xna.Framework.Color color, bool isVisible);
 
         /// <summary>
         /// Matches only the parameterless TryGettingRequest. The empty Type array excludes any
@@ -130,16 +115,5 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries{
                     , value);
             }
         }
-
-        /// <summary>Delegate type for <see cref="ctor"/>.</summary>
-        /// <param name="orig">A delegate which calls the original, unmodified method. Returns the value of the ctor method, if it is not void.</param>
-        /// <param name="self">The instance of <see cref="ReLogic.Peripherals.RGB.SteelSeries.ColorKey"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self);
-
-        /// <summary>Delegate type for <see cref="ctor"/>.</summary>
-        /// <param name="self">The instance of <see cref="ReLogic.Peripherals.RGB.SteelSeries.ColorKey"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.SteelSeries.ColorKey self);
     }
 }

@@ -53,7 +53,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// the device untracked and off the list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackDeviceAndAddItToList(orig_TrackDeviceAndAddItToList orig, RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, RgbDevice device);
+        public delegate void hook_TrackDeviceAndAddItToList(orig_TrackDeviceAndAddItToList orig, RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.SteelSeries.RgbDevice device);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Uninitialize(orig_Uninitialize orig, RealSteelSeriesDeviceGroup self);
@@ -76,7 +76,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// original constructor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, RealSteelSeriesDeviceGroup self, VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
+        public delegate void hook_ctor(orig_ctor orig, RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.SteelSeries.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Application_ApplicationExit(RealSteelSeriesDeviceGroup self, object sender, EventArgs e);
@@ -106,7 +106,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         public delegate void orig_SendUpdatesForBindEvents(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackDeviceAndAddItToList(RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, RgbDevice device);
+        public delegate void orig_TrackDeviceAndAddItToList(RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.SteelSeries.RgbDevice device);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Uninitialize(RealSteelSeriesDeviceGroup self);
@@ -121,6 +121,6 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         public delegate void orig__gameSenseConnection_OnConnectionBecameInactive(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(RealSteelSeriesDeviceGroup self, VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
+        public delegate void orig_ctor(RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.SteelSeries.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
     }
 }

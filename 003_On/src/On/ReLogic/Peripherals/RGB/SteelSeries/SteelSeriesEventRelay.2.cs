@@ -14,9 +14,9 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
 		/// orig_ctor mirrors the constructor with self first, then the tracker. If a hook skips
 		/// orig, the relay's original constructor body never runs for that instance.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self, global::ReLogic.Peripherals.RGB.ARgbGameValueTracker theEvent);
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self, global::ReLogic.Peripherals.RGB.ARgbGameValueTracker theEvent);
 		public static event hook_ctor ctor
 		{
@@ -36,10 +36,10 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
 		/// replace the list of JObject requests the original builds, or return its own without
 		/// calling orig.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> orig_TryGetEventUpdateRequest(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self);
-		[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> hook_TryGetEventUpdateRequest(orig_TryGetEventUpdateRequest orig, global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self);
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> orig_TryGetEventUpdateRequest(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self);
+		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate global::System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> hook_TryGetEventUpdateRequest(orig_TryGetEventUpdateRequest orig, global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay self);
 		public static event hook_TryGetEventUpdateRequest TryGetEventUpdateRequest
 		{
 			add
