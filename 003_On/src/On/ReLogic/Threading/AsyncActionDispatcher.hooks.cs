@@ -5,7 +5,7 @@ namespace On.ReLogic.Threading;
 /// <summary>
 /// Hook signatures for the background action dispatcher.
 /// </summary>
-public static class AsyncActionDispatcher
+public static partial class AsyncActionDispatcher
 {
 	/// <summary>
 	/// Dispose and Dispose(bool) are separate hook targets. Hooking one does not intercept calls

@@ -8,49 +8,8 @@ namespace On.ReLogic.Threading
     /// ReLogic.Threading.AsyncActionDispatcher. A handler receives an orig delegate plus the
     /// instance, and the original body runs only if the handler calls orig.
     /// </summary>
-    public static class AsyncActionDispatcher
+    public static partial class AsyncActionDispatcher
     {
-        /// <summary>
-        /// Each orig_ delegate spells out the hooked member's signature with the instance first as
-        /// self, so a handler runs the original with orig(self, ...). These delegates are hidden
-        /// from editor completion but stay public because the hook_ signatures below expose them.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::ReLogic.Threading.AsyncActionDispatcher self);
-        /// <summary>
-        /// Dispose(bool) gets its own names with a _bool suffix because an event cannot share the
-        /// name Dispose with the parameterless overload.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose_bool(global::ReLogic.Threading.AsyncActionDispatcher self, bool disposing);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoaderThreadStart(global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Queue(global::ReLogic.Threading.AsyncActionDispatcher self, System.Action action);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Stop(global::ReLogic.Threading.AsyncActionDispatcher self);
-        /// <summary>
-        /// Each hook_ delegate takes the matching orig_ first and then the same parameters. Its
-        /// return type must match the hooked member's.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_ctor orig, global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Dispose orig, global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose_bool(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Dispose_bool orig, global::ReLogic.Threading.AsyncActionDispatcher self, bool disposing);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoaderThreadStart(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_LoaderThreadStart orig, global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Queue(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Queue orig, global::ReLogic.Threading.AsyncActionDispatcher self, System.Action action);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Start orig, global::ReLogic.Threading.AsyncActionDispatcher self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Stop(global::On.ReLogic.Threading.AsyncActionDispatcher.orig_Stop orig, global::ReLogic.Threading.AsyncActionDispatcher self);
         
         /// <summary>
         /// A constructor hook sees self already allocated. If orig is skipped, the object never
@@ -228,36 +187,28 @@ namespace On.ReLogic.Threading
     /// The events here follow the same pattern for ReLogic.Threading.ParallelForAction, covering
     /// the constructor, Invoke, BeginInvoke and EndInvoke.
     /// </summary>
-    public static class ParallelForAction
+    public static partial class ParallelForAction
     {
         /// <summary>
         /// BeginInvoke takes the three leading parameters of Invoke plus an AsyncCallback and an
         /// object. It returns an IAsyncResult, the same type EndInvoke accepts.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// nint is the C# alias for IntPtr, so typeof(nint) in the lookups below matches a
         /// parameter declared as IntPtr.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::ReLogic.Threading.ParallelForAction self, object @object, nint method);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndInvoke(global::ReLogic.Threading.ParallelForAction self, global::System.IAsyncResult result);
         /// <summary>
         /// The parameter names mark a half-open range. For example, fromInclusive 0 and toExclusive
         /// 4 cover 0, 1, 2 and 3.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.ReLogic.Threading.ParallelForAction.orig_BeginInvoke orig, global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context, global::System.AsyncCallback callback, object @object);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.ReLogic.Threading.ParallelForAction.orig_ctor orig, global::ReLogic.Threading.ParallelForAction self, object @object, nint method);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(global::On.ReLogic.Threading.ParallelForAction.orig_EndInvoke orig, global::ReLogic.Threading.ParallelForAction self, global::System.IAsyncResult result);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(global::On.ReLogic.Threading.ParallelForAction.orig_Invoke orig, global::ReLogic.Threading.ParallelForAction self, int fromInclusive, int toExclusive, object context);
         public static event global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke BeginInvoke {
             add {
                 // The five Type entries must stay in declared order. Two of them are object, so
