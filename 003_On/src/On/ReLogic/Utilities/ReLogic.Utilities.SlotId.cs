@@ -14,7 +14,7 @@ namespace On.ReLogic.Utilities
 	/// repeat the same lookup, so any change to one must be mirrored in the other, or removal would
 	/// target a different method than the one hooked.
 	/// </summary>
-	public static class SlotId
+	public static partial class SlotId
 	{
 		public static event hook_ToInactive ToInactive
 		{
@@ -74,34 +74,18 @@ namespace On.ReLogic.Utilities
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(ref global::ReLogic.Utilities.SlotId self, uint value);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, ref global::ReLogic.Utilities.SlotId self, uint value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_Equals(ref global::ReLogic.Utilities.SlotId self, object obj);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Equals(orig_Equals orig, ref global::ReLogic.Utilities.SlotId self, object obj);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate int orig_GetHashCode(ref global::ReLogic.Utilities.SlotId self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::ReLogic.Utilities.SlotId self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_ToFloat(ref global::ReLogic.Utilities.SlotId self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_ToFloat(orig_ToFloat orig, ref global::ReLogic.Utilities.SlotId self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::ReLogic.Utilities.SlotId orig_FromFloat(float value);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::ReLogic.Utilities.SlotId hook_FromFloat(orig_FromFloat orig, float value);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::ReLogic.Utilities.SlotId orig_ToActive(ref global::ReLogic.Utilities.SlotId self, uint index);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::ReLogic.Utilities.SlotId hook_ToActive(orig_ToActive orig, ref global::ReLogic.Utilities.SlotId self, uint index);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::ReLogic.Utilities.SlotId orig_ToInactive(ref global::ReLogic.Utilities.SlotId self, uint freeHead);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::ReLogic.Utilities.SlotId hook_ToInactive(orig_ToInactive orig, ref global::ReLogic.Utilities.SlotId self, uint freeHead);
 	}
 }

@@ -3,10 +3,10 @@ namespace On.ReLogic.Utilities
     using global::System;
     using global::System.ComponentModel;
     using global::System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Utils;
     using OTAPI;
     using global::System.Collections;
     using global::System.Collections.Generic;
