@@ -67,40 +67,40 @@ namespace On.Terraria {
                 /// Original constructor: binds target object and native method pointer. Hooks that
                 /// skip orig leave it unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, object @object, nint method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, object @object, nint method);
 
                 /// <summary>
                 /// Original test: true when groundTileType is a valid base for the tree being
                 /// checked.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType);
 
                 /// <summary>
                 /// Hook shape. Returning without orig overrides the check; calling orig keeps the
                 /// default verdict for wrapping.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, int groundTileType, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// EndInvoke returns the bool from the matching BeginInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.CheckTreeSettings.GroundValidTest self, global::System.IAsyncResult result);
             }
         }
     }

@@ -10,56 +10,56 @@ namespace On.Terraria {
                 /// native pointer to the method it binds. A hook must call orig to leave the
                 /// instance usable.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, object @object, nint method);
 
                 /// <summary>
                 /// Hook shape for that constructor. Handlers get orig first and decide whether, and
                 /// with which target and pointer, the real construction runs.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, object @object, nint method);
 
                 /// <summary>
                 /// Original Invoke: the ground test for one tile type, returning whether a tree may
                 /// stand on it.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType);
 
                 /// <summary>
                 /// Hook shape for the ground test. Returning without calling orig replaces the
                 /// verdict for that tileType; calling it and changing the result wraps it.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType);
 
                 /// <summary>
                 /// Original BeginInvoke carries the same tileType plus the callback and state
                 /// object used by the asynchronous delegate pattern.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Hook shape for BeginInvoke. The parameter order must match the target exactly,
                 /// or the detour cannot bind.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, int tileType, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Original EndInvoke returns the bool produced by the matching BeginInvoke call.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Hook shape for EndInvoke. It sees only the IAsyncResult, not the tileType passed
                 /// earlier.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsTileFitForTreeGroundTest self, global::System.IAsyncResult result);
             }
 
             /// <summary>
@@ -130,36 +130,36 @@ namespace On.Terraria {
                 /// Original constructor taking the bound target and method pointer. Skipping orig
                 /// in a hook leaves the delegate unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, object @object, nint method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, object @object, nint method);
 
                 /// <summary>
                 /// Original wall test: true when the given wallType is accepted behind a tree.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType);
 
                 /// <summary>
                 /// Hook shape for the wall test. The wrapper chooses whether orig runs and can
                 /// override its bool.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, int wallType, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack self, global::System.IAsyncResult result);
             }
 
             /// <summary>
@@ -197,33 +197,33 @@ namespace On.Terraria {
                 /// Original static initializer of Profiles. It runs once per type, so a hook on it
                 /// matters only if attached before first use.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_cctor();
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_cctor(orig_cctor orig);
 
                 /// <summary>
                 /// Try-pattern: returns false when no profile exists for itemType. The out profile
                 /// must still be assigned on every path.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_TryGetFromItemId(int itemType, out global::Terraria.WorldGen.GrowTreeSettings profile);
 
                 /// <summary>
                 /// A hook replacing this must assign profile before returning, even when it returns
                 /// false, because out requires it.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_TryGetFromItemId(orig_TryGetFromItemId orig, int itemType, out global::Terraria.WorldGen.GrowTreeSettings profile);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_TryGetFromTreeId(int tileType, out global::Terraria.WorldGen.GrowTreeSettings profile);
 
                 /// <summary>
                 /// Same out-assignment rule applies to the tree-id lookup hook.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_TryGetFromTreeId(orig_TryGetFromTreeId orig, int tileType, out global::Terraria.WorldGen.GrowTreeSettings profile);
             }
         }

@@ -1,7 +1,7 @@
 namespace On.Terraria {
-	using MonoMod.RuntimeDetour;
-	using System.Diagnostics.CodeAnalysis;
-	using System.ComponentModel;
+	using global::MonoMod.RuntimeDetour;
+	using global::System.Diagnostics.CodeAnalysis;
+	using global::System.ComponentModel;
 
 	public static partial class Player {
 		/// <summary>

@@ -7,65 +7,65 @@ namespace On.Terraria
         /// Each hook gets orig as its first parameter and must call it to keep the original
         /// behaviour.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_AffixName(orig_AffixName orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate float hook_BestPrefixValue(orig_BestPrefixValue orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanBeEquipped(orig_CanBeEquipped orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanFillEmptyAmmoSlot(orig_CanFillEmptyAmmoSlot orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanHavePrefixes(orig_CanHavePrefixes orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanPassivelyStackInWorld(orig_CanPassivelyStackInWorld orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanRollPrefix(orig_CanRollPrefix orig, global::Terraria.Item self, int prefix);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanShimmer(orig_CanShimmer orig, global::Terraria.Item self);
 
         /// <summary>
         /// The hook is static-shaped, taking two items rather than self plus one. It receives both
         /// items being compared, and its result decides whether they may be merged into one stack.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanStack(orig_CanStack orig, global::Terraria.Item item1, global::Terraria.Item item2);
 
         /// <summary>
         /// The hook receives the target type in the to parameter. Forward it to orig unchanged
         /// unless the change itself is meant to be replaced.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ChangeItemType(orig_ChangeItemType orig, global::Terraria.Item self, int to);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClearNameOverride(orig_ClearNameOverride orig, global::Terraria.Item self);
 
         /// <summary>
         /// The hook must return an Item. If a handler returns self instead of orig's copy, later
         /// changes to the clone would alter the source item.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Item hook_Clone(orig_Clone orig, global::Terraria.Item self);
 
         /// <summary>
         /// The item type and mana amount are both passed to orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DebugTrySettingManaCost(orig_DebugTrySettingManaCost orig, global::Terraria.Item self, int itemType, int manaToSet);
 
         /// <summary>
         /// The same rule applies here as for Clone: return orig's result unless the whole copy is
         /// replaced.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Item hook_DeepClone(orig_DeepClone orig, global::Terraria.Item self);
 
         /// <summary>
@@ -79,10 +79,10 @@ namespace On.Terraria
             /// Matches the constructor signature: the instance under construction and the int
             /// player index.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle self, int plr);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle.orig_ctor orig, global::Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle self, int plr);
 
             public static event global::On.Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle.hook_ctor ctor
@@ -105,10 +105,10 @@ namespace On.Terraria
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Dispose(global::Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Dispose(On.Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle.orig_Dispose orig, global::Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle self);
 
             public static event global::On.Terraria.Item.DefaultAssignNewItemsToPlayer_OverrideHandle.hook_Dispose Dispose
@@ -135,243 +135,243 @@ namespace On.Terraria
         /// or one of its own. Callers rely on disposing it to end the override, so returning null
         /// would break any caller that disposes the result.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IDisposable hook_DefaultAssignNewItemsToPlayer(orig_DefaultAssignNewItemsToPlayer orig, int plr);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToAccessory(orig_DefaultToAccessory orig, global::Terraria.Item self, int newwidth, int newheight);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToBanner(orig_DefaultToBanner orig, global::Terraria.Item self, int tileStyleToPlace);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToBody(orig_DefaultToBody orig, global::Terraria.Item self, int newwidth, int newheight, int bodySlotID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToBomb(orig_DefaultToBomb orig, global::Terraria.Item self, int projectileID, float throwSpeed);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToBow(orig_DefaultToBow orig, global::Terraria.Item self, int singleShotTime, float shotVelocity, bool hasAutoReuse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToCapturedCritter(orig_DefaultToCapturedCritter orig, global::Terraria.Item self, short npcIdToSpawnOnUse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToFood(orig_DefaultToFood orig, global::Terraria.Item self, int newwidth, int newheight, int foodbuff, int foodbuffduration, bool useGulpSound, int animationTime);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToGolfBall(orig_DefaultToGolfBall orig, global::Terraria.Item self, int projid);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToGolfClub(orig_DefaultToGolfClub orig, global::Terraria.Item self, int newwidth, int newheight);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToGuitar(orig_DefaultToGuitar orig, global::Terraria.Item self, int newwidth, int newheight);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToHeadgear(orig_DefaultToHeadgear orig, global::Terraria.Item self, int newwidth, int newheight, int helmetArtID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToHealingPotion(orig_DefaultToHealingPotion orig, global::Terraria.Item self, int newwidth, int newheight, int healingAmount, int animationTime);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToInfoAccessory(orig_DefaultToInfoAccessory orig, global::Terraria.Item self, int newwidth, int newheight);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToKite(orig_DefaultToKite orig, global::Terraria.Item self, int projId);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToLawnMower(orig_DefaultToLawnMower orig, global::Terraria.Item self, int newwidth, int newheight);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToLegs(orig_DefaultToLegs orig, global::Terraria.Item self, int newwidth, int newheight, int legSlotID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToMagicWeapon(orig_DefaultToMagicWeapon orig, global::Terraria.Item self, int projType, int singleShotTime, float shotVelocity, bool hasAutoReuse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToMinecart(orig_DefaultToMinecart orig, global::Terraria.Item self, int mount);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToMonolith(orig_DefaultToMonolith orig, global::Terraria.Item self, int tileIDToPlace, int tileStyleToPlace);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToMusicBox(orig_DefaultToMusicBox orig, global::Terraria.Item self, int style);
 
         /// <summary>
         /// The int and ushort tile overloads are separate methods with separate hooks. Hooking only
         /// one leaves calls through the other unchanged.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToPlaceableTile_int_int(orig_DefaultToPlaceableTile_int_int orig, global::Terraria.Item self, int tileIDToPlace, int tileStyleToPlace);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToPlaceableTile_ushort_int(orig_DefaultToPlaceableTile_ushort_int orig, global::Terraria.Item self, ushort tileIDToPlace, int tileStyleToPlace);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToPlaceableWall(orig_DefaultToPlaceableWall orig, global::Terraria.Item self, ushort wallToPlace);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToQuestFish(orig_DefaultToQuestFish orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToRangedWeapon(orig_DefaultToRangedWeapon orig, global::Terraria.Item self, int baseProjType, int ammoID, int singleShotTime, float shotVelocity, bool hasAutoReuse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToSeaShell(orig_DefaultToSeaShell orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToSolution(orig_DefaultToSolution orig, global::Terraria.Item self, int projectileId);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToSpear(orig_DefaultToSpear orig, global::Terraria.Item self, int projType, float pushForwardSpeed, int animationTime);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToStaff(orig_DefaultToStaff orig, global::Terraria.Item self, int projType, float pushForwardSpeed, int singleShotTime, int manaPerShot);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToThrownWeapon(orig_DefaultToThrownWeapon orig, global::Terraria.Item self, int baseProjType, int singleShotTime, float shotVelocity, bool hasAutoReuse);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToTorch(orig_DefaultToTorch orig, global::Terraria.Item self, int tileStyleToPlace, bool allowWaterPlacement);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToVanitypet(orig_DefaultToVanitypet orig, global::Terraria.Item self, int projId, int buffID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToVoiceOverrideAccessory(orig_DefaultToVoiceOverrideAccessory orig, global::Terraria.Item self, sbyte voiceOverrideID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DefaultToWhip(orig_DefaultToWhip orig, global::Terraria.Item self, int projectileId, int dmg, float kb, float shootspeed, int animationTotalTime);
 
         /// <summary>
         /// The reader is positioned inside a larger stream. A replacement that reads more or fewer
         /// bytes than orig would shift every read that follows.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DeserializeFrom(orig_DeserializeFrom orig, global::Terraria.Item self, global::System.IO.BinaryReader reader, bool readFavorite);
 
         /// <summary>
         /// This hook is static, with no self item. The stopCaching flag is passed straight to orig,
         /// and a handler that replaces orig without honouring it changes whether caching ends.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DropCache(orig_DropCache orig, global::Terraria.DataStructures.IEntitySource reason, global::Microsoft.Xna.Framework.Vector2 pos, global::Microsoft.Xna.Framework.Vector2 spread, int t, bool stopCaching);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_FindDecraftAmount(orig_FindDecraftAmount orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_FitsAmmoSlot(orig_FitsAmmoSlot orig, global::Terraria.Item self);
 
         /// <summary>
         /// Skipping orig here removes the original correction applied to the item.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FixAgainstExploit(orig_FixAgainstExploit orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetAlpha(orig_GetAlpha orig, global::Terraria.Item self, global::Microsoft.Xna.Framework.Color newColor);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetColor(orig_GetColor orig, global::Terraria.Item self, global::Microsoft.Xna.Framework.Color newColor);
 
         /// <summary>
         /// This hook is static and keyed by item type and player, not by an item instance.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetDrawHitbox(orig_GetDrawHitbox orig, int type, global::Terraria.Player user);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.FlexibleTileWand hook_GetFlexibleTileWand(orig_GetFlexibleTileWand orig, global::Terraria.Item self);
 
         /// <summary>
         /// This hook is static. It takes the item and an explicit stack count, so the name can be
         /// computed for a count other than the item's own stack.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetHoverName(orig_GetHoverName orig, global::Terraria.Item item, int stack);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.IEntitySource hook_GetItemSource_Misc(orig_GetItemSource_Misc orig, global::Terraria.Item self, int itemSourceId);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.IEntitySource hook_GetNPCSource_FromThis(orig_GetNPCSource_FromThis orig, global::Terraria.Item self);
 
         /// <summary>
         /// Static, keyed by projectile type. The bool selects between the two colour paths of orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetPhaseColor(orig_GetPhaseColor orig, int projectileType, bool drawColor);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetPhaseColorDirect(orig_GetPhaseColorDirect orig, int projectileType);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetPopupRarityColor(orig_GetPopupRarityColor orig, global::Terraria.Item self);
 
         /// <summary>
         /// Static, keyed by a rarity number instead of an item. It is separate from the instance
         /// overload above, so hooking one does not affect the other.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color hook_GetPopupRarityColor_int(orig_GetPopupRarityColor_int orig, int itemRarity);
 
         /// <summary>
         /// This hook is static and takes no item, so handlers see only the result of orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetRandomVoiceItem(orig_GetRandomVoiceItem orig);
 
         /// <summary>
         /// The array returned here is what prefix rolls choose from. A handler returning null or an
         /// empty array changes what callers must handle.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int[] hook_GetRollablePrefixes(orig_GetRollablePrefixes orig, global::Terraria.Item self);
 
         /// <summary>
         /// The forDecrafting flag chooses which mapping orig applies, so a handler should pass it
         /// through.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetShimmerEquivalentType(orig_GetShimmerEquivalentType orig, global::Terraria.Item self, bool forDecrafting);
 
         /// <summary>
         /// The value returned is used as the item's store value. A handler that replaces orig
         /// decides that value on its own.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetStoreValue(orig_GetStoreValue orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetVisualCritChance(orig_GetVisualCritChance orig, global::Terraria.Item self, global::Terraria.Player player);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsAGolfingItem(orig_IsAGolfingItem orig, global::Terraria.Item item);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsAPrefixableAccessory(orig_IsAPrefixableAccessory orig, global::Terraria.Item self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsConsideredSameItemAsType(orig_IsConsideredSameItemAsType orig, global::Terraria.Item self, int compareType);
 
         /// <summary>
         /// The result decides whether the item counts as changed compared with compareItem.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsNetStateDifferent(orig_IsNetStateDifferent orig, global::Terraria.Item self, global::Terraria.Item compareItem);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsNotTheSameAs(orig_IsNotTheSameAs orig, global::Terraria.Item self, global::Terraria.Item compareItem);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_MakeUsableWithChlorophyteExtractinator(orig_MakeUsableWithChlorophyteExtractinator orig, global::Terraria.Item self);
 
         /// <summary>
         /// Static, taking world coordinates and a type. Its bool result gates the spawn.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_MechSpawn(orig_MechSpawn orig, float x, float y, int type);
 
         /// <summary>
@@ -385,10 +385,10 @@ namespace On.Terraria
             /// The object and nint pair are the delegate's target and method pointer, as passed to
             /// its constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.Item.NewItemModifier self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.Terraria.Item.NewItemModifier.orig_ctor orig, global::Terraria.Item.NewItemModifier self, object @object, nint method);
 
             public static event global::On.Terraria.Item.NewItemModifier.hook_ctor ctor
@@ -410,10 +410,10 @@ namespace On.Terraria
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.Item.NewItemModifier self, global::Terraria.WorldItem item);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(On.Terraria.Item.NewItemModifier.orig_Invoke orig, global::Terraria.Item.NewItemModifier self, global::Terraria.WorldItem item);
 
             public static event global::On.Terraria.Item.NewItemModifier.hook_Invoke Invoke
@@ -434,10 +434,10 @@ namespace On.Terraria
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Item.NewItemModifier self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(On.Terraria.Item.NewItemModifier.orig_BeginInvoke orig, global::Terraria.Item.NewItemModifier self, global::Terraria.WorldItem item, global::System.AsyncCallback callback, object @object);
 
             public static event global::On.Terraria.Item.NewItemModifier.hook_BeginInvoke BeginInvoke
@@ -458,10 +458,10 @@ namespace On.Terraria
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.Item.NewItemModifier self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(On.Terraria.Item.NewItemModifier.orig_EndInvoke orig, global::Terraria.Item.NewItemModifier self, global::System.IAsyncResult result);
 
             public static event global::On.Terraria.Item.NewItemModifier.hook_EndInvoke EndInvoke
@@ -488,7 +488,7 @@ namespace On.Terraria
         /// expects. noBroadcast is passed through, so a handler that drops it changes whether the
         /// spawn is sent on.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool(orig_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool orig, global::Terraria.DataStructures.IEntitySource source, global::Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, global::System.Nullable<global::Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier, bool noBroadcast);
 
         /// <summary>
@@ -496,20 +496,20 @@ namespace On.Terraria
         /// parameter order differs from the other overload: noBroadcast comes before prefix.
         /// Handlers forwarding arguments to orig must keep that order.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier(orig_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier orig, global::Terraria.DataStructures.IEntitySource source, int X, int Y, int Width, int Height, int type, int stack, bool noBroadcast, int prefix, global::Terraria.NewItemOwnership ownership, global::System.Nullable<global::Microsoft.Xna.Framework.Vector2> velocity, global::Terraria.Item.NewItemModifier modifier);
 
         /// <summary>
         /// The context says how the item came to exist. Handlers that skip orig drop the original
         /// creation-time setup.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnCreated(orig_OnCreated orig, global::Terraria.Item self, global::Terraria.DataStructures.ItemCreationContext context);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnPurchase(orig_OnPurchase orig, global::Terraria.Item self, global::Terraria.Item item);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_OnlyNeedOneInInventory(orig_OnlyNeedOneInInventory orig, global::Terraria.Item self);
     }
 }

@@ -317,10 +317,10 @@ public static class Lang
     /// register the substitution, or skip it so that no substitution is registered under that key.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_RegisterGlobalSubstitution(orig_RegisterGlobalSubstitution orig, string key, global::System.Func<System.Object> getValue);
+    public delegate void hook_RegisterGlobalSubstitution(orig_RegisterGlobalSubstitution orig, string key, global::System.Func<global::System.Object> getValue);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_RegisterGlobalSubstitution(string key, global::System.Func<System.Object> getValue);
+    public delegate void orig_RegisterGlobalSubstitution(string key, global::System.Func<global::System.Object> getValue);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_SlimeChat(orig_SlimeChat orig, global::Terraria.NPC npc);

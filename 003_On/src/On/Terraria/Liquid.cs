@@ -7,11 +7,11 @@ namespace On.Terraria {
     /// </summary>
     public static class Liquid {
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.NetSendLiquid(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NetSendLiquid(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.NetSendLiquid(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_NetSendLiquid(global::On.Terraria.Liquid.orig_NetSendLiquid orig, int x, int y);
 
         /// <summary>
@@ -31,11 +31,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.tilesIgnoreWater(System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_tilesIgnoreWater(bool ignoreSolids);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.tilesIgnoreWater(System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_tilesIgnoreWater(global::On.Terraria.Liquid.orig_tilesIgnoreWater orig, bool ignoreSolids);
 
         /// <summary>
@@ -48,11 +48,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.worldGenTilesIgnoreWater(System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_worldGenTilesIgnoreWater(bool ignoreSolids);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.worldGenTilesIgnoreWater(System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_worldGenTilesIgnoreWater(global::On.Terraria.Liquid.orig_worldGenTilesIgnoreWater orig, bool ignoreSolids);
 
         /// <summary>
@@ -65,11 +65,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.ReInit" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ReInit();
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.ReInit" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ReInit(global::On.Terraria.Liquid.orig_ReInit orig);
 
         /// <summary>
@@ -81,11 +81,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.QuickWater(System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_QuickWater(int verbose, int minY, int maxY);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.QuickWater(System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_QuickWater(global::On.Terraria.Liquid.orig_QuickWater orig, int verbose, int minY, int maxY);
 
         /// <summary>
@@ -99,11 +99,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.SettleWaterAt(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SettleWaterAt(int originX, int originY);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.SettleWaterAt(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SettleWaterAt(global::On.Terraria.Liquid.orig_SettleWaterAt orig, int originX, int originY);
 
         /// <summary>
@@ -116,11 +116,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveHoney(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AttemptToMoveHoney(int X, int Y, bool tileAtXYHasHoney);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.AttemptToMoveHoney(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AttemptToMoveHoney(global::On.Terraria.Liquid.orig_AttemptToMoveHoney orig, int X, int Y, bool tileAtXYHasHoney);
 
         /// <summary>
@@ -133,11 +133,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveLava(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AttemptToMoveLava(int X, int Y, bool tileAtXYHasLava);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.AttemptToMoveLava(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AttemptToMoveLava(global::On.Terraria.Liquid.orig_AttemptToMoveLava orig, int X, int Y, bool tileAtXYHasLava);
 
         /// <summary>
@@ -150,11 +150,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveShimmer(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AttemptToMoveShimmer(int X, int Y, bool tileAtXYHasShimmer);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.AttemptToMoveShimmer(System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AttemptToMoveShimmer(global::On.Terraria.Liquid.orig_AttemptToMoveShimmer orig, int X, int Y, bool tileAtXYHasShimmer);
 
         /// <summary>
@@ -167,11 +167,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UpdateProgressDisplay(System.Int32,System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateProgressDisplay(int verbose, int minY, int maxY, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.UpdateProgressDisplay(System.Int32,System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateProgressDisplay(global::On.Terraria.Liquid.orig_UpdateProgressDisplay orig, int verbose, int minY, int maxY, int y);
 
         /// <summary>
@@ -184,11 +184,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.Update" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(ref global::Terraria.Liquid self);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.Update" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(global::On.Terraria.Liquid.orig_Update orig, ref global::Terraria.Liquid self);
 
         /// <summary>
@@ -202,11 +202,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.StartPanic" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_StartPanic();
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.StartPanic" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_StartPanic(global::On.Terraria.Liquid.orig_StartPanic orig);
 
         /// <summary>
@@ -219,11 +219,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UpdateLiquid" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateLiquid();
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.UpdateLiquid" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateLiquid(global::On.Terraria.Liquid.orig_UpdateLiquid orig);
 
         /// <summary>
@@ -236,11 +236,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AddWater(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddWater(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.AddWater(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddWater(global::On.Terraria.Liquid.orig_AddWater orig, int x, int y);
 
         /// <summary>
@@ -253,11 +253,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UndergroundDesertCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_UndergroundDesertCheck(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.UndergroundDesertCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UndergroundDesertCheck(global::On.Terraria.Liquid.orig_UndergroundDesertCheck orig, int x, int y);
 
         /// <summary>
@@ -271,11 +271,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LiquidCheck(System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LiquidCheck(int x, int y, int thisLiquidType, bool createMergeTilesDuringGen);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.LiquidCheck(System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LiquidCheck(global::On.Terraria.Liquid.orig_LiquidCheck orig, int x, int y, int thisLiquidType, bool createMergeTilesDuringGen);
 
         /// <summary>
@@ -288,11 +288,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LiquidOverwriteStrip(System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LiquidOverwriteStrip(int x, int y, int liquidType);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.LiquidOverwriteStrip(System.Int32,System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LiquidOverwriteStrip(global::On.Terraria.Liquid.orig_LiquidOverwriteStrip orig, int x, int y, int liquidType);
 
         /// <summary>
@@ -305,11 +305,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.CreateLiquidMergeTile(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CreateLiquidMergeTile(int x, int y, int thisLiquidType, int liquidMergeType, int liquidMergeTileType, bool createMergeTilesDuringGen);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.CreateLiquidMergeTile(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CreateLiquidMergeTile(global::On.Terraria.Liquid.orig_CreateLiquidMergeTile orig, int x, int y, int thisLiquidType, int liquidMergeType, int liquidMergeTileType, bool createMergeTilesDuringGen);
 
         /// <summary>
@@ -323,11 +323,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.GetLiquidMergeTypes(System.Int32,System.Int32@,System.Int32@,System.Boolean,System.Boolean,System.Boolean,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GetLiquidMergeTypes(int thisLiquidType, out int liquidMergeTileType, out int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.GetLiquidMergeTypes(System.Int32,System.Int32@,System.Int32@,System.Boolean,System.Boolean,System.Boolean,System.Boolean)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GetLiquidMergeTypes(global::On.Terraria.Liquid.orig_GetLiquidMergeTypes orig, int thisLiquidType, out int liquidMergeTileType, out int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby);
 
         /// <summary>
@@ -342,11 +342,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LavaCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LavaCheck(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.LavaCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LavaCheck(global::On.Terraria.Liquid.orig_LavaCheck orig, int x, int y);
 
         /// <summary>
@@ -359,11 +359,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.HoneyCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_HoneyCheck(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.HoneyCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_HoneyCheck(global::On.Terraria.Liquid.orig_HoneyCheck orig, int x, int y);
 
         /// <summary>
@@ -375,11 +375,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.ShimmerCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ShimmerCheck(int x, int y);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.ShimmerCheck(System.Int32,System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ShimmerCheck(global::On.Terraria.Liquid.orig_ShimmerCheck orig, int x, int y);
 
         /// <summary>
@@ -391,11 +391,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.DelWater(System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DelWater(int l);
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.DelWater(System.Int32)" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DelWater(global::On.Terraria.Liquid.orig_DelWater orig, int l);
 
         /// <summary>
@@ -407,11 +407,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AddGameplaySnapshotComponents" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddGameplaySnapshotComponents();
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.AddGameplaySnapshotComponents" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddGameplaySnapshotComponents(global::On.Terraria.Liquid.orig_AddGameplaySnapshotComponents orig);
 
         /// <summary>
@@ -423,11 +423,11 @@ namespace On.Terraria {
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.#cctor" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
 
         /// <summary>A hook which represents <see cref="M:Terraria.Liquid.#cctor" />.</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(global::On.Terraria.Liquid.orig_cctor orig);
     }
 }

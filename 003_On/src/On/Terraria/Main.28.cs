@@ -1,6 +1,6 @@
 namespace On.Terraria {
 	using global::System;
-	using MonoMod.RuntimeDetour.HookGen;
+	using global::MonoMod.RuntimeDetour.HookGen;
 	using global::System.Reflection;
 	using global::System.Runtime.CompilerServices;
 	using global::System.ComponentModel;

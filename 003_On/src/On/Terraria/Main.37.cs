@@ -217,7 +217,7 @@ namespace On.Terraria
 		/// takes over whatever handling orig does for that failure.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_mfwh_AssetWatcherUpdateFailed(orig_mfwh_AssetWatcherUpdateFailed orig, global::Terraria.Main self, IAsset asset, System.Exception e);
+		public delegate void hook_mfwh_AssetWatcherUpdateFailed(orig_mfwh_AssetWatcherUpdateFailed orig, global::Terraria.Main self, IAsset asset, global::System.Exception e);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_mfwh_AssetWatcherValueUpdated(orig_mfwh_AssetWatcherValueUpdated orig, global::Terraria.Main self, IAsset asset);
@@ -373,7 +373,7 @@ namespace On.Terraria
 		/// the hook is running.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Action hook_mfwh_CreateGoToMenuEvent(orig_mfwh_CreateGoToMenuEvent orig, int menu);
+		public delegate global::System.Action hook_mfwh_CreateGoToMenuEvent(orig_mfwh_CreateGoToMenuEvent orig, int menu);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_mfwh_CursorColor(orig_mfwh_CursorColor orig);

@@ -92,7 +92,7 @@ public static partial class Main
     /// Forwarding it straight into the orig call meets that rule in one step.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_mfwh_TryAllowingToCraftRecipe(orig_mfwh_TryAllowingToCraftRecipe orig, Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, out bool movedAnItemToAllowCrafting);
+    public delegate bool hook_mfwh_TryAllowingToCraftRecipe(orig_mfwh_TryAllowingToCraftRecipe orig, global::Terraria.Recipe currentRecipe, bool tryFittingItemInInventoryToAllowCrafting, out bool movedAnItemToAllowCrafting);
     /// <summary>
     /// stringColor is a struct copy like any Color argument. The caller gets only the returned
     /// Color, never changes made to the parameter.
@@ -110,15 +110,15 @@ public static partial class Main
     /// to choose that value itself.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_mfwh_TryDespawningProjectile(orig_mfwh_TryDespawningProjectile orig, global::Terraria.Main self, Projectile proj, int itemIcon);
+    public delegate int hook_mfwh_TryDespawningProjectile(orig_mfwh_TryDespawningProjectile orig, global::Terraria.Main self, global::Terraria.Projectile proj, int itemIcon);
     /// <summary>
     /// giveItem is passed by ref. Whatever the hook writes, before or after calling orig, is what
     /// the caller reads afterwards. Orig sees any value the hook wrote before calling it.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_TryDespawningProjectile_ModifyBeforeKill(orig_mfwh_TryDespawningProjectile_ModifyBeforeKill orig, global::Terraria.Main self, Projectile proj, ref bool giveItem);
+    public delegate void hook_mfwh_TryDespawningProjectile_ModifyBeforeKill(orig_mfwh_TryDespawningProjectile_ModifyBeforeKill orig, global::Terraria.Main self, global::Terraria.Projectile proj, ref bool giveItem);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_TryDespawningProjectile_SpecialkillCode(orig_mfwh_TryDespawningProjectile_SpecialkillCode orig, global::Terraria.Main self, Projectile proj);
+    public delegate void hook_mfwh_TryDespawningProjectile_SpecialkillCode(orig_mfwh_TryDespawningProjectile_SpecialkillCode orig, global::Terraria.Main self, global::Terraria.Projectile proj);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_mfwh_TryDisposingEverything(orig_mfwh_TryDisposingEverything orig);
     /// <summary>
@@ -132,7 +132,7 @@ public static partial class Main
     /// itself, because the compiler rejects a body that leaves any of them unset.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_mfwh_TryGetAmmo(orig_mfwh_TryGetAmmo orig, global::Terraria.Main self, Item sourceItem, out Item ammoItem, out Color ammoColor, out float ammoScale, out Vector2 ammoOffset);
+    public delegate bool hook_mfwh_TryGetAmmo(orig_mfwh_TryGetAmmo orig, global::Terraria.Main self, global::Terraria.Item sourceItem, out global::Terraria.Item ammoItem, out Color ammoColor, out float ammoScale, out Vector2 ammoOffset);
     /// <summary>
     /// buffTimeValue is out and must be set on every path, including any path where the hook
     /// returns without calling orig.
@@ -144,13 +144,13 @@ public static partial class Main
     /// its own value.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_mfwh_TryInteractingWithMoneyTrough(orig_mfwh_TryInteractingWithMoneyTrough orig, Projectile proj);
+    public delegate int hook_mfwh_TryInteractingWithMoneyTrough(orig_mfwh_TryInteractingWithMoneyTrough orig, global::Terraria.Projectile proj);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_mfwh_TryInteractingWithVoidLens(orig_mfwh_TryInteractingWithVoidLens orig, Projectile proj);
+    public delegate int hook_mfwh_TryInteractingWithVoidLens(orig_mfwh_TryInteractingWithVoidLens orig, global::Terraria.Projectile proj);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_mfwh_TryMovingNPC(orig_mfwh_TryMovingNPC orig, global::Terraria.Main self, int x, int y, int selectedNPC);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_mfwh_TryPetting(orig_mfwh_TryPetting orig, Projectile proj, int itemIcon);
+    public delegate int hook_mfwh_TryPetting(orig_mfwh_TryPetting orig, global::Terraria.Projectile proj, int itemIcon);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_mfwh_TryPickingDefaultUIScale(orig_mfwh_TryPickingDefaultUIScale orig, float displayHeight);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -122,7 +122,7 @@ namespace On.Terraria
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_mfwh_ConsumeAllMainThreadActions();
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_mfwh_ContentFileUpdated(global::Terraria.Main self, ReLogic.Content.Sources.IContentSource contentSource, string path, string fullPath);
+		public delegate void orig_mfwh_ContentFileUpdated(global::Terraria.Main self, global::ReLogic.Content.Sources.IContentSource contentSource, string path, string fullPath);
 		/// <summary>
 		/// This routine and ConvertToSafeArgument take and return a single string. A hook on one
 		/// side of the pair should stay consistent with the other, or a value that is converted and

@@ -1,12 +1,12 @@
 namespace On.Terraria
 {
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
-    using MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour;
     using global::Terraria;
     using global::Terraria.DataStructures;
     using global::Terraria.Enums;
@@ -31,28 +31,28 @@ namespace On.Terraria
         /// returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_Spear(Projectile proj, Player theOwner, ref Color projectileColor, ref SpriteEffects dir);
+        public delegate void orig_mfwh_DrawProj_Spear(global::Terraria.Projectile proj, global::Terraria.Player theOwner, ref global::Terraria.Color projectileColor, ref SpriteEffects dir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_StardustGuardianPunching(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_StardustGuardianPunching(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_TerraBlade2(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_TerraBlade2(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_TerraBlade2Shot(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_TerraBlade2Shot(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_TheHorsemansBlade(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_TheHorsemansBlade(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_TrueExcalibur(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_TrueExcalibur(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProj_TrueNightsEdge(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawProj_TrueNightsEdge(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawProjectileHitbox(Projectile proj);
+        public delegate void orig_mfwh_DrawProjectileHitbox(global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawProjectileHitboxes(global::Terraria.Main self);
@@ -71,7 +71,7 @@ namespace On.Terraria
         public delegate void orig_mfwh_DrawSettingButton(ref bool mouseOver, ref float scale, int posX, int posY, string text, string textSizeMatcher, Action clickAction);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSimpleSurfaceBackground(global::Terraria.Main self, Vector2 areaPosition, int areaWidth, int areaHeight);
+        public delegate void orig_mfwh_DrawSimpleSurfaceBackground(global::Terraria.Main self, global::Terraria.Vector2 areaPosition, int areaWidth, int areaHeight);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawSmartCursor();
@@ -80,32 +80,32 @@ namespace On.Terraria
         public delegate void orig_mfwh_DrawSmartInteract();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSocialMediaButtons(Color menuColor, float upBump);
+        public delegate void orig_mfwh_DrawSocialMediaButtons(global::Terraria.Color menuColor, float upBump);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawSpectatingControlHint();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash(global::Terraria.Main self, GameTime gameTime);
+        public delegate void orig_mfwh_DrawSplash(global::Terraria.Main self, global::Terraria.GameTime gameTime);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash_LoadingFlower(global::Terraria.Main self, Color splashColor);
+        public delegate void orig_mfwh_DrawSplash_LoadingFlower(global::Terraria.Main self, global::Terraria.Color splashColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSplash_LoadingStar(global::Terraria.Main self, Color splashColor);
+        public delegate void orig_mfwh_DrawSplash_LoadingStar(global::Terraria.Main self, global::Terraria.Color splashColor);
 
         /// <summary>
         /// The scene area is passed by ref here but by value in DrawStarsInBackground. A hook on
         /// this routine works on the caller's own variable, not on a copy.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawStar(global::Terraria.Main self, ref SceneArea sceneArea, float starOpacity, Color bgColorForStars, int i, Star theStar, bool artificial);
+        public delegate void orig_mfwh_DrawStar(global::Terraria.Main self, ref SceneArea sceneArea, float starOpacity, global::Terraria.Color bgColorForStars, int i, global::Terraria.Star theStar, bool artificial);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawStarsInBackground(global::Terraria.Main self, SceneArea sceneArea, bool artificial);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawSunAndMoon(global::Terraria.Main self, SceneArea sceneArea, Color moonColor, Color sunColor, float tempMushroomInfluence);
+        public delegate void orig_mfwh_DrawSunAndMoon(global::Terraria.Main self, SceneArea sceneArea, global::Terraria.Color moonColor, global::Terraria.Color sunColor, float tempMushroomInfluence);
 
         /// <summary>
         /// The projectile cache is shared as a List reference. Changes a hook makes to it are seen
@@ -171,13 +171,13 @@ namespace On.Terraria
         public delegate Vector2 orig_mfwh_DrawThickCursor(bool smart);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTileCracks(global::Terraria.Main self, int crackType, HitTile hitter);
+        public delegate void orig_mfwh_DrawTileCracks(global::Terraria.Main self, int crackType, global::Terraria.HitTile hitter);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTileEntities(global::Terraria.Main self, bool solidLayer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTileInWater(Vector2 drawOffset, int x, int y);
+        public delegate void orig_mfwh_DrawTileInWater(global::Terraria.Vector2 drawOffset, int x, int y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTiles(global::Terraria.Main self, bool solidLayer, bool intoRenderTargets, int waterStyleOverride);
@@ -194,13 +194,13 @@ namespace On.Terraria
         /// flow back to the caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTrail(Projectile proj, Vector2 rotatableOffsetFromCenter, Color baseColor);
+        public delegate void orig_mfwh_DrawTrail(global::Terraria.Projectile proj, global::Terraria.Vector2 rotatableOffsetFromCenter, global::Terraria.Color baseColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawTrashItemSlot(int pivotTopLeftX, int pivotTopLeftY);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawTwinsPet(global::Terraria.Main self, Projectile proj);
+        public delegate void orig_mfwh_DrawTwinsPet(global::Terraria.Main self, global::Terraria.Projectile proj);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawUnbreakableWallScansOnMap(global::Terraria.Main self, float X, float Y, float left, float top, float scale);
@@ -213,10 +213,10 @@ namespace On.Terraria
         /// index reach the routine.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawUnderworldBackgroundLayer(Vector2 screenOffset, float pushUp, int layerTextureIndex);
+        public delegate void orig_mfwh_DrawUnderworldBackgroundLayer(global::Terraria.Vector2 screenOffset, float pushUp, int layerTextureIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawVersionNumber(Color menuColor, float upBump);
+        public delegate void orig_mfwh_DrawVersionNumber(global::Terraria.Color menuColor, float upBump);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWOFBody();
@@ -250,7 +250,7 @@ namespace On.Terraria
         /// looking it up.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawWhip(global::Terraria.Main self, Projectile proj, Player theOwner);
+        public delegate void orig_mfwh_DrawWhip(global::Terraria.Main self, global::Terraria.Projectile proj, global::Terraria.Player theOwner);
 
         /// <summary>
         /// Every whip helper returns a Vector2 and takes the control points as a List. The list is
@@ -258,59 +258,59 @@ namespace On.Terraria
         /// routine draws from.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_BoneWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_BoneWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         /// <summary>
         /// The variants that take a segment count and start and end widths keep them as separate
         /// arguments. A hook can retune them per call without touching the projectile.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_Constellation(Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate Vector2 orig_mfwh_DrawWhip_Constellation(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_CoolWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_CoolWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_EelWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_EelWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_FireWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_FireWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_FlowerWhip(Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate Vector2 orig_mfwh_DrawWhip_FlowerWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_GenericWhip(Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
+        public delegate Vector2 orig_mfwh_DrawWhip_GenericWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints, int segmentCount, float startWidth, float endWidth);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_MeteorWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_MeteorWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_MoonLordWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_MoonLordWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         /// <summary>
         /// Unlike the other whip helpers, this one also receives the owning player.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_RainbowWhip(Projectile proj, Player theOwner, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_RainbowWhip(global::Terraria.Projectile proj, global::Terraria.Player theOwner, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_SlimeWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_SlimeWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_ThornWhip(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_ThornWhip(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipBland(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_WhipBland(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipMace(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_WhipMace(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipScythe(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_WhipScythe(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_DrawWhip_WhipSword(Projectile proj, List<Vector2> controlPoints);
+        public delegate Vector2 orig_mfwh_DrawWhip_WhipSword(global::Terraria.Projectile proj, List<Vector2> controlPoints);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWires(global::Terraria.Main self);
@@ -320,7 +320,7 @@ namespace On.Terraria
         /// may arrive as null.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DrawWithOutlines(Entity entity, Texture2D tex, Vector2 position, Rectangle? rect, Color color, float rotation, Vector2 origin, float scale, SpriteEffects effects);
+        public delegate void orig_mfwh_DrawWithOutlines(global::Terraria.Entity entity, global::Terraria.Texture2D tex, global::Terraria.Vector2 position, global::Terraria.Rectangle? rect, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, float scale, SpriteEffects effects);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_DrawWoF(global::Terraria.Main self);
@@ -349,7 +349,7 @@ namespace On.Terraria
         /// separate horizontal and vertical scaling.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_Vector2_SpriteEffects_float(Texture2D texture, Vector2 position, Rectangle? sourceRectangle, Color color, float rotation, Vector2 origin, Vector2 scale, SpriteEffects effects, float worthless);
+        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_Vector2_SpriteEffects_float(global::Terraria.Texture2D texture, global::Terraria.Vector2 position, global::Terraria.Rectangle? sourceRectangle, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, global::Terraria.Vector2 scale, SpriteEffects effects, float worthless);
 
         /// <summary>
         /// This is the same routine with a single float scale. Pick the delegate that matches the
@@ -357,7 +357,7 @@ namespace On.Terraria
         /// differs.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_float_SpriteEffects_float(Texture2D texture, Vector2 position, Rectangle? sourceRectangle, Color color, float rotation, Vector2 origin, float scale, SpriteEffects effects, float worthless);
+        public delegate void orig_mfwh_EntitySpriteDraw_Texture2D_Vector2_Nullable1_Color_float_Vector2_float_SpriteEffects_float(global::Terraria.Texture2D texture, global::Terraria.Vector2 position, global::Terraria.Rectangle? sourceRectangle, global::Terraria.Color color, float rotation, global::Terraria.Vector2 origin, float scale, SpriteEffects effects, float worthless);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ErasePlayer(int i);
@@ -418,30 +418,30 @@ namespace On.Terraria
         public delegate BestiaryUnlockProgressReport orig_mfwh_GetBestiaryProgressReport();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_mfwh_GetBuffTooltip(Player player, int buffType);
+        public delegate string orig_mfwh_GetBuffTooltip(global::Terraria.Player player, int buffType);
 
         /// <summary>
         /// All three values are out parameters. A replacement that returns without calling through
         /// must assign every one of them itself, or the compiler rejects it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_GetBuilderAccsCountToShow(Player plr, out int blockReplaceIcons, out int torchGodIcons, out int totalDrawnIcons);
+        public delegate void orig_mfwh_GetBuilderAccsCountToShow(global::Terraria.Player plr, out int blockReplaceIcons, out int torchGodIcons, out int totalDrawnIcons);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_mfwh_GetChatDrawPosition(Player player);
+        public delegate Vector2 orig_mfwh_GetChatDrawPosition(global::Terraria.Player player);
 
         /// <summary>
         /// The chat color and the cost both come back through ref. Anything the routine changes in
         /// them is visible to the wrapper after the call, as well as the returned text.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_mfwh_GetCoinValueText_Nurse(ref Color chatColor, ref int healCost);
+        public delegate string orig_mfwh_GetCoinValueText_Nurse(ref global::Terraria.Color chatColor, ref int healCost);
 
         /// <summary>
         /// This has the same ref pair as the Nurse variant, with the parameter name as it stands.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_mfwh_GetCoinValueText_TaxCollector(ref Color chatColor, ref int healCost);
+        public delegate string orig_mfwh_GetCoinValueText_TaxCollector(ref global::Terraria.Color chatColor, ref int healCost);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Color orig_mfwh_GetColorForCurrentDifficulty(bool includeLegendary);
@@ -474,10 +474,10 @@ namespace On.Terraria
         /// returning.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_GetItemDrawFrame(int item, out Texture2D itemTexture, out Rectangle itemFrame);
+        public delegate void orig_mfwh_GetItemDrawFrame(int item, out global::Terraria.Texture2D itemTexture, out global::Terraria.Rectangle itemFrame);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_mfwh_GetMoonLordColoring(global::Terraria.Main self, NPC rCurrentNPC);
+        public delegate Color orig_mfwh_GetMoonLordColoring(global::Terraria.Main self, global::Terraria.NPC rCurrentNPC);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate MoonPhase orig_mfwh_GetMoonPhase();

@@ -18,9 +18,9 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_PrepareDrawnProjectileDrawing(global::Terraria.Main self, global::Terraria.Projectile proj);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_PrintTimedMessage(System.String message, System.Object[] arguments);
+        public delegate void orig_mfwh_PrintTimedMessage(global::System.String message, global::System.Object[] arguments);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_QueueMainThreadAction(System.Action action);
+        public delegate void orig_mfwh_QueueMainThreadAction(global::System.Action action);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_QuitGame(global::Terraria.Main self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -29,7 +29,7 @@ namespace On.Terraria
         /// The routine returns a string, so a replacement that skips orig must supply one itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.String orig_mfwh_ReadLineInput();
+        public delegate global::System.String orig_mfwh_ReadLineInput();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ReforgeItemInReforgeSlot();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -39,7 +39,7 @@ namespace On.Terraria
         /// posY before returning.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_RefreshSettingsButtonStatus(out System.Int32 posX, out System.Int32 posY);
+        public delegate void orig_mfwh_RefreshSettingsButtonStatus(out global::System.Int32 posX, out global::System.Int32 posY);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_RegisterDisplayResolution(Int32 width, Int32 height);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -77,7 +77,7 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ResetKeyBindings();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ResetWindCounter(System.Boolean resetExtreme);
+        public delegate void orig_mfwh_ResetWindCounter(global::System.Boolean resetExtreme);
         /// <summary>
         /// The three ReverseGravitySupport delegates carry suffixes that name their parameter
         /// types. Two delegate types with the same name and no generic parameters cannot share a
@@ -102,10 +102,10 @@ namespace On.Terraria
         /// any await on the result throw NullReferenceException.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Threading.Tasks.Task orig_mfwh_RunOnMainThread(System.Action action);
+        public delegate global::System.Threading.Tasks.Task orig_mfwh_RunOnMainThread(global::System.Action action);
 		
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.String orig_mfwh_SanitizePathArgument(System.String argumentName, System.String argumentPath);
+        public delegate global::System.String orig_mfwh_SanitizePathArgument(global::System.String argumentName, global::System.String argumentPath);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SaveClothesWindow();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -117,7 +117,7 @@ namespace On.Terraria
         /// produce it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_SaveSettings();
+        public delegate global::System.Boolean orig_mfwh_SaveSettings();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ScrollCraftingGrid(Int32 mouseWheel, Int32 width);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -135,9 +135,9 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetBorderlessFormStyle(System.Windows.Forms.Form form);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetCameraLerp(System.Single lerp, Int32 time);
+        public delegate void orig_mfwh_SetCameraLerp(global::System.Single lerp, Int32 time);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetDisplayMode(Int32 width, Int32 height, System.Boolean fullscreen);
+        public delegate void orig_mfwh_SetDisplayMode(Int32 width, Int32 height, global::System.Boolean fullscreen);
         /// <summary>
         /// width and height are passed by ref, so orig may write new values back into the caller's
         /// variables. A wrapper that reads them after calling orig sees those values, not the ones
@@ -148,9 +148,9 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetDisplayMonitor();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetFullScreen(System.Boolean fullscreen);
+        public delegate void orig_mfwh_SetFullScreen(global::System.Boolean fullscreen);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetGraphicsProfile(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, System.Boolean forceSet);
+        public delegate void orig_mfwh_SetGraphicsProfile(global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, global::System.Boolean forceSet);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetGraphicsProfileInternal();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -160,7 +160,7 @@ namespace On.Terraria
         /// PreparingDeviceSettingsEventArgs.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetMonitorOnce(System.Object sender, global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
+        public delegate void orig_mfwh_SetMonitorOnce(global::System.Object sender, global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs e);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetMouseNPC(global::Terraria.Main self, Int32 index, Int32 type);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -174,41 +174,41 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetTileValue();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetTitle(global::Terraria.Main self, System.Boolean initialSetup);
+        public delegate void orig_mfwh_SetTitle(global::Terraria.Main self, global::System.Boolean initialSetup);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetWorld(global::Terraria.Main self, System.String world, System.Boolean cloud);
+        public delegate void orig_mfwh_SetWorld(global::Terraria.Main self, global::System.String world, global::System.Boolean cloud);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetWorldName(global::Terraria.Main self, System.String world);
+        public delegate void orig_mfwh_SetWorldName(global::Terraria.Main self, global::System.String world);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetupDrawInterfaceLayers(global::Terraria.Main self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SetupTileMerge();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_ShouldDrawBackgroundTileAt(Int32 i, Int32 j);
+        public delegate global::System.Boolean orig_mfwh_ShouldDrawBackgroundTileAt(Int32 i, Int32 j);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_ShouldDrawSurfaceBackground();
+        public delegate global::System.Boolean orig_mfwh_ShouldDrawSurfaceBackground();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_ShouldNormalEventsBeAbleToStart();
+        public delegate global::System.Boolean orig_mfwh_ShouldNormalEventsBeAbleToStart();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_ShouldShowInvisibleBlocksAndWalls();
+        public delegate global::System.Boolean orig_mfwh_ShouldShowInvisibleBlocksAndWalls();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_ShouldUpdateEntities(global::Terraria.Main self);
+        public delegate global::System.Boolean orig_mfwh_ShouldUpdateEntities(global::Terraria.Main self);
 		
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SkipToTime(Int32 timeToSet, System.Boolean setIsDayTime);
+        public delegate void orig_mfwh_SkipToTime(Int32 timeToSet, global::System.Boolean setIsDayTime);
         /// <summary>
         /// The list is a reference. Any reordering or change made through it is visible to the
         /// caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SortBabyBirdProjectiles(global::Terraria.Main self, System.Collections.Generic.List<System.Int32> list);
+        public delegate void orig_mfwh_SortBabyBirdProjectiles(global::Terraria.Main self, global::System.Collections.Generic.List<global::System.Int32> list);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SortDrawCacheWorms(global::Terraria.Main self);
         /// <summary>
         /// As with the baby bird sort, changes made through the list reach the caller's list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SortStardustDragonProjectiles(global::Terraria.Main self, System.Collections.Generic.List<System.Int32> list);
+        public delegate void orig_mfwh_SortStardustDragonProjectiles(global::Terraria.Main self, global::System.Collections.Generic.List<global::System.Int32> list);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_StartCameraTransitionForPlayerTeleport(global::Microsoft.Xna.Framework.Vector2 oldPosition, Single lerp, Int32 lerpSpeedupDelay);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -222,13 +222,13 @@ namespace On.Terraria
         /// from 0.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_StartRain(System.Boolean instant, System.Nullable<Single> strengthOverride, System.Boolean guaranteeCoinRain);
+        public delegate void orig_mfwh_StartRain(global::System.Boolean instant, System.Nullable<Single> strengthOverride, global::System.Boolean guaranteeCoinRain);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_StartSlimeRain(System.Boolean announce);
+        public delegate void orig_mfwh_StartSlimeRain(global::System.Boolean announce);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_StopRain(System.Boolean instant);
+        public delegate void orig_mfwh_StopRain(global::System.Boolean instant);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_StopSlimeRain(System.Boolean announce);
+        public delegate void orig_mfwh_StopSlimeRain(global::System.Boolean announce);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SubmitSignText();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -239,7 +239,7 @@ namespace On.Terraria
         /// disposed.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IDisposable orig_mfwh_SwapRandom(System.String key);
+        public delegate global::System.IDisposable orig_mfwh_SwapRandom(global::System.String key);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_SwitchNetMode(Int32 mode);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -249,7 +249,7 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ToggleFullScreen();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ToggleGameplayUpdates(System.Boolean state);
+        public delegate void orig_mfwh_ToggleGameplayUpdates(global::System.Boolean state);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_ToggleHorizonRenderer(global::Terraria.Main self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -259,11 +259,11 @@ namespace On.Terraria
         /// the one that returns false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryAllowingToCraftRecipe(global::Terraria.Recipe currentRecipe, System.Boolean tryFittingItemInInventoryToAllowCrafting, out System.Boolean movedAnItemToAllowCrafting);
+        public delegate global::System.Boolean orig_mfwh_TryAllowingToCraftRecipe(global::Terraria.Recipe currentRecipe, global::System.Boolean tryFittingItemInInventoryToAllowCrafting, out global::System.Boolean movedAnItemToAllowCrafting);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color orig_mfwh_TryApplyingPlayerStringColor(Int32 playerStringColor, global::Microsoft.Xna.Framework.Color stringColor);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryChangePipsPage(global::Terraria.Main.PipPage mode);
+        public delegate global::System.Boolean orig_mfwh_TryChangePipsPage(global::Terraria.Main.PipPage mode);
         /// <summary>
         /// TryDespawningProjectile and its _ModifyBeforeKill and _SpecialkillCode companions are
         /// separate delegates and need separate hooks. Hooking one does not intercept the others.
@@ -275,25 +275,25 @@ namespace On.Terraria
         /// caller sees, whether orig or the wrapper wrote it last.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_TryDespawningProjectile_ModifyBeforeKill(global::Terraria.Main self, global::Terraria.Projectile proj, ref System.Boolean giveItem);
+        public delegate void orig_mfwh_TryDespawningProjectile_ModifyBeforeKill(global::Terraria.Main self, global::Terraria.Projectile proj, ref global::System.Boolean giveItem);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_TryDespawningProjectile_SpecialkillCode(global::Terraria.Main self, global::Terraria.Projectile proj);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_TryDisposingEverything();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryFreeingElderSlime(Int32 npcIndex);
+        public delegate global::System.Boolean orig_mfwh_TryFreeingElderSlime(Int32 npcIndex);
         /// <summary>
         /// All four out values must be assigned on every path, including when false is returned,
         /// because C# rejects a method that can return with an out parameter unset. A replacement
         /// that never calls orig has to fill each one itself.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryGetAmmo(global::Terraria.Main self, global::Terraria.Item sourceItem, out global::Terraria.Item ammoItem, out global::Microsoft.Xna.Framework.Color ammoColor, out Single ammoScale, out global::Microsoft.Xna.Framework.Vector2 ammoOffset);
+        public delegate global::System.Boolean orig_mfwh_TryGetAmmo(global::Terraria.Main self, global::Terraria.Item sourceItem, out global::Terraria.Item ammoItem, out global::Microsoft.Xna.Framework.Color ammoColor, out Single ammoScale, out global::Microsoft.Xna.Framework.Vector2 ammoOffset);
         /// <summary>
         /// buffTimeValue is out and must be set even when false is returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryGetBuffTime(Int32 buffSlotOnPlayer, out System.Int32 buffTimeValue);
+        public delegate global::System.Boolean orig_mfwh_TryGetBuffTime(Int32 buffSlotOnPlayer, out global::System.Int32 buffTimeValue);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Int32 orig_mfwh_TryInteractingWithMoneyTrough(global::Terraria.Projectile proj);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -320,11 +320,11 @@ namespace On.Terraria
         /// references, so element changes made through them show up in the caller's arrays.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_TrySyncingItemArray(ref System.Boolean syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, Int32 slotOffset);
+        public delegate void orig_mfwh_TrySyncingItemArray(ref global::System.Boolean syncedAnyInventoryContents, global::Terraria.Item[] my, global::Terraria.Item[] other, Int32 slotOffset);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_TrySyncingMyPlayer();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_TryingToBulkCraft();
+        public delegate global::System.Boolean orig_mfwh_TryingToBulkCraft();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UnloadContent(global::Terraria.Main self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -352,7 +352,7 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UpdateBGVisibility_FrontLayer(global::Terraria.Main self, System.Nullable<Int32> targetBiomeOverride, System.Nullable<Single> transitionAmountOverride);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_mfwh_UpdateBGVisibility_FrontLayer_IsDesertVariantSwap(global::Terraria.Main self, Int32 targetBiome, Int32 originalBiome);
+        public delegate global::System.Boolean orig_mfwh_UpdateBGVisibility_FrontLayer_IsDesertVariantSwap(global::Terraria.Main self, Int32 targetBiome, Int32 originalBiome);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UpdateCameraLerp(global::Terraria.Main self);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -368,7 +368,7 @@ namespace On.Terraria
         /// the caller's arrays, and a wrapper that passes copies instead loses those writes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateDragonflyJarFrame(System.Int32[,] frames, System.Int32[,] frameCounters, Int32 style, Int32 variation);
+        public delegate void orig_mfwh_UpdateDragonflyJarFrame(global::System.Int32[,] frames, global::System.Int32[,] frameCounters, Int32 style, Int32 variation);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UpdateDragonflyJarFrames();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -386,7 +386,7 @@ namespace On.Terraria
         /// arrays.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateOwlCageFrame(System.Int32[] frames, System.Int32[] frameCounters, Int32 style);
+        public delegate void orig_mfwh_UpdateOwlCageFrame(global::System.Int32[] frames, global::System.Int32[] frameCounters, Int32 style);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UpdateOwlCageFrames();
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -411,12 +411,12 @@ namespace On.Terraria
         /// stopEvents is by ref; the value left in it after the call is the one the caller reads.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateTime_StartDay(ref System.Boolean stopEvents);
+        public delegate void orig_mfwh_UpdateTime_StartDay(ref global::System.Boolean stopEvents);
         /// <summary>
         /// Same ref rule as the day variant: the caller reads stopEvents after the call returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_UpdateTime_StartNight(ref System.Boolean stopEvents);
+        public delegate void orig_mfwh_UpdateTime_StartNight(ref global::System.Boolean stopEvents);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_mfwh_UpdateUIStates(global::Microsoft.Xna.Framework.GameTime gameTime);
         [EditorBrowsable(EditorBrowsableState.Never)]

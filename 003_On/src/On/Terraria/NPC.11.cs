@@ -7,14 +7,7 @@ namespace On.Terraria;
 
 public static partial class NPC
 {
-    #region mfwh_GetNPCLocation
-
-    public delegate int orig_mfwh_GetNPCLocation(int npcID, bool dontSpawnIfTargetIsOnScreen, bool alreadyChoseTheBiomeToUse, out int bannerIDToUse, out Vector2 overrideSpawnPos);
-    /// <summary>
-    /// A handler that skips orig must still assign bannerIDToUse and overrideSpawnPos on every
-    /// path, since the compiler requires out parameters to be set before return.
-    /// </summary>
-    public delegate int hook_mfwh_GetNPCLocation(orig_mfwh_GetNPCLocation orig, int npcID, bool dontSpawnIfTargetIsOnScreen, bool alreadyChoseTheBiomeToUse, out int bannerIDToUse, out Vector2 overrideSpawnPos);
+#region mfwh_GetNPCLocation
 
     /// <summary>
     /// Each event resolves its target method by reflection on every add and every remove, so the
@@ -59,12 +52,6 @@ public static partial class NPC
     /// it must set the out value even when it returns false.
     /// </summary>
     public delegate bool orig_mfwh_AI_AttemptToFindTeleportSpot(global::Terraria.NPC self, out Vector2 teleportSpotTopLeft, int topLeftTileX, int topLeftTileY, int width, int height, int searchRange, bool avoidPlayersThatAreAhead, bool startLocationsAtTopOrBottomOfScreen);
-    /// <summary>
-    /// The handler gets self plus eight more values, but the Type array in the accessors has only
-    /// eight entries. The instance is implicit under BindingFlags.Instance and never appears in the
-    /// parameter list reflection matches.
-    /// </summary>
-    public delegate bool hook_mfwh_AI_AttemptToFindTeleportSpot(orig_mfwh_AI_AttemptToFindTeleportSpot orig, global::Terraria.NPC self, out Vector2 teleportSpotTopLeft, int topLeftTileX, int topLeftTileY, int width, int height, int searchRange, bool avoidPlayersThatAreAhead, bool startLocationsAtTopOrBottomOfScreen);
 
     public static event hook_mfwh_AI_AttemptToFindTeleportSpot mfwh_AI_AttemptToFindTeleportSpot
     {
@@ -80,7 +67,6 @@ public static partial class NPC
     #region mfwh_AI_AttemptToFindTeleportSpotNearBooks
 
     public delegate bool orig_mfwh_AI_AttemptToFindTeleportSpotNearBooks(global::Terraria.NPC self, Point topLeftTileStart, int searchRange, out Vector2 teleportSpotTopLeftPositionInWorld);
-    public delegate bool hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks(orig_mfwh_AI_AttemptToFindTeleportSpotNearBooks orig, global::Terraria.NPC self, Point topLeftTileStart, int searchRange, out Vector2 teleportSpotTopLeftPositionInWorld);
 
     public static event hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks mfwh_AI_AttemptToFindTeleportSpotNearBooks
     {
@@ -95,11 +81,6 @@ public static partial class NPC
     #region mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall
 
     public delegate void orig_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall(global::Terraria.NPC self, int x, int y, bool goingLeft, out Vector2 teleportSpotTopLeftPositionInWorld, out bool foundSpot);
-    /// <summary>
-    /// Both the found position and the foundSpot flag come back through out parameters, so a
-    /// replacing handler must set both on every path, even though the method returns void.
-    /// </summary>
-    public delegate void hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall(orig_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall orig, global::Terraria.NPC self, int x, int y, bool goingLeft, out Vector2 teleportSpotTopLeftPositionInWorld, out bool foundSpot);
 
     public static event hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall
     {
@@ -107,46 +88,24 @@ public static partial class NPC
         add => HookEndpointManager.Add<hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
         remove => HookEndpointManager.Remove<hook_mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_AttemptToFindTeleportSpotNearBooks_SearchWall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
     }
-
-    #endregion
-
-    #region mfwh_TransformElderSlime
-
-    /// <summary>
-    /// A handler receives the npc id and may decide the result itself or defer to orig. Returning
-    /// without calling orig skips the original behaviour entirely.
-    /// </summary>
-    public delegate bool orig_mfwh_TransformElderSlime(int npcID);
-    public delegate bool hook_mfwh_TransformElderSlime(orig_mfwh_TransformElderSlime orig, int npcID);
+#endregion
+#region mfwh_TransformElderSlime
 
     public static event hook_mfwh_TransformElderSlime mfwh_TransformElderSlime
     {
         add => HookEndpointManager.Add<hook_mfwh_TransformElderSlime>(typeof(global::Terraria.NPC).GetMethod("mfwh_TransformElderSlime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
         remove => HookEndpointManager.Remove<hook_mfwh_TransformElderSlime>(typeof(global::Terraria.NPC).GetMethod("mfwh_TransformElderSlime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
     }
-
-    #endregion
-
-    #region mfwh_TransformCopperSlime
-
-    /// <summary>
-    /// The shape matches the elder slime hook: one int in, a bool out, and a static target.
-    /// </summary>
-    public delegate bool orig_mfwh_TransformCopperSlime(int npcID);
-    public delegate bool hook_mfwh_TransformCopperSlime(orig_mfwh_TransformCopperSlime orig, int npcID);
+#endregion
+#region mfwh_TransformCopperSlime
 
     public static event hook_mfwh_TransformCopperSlime mfwh_TransformCopperSlime
     {
         add => HookEndpointManager.Add<hook_mfwh_TransformCopperSlime>(typeof(global::Terraria.NPC).GetMethod("mfwh_TransformCopperSlime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
         remove => HookEndpointManager.Remove<hook_mfwh_TransformCopperSlime>(typeof(global::Terraria.NPC).GetMethod("mfwh_TransformCopperSlime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
     }
-
-    #endregion
-
-    #region mfwh_HaveDryadDoStardewAnimation
-
-    public delegate bool orig_mfwh_HaveDryadDoStardewAnimation();
-    public delegate bool hook_mfwh_HaveDryadDoStardewAnimation(orig_mfwh_HaveDryadDoStardewAnimation orig);
+#endregion
+#region mfwh_HaveDryadDoStardewAnimation
 
     public static event hook_mfwh_HaveDryadDoStardewAnimation mfwh_HaveDryadDoStardewAnimation
     {
@@ -205,16 +164,8 @@ public static partial class NPC
         add => HookEndpointManager.Add<hook_mfwh_get_IsMechQueenUp>(typeof(global::Terraria.NPC).GetMethod("mfwh_get_IsMechQueenUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         remove => HookEndpointManager.Remove<hook_mfwh_get_IsMechQueenUp>(typeof(global::Terraria.NPC).GetMethod("mfwh_get_IsMechQueenUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
     }
-
-    #endregion
-
-    #region mfwh_SpawnMechQueen
-
-    /// <summary>
-    /// Static target taking one int, with no instance and no return value.
-    /// </summary>
-    public delegate void orig_mfwh_SpawnMechQueen(int npcNetID);
-    public delegate void hook_mfwh_SpawnMechQueen(orig_mfwh_SpawnMechQueen orig, int npcNetID);
+#endregion
+#region mfwh_SpawnMechQueen
 
     public static event hook_mfwh_SpawnMechQueen mfwh_SpawnMechQueen
     {
@@ -230,7 +181,6 @@ public static partial class NPC
     /// The bool result of orig can be overridden by returning a different value without calling it.
     /// </summary>
     public delegate bool orig_mfwh_IsCritterThatIsHostileToPlayers(global::Terraria.NPC self);
-    public delegate bool hook_mfwh_IsCritterThatIsHostileToPlayers(orig_mfwh_IsCritterThatIsHostileToPlayers orig, global::Terraria.NPC self);
 
     public static event hook_mfwh_IsCritterThatIsHostileToPlayers mfwh_IsCritterThatIsHostileToPlayers
     {
@@ -386,7 +336,6 @@ public static partial class NPC
     /// array.
     /// </summary>
     public delegate void orig_mfwh_AI_127_Pal_SummonAttacker(global::Terraria.NPC self, int totalStarsNeeded);
-    public delegate void hook_mfwh_AI_127_Pal_SummonAttacker(orig_mfwh_AI_127_Pal_SummonAttacker orig, global::Terraria.NPC self, int totalStarsNeeded);
 
     public static event hook_mfwh_AI_127_Pal_SummonAttacker mfwh_AI_127_Pal_SummonAttacker
     {
@@ -403,7 +352,6 @@ public static partial class NPC
     /// be matched.
     /// </summary>
     public delegate bool orig_mfwh_AI_127_Pal_TryUnpackNPC(global::Terraria.NPC self, float dist);
-    public delegate bool hook_mfwh_AI_127_Pal_TryUnpackNPC(orig_mfwh_AI_127_Pal_TryUnpackNPC orig, global::Terraria.NPC self, float dist);
 
     public static event hook_mfwh_AI_127_Pal_TryUnpackNPC mfwh_AI_127_Pal_TryUnpackNPC
     {
@@ -420,7 +368,6 @@ public static partial class NPC
     /// the target would still resolve and silently change what handlers receive.
     /// </summary>
     public delegate void orig_mfwh_AddKingSlimeTeleportCacheTiles(global::Terraria.NPC self, int x, int yFloor, int colWidth, int colHeight);
-    public delegate void hook_mfwh_AddKingSlimeTeleportCacheTiles(orig_mfwh_AddKingSlimeTeleportCacheTiles orig, global::Terraria.NPC self, int x, int yFloor, int colWidth, int colHeight);
 
     public static event hook_mfwh_AddKingSlimeTeleportCacheTiles mfwh_AddKingSlimeTeleportCacheTiles
     {
@@ -437,24 +384,14 @@ public static partial class NPC
     /// two lookups apart.
     /// </summary>
     public delegate void orig_mfwh_BuildKingSlimeTeleportCache(global::Terraria.NPC self, int colX, int colYFloor, int colWidth, int colHeight);
-    public delegate void hook_mfwh_BuildKingSlimeTeleportCache(orig_mfwh_BuildKingSlimeTeleportCache orig, global::Terraria.NPC self, int colX, int colYFloor, int colWidth, int colHeight);
 
     public static event hook_mfwh_BuildKingSlimeTeleportCache mfwh_BuildKingSlimeTeleportCache
     {
         add => HookEndpointManager.Add<hook_mfwh_BuildKingSlimeTeleportCache>(typeof(global::Terraria.NPC).GetMethod("mfwh_BuildKingSlimeTeleportCache", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         remove => HookEndpointManager.Remove<hook_mfwh_BuildKingSlimeTeleportCache>(typeof(global::Terraria.NPC).GetMethod("mfwh_BuildKingSlimeTeleportCache", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
     }
-
-    #endregion
-
-    #region mfwh_AI_015_KingSlime_FindTeleportSpot
-
-    public delegate bool orig_mfwh_AI_015_KingSlime_FindTeleportSpot(global::Terraria.NPC self, bool bias, out float x, out float y);
-    /// <summary>
-    /// orig returns success and writes the chosen coordinates through x and y. A handler must set
-    /// both outs even when it returns false.
-    /// </summary>
-    public delegate bool hook_mfwh_AI_015_KingSlime_FindTeleportSpot(orig_mfwh_AI_015_KingSlime_FindTeleportSpot orig, global::Terraria.NPC self, bool bias, out float x, out float y);
+#endregion
+#region mfwh_AI_015_KingSlime_FindTeleportSpot
 
     public static event hook_mfwh_AI_015_KingSlime_FindTeleportSpot mfwh_AI_015_KingSlime_FindTeleportSpot
     {

@@ -318,10 +318,8 @@ namespace On.Terraria
 		#region BeHurtByOtherNPC
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_BeHurtByOtherNPC(orig_BeHurtByOtherNPC orig, global::Terraria.NPC self, int npcIndex, global::Terraria.NPC thatNPC);
-		#endregion
-		#region BigMimicSpawnSmoke
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BigMimicSpawnSmoke(orig_BigMimicSpawnSmoke orig, global::Terraria.NPC self);
+#endregion
+#region BigMimicSpawnSmoke
 		#endregion
 		#region BigMimicSummonCheck
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -386,14 +384,10 @@ namespace On.Terraria
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_CatchNPC(orig_CatchNPC orig, int i, int who);
-		#endregion
-		#region CheckActive
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CheckActive(orig_CheckActive orig, global::Terraria.NPC self);
-		#endregion
-		#region CheckActive_WormSegments
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CheckActive_WormSegments(orig_CheckActive_WormSegments orig, global::Terraria.NPC self);
+#endregion
+#region CheckActive
+#endregion
+#region CheckActive_WormSegments
 		#endregion
 		#region CheckDialogue
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -406,14 +400,10 @@ namespace On.Terraria
 		#region CheckLifeRegen
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_CheckLifeRegen(orig_CheckLifeRegen orig, global::Terraria.NPC self);
-		#endregion
-		#region CheckProgressFrostMoon
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CheckProgressFrostMoon(orig_CheckProgressFrostMoon orig, global::Terraria.NPC self);
-		#endregion
-		#region CheckProgressPumpkinMoon
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CheckProgressPumpkinMoon(orig_CheckProgressPumpkinMoon orig, global::Terraria.NPC self);
+#endregion
+#region CheckProgressFrostMoon
+#endregion
+#region CheckProgressPumpkinMoon
 		#endregion
 		#region ClearAll
 		/// <summary>
@@ -572,10 +562,8 @@ namespace On.Terraria
 		#region DoDeathEvents_AdvanceSlimeRain
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_DoDeathEvents_AdvanceSlimeRain(orig_DoDeathEvents_AdvanceSlimeRain orig, global::Terraria.NPC self, global::Terraria.Player closestPlayer);
-		#endregion
-		#region DoDeathEvents_BeforeLoot
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DoDeathEvents_BeforeLoot(orig_DoDeathEvents_BeforeLoot orig, global::Terraria.NPC self, global::Terraria.Player closestPlayer);
+#endregion
+#region DoDeathEvents_BeforeLoot
 		#endregion
 		#region DoDeathEvents_CelebrateBossDeath
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -3,13 +3,6 @@ namespace On.Terraria {
     /// Hook container for Terraria.NPC
     /// </summary>
     public static partial class NPC {
-        /// <summary>
-        /// Hook delegate for NPC.FaceTarget
-        /// </summary>
-        /// <param name="orig">The original method that is being detoured</param>
-        /// <param name="self">this parameter</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FaceTarget(NPC.orig_FaceTarget orig, global::Terraria.NPC self);
 
         /// <summary>
         /// Hook delegate for NPC.FairyEffects
@@ -977,14 +970,6 @@ namespace On.Terraria {
         /// <param name="transformID">argument</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_NPCCanStickToWalls_int(NPC.orig_NPCCanStickToWalls_int orig, global::Terraria.NPC self, int transformID);
-
-        /// <summary>
-        /// Hook delegate for NPC.NPCLoot
-        /// </summary>
-        /// <param name="orig">The original method that is being detoured</param>
-        /// <param name="self">this parameter</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NPCLoot(NPC.orig_NPCLoot orig, global::Terraria.NPC self);
 
         /// <summary>
         /// Hook delegate for NPC.NPCLoot_DropAltar

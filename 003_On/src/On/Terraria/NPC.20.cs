@@ -46,8 +46,6 @@ namespace On.Terraria {
 		public delegate void hook_PlayerInteraction(orig_PlayerInteraction orig, global::Terraria.NPC self, int player);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_PopAllAttachedProjectilesAndTakeDamageForThem(orig_PopAllAttachedProjectilesAndTakeDamageForThem orig, global::Terraria.NPC self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PrepareForDeathAnimation(orig_PrepareForDeathAnimation orig, global::Terraria.NPC self);
 		/// <summary>
 		/// The hooked routine takes the struck creature as a plain parameter, not as self, so it
 		/// has no instance receiver; the returned PendingDamage struct is what the caller keeps.
@@ -315,12 +313,6 @@ namespace On.Terraria {
 		public delegate void hook_getTenthAnniversaryAdjustments(orig_getTenthAnniversaryAdjustments orig, global::Terraria.NPC self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_getZenithSeedAdjustmentsBeforeEverything(orig_getZenithSeedAdjustmentsBeforeEverything orig, global::Terraria.NPC self);
-		/// <summary>
-		/// The mfwh_ prefix names the hooked method exactly as it stands, so a mod has to attach to
-		/// it under this name.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_mfwh_AI(orig_mfwh_AI orig, global::Terraria.NPC self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_mfwh_AI_000_TransformBoundNPC(orig_mfwh_AI_000_TransformBoundNPC orig, global::Terraria.NPC self, int playerID, int npcType);
 		[EditorBrowsable(EditorBrowsableState.Never)]

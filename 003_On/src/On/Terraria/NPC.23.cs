@@ -72,21 +72,9 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_037_Destroyer(orig_mfwh_AI_037_Destroyer orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_045_Golem(orig_mfwh_AI_045_Golem orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_047_GolemFist(orig_mfwh_AI_047_GolemFist orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_065_Butterflies(orig_mfwh_AI_065_Butterflies orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_069_DukeFishron(orig_mfwh_AI_069_DukeFishron orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_077_MoonLordCore(orig_mfwh_AI_077_MoonLordCore orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_078_MoonLordHands(orig_mfwh_AI_078_MoonLordHands orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_079_MoonLordHead(orig_mfwh_AI_079_MoonLordHead orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_081_TrueEyeOfCthulhu(orig_mfwh_AI_081_TrueEyeOfCthulhu orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_084_LunaticCultist(orig_mfwh_AI_084_LunaticCultist orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -199,10 +187,6 @@ namespace On.Terraria {
         public delegate void hook_mfwh_AI_125_ClumsySlimeBalloon(orig_mfwh_AI_125_ClumsySlimeBalloon orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_126_StatueMimic(orig_mfwh_AI_126_StatueMimic orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_127_Pal(orig_mfwh_AI_127_Pal orig, global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_127_Pal_GiveRewerd(orig_mfwh_AI_127_Pal_GiveRewerd orig, global::Terraria.NPC self);
         /// <summary>
         /// The returned int replaces orig's result. side is by value and only reaches orig if the
         /// hook passes it through.

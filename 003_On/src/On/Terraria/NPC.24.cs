@@ -33,8 +33,6 @@ public static partial class NPC
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_ClearFoundNPCTypesForBestiary(orig_mfwh_ClearFoundNPCTypesForBestiary orig);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_ClearTarget(orig_mfwh_ClearTarget orig, global::Terraria.NPC self);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate object? hook_mfwh_Clone(orig_mfwh_Clone orig, global::Terraria.NPC self);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate bool hook_mfwh_Collision_DecideFallThroughPlatforms(orig_mfwh_Collision_DecideFallThroughPlatforms orig, global::Terraria.NPC self);

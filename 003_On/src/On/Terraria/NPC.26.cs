@@ -2,13 +2,6 @@ namespace On.Terraria
 {
     public static partial class NPC
     {
-        /// <summary>
-        /// Every delegate here hides itself from editor completion but stays fully usable. This one
-        /// has two out parameters, so the hook must assign both index and pos on every return path.
-        /// It can do that by passing them straight through to orig or by setting them itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_GetNPCLocation(NPC.orig_mfwh_GetNPCLocation orig, int i, bool seekHead, bool averageDirection, [global::System.Runtime.InteropServices.Out] out int index, [global::System.Runtime.InteropServices.Out] out global::Microsoft.Xna.Framework.Vector2 pos);
 
         /// <summary>
         /// The hook receives orig and the instance as self. If it returns without calling orig, the
@@ -16,13 +9,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.PartyHatColor hook_mfwh_GetPartyHatColor(NPC.orig_mfwh_GetPartyHatColor orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// Both damage and phaseChange are out parameters. A hook that skips orig must still assign
-        /// both before returning or it will not compile.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_GetPendingDamage(NPC.orig_mfwh_GetPendingDamage orig, global::Terraria.NPC npc, [global::System.Runtime.InteropServices.Out] out int damage, [global::System.Runtime.InteropServices.Out] out bool phaseChange);
 
         /// <summary>
         /// PlayerPettingInfo is returned by value, so a hook can build its own instead of changing
@@ -44,13 +30,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_GetShimmered(NPC.orig_mfwh_GetShimmered orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// circleY is a float passed by value. The int result comes from orig unless the hook
-        /// supplies its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_GetShootingFrame(NPC.orig_mfwh_GetShootingFrame orig, global::Terraria.NPC self, float circleY);
 
         /// <summary>
         /// The spawn-source hooks that follow all return IEntitySource. Whatever the hook returns
@@ -106,14 +85,6 @@ namespace On.Terraria
         public delegate global::Terraria.DataStructures.IEntitySource hook_mfwh_GetSpawnSource_NPCRelease(NPC.orig_mfwh_GetSpawnSource_NPCRelease orig, global::System.Int32 whoReleasedIt);
 
         /// <summary>
-        /// specialEventText is a ref parameter. A value assigned here reaches the caller even when
-        /// orig is not called, and the hook also sees whatever the caller passed in. The bool
-        /// result is returned separately from that text.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_GetSpecialEventTextIfNotEmpty(NPC.orig_mfwh_GetSpecialEventTextIfNotEmpty orig, global::Terraria.NPC self, string specialTextKey, ref global::System.String specialEventText);
-
-        /// <summary>
         /// item is the only input. The returned Int32 replaces orig's stack count whenever the hook
         /// does not return orig's value.
         /// </summary>
@@ -154,31 +125,11 @@ namespace On.Terraria
         public delegate global::Terraria.Localization.NetworkText hook_mfwh_GetTypeNetName(NPC.orig_mfwh_GetTypeNetName orig, global::Terraria.NPC self);
 
         /// <summary>
-        /// This is a bool query on self. Returning without calling orig fixes the answer to
-        /// whatever the hook returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_GetWereThereAnyInteractions(NPC.orig_mfwh_GetWereThereAnyInteractions orig, global::Terraria.NPC self);
-
-        /// <summary>
         /// Type and nextNPC are both Int32. The capital-T name matches the hooked parameter and is
         /// kept as is.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_GiveTownUniqueDataToNPCsThatNeedIt(NPC.orig_mfwh_GiveTownUniqueDataToNPCsThatNeedIt orig, global::System.Int32 Type, global::System.Int32 nextNPC);
-
-        /// <summary>
-        /// specialEventText is out, so it must be assigned even when the hook returns false.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_HasLuckTextForWizard(NPC.orig_mfwh_HasLuckTextForWizard orig, global::Terraria.NPC self, [global::System.Runtime.InteropServices.Out] out global::System.String specialEventText);
-
-        /// <summary>
-        /// specialEventText is out here but ref in the related IfNotEmpty hook. A hook for this one
-        /// cannot read an incoming value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_HasSpecialEventText(NPC.orig_mfwh_HasSpecialEventText orig, global::Terraria.NPC self, global::System.String specialTextCategoryKey, [global::System.Runtime.InteropServices.Out] out global::System.String specialEventText);
 
         /// <summary>
         /// This static void routine takes no arguments, so not calling orig cancels it entirely.
@@ -207,73 +158,10 @@ namespace On.Terraria
         public delegate void hook_mfwh_HitEffect(NPC.orig_mfwh_HitEffect orig, global::Terraria.NPC self, global::System.Int32 hitDirection, global::System.Double dmg);
 
         /// <summary>
-        /// This is a bool query on self with no other inputs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_HittableForOnHitRewards(NPC.orig_mfwh_HittableForOnHitRewards orig, global::Terraria.NPC self);
-
-        /// <summary>
         /// This void instance routine has no extra arguments.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_IdleSounds(NPC.orig_mfwh_IdleSounds orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// The result is a three-dimensional int array. The hook may return orig's array or a new
-        /// one, and callers receive that reference.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[,,] hook_mfwh_InitializeMoonLordAttacks(NPC.orig_mfwh_InitializeMoonLordAttacks orig);
-
-        /// <summary>
-        /// This variant returns a two-dimensional array. It is hooked separately from the
-        /// three-dimensional one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[,] hook_mfwh_InitializeMoonLordAttacks2(NPC.orig_mfwh_InitializeMoonLordAttacks2 orig);
-
-        /// <summary>
-        /// This is a static bool with no inputs besides orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsADeerclopsNearScreen(NPC.orig_mfwh_IsADeerclopsNearScreen orig);
-
-        /// <summary>
-        /// This is a bool query on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsCritterThatIsHostileToPlayers(NPC.orig_mfwh_IsCritterThatIsHostileToPlayers orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// This is a bool query on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsDamageDodgeable(NPC.orig_mfwh_IsDamageDodgeable orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsDeerclopsHostile(NPC.orig_mfwh_IsDeerclopsHostile orig);
-
-        /// <summary>
-        /// This is a bool query on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsNPCValidForBestiaryKillCredit(NPC.orig_mfwh_IsNPCValidForBestiaryKillCredit orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// slot is an Int32 with no range check in the signature. A hook that indexes arrays with
-        /// it must bound it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsSpawnSlotInUse(NPC.orig_mfwh_IsSpawnSlotInUse orig, global::System.Int32 slot);
-
-        /// <summary>
-        /// x and y are Int32 values forwarded to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsThisAGoodPlaceForAStatueMimic(NPC.orig_mfwh_IsThisAGoodPlaceForAStatueMimic orig, global::System.Int32 x, global::System.Int32 y);
 
         /// <summary>
         /// The result is an Int32. plr, dmg and bestSwordSpot are passed by value.
@@ -310,31 +198,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_MakeTransitionEffectsForTextureChanges(NPC.orig_mfwh_MakeTransitionEffectsForTextureChanges orig, global::Terraria.NPC self, global::System.Int32 oldAltTexture, global::System.Int32 currentAltTexture);
-
-        /// <summary>
-        /// x and y are Single here, unlike the Int32 coordinates of the other static position
-        /// checks.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_MechSpawn(NPC.orig_mfwh_MechSpawn orig, global::System.Single x, global::System.Single y, global::System.Int32 type);
-
-        /// <summary>
-        /// This void instance routine takes only self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_MoonLord_SpawnTrueEyeOfCthulhu(NPC.orig_mfwh_MoonLord_SpawnTrueEyeOfCthulhu orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// This Vector2 overload gets its own hook, separate from the Int32 overload below.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_NPCCanStickToWalls_Vector2(NPC.orig_mfwh_NPCCanStickToWalls_Vector2 orig, global::Terraria.NPC self, global::Microsoft.Xna.Framework.Vector2 centerPos);
-
-        /// <summary>
-        /// This Int32 overload takes transformID.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_NPCCanStickToWalls_int(NPC.orig_mfwh_NPCCanStickToWalls_int orig, global::Terraria.NPC self, global::System.Int32 transformID);
 
         /// <summary>
         /// This hooks the loot routine as a whole. Each NPCLoot_ helper below has its own hook and
@@ -404,12 +267,6 @@ namespace On.Terraria
         public delegate void hook_mfwh_NPCLuck(NPC.orig_mfwh_NPCLuck orig, global::Terraria.NPC self);
 
         /// <summary>
-        /// x and y are Int32 and the routine is static.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_NearSpikeBall(NPC.orig_mfwh_NearSpikeBall orig, global::System.Int32 x, global::System.Int32 y);
-
-        /// <summary>
         /// This hooks a void instance routine. It is separate from NetUpdateLowPriority.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -463,12 +320,6 @@ namespace On.Terraria
         /// This void instance routine takes only self.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_PopAllAttachedProjectilesAndTakeDamageForThem(NPC.orig_mfwh_PopAllAttachedProjectilesAndTakeDamageForThem orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// This void instance routine takes only self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_PrepareForDeathAnimation(NPC.orig_mfwh_PrepareForDeathAnimation orig, global::Terraria.NPC self);
 
         /// <summary>
@@ -489,12 +340,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_RedHatSkeletron(NPC.orig_mfwh_RedHatSkeletron orig, global::System.Int32 onWho);
-
-        /// <summary>
-        /// This is a bool query on self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_RedHatSkeletronAdjustmentsEnabled(NPC.orig_mfwh_RedHatSkeletronAdjustmentsEnabled orig, global::Terraria.NPC self);
 
         /// <summary>
         /// proj is a Projectile reference, so the hook can read or change that same object.
@@ -520,18 +365,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_RequestBuffRemoval(NPC.orig_mfwh_RequestBuffRemoval orig, global::Terraria.NPC self, global::System.Int32 buffTypeToRemove);
-
-        /// <summary>
-        /// This is the instance variant. The static form below takes npcType.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_RerollVariation(NPC.orig_mfwh_RerollVariation orig, global::Terraria.NPC self);
-
-        /// <summary>
-        /// This is static and takes npcType as an Int32.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_RerollVariationForNPCType(NPC.orig_mfwh_RerollVariationForNPCType orig, global::System.Int32 npcType);
 
         /// <summary>
         /// This is static with no arguments.
@@ -632,73 +465,10 @@ namespace On.Terraria
         public delegate void hook_mfwh_SetWorldSpecificMonstersByWorldID(NPC.orig_mfwh_SetWorldSpecificMonstersByWorldID orig);
 
         /// <summary>
-        /// This is a static bool with no arguments. The spelling of the name matches the hooked
-        /// member.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_ShouldBestiaryGirlBeLycantrope(NPC.orig_mfwh_ShouldBestiaryGirlBeLycantrope orig);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_ShouldEmpressBeEnraged(NPC.orig_mfwh_ShouldEmpressBeEnraged orig);
-
-        /// <summary>
-        /// searchResults is ref, so changes the hook makes reach the caller. overrideTargetType may
-        /// be null.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_ShouldFaceTarget(NPC.orig_mfwh_ShouldFaceTarget orig, global::Terraria.NPC self, ref global::Terraria.Utilities.NPCUtils.TargetSearchResults searchResults, global::System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType> overrideTargetType);
-
-        /// <summary>
-        /// targetData is ref, so the hook can change the caller's copy.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_ShouldRunAway(NPC.orig_mfwh_ShouldRunAway orig, global::Terraria.NPC self, ref global::Terraria.DataStructures.NPCAimedTarget targetData, global::System.Boolean isChasing);
-
-        /// <summary>
         /// desiredVelocity and moveSpeed are passed by value.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SimpleFlyMovement(NPC.orig_mfwh_SimpleFlyMovement orig, global::Terraria.NPC self, global::Microsoft.Xna.Framework.Vector2 desiredVelocity, global::System.Single moveSpeed);
-
-        /// <summary>
-        /// tile is an ITile interface reference.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SolidOrSlopedTileOrPlatform(NPC.orig_mfwh_SolidOrSlopedTileOrPlatform orig, global::Terraria.NPC self, global::Terraria.ITile tile);
-
-        /// <summary>
-        /// The SpawnAllowed_ hooks are static bool queries with no arguments. Each is hooked
-        /// separately.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnAllowed_ArmsDealer(NPC.orig_mfwh_SpawnAllowed_ArmsDealer orig);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnAllowed_Demolitionist(NPC.orig_mfwh_SpawnAllowed_Demolitionist orig);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnAllowed_DyeTrader(NPC.orig_mfwh_SpawnAllowed_DyeTrader orig);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnAllowed_Merchant(NPC.orig_mfwh_SpawnAllowed_Merchant orig);
-
-        /// <summary>
-        /// This is a static bool with no arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnAllowed_Nurse(NPC.orig_mfwh_SpawnAllowed_Nurse orig);
 
         /// <summary>
         /// This returns void, unlike NewNPC, so a hook cannot report an index back. There are eight
@@ -706,11 +476,5 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SpawnBoss(NPC.orig_mfwh_SpawnBoss orig, global::System.Int32 spawnPositionX, global::System.Int32 spawnPositionY, global::System.Int32 Type, global::System.Int32 targetPlayerIndex, global::System.Single ai0, global::System.Single ai1, global::System.Single ai2, global::System.Single ai3);
-
-        /// <summary>
-        /// onWhichPlayer is an Int32. The bool result is returned to the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SpawnMechQueen(NPC.orig_mfwh_SpawnMechQueen orig, global::System.Int32 onWhichPlayer);
     }
 }

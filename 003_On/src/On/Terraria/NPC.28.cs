@@ -399,9 +399,6 @@ public static partial class NPC
     public delegate bool hook_mfwh_get_HasValidTarget(orig_mfwh_get_HasValidTarget orig, global::Terraria.NPC self);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_mfwh_get_IsMechQueenUp(orig_mfwh_get_IsMechQueenUp orig);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_mfwh_get_IsShimmerVariant(orig_mfwh_get_IsShimmerVariant orig, global::Terraria.NPC self);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

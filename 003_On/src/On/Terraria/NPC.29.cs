@@ -180,7 +180,6 @@ namespace On.Terraria {
         /// should keep the two consistent with each other.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_BeHurtByOtherNPC(global::Terraria.NPC self, int npcIndex, global::Terraria.NPC thatNPC);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_BigMimicSpawnSmoke(global::Terraria.NPC self);
         /// <summary>
         /// This is static and gets the acting Player along with tile coordinates, with no NPC.
         /// </summary>
@@ -219,13 +218,9 @@ namespace On.Terraria {
         /// from indices.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CatchNPC(int i, int who);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckActive(global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckActive_WormSegments(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckDialogue(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckDrowning(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckLifeRegen(global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckProgressFrostMoon(global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_CheckProgressPumpkinMoon(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClearAll();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClearFoundActiveNPCs();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ClearFoundNPCTypesForBestiary();
@@ -288,7 +283,6 @@ namespace On.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents(global::Terraria.NPC self, global::Terraria.Player closestPlayer);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents_AdvanceSlimeRain(global::Terraria.NPC self, global::Terraria.Player closestPlayer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents_BeforeLoot(global::Terraria.NPC self, global::Terraria.Player closestPlayer);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents_CelebrateBossDeath(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents_DropBossPotionsAndHearts(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DoDeathEvents_SummonDungeonSpirit(global::Terraria.NPC self, global::Terraria.Player closestPlayer);
@@ -306,7 +300,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_DropTombstoneTownNPC(global::Terraria.NPC self, global::Terraria.Localization.NetworkText deathText);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EncourageDespawn(global::Terraria.NPC self, int despawnTime);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_ExcludedFromDeathTally(global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_FaceTarget(global::Terraria.NPC self);
         /// <summary>
         /// This is static and takes a position and type, with no NPC.
         /// </summary>

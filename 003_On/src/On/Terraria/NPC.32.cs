@@ -471,10 +471,6 @@ public static partial class NPC
 		global::Terraria.NPC self
 	);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_mfwh_AI_000_TransformBoundNPC(
 		global::Terraria.NPC self,
 		int playerID,
@@ -614,35 +610,11 @@ public static partial class NPC
 		global::Terraria.NPC self
 	);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_045_Golem(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_047_GolemFist(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_mfwh_AI_065_Butterflies(
 		global::Terraria.NPC self
 	);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_mfwh_AI_069_DukeFishron(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_077_MoonLordCore(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_078_MoonLordHands(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_079_MoonLordHead(
-		global::Terraria.NPC self
-	);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_mfwh_AI_081_TrueEyeOfCthulhu(
 		global::Terraria.NPC self
 	);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -195,8 +195,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_mfwh_IsADeerclopsNearScreen();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_mfwh_IsCritterThatIsHostileToPlayers(global::Terraria.NPC self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_mfwh_IsDamageDodgeable(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_mfwh_IsDeerclopsHostile();
@@ -228,8 +226,6 @@ namespace On.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_mfwh_MechSpawn(float x, float y, int type);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_MoonLord_SpawnTrueEyeOfCthulhu(global::Terraria.NPC self);
         /// <summary>
         /// The suffix lists the parameter type to tell the two NPCCanStickToWalls overloads apart.
         /// This one takes a Vector2 position.
@@ -292,8 +288,6 @@ namespace On.Terraria {
         public delegate void orig_mfwh_IxraRia(global::Terraria.NPC self, global::Terraria.DataStructures.IEntitySource source);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_PlayerInteraction(global::Terraria.NPC self, int player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_PopAllAttachedProjectilesAndTakeDamageForThem(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_PrepareForDeathAnimation(global::Terraria.NPC self);
         /// <summary>

@@ -6,18 +6,7 @@ namespace On.Terraria
 {
 	public static partial class NPC
 	{
-		#region HealEffect(Rectangle, int, bool)
-		/// <summary>
-		/// HealEffect is static, so unlike the instance hooks in this class, neither delegate
-		/// carries an NPC self parameter.
-		/// </summary>
-		public delegate void orig_HealEffect_Rectangle_int_bool(Microsoft.Xna.Framework.Rectangle rect, int healAmount, bool broadcast);
-		/// <summary>
-		/// A hook receives orig first and decides whether the routine runs at all. Calling orig
-		/// with changed arguments alters the heal that takes place, and not calling it suppresses
-		/// the heal.
-		/// </summary>
-		public delegate void hook_HealEffect_Rectangle_int_bool(orig_HealEffect_Rectangle_int_bool orig, Microsoft.Xna.Framework.Rectangle rect, int healAmount, bool broadcast);
+#region HealEffect(Rectangle, int, bool)
 		/// <summary>
 		/// Subscribing with += attaches the hook through HookEndpointManager and -= detaches it.
 		/// Each handler is tied to the method found by reflection, not to this event field.
@@ -35,19 +24,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_HealEffect_Rectangle_int_bool>(typeof(global::Terraria.NPC).GetMethod("HealEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.Int32), typeof(System.Boolean)}, null), value);
 		}
-		#endregion
-		#region FindClosestPlayer()
-		/// <summary>
-		/// For instance methods, self is the NPC the call was made on and comes before the method's
-		/// own parameters. It must be forwarded to orig unchanged unless the hook means to run the
-		/// routine on another NPC.
-		/// </summary>
-		public delegate global::Terraria.Player orig_FindClosestPlayer(global::Terraria.NPC self);
-		/// <summary>
-		/// Returning without calling orig replaces the search entirely. The Player returned is what
-		/// the caller receives.
-		/// </summary>
-		public delegate global::Terraria.Player hook_FindClosestPlayer(orig_FindClosestPlayer orig, global::Terraria.NPC self);
+#endregion
+#region FindClosestPlayer()
 		public static event hook_FindClosestPlayer FindClosestPlayer
 		{
 			// The empty Type[] picks the parameterless overload and keeps this hook off the
@@ -57,15 +35,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_FindClosestPlayer>(typeof(global::Terraria.NPC).GetMethod("FindClosestPlayer", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region FindClosestPlayer(float&)
-		/// <summary>
-		/// The out parameter is seen by reflection as float&amp;, hence MakeByRefType in the
-		/// lookup. A hook must assign dist before it returns, either by passing it through to orig
-		/// or by setting it itself. C# does not compile a hook that skips both.
-		/// </summary>
-		public delegate global::Terraria.Player orig_FindClosestPlayer_refSingle(global::Terraria.NPC self, out System.Single dist);
-		public delegate global::Terraria.Player hook_FindClosestPlayer_refSingle(orig_FindClosestPlayer_refSingle orig, global::Terraria.NPC self, out System.Single dist);
+#endregion
+#region FindClosestPlayer(float&)
 		public static event hook_FindClosestPlayer_refSingle FindClosestPlayer_refSingle
 		{
 			// Both overloads are named FindClosestPlayer, so the lookup tells them apart only by
@@ -90,14 +61,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_BigMimicSpawnSmoke>(typeof(global::Terraria.NPC).GetMethod("BigMimicSpawnSmoke", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region BigMimicSummonCheck(int, int, Player)
-		/// <summary>
-		/// Static check with no self. x and y are passed through as given; the hook's return value
-		/// decides the result the caller sees.
-		/// </summary>
-		public delegate System.Boolean orig_BigMimicSummonCheck(System.Int32 x, System.Int32 y, global::Terraria.Player playerTarget);
-		public delegate System.Boolean hook_BigMimicSummonCheck(orig_BigMimicSummonCheck orig, System.Int32 x, System.Int32 y, global::Terraria.Player playerTarget);
+#endregion
+#region BigMimicSummonCheck(int, int, Player)
 		public static event hook_BigMimicSummonCheck BigMimicSummonCheck
 		{
 			// BindingFlags.Static is required here. With Instance instead, the static method would
@@ -107,14 +72,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_BigMimicSummonCheck>(typeof(global::Terraria.NPC).GetMethod("BigMimicSummonCheck", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.Player)}, null), value);
 		}
-		#endregion
-		#region ShouldFaceTarget(ref TargetSearchResults, TargetType?)
-		/// <summary>
-		/// searchResults is passed by ref, so changes a hook makes before calling orig are seen by
-		/// the routine, and changes made by orig are seen by the hook afterwards.
-		/// </summary>
-		public delegate System.Boolean orig_ShouldFaceTarget(global::Terraria.NPC self, ref global::Terraria.Utilities.NPCUtils.TargetSearchResults searchResults, System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType> overrideTargetType);
-		public delegate System.Boolean hook_ShouldFaceTarget(orig_ShouldFaceTarget orig, global::Terraria.NPC self, ref global::Terraria.Utilities.NPCUtils.TargetSearchResults searchResults, System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType> overrideTargetType);
+#endregion
+#region ShouldFaceTarget(ref TargetSearchResults, TargetType?)
 		public static event hook_ShouldFaceTarget ShouldFaceTarget
 		{
 			// The ref TargetSearchResults is matched by MakeByRefType. The second parameter must
@@ -135,13 +94,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_FaceTarget>(typeof(global::Terraria.NPC).GetMethod("FaceTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region TargetClosest(bool)
-		/// <summary>
-		/// faceTarget is forwarded as-is to orig, and a hook may override it before the call.
-		/// </summary>
-		public delegate void orig_TargetClosest(global::Terraria.NPC self, System.Boolean faceTarget);
-		public delegate void hook_TargetClosest(orig_TargetClosest orig, global::Terraria.NPC self, System.Boolean faceTarget);
+#endregion
+#region TargetClosest(bool)
 		public static event hook_TargetClosest TargetClosest
 		{
 			add
@@ -149,14 +103,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_TargetClosest>(typeof(global::Terraria.NPC).GetMethod("TargetClosest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
 		}
-		#endregion
-		#region TargetClosest_WOF(bool)
-		/// <summary>
-		/// TargetClosest_WOF has the same shape as TargetClosest but is looked up by its own name,
-		/// so hooking one does not affect the other.
-		/// </summary>
-		public delegate void orig_TargetClosest_WOF(global::Terraria.NPC self, System.Boolean faceTarget);
-		public delegate void hook_TargetClosest_WOF(orig_TargetClosest_WOF orig, global::Terraria.NPC self, System.Boolean faceTarget);
+#endregion
+#region TargetClosest_WOF(bool)
 		public static event hook_TargetClosest_WOF TargetClosest_WOF
 		{
 			add
@@ -164,14 +112,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_TargetClosest_WOF>(typeof(global::Terraria.NPC).GetMethod("TargetClosest_WOF", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
 		}
-		#endregion
-		#region TryTrackingTarget(out float, out float, out bool, out int, int)
-		/// <summary>
-		/// The four out values must all be assigned on every return path of a hook, including one
-		/// that returns false without calling orig.
-		/// </summary>
-		public delegate System.Boolean orig_TryTrackingTarget(global::Terraria.NPC self, out System.Single worldTargetX, out System.Single worldTargetY, out System.Boolean hitboxOrLegacyTarget, out System.Int32 targetIndex, System.Int32 maxAISlotsTotal);
-		public delegate System.Boolean hook_TryTrackingTarget(orig_TryTrackingTarget orig, global::Terraria.NPC self, out System.Single worldTargetX, out System.Single worldTargetY, out System.Boolean hitboxOrLegacyTarget, out System.Int32 targetIndex, System.Int32 maxAISlotsTotal);
+#endregion
+#region TryTrackingTarget(out float, out float, out bool, out int, int)
 		public static event hook_TryTrackingTarget TryTrackingTarget
 		{
 			// Every out parameter of TryTrackingTarget is matched as a by-ref type and
@@ -182,14 +124,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_TryTrackingTarget>(typeof(global::Terraria.NPC).GetMethod("TryTrackingTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int)}, null), value);
 		}
-		#endregion
-		#region SetTargetTrackingValues(bool, float, int)
-		/// <summary>
-		/// The three values are passed straight through to orig. A hook that skips orig leaves the
-		/// NPC's tracking state as it was.
-		/// </summary>
-		public delegate void orig_SetTargetTrackingValues(global::Terraria.NPC self, System.Boolean trackingWasValid, System.Single trackingRangeUsed, System.Int32 targetIndex);
-		public delegate void hook_SetTargetTrackingValues(orig_SetTargetTrackingValues orig, global::Terraria.NPC self, System.Boolean trackingWasValid, System.Single trackingRangeUsed, System.Int32 targetIndex);
+#endregion
+#region SetTargetTrackingValues(bool, float, int)
 		public static event hook_SetTargetTrackingValues SetTargetTrackingValues
 		{
 			add
@@ -197,14 +133,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_SetTargetTrackingValues>(typeof(global::Terraria.NPC).GetMethod("SetTargetTrackingValues", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean), typeof(System.Single), typeof(System.Int32)}, null), value);
 		}
-		#endregion
-		#region DoesntDespawnToInactivityAndCountsNPCSlots()
-		/// <summary>
-		/// The returned bool is what callers act on. A hook that returns without calling orig
-		/// decides despawn and slot counting alone.
-		/// </summary>
-		public delegate System.Boolean orig_DoesntDespawnToInactivityAndCountsNPCSlots(global::Terraria.NPC self);
-		public delegate System.Boolean hook_DoesntDespawnToInactivityAndCountsNPCSlots(orig_DoesntDespawnToInactivityAndCountsNPCSlots orig, global::Terraria.NPC self);
+#endregion
+#region DoesntDespawnToInactivityAndCountsNPCSlots()
 		public static event hook_DoesntDespawnToInactivityAndCountsNPCSlots DoesntDespawnToInactivityAndCountsNPCSlots
 		{
 			add
@@ -212,10 +142,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_DoesntDespawnToInactivityAndCountsNPCSlots>(typeof(global::Terraria.NPC).GetMethod("DoesntDespawnToInactivityAndCountsNPCSlots", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region DoesntDespawnToInactivity()
-		public delegate System.Boolean orig_DoesntDespawnToInactivity(global::Terraria.NPC self);
-		public delegate System.Boolean hook_DoesntDespawnToInactivity(orig_DoesntDespawnToInactivity orig, global::Terraria.NPC self);
+#endregion
+#region DoesntDespawnToInactivity()
 		public static event hook_DoesntDespawnToInactivity DoesntDespawnToInactivity
 		{
 			add
@@ -249,9 +177,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_CheckActive_WormSegments>(typeof(global::Terraria.NPC).GetMethod("CheckActive_WormSegments", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region PrepareForDeathAnimation()
-		public delegate void orig_PrepareForDeathAnimation(global::Terraria.NPC self);
+#endregion
+#region PrepareForDeathAnimation()
 		public delegate void hook_PrepareForDeathAnimation(orig_PrepareForDeathAnimation orig, global::Terraria.NPC self);
 		public static event hook_PrepareForDeathAnimation PrepareForDeathAnimation
 		{
@@ -260,13 +187,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_PrepareForDeathAnimation>(typeof(global::Terraria.NPC).GetMethod("PrepareForDeathAnimation", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region checkDead()
-		/// <summary>
-		/// The bool from orig or from the hook is passed back to the caller unchanged.
-		/// </summary>
-		public delegate System.Boolean orig_checkDead(global::Terraria.NPC self);
-		public delegate System.Boolean hook_checkDead(orig_checkDead orig, global::Terraria.NPC self);
+#endregion
+#region checkDead()
 		public static event hook_checkDead checkDead
 		{
 			add
@@ -274,13 +196,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_checkDead>(typeof(global::Terraria.NPC).GetMethod("checkDead", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region DropTombstoneTownNPC(NetworkText)
-		/// <summary>
-		/// message is forwarded to orig. A hook may replace it before the call.
-		/// </summary>
-		public delegate void orig_DropTombstoneTownNPC(global::Terraria.NPC self, global::Terraria.Localization.NetworkText message);
-		public delegate void hook_DropTombstoneTownNPC(orig_DropTombstoneTownNPC orig, global::Terraria.NPC self, global::Terraria.Localization.NetworkText message);
+#endregion
+#region DropTombstoneTownNPC(NetworkText)
 		public static event hook_DropTombstoneTownNPC DropTombstoneTownNPC
 		{
 			add
@@ -288,14 +205,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_DropTombstoneTownNPC>(typeof(global::Terraria.NPC).GetMethod("DropTombstoneTownNPC", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::Terraria.Localization.NetworkText)}, null), value);
 		}
-		#endregion
-		#region GetNPCInvasionGroup(int)
-		/// <summary>
-		/// Static mapping from an NPC type id to an int group. There is no self, and type is passed
-		/// through as given.
-		/// </summary>
-		public delegate System.Int32 orig_GetNPCInvasionGroup(System.Int32 type);
-		public delegate System.Int32 hook_GetNPCInvasionGroup(orig_GetNPCInvasionGroup orig, System.Int32 type);
+#endregion
+#region GetNPCInvasionGroup(int)
 		public static event hook_GetNPCInvasionGroup GetNPCInvasionGroup
 		{
 			add
@@ -303,13 +214,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_GetNPCInvasionGroup>(typeof(global::Terraria.NPC).GetMethod("GetNPCInvasionGroup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
 		}
-		#endregion
-		#region DropEoWLoot(bool)
-		/// <summary>
-		/// donateEDN is forwarded unchanged unless the hook alters it.
-		/// </summary>
-		public delegate void orig_DropEoWLoot(global::Terraria.NPC self, System.Boolean donateEDN);
-		public delegate void hook_DropEoWLoot(orig_DropEoWLoot orig, global::Terraria.NPC self, System.Boolean donateEDN);
+#endregion
+#region DropEoWLoot(bool)
 		public static event hook_DropEoWLoot DropEoWLoot
 		{
 			add
@@ -317,13 +223,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_DropEoWLoot>(typeof(global::Terraria.NPC).GetMethod("DropEoWLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
 		}
-		#endregion
-		#region GetMoonEventPointScalar()
-		/// <summary>
-		/// The returned float is used as given. A hook may scale or replace the value from orig.
-		/// </summary>
-		public delegate System.Single orig_GetMoonEventPointScalar(global::Terraria.NPC self);
-		public delegate System.Single hook_GetMoonEventPointScalar(orig_GetMoonEventPointScalar orig, global::Terraria.NPC self);
+#endregion
+#region GetMoonEventPointScalar()
 		public static event hook_GetMoonEventPointScalar GetMoonEventPointScalar
 		{
 			add
@@ -357,10 +258,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region AnyInteractions()
-		public delegate System.Boolean orig_AnyInteractions(global::Terraria.NPC self);
-		public delegate System.Boolean hook_AnyInteractions(orig_AnyInteractions orig, global::Terraria.NPC self);
+#endregion
+#region AnyInteractions()
 		public static event hook_AnyInteractions AnyInteractions
 		{
 			add
@@ -368,10 +267,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region IsDamageDodgeable()
-		public delegate System.Boolean orig_IsDamageDodgeable(global::Terraria.NPC self);
-		public delegate System.Boolean hook_IsDamageDodgeable(orig_IsDamageDodgeable orig, global::Terraria.NPC self);
+#endregion
+#region IsDamageDodgeable()
 		public static event hook_IsDamageDodgeable IsDamageDodgeable
 		{
 			add
@@ -379,13 +276,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region SetEventFlagCleared(out bool, int)
-		/// <summary>
-		/// A hook must assign flag before returning, whether or not it calls orig.
-		/// </summary>
-		public delegate void orig_SetEventFlagCleared(out System.Boolean flag, System.Int32 countsToKill);
-		public delegate void hook_SetEventFlagCleared(orig_SetEventFlagCleared orig, out System.Boolean flag, System.Int32 countsToKill);
+#endregion
+#region SetEventFlagCleared(out bool, int)
 		public static event hook_SetEventFlagCleared SetEventFlagCleared
 		{
 			// flag is an out bool matched as bool&. The method is static, so no self parameter
@@ -395,14 +287,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(System.Int32)}, null), value);
 		}
-		#endregion
-		#region OnGameEventClearedForTheFirstTime(int)
-		/// <summary>
-		/// Static and keyed only by eventType. A hook that skips orig stops the routine's effects
-		/// for that event.
-		/// </summary>
-		public delegate void orig_OnGameEventClearedForTheFirstTime(System.Int32 eventType);
-		public delegate void hook_OnGameEventClearedForTheFirstTime(orig_OnGameEventClearedForTheFirstTime orig, System.Int32 eventType);
+#endregion
+#region OnGameEventClearedForTheFirstTime(int)
 		public static event hook_OnGameEventClearedForTheFirstTime OnGameEventClearedForTheFirstTime
 		{
 			add
@@ -410,12 +296,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
 		}
-		#endregion
-		#region NPCLoot()
-		/// <summary>
-		/// Skipping orig here prevents the loot routine from running for that NPC.
-		/// </summary>
-		public delegate void orig_NPCLoot(global::Terraria.NPC self);
+#endregion
+#region NPCLoot()
 		public delegate void hook_NPCLoot(orig_NPCLoot orig, global::Terraria.NPC self);
 		public static event hook_NPCLoot NPCLoot
 		{
@@ -424,13 +306,8 @@ namespace On.Terraria
 			remove
 				=> HookEndpointManager.Remove<hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{}, null), value);
 		}
-		#endregion
-		#region IsNPCValidForBestiaryKillCredit()
-		/// <summary>
-		/// The returned bool is passed to the caller as the kill-credit answer.
-		/// </summary>
-		public delegate System.Boolean orig_IsNPCValidForBestiaryKillCredit(global::Terraria.NPC self);
-		public delegate System.Boolean hook_IsNPCValidForBestiaryKillCredit(orig_IsNPCValidForBestiaryKillCredit orig, global::Terraria.NPC self);
+#endregion
+#region IsNPCValidForBestiaryKillCredit()
 		public static event hook_IsNPCValidForBestiaryKillCredit IsNPCValidForBestiaryKillCredit
 		{
 			add

@@ -10,13 +10,13 @@ namespace On.Terraria
         /// orig takes self by ref, so changes that the wrapped method makes to the instance reach
         /// the caller's value.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanScan(ref global::Terraria.NPCSpawningFlagsForDualDungeons self, int x, int y);
         /// <summary>
         /// A hook must call orig to keep the game's own result. If it returns without calling orig,
         /// the original scan is skipped for that call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanScan(orig_CanScan orig, ref global::Terraria.NPCSpawningFlagsForDualDungeons self, int x, int y);
         /// <summary>
         /// Add and Remove are keyed on the same reflected method. Removal needs the delegate
@@ -32,12 +32,12 @@ namespace On.Terraria
         /// <summary>
         /// This has the same ref-self shape as orig_CanScan and returns the original bool result.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ScanZonesFor(ref global::Terraria.NPCSpawningFlagsForDualDungeons self, int x, int y);
         /// <summary>
         /// Whatever bool the hook returns replaces the result of the original call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ScanZonesFor(orig_ScanZonesFor orig, ref global::Terraria.NPCSpawningFlagsForDualDungeons self, int x, int y);
         /// <summary>
         /// The add and remove lookups must stay identical, otherwise Remove does not find the hook

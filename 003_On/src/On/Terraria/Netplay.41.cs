@@ -13,9 +13,9 @@ namespace On.Terraria
         /// not orig was called.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Net.IPAddress orig_mfwh_get_ServerIP();
+        public delegate global::System.Net.IPAddress orig_mfwh_get_ServerIP();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Net.IPAddress hook_mfwh_get_ServerIP(orig_mfwh_get_ServerIP orig);
+        public delegate global::System.Net.IPAddress hook_mfwh_get_ServerIP(orig_mfwh_get_ServerIP orig);
         public static event hook_mfwh_get_ServerIP mfwh_get_ServerIP
         {
             add

@@ -154,8 +154,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GetVineTop(WorldGen.orig_GetVineTop orig, int i, int j, out int x, out int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetWaterDepth(WorldGen.orig_GetWaterDepth orig, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetWorldSize(WorldGen.orig_GetWorldSize orig);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetWorldUpdateRate(WorldGen.orig_GetWorldUpdateRate orig);

@@ -1,7 +1,7 @@
 namespace On.Terraria {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
     
     

@@ -197,8 +197,8 @@ namespace On.Terraria
         /// The exception is handed to the handler before the wrapped DisplayException sees it. A
         /// handler can inspect it, replace it, or not display it.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DisplayException(System.Exception e);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisplayException(orig_DisplayException orig, System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DisplayException(global::System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DisplayException(orig_DisplayException orig, global::System.Exception e);
         /// <summary>
         /// If the handler throws, that exception replaces the call to orig for whoever called
         /// DisplayException.
@@ -370,8 +370,8 @@ namespace On.Terraria
             remove => HookEndpointManager.Remove<hook_mfwh_LogFNANativeLibVersions>(typeof(global::Terraria.Program).GetMethod("mfwh_LogFNANativeLibVersions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_DisplayException(System.Exception e);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_DisplayException(orig_mfwh_DisplayException orig, System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_DisplayException(global::System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_DisplayException(orig_mfwh_DisplayException orig, global::System.Exception e);
         /// <summary>
         /// A handler sees the exception before mfwh_DisplayException does. Not calling orig means
         /// that method does not handle it.
@@ -402,8 +402,8 @@ namespace On.Terraria
         /// Targets the method named mfwh_orig_DisplayException, which is separate from both
         /// DisplayException and mfwh_DisplayException. Hooks on those do not fire for this method.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_orig_DisplayException(System.Exception e);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_orig_DisplayException(orig_mfwh_orig_DisplayException orig, System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_orig_DisplayException(global::System.Exception e);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_mfwh_orig_DisplayException(orig_mfwh_orig_DisplayException orig, global::System.Exception e);
         /// <summary>
         /// Subscribing here does not intercept calls that go straight to DisplayException or
         /// mfwh_DisplayException.

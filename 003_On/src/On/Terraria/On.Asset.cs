@@ -301,8 +301,6 @@ public static partial class Projectile {
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_RecheckSectionsForSkippedUpdates(orig_mfwh_RecheckSectionsForSkippedUpdates orig, global::Terraria.Projectile self);
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_mfwh_ReduceRemainingChumsInPool(orig_mfwh_ReduceRemainingChumsInPool orig, global::Terraria.Projectile self);
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_mfwh_ResetLocalNPCHitImmunity(orig_mfwh_ResetLocalNPCHitImmunity orig, global::Terraria.Projectile self);
 	/// <summary>
 	/// This is static and receives only npcIndex.

@@ -499,13 +499,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_AI_187_ShadowHand(global::Terraria.Projectile self);
 
-        /// <summary>
-        /// All three outputs are out parameters: variation, fakeCounter and counterMax. A replacing
-        /// hook must assign each one before returning.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_AI_187_ShadowHand_GetVariation(global::Terraria.Projectile self, out System.Int32 variation, out System.Single fakeCounter, out System.Single counterMax);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_AI_188_LightsBane(global::Terraria.Projectile self);
 
@@ -517,13 +510,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_AI_191_TrueNightsEdge(global::Terraria.Projectile self);
-
-        /// <summary>
-        /// Unlike the other signatures, the instance parameter here is named proj rather than self.
-        /// The name does not affect binding, because hooks match on parameter order and types.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_AI_192_GetJuminoFall(global::Terraria.Projectile proj, out System.Single timeSinceFall, out System.Single fall);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_mfwh_AI_192_JuminoAnimation(global::Terraria.Projectile self);

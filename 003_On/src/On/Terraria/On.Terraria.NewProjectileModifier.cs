@@ -2,7 +2,7 @@ namespace On.Terraria
 {
 	#pragma warning disable CS0436 // Type conflicts with imported type
 	using System;
-	using System.Reflection;
+	using global::System.Reflection;
 	using ILContext = global::MonoMod.Cil.ILContext;
 
 	/// <summary>Contains various much less granular detour and IL hook operations for <see cref="global::Terraria.NewProjectileModifier"/>.</summary>

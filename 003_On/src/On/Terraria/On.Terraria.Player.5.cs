@@ -165,14 +165,6 @@ namespace On.Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_TryDroppingSingleItem_IEntitySource_Item_int(orig_TryDroppingSingleItem_IEntitySource_Item_int orig, global::Terraria.Player self, global::Terraria.DataStructures.IEntitySource source, global::Terraria.Item theItem, int stack);
 
-        /// <summary>
-        /// The nullable return lets the routine report that nothing was found. A handler that
-        /// replaces orig has to return null for that case rather than a default Vector2, which
-        /// would read as a real position.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2? hook_TryFindingShimmerFreeSpot(orig_TryFindingShimmerFreeSpot orig, global::Terraria.Player self);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_TryFloatingInFluid(orig_TryFloatingInFluid orig, global::Terraria.Player self);
 

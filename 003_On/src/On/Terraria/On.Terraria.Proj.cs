@@ -58,18 +58,6 @@ namespace On.Terraria
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_AI_AdjustPlayerItemRotationToFaceProjectile(orig_AI_AdjustPlayerItemRotationToFaceProjectile orig, global::Terraria.Projectile self, int itemIDPlayerNeedsToBeHolding, float minSpeed, bool ignoreAlphaCheck);
 
-		/// <inheritdoc cref="global::Terraria.Projectile.AI_DisplayDoll" />
-		/// <param name="orig">A delegate that calls the original <see cref="global::Terraria.Projectile.AI_DisplayDoll" /> method. (<see cref="orig_AI_DisplayDoll" />)</param>
-		/// <param name="self">The instance to be affected.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AI_DisplayDoll(orig_AI_DisplayDoll orig, global::Terraria.Projectile self, global::Terraria.Player doll, global::Terraria.Item weapon, TEDisplayDoll.DisplayDollPose pose, out bool botherDrawing);
-
-		/// <inheritdoc cref="global::Terraria.Projectile.AI_DisplayDoll_ItemDisplay" />
-		/// <param name="orig">A delegate that calls the original <see cref="global::Terraria.Projectile.AI_DisplayDoll_ItemDisplay" /> method. (<see cref="orig_AI_DisplayDoll_ItemDisplay" />)</param>
-		/// <param name="self">The instance to be affected.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_AI_DisplayDoll_ItemDisplay(orig_AI_DisplayDoll_ItemDisplay orig, global::Terraria.Projectile self, global::Terraria.Player doll, global::Terraria.Item weapon, TEDisplayDoll.DisplayDollPose pose, float rotationAddon);
-
 		/// <inheritdoc cref="global::Terraria.Projectile.AI_DisplayDoll_Reset" />
 		/// <param name="orig">A delegate that calls the original <see cref="global::Terraria.Projectile.AI_DisplayDoll_Reset" /> method. (<see cref="orig_AI_DisplayDoll_Reset" />)</param>
 		/// <param name="self">The instance to be affected.</param>

@@ -2,12 +2,12 @@
 namespace On.Terraria 
 {
     using System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
-    using System.Collections.Generic;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::System.Collections.Generic;
     using Terraria;
-    using System.Reflection;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
     using ILContext = global::MonoMod.Cil.ILContext;
 

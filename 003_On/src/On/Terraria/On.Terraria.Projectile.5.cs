@@ -18,15 +18,6 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_053_FrostHydra(orig_AI_053_FrostHydra orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// targetSlot, x and y are out parameters. A hook that skips orig must still assign all
-        /// three on every return path, because C# rejects a method that leaves an out parameter
-        /// unset. If the hook calls orig and then writes to them, the hook's values are the ones
-        /// that reach the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AI_053_HandleSentryNPCTargeting(orig_AI_053_HandleSentryNPCTargeting orig, global::Terraria.Projectile self, Vector2 firingOffset, bool straightLine, out int targetSlot, out float x, out float y, float maxDistance);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_061_FishingBobber(orig_AI_061_FishingBobber orig, global::Terraria.Projectile self);
 
@@ -51,13 +42,6 @@ namespace On.Terraria
         public delegate void hook_AI_062(orig_AI_062 orig, global::Terraria.Projectile self);
 
         /// <summary>
-        /// targetDir and targetVelocity are Vector2 structs passed by value. Adjusting them before
-        /// calling orig changes the interception input without touching the caller's vectors.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_066_TryInterceptingTarget(orig_AI_066_TryInterceptingTarget orig, global::Terraria.Projectile self, Vector2 targetDir, Vector2 targetVelocity, float speed);
-
-        /// <summary>
         /// The bool returned decides the check for otherEntity. otherEntity is a reference, so
         /// changes to its fields made here outlive the call. currentTarget is a copied int.
         /// </summary>
@@ -67,21 +51,8 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_067_FreakingPirates(orig_AI_067_FreakingPirates orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// idealPosition is a Vector2 passed by value; changes affect only the call to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_067_FreakingPirates_HitIntention(orig_AI_067_FreakingPirates_HitIntention orig, global::Terraria.Projectile self, Vector2 idealPosition);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_067_FreakingPirates_TryAssigningHelp(orig_AI_067_FreakingPirates_TryAssigningHelp orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// The three Vector2 arguments are copies. A hook can adjust them before forwarding to
-        /// orig, and the caller's values stay unchanged.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_067_FreakingPirates_TryJumpingToTarget(orig_AI_067_FreakingPirates_TryJumpingToTarget orig, global::Terraria.Projectile self, Vector2 targetVelocity, Vector2 toTarget, Vector2 targetCenter);
 
         /// <summary>
         /// The bool returned is the only result seen by the caller. Any side effects on self made
@@ -135,26 +106,11 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_130_FlameBurstTower(orig_AI_130_FlameBurstTower orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// Returns an int that the caller receives as the found target. shot_range, angleRatioMax,
-        /// shootingSpot and canChangeDirection are by value; changing them only affects the call
-        /// passed on to orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_AI_130_FlameBurstTower_FindTarget(orig_AI_130_FlameBurstTower_FindTarget orig, global::Terraria.Projectile self, float shot_range, float angleRatioMax, Vector2 shootingSpot, bool canChangeDirection);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_131_FlameBurstShot(orig_AI_131_FlameBurstShot orig, global::Terraria.Projectile self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_134_Ballista(orig_AI_134_Ballista orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// The int result goes straight back to the caller. shootingSpot is a Vector2 struct, so
-        /// changing it inside the hook does not move anything outside this call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_AI_134_Ballista_FindTarget(orig_AI_134_Ballista_FindTarget orig, global::Terraria.Projectile self, float shot_range, float deadBottomAngle, Vector2 shootingSpot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_135_OgreStomp(orig_AI_135_OgreStomp orig, global::Terraria.Projectile self);
@@ -164,13 +120,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_137_LightningAura(orig_AI_137_LightningAura orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// targetPosition is a Vector2 passed by value. The bool returned is the hit decision the
-        /// caller gets.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AI_137_LightningAura_CanHit(orig_AI_137_LightningAura_CanHit orig, global::Terraria.Projectile self, Vector2 targetPosition);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_138_ExplosiveTrap(orig_AI_138_ExplosiveTrap orig, global::Terraria.Projectile self);
@@ -230,13 +179,6 @@ namespace On.Terraria
         public delegate void hook_AI_155_MysticSnakeCoil(orig_AI_155_MysticSnakeCoil orig, global::Terraria.Projectile self);
 
         /// <summary>
-        /// start and end are Point structs passed by value. Changing them before orig narrows or
-        /// moves the range orig works on for this call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_155_RemoveRope(orig_AI_155_RemoveRope orig, global::Terraria.Projectile self, Point start, Point end);
-
-        /// <summary>
         /// x and y are copied ints, so adjusting them only affects the call forwarded to orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -245,52 +187,14 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_156_BatOfLight(orig_AI_156_BatOfLight orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// Color is a struct, so the value returned is a copy. Later changes to it by the caller do
-        /// not affect anything the hook holds.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_AI_156_GetColor(orig_AI_156_GetColor orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// idleSpot and idleRotation are out parameters and must be assigned on every path when
-        /// orig is not called. stackedIndex and totalIndexes are plain ints, so changing them only
-        /// alters what orig computes for this call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_156_GetIdlePosition(orig_AI_156_GetIdlePosition orig, global::Terraria.Projectile self, int stackedIndex, int totalIndexes, out Vector2 idleSpot, out float idleRotation);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_156_StartAttack(orig_AI_156_StartAttack orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// List&lt;int&gt; is a reference type, so the hook and orig see the caller's own list
-        /// rather than a copy. Adding or removing entries here is visible to the caller after the
-        /// call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_156_Think(orig_AI_156_Think orig, global::Terraria.Projectile self, List<int> blacklist);
-
-        /// <summary>
-        /// The list is shared with the caller, as in AI_156_Think, so edits made here persist past
-        /// this call. skipBodyCheck is by value. The int the hook returns is handed back unchanged.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_AI_156_TryAttackingNPCs(orig_AI_156_TryAttackingNPCs orig, global::Terraria.Projectile self, List<int> blackListedTargets, bool skipBodyCheck);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_157_SharpTears(orig_AI_157_SharpTears orig, global::Terraria.Projectile self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_158_BabyBird(orig_AI_158_BabyBird orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// This hook has no self parameter. It receives the owning Player and a stackedIndex, so
-        /// the hook has no projectile instance to inspect. The Vector2 it returns is used as the
-        /// location.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 hook_AI_158_GetHomeLocation(orig_AI_158_GetHomeLocation orig, global::Terraria.Player master, int stackedIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_159_PaperAirplanes(orig_AI_159_PaperAirplanes orig, global::Terraria.Projectile self);
@@ -306,13 +210,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_163_Chum(orig_AI_163_Chum orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// This hook has no self parameter either; it receives the owning Player plus stackedIndex
-        /// and totalIndexes. The returned Vector2 is the location used.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 hook_AI_164_GetHomeLocation(orig_AI_164_GetHomeLocation orig, global::Terraria.Player master, int stackedIndex, int totalIndexes);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_164_StormTigerGem(orig_AI_164_StormTigerGem orig, global::Terraria.Projectile self);
@@ -335,13 +232,6 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_170_FairyGlowstick(orig_AI_170_FairyGlowstick orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// Returns the Color used for this projectile; a hook that skips orig must produce a full
-        /// Color itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_AI_171_GetColor(orig_AI_171_GetColor orig, global::Terraria.Projectile self);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_171_HallowBossRainbowStreak(orig_AI_171_HallowBossRainbowStreak orig, global::Terraria.Projectile self);
 
@@ -362,13 +252,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_172_HallowBossRainbowPelletStorm(orig_AI_172_HallowBossRainbowPelletStorm orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// Returns the Color used for this projectile; skipping orig means the hook supplies the
-        /// whole value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_AI_173_GetColor(orig_AI_173_GetColor orig, global::Terraria.Projectile self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_173_HallowBossRainbowTrail(orig_AI_173_HallowBossRainbowTrail orig, global::Terraria.Projectile self);
@@ -467,13 +350,6 @@ namespace On.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_198_Flint(orig_AI_198_Flint orig, global::Terraria.Projectile self);
 
-        /// <summary>
-        /// startPosition is a Vector2 copy and direction a copied int, so both can be adjusted
-        /// before forwarding without side effects on the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AI_198_Flint_EmitSpikes(orig_AI_198_Flint_EmitSpikes orig, global::Terraria.Projectile self, Vector2 startPosition, int direction);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_199_MeteorOre(orig_AI_199_MeteorOre orig, global::Terraria.Projectile self);
 
@@ -485,12 +361,6 @@ namespace On.Terraria
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_202_TorchGodHelper(orig_AI_202_TorchGodHelper orig, global::Terraria.Projectile self);
-
-        /// <summary>
-        /// The Color returned is the one the caller uses for the lightning.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_AI_203_GetLightningColor(orig_AI_203_GetLightningColor orig, global::Terraria.Projectile self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AI_203_StormLightning(orig_AI_203_StormLightning orig, global::Terraria.Projectile self);

@@ -225,8 +225,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_003_Boomerang(orig_mfwh_AI_003_Boomerang orig, global::Terraria.Projectile self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_AI_007_GrapplingHooks(orig_mfwh_AI_007_GrapplingHooks orig, global::Terraria.Projectile self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo(orig_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo orig, global::Terraria.Projectile self, global::Terraria.ITile theTile);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_009_MagicMissiles(orig_mfwh_AI_009_MagicMissiles orig, global::Terraria.Projectile self);

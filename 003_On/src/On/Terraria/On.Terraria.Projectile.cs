@@ -1,9 +1,9 @@
 namespace On.Terraria
 {
     using Microsoft.Xna.Framework;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     
     public static partial class Projectile
     {

@@ -1,7 +1,7 @@
 namespace On.Terraria;
 using System;
-using System.Collections.Generic;
-using MonoMod.RuntimeDetour;
+using global::System.Collections.Generic;
+using global::MonoMod.RuntimeDetour;
 using MonoMod;
 
 using global::Terraria;

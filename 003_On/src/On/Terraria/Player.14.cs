@@ -13,65 +13,16 @@ namespace On.Terraria
         public delegate bool hook_CanShowWireStuffHere(Player.orig_CanShowWireStuffHere orig, global::Terraria.Player self, global::System.Int32 x, global::System.Int32 y);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanSnapToPosition(Player.orig_CanSnapToPosition orig, global::Terraria.Player self, global::Microsoft.Xna.Framework.Vector2 offset);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanSpawnWalkingEffects(Player.orig_CanSpawnWalkingEffects orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanSpectate(Player.orig_CanSpectate orig, global::Terraria.Player self, global::System.Int32 who);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanTogglePanControlModeWithInteract(Player.orig_CanTogglePanControlModeWithInteract orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanUseStressBall(Player.orig_CanUseStressBall orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanVisuallyHoldItem(Player.orig_CanVisuallyHoldItem orig, global::Terraria.Player self, global::Terraria.Item item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanVoidVaultAccept(Player.orig_CanVoidVaultAccept orig, global::Terraria.Player self, global::Terraria.Item item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanWormholeToSpectating(Player.orig_CanWormholeToSpectating orig, global::Terraria.Player self);
-
-        /// <summary>
-        /// For a void hook, skipping orig means none of the original routine runs and there is no
-        /// result to supply.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CancelAllBootRunVisualEffects(Player.orig_CancelAllBootRunVisualEffects orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CancelAllJumpVisualEffects(Player.orig_CancelAllJumpVisualEffects orig, global::Terraria.Player self, global::System.Boolean includeDownDash);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CapAttackSpeeds(Player.orig_CapAttackSpeeds orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CarpetMovement(Player.orig_CarpetMovement orig, global::Terraria.Player self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ChangeDir(Player.orig_ChangeDir orig, global::Terraria.Player self, global::System.Int32 dir);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ChangeSpawn(Player.orig_ChangeSpawn orig, global::Terraria.Player self, global::System.Int32 x, global::System.Int32 y);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color hook_ChatColor(Player.orig_ChatColor orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckCrackedBrickBreak(Player.orig_CheckCrackedBrickBreak orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CheckDD2CrystalPaymentLock(Player.orig_CheckDD2CrystalPaymentLock orig, global::Terraria.Player self, global::Terraria.Item item);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckDrowning(Player.orig_CheckDrowning orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckIceBreak(Player.orig_CheckIceBreak orig, global::Terraria.Player self);
 
         /// <summary>
         /// CheckMana and CheckManaPredictWithoutUse are distinct targets. Hooking one does not
@@ -103,9 +54,6 @@ namespace On.Terraria
         public delegate bool hook_CheckSpawn_Internal(Player.orig_CheckSpawn_Internal orig, global::System.Int32 x, global::System.Int32 y);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ChestChangeEvents(Player.orig_ChestChangeEvents orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ChickenBonesWingDust(Player.orig_ChickenBonesWingDust orig, global::Terraria.Player self, global::System.Boolean noDustLight, global::System.Boolean justSwitched);
 
         /// <summary>
@@ -119,17 +67,7 @@ namespace On.Terraria
         public delegate void hook_ClearBuff(Player.orig_ClearBuff orig, global::Terraria.Player self, global::System.Int32 type);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearGrapplingBlacklist(Player.orig_ClearGrapplingBlacklist orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClearMiningCacheAt(Player.orig_ClearMiningCacheAt orig, global::Terraria.Player self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 hitTileCacheType);
-
-        /// <summary>
-        /// This hook is static and takes no arguments besides orig. Skipping orig leaves whatever
-        /// state orig would have cleared as it was.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearPlayerTempInfo(Player.orig_ClearPlayerTempInfo orig);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CloseSign(Player.orig_CloseSign orig, global::Terraria.Player self, global::System.Boolean quiet);
@@ -141,9 +79,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_ClosestSpectatablePlayerTo(Player.orig_ClosestSpectatablePlayerTo orig, global::Terraria.Player self, global::Microsoft.Xna.Framework.Vector2 pos);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CollectTaxes(Player.orig_CollectTaxes orig, global::Terraria.Player self);
-
         /// <summary>
         /// myRect is a Rectangle struct passed by value, so a hook can give orig a different
         /// rectangle without touching the caller's. The int result passes through unchanged unless
@@ -151,9 +86,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_CollideWithNPCs(Player.orig_CollideWithNPCs orig, global::Terraria.Player self, global::Microsoft.Xna.Framework.Rectangle myRect, global::System.Single Damage, global::System.Single Knockback, global::System.Int32 NPCImmuneTime, global::System.Int32 PlayerImmuneTime, global::System.Int32 sourceItemId);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CommandForbiddenStorm(Player.orig_CommandForbiddenStorm orig, global::Terraria.Player self);
 
         /// <summary>
         /// bool and global::System.Boolean are the same type, so the mixed spellings in these
@@ -164,12 +96,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Boolean hook_ConsumeSolarFlare(Player.orig_ConsumeSolarFlare orig, global::Terraria.Player self);
-
-        /// <summary>
-        /// other is a second Player reference. A hook that skips orig copies nothing from it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyVisuals(Player.orig_CopyVisuals orig, global::Terraria.Player self, global::Terraria.Player other);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_CountBuffs(Player.orig_CountBuffs orig, global::Terraria.Player self);
@@ -192,13 +118,7 @@ namespace On.Terraria
         public delegate void hook_DamageTileWithShovel(Player.orig_DamageTileWithShovel orig, global::Terraria.Player self, global::Terraria.Player user, global::Terraria.Item item, global::System.Int32 x, global::System.Int32 y);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DashMovement(Player.orig_DashMovement orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DelBuff(Player.orig_DelBuff orig, global::Terraria.Player self, global::System.Int32 b);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DemonConch(Player.orig_DemonConch orig, global::Terraria.Player self);
 
         /// <summary>
         /// This hook is static, so newPlayer stands in for self. A hook that skips orig must still
@@ -210,16 +130,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DestroyOldestProximityMinesOverMinesCap(Player.orig_DestroyOldestProximityMinesOverMinesCap orig, global::Terraria.Player self, global::System.Int32 minesCap);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DisplayDollUpdate(Player.orig_DisplayDollUpdate orig, global::Terraria.Player self);
-
-        /// <summary>
-        /// theEffectMethod is a delegate argument. A hook can call it itself, pass orig a different
-        /// one, or drop it by skipping orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoBootsEffect(Player.orig_DoBootsEffect orig, global::Terraria.Player self, global::Terraria.Utils.TileActionAttempt theEffectMethod);
 
         /// <summary>
         /// This is its own target. Hooking DoBootsEffect does not replace this method.
@@ -246,33 +156,6 @@ namespace On.Terraria
         public delegate void hook_DoCommonDashHandle(Player.orig_DoCommonDashHandle orig, global::Terraria.Player self, out global::System.Int32 dir, out global::System.Boolean dashing, global::Terraria.Player.DashStartAction dashStartAction);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoDeadCellsBeheadedParticles(Player.orig_DoDeadCellsBeheadedParticles orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoDeadCellsGroundPoundEffect(Player.orig_DoDeadCellsGroundPoundEffect orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoEyebrellaRainEffect(Player.orig_DoEyebrellaRainEffect orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoGlassSlipperSparkles(Player.orig_DoGlassSlipperSparkles orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoMysticSashDodge(Player.orig_DoMysticSashDodge orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoPotionOfReturnReturnToOriginalUsePosition(Player.orig_DoPotionOfReturnReturnToOriginalUsePosition orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoPotionOfReturnTeleportationAndSetTheComebackPoint(Player.orig_DoPotionOfReturnTeleportationAndSetTheComebackPoint orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoQueenSlimeHookTeleport(Player.orig_DoQueenSlimeHookTeleport orig, global::Terraria.Player self, global::Microsoft.Xna.Framework.Vector2 targetPosition);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoRunOutOfManaEffect(Player.orig_DoRunOutOfManaEffect orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DoUnbreakableWallScan(Player.orig_DoUnbreakableWallScan orig, global::Terraria.Player self, global::System.Boolean force);
 
         /// <summary>
@@ -281,9 +164,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_DoesPickTargetTransformOnKill(Player.orig_DoesPickTargetTransformOnKill orig, global::Terraria.Player self, global::Terraria.HitTile hitCounter, global::System.Int32 damage, global::System.Int32 x, global::System.Int32 y, global::System.Int32 pickPower, global::System.Int32 bufferIndex, global::Terraria.ITile tileTarget);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoubleJumpVisuals(Player.orig_DoubleJumpVisuals orig, global::Terraria.Player self);
 
         /// <summary>
         /// Three results leave this hook: the bool return, botheredRollingForADrop and
@@ -306,12 +186,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DropItems(Player.orig_DropItems orig, global::Terraria.Player self, global::System.Boolean gemsOnly);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DropSelectedItem(Player.orig_DropSelectedItem orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DropSelectedItem_InterruptActionsThatUseAnimations(Player.orig_DropSelectedItem_InterruptActionsThatUseAnimations orig, global::Terraria.Player self);
-
         /// <summary>
         /// theItemWeDrop is passed by ref, so assigning another Item to it replaces the caller's
         /// reference, not just a local copy. If the assignment happens before orig is called, orig
@@ -331,12 +205,6 @@ namespace On.Terraria
         public delegate void hook_DryCollision(Player.orig_DryCollision orig, global::Terraria.Player self, global::System.Boolean fallThrough, global::System.Boolean ignorePlats);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EmitMaxManaEffect(Player.orig_EmitMaxManaEffect orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndOngoingTorchGodEvent(Player.orig_EndOngoingTorchGodEvent orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EverySomeYoyoHits(Player.orig_EverySomeYoyoHits orig, global::Terraria.Player self, global::System.Int32 amount, global::System.Boolean countUp);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -348,9 +216,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FigureOutWhatToPlace(Player.orig_FigureOutWhatToPlace orig, global::Terraria.Player self, global::Terraria.ITile targetTile, global::Terraria.Item sItem, out global::System.Int32 tileToCreate, out global::System.Int32 previewPlaceStyle, out global::System.Boolean? overrideCanPlace, out global::System.Int32? forcedRandom);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Item hook_FillAmmo(Player.orig_FillAmmo orig, global::Terraria.Player self, global::Terraria.Item newItem, global::Terraria.GetItemSettings settings);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_FindBuffIndex(Player.orig_FindBuffIndex orig, global::Terraria.Player self, global::System.Int32 type);
@@ -402,12 +267,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Projectile hook_FindNewestAI_164Minion(Player.orig_FindNewestAI_164Minion orig, global::Terraria.Player self, global::System.Int32 type);
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Item hook_FindPaintOrCoating(Player.orig_FindPaintOrCoating orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindPulley(Player.orig_FindPulley orig, global::Terraria.Player self);
-
         /// <summary>
         /// worldX, worldY and pushYUp are all out parameters. Every path that bypasses orig must
         /// set all three.
@@ -417,12 +276,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_FindSharpTearsOpening(Player.orig_FindSharpTearsOpening orig, global::Terraria.Player self, global::System.Int32 x, global::System.Int32 y, bool acceptLeft, bool acceptRight, bool acceptUp, bool acceptDown);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_FindSharpTearsSpot(Player.orig_FindSharpTearsSpot orig, global::Terraria.Player self, global::Microsoft.Xna.Framework.Vector2 targetSpot);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindSpawn(Player.orig_FindSpawn orig, global::Terraria.Player self);
 
         /// <summary>
         /// baitPower and baitType must both be assigned by a hook that does not call orig.
@@ -445,26 +298,6 @@ namespace On.Terraria
         public delegate global::System.Single hook_Fishing_GetPowerMultiplier(Player.orig_Fishing_GetPowerMultiplier orig);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixLoadedData(Player.orig_FixLoadedData orig, global::Terraria.Player self);
-
-        /// <summary>
-        /// This hook is static and works only on armorArray. The array is shared with the caller,
-        /// so element changes made before orig runs are what orig sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixLoadedData_EliminiateDuplicateAccessories(Player.orig_FixLoadedData_EliminiateDuplicateAccessories orig, global::Terraria.Item[] armorArray);
-
-        /// <summary>
-        /// items is the caller's array, not a copy. Replacing elements in the hook changes the
-        /// player data that orig goes on to fix.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixLoadedData_Items(Player.orig_FixLoadedData_Items orig, global::Terraria.Player self, global::Terraria.Item[] items);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FlipItemLocationAndRotationForGravity(Player.orig_FlipItemLocationAndRotationForGravity orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FloorVisuals(Player.orig_FloorVisuals orig, global::Terraria.Player self, global::System.Boolean Falling);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -472,12 +305,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ForceSmartSelectCursor(Player.orig_ForceSmartSelectCursor orig, global::Terraria.Player self, global::System.Boolean state);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FreeUpPetsAndMinions(Player.orig_FreeUpPetsAndMinions orig, global::Terraria.Player self, global::Terraria.Item sItem);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GamepadEnableGrappleCooldown(Player.orig_GamepadEnableGrappleCooldown orig, global::Terraria.Player self);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Single hook_GetAdjustedItemScale(Player.orig_GetAdjustedItemScale orig, global::Terraria.Player self, global::Terraria.Item item);
@@ -522,9 +349,6 @@ namespace On.Terraria
         public delegate void hook_GetAnglerReward_Money(Player.orig_GetAnglerReward_Money orig, global::Terraria.Player self, global::Terraria.DataStructures.IEntitySource source, global::System.Int32 questsDone, global::System.Single rarityReduction);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetArmPosition(Player.orig_GetArmPosition orig, global::Terraria.Player self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_GetArmorPenetration(Player.orig_GetArmorPenetration orig, global::Terraria.Player self, global::System.Boolean melee);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -532,14 +356,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetBackHandPosition(Player.orig_GetBackHandPosition orig, global::Terraria.Player self, global::Terraria.Player.CompositeArmStretchAmount stretch, global::System.Single rotation);
-
-        /// <summary>
-        /// effect is an out parameter and must be set on every return path that bypasses orig,
-        /// along with the bool. This is the NPC overload. The bannerType overload below is hooked
-        /// on its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetBannerBuffEffect_NPC_refBannerEffect(Player.orig_GetBannerBuffEffect_NPC_refBannerEffect orig, global::Terraria.Player self, global::Terraria.NPC npc, out global::Terraria.ID.ItemID.BannerEffect effect);
 
         /// <summary>
         /// This is the bannerType overload, a separate target from the NPC one above. The same out

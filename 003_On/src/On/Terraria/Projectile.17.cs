@@ -35,7 +35,7 @@ namespace On.Terraria
         /// method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindTargetWithLineOfSight_Entity_float_ICollection1(global::Terraria.Entity targeter, float maxRange, global::System.Collections.Generic.ICollection<System.Int32> ignoreTargets);
+        public delegate int orig_FindTargetWithLineOfSight_Entity_float_ICollection1(global::Terraria.Entity targeter, float maxRange, global::System.Collections.Generic.ICollection<global::System.Int32> ignoreTargets);
         
         /// <summary>
         /// This has the same name as the previous delegate but takes the Projectile instance first
@@ -43,7 +43,7 @@ namespace On.Terraria
         /// renaming either suffix breaks any hook that names it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FindTargetWithLineOfSight_float_ICollection1(global::Terraria.Projectile self, float maxRange, global::System.Collections.Generic.ICollection<System.Int32> ignoreTargets);
+        public delegate int orig_FindTargetWithLineOfSight_float_ICollection1(global::Terraria.Projectile self, float maxRange, global::System.Collections.Generic.ICollection<global::System.Int32> ignoreTargets);
         
         /// <summary>
         /// A hook that skips calling orig must return its own NPC in place of the game's result.
@@ -113,13 +113,13 @@ namespace On.Terraria
         /// not assume a value is present.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_GetConstellationColor(global::Terraria.Projectile self, System.Single alphaChannelMultiplier, System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetConstellationColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetExplosiveTrapCooldown(global::Terraria.Player player);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_GetFairyQueenWeaponsColor(global::Terraria.Projectile self, System.Single alphaChannelMultiplier, System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetFairyQueenWeaponsColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
         
         /// <summary>
         /// This is a static variant taking every input explicitly, playerIndex included, so it can

@@ -5,18 +5,6 @@ namespace On.Terraria {
 #pragma warning disable CS1591
     public static partial class Projectile {
         /// <summary>
-        /// The orig delegate mirrors the target method with the instance moved to the front as an
-        /// explicit first parameter. Calling it runs the original behaviour along with any handlers
-        /// that come after this one in the chain.
-        /// </summary>
-        public delegate void orig_mfwh_AI_155_RemoveRope(global::Terraria.Projectile self, Point first, Point last);
-        /// <summary>
-        /// The hook delegate takes the original delegate first, followed by the instance and then
-        /// the method's own arguments in their declared order. Any change to this parameter order
-        /// must be matched in the orig delegate and in the Type array below.
-        /// </summary>
-        public delegate void hook_mfwh_AI_155_RemoveRope(global::On.Terraria.Projectile.orig_mfwh_AI_155_RemoveRope orig, global::Terraria.Projectile self, Point first, Point last);
-        /// <summary>
         /// Subscribing attaches a handler that runs in place of the target method on every call.
         /// The handler decides whether to call orig, and when, so it can run code before or after
         /// the original behaviour or skip it entirely.
@@ -32,19 +20,12 @@ namespace On.Terraria {
             // the same body is a different delegate, so it would not match the registered one.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_155_RemoveRope>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_155_RemoveRope", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Point), typeof(Point)}, null), value);
         }
-        public delegate void orig_mfwh_AI_155_SpawnRopeIn(global::Terraria.Projectile self, int startAt, int endAt);
-        /// <summary>
-        /// startAt and endAt are plain ints and are passed through unchanged unless the handler
-        /// alters them before calling orig.
-        /// </summary>
-        public delegate void hook_mfwh_AI_155_SpawnRopeIn(global::On.Terraria.Projectile.orig_mfwh_AI_155_SpawnRopeIn orig, global::Terraria.Projectile self, int startAt, int endAt);
         public static event hook_mfwh_AI_155_SpawnRopeIn mfwh_AI_155_SpawnRopeIn {
             // Two int parameters give the lookup signature (int, int). A second same-named
             // overload with a different pair of types is not affected by this hook.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_155_SpawnRopeIn>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_155_SpawnRopeIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_155_SpawnRopeIn>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_155_SpawnRopeIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_AI_154_VoidLens(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_154_VoidLens(global::On.Terraria.Projectile.orig_mfwh_AI_154_VoidLens orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_154_VoidLens mfwh_AI_154_VoidLens {
             // An empty Type array selects the overload that takes no parameters, so a same-named
@@ -53,37 +34,21 @@ namespace On.Terraria {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_154_VoidLens>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_154_VoidLens", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_154_VoidLens>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_154_VoidLens", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_153_ToiletPop(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_153_ToiletPop(global::On.Terraria.Projectile.orig_mfwh_AI_153_ToiletPop orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_153_ToiletPop mfwh_AI_153_ToiletPop {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_153_ToiletPop>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_153_ToiletPop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_153_ToiletPop>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_153_ToiletPop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_198_Flint(global::Terraria.Projectile self);
-        public delegate void hook_mfwh_AI_198_Flint(global::On.Terraria.Projectile.orig_mfwh_AI_198_Flint orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_198_Flint mfwh_AI_198_Flint {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_198_Flint>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_198_Flint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_198_Flint>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_198_Flint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_198_Flint_EmitSpikes(global::Terraria.Projectile self, Vector2 center, int framesCounted);
-        /// <summary>
-        /// center is a Vector2 value type, so changes a handler makes to its own copy have no
-        /// effect on the caller. To change the position used, pass a modified value to orig.
-        /// </summary>
-        public delegate void hook_mfwh_AI_198_Flint_EmitSpikes(global::On.Terraria.Projectile.orig_mfwh_AI_198_Flint_EmitSpikes orig, global::Terraria.Projectile self, Vector2 center, int framesCounted);
         public static event hook_mfwh_AI_198_Flint_EmitSpikes mfwh_AI_198_Flint_EmitSpikes {
             // The lookup signature is (Vector2, int), matching the delegate's center and
             // framesCounted parameters in that order.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_198_Flint_EmitSpikes>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_198_Flint_EmitSpikes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Vector2), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_198_Flint_EmitSpikes>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_198_Flint_EmitSpikes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(Vector2), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_FindBlockSurface(global::Terraria.Projectile self, int num, out int x, int type1, int type2);
-        /// <summary>
-        /// Because x is an out parameter, C# requires every handler to assign it on every path that
-        /// returns normally. Calling orig with "out x" satisfies that, and a handler that skips
-        /// orig must set x itself.
-        /// </summary>
-        public delegate void hook_mfwh_FindBlockSurface(global::On.Terraria.Projectile.orig_mfwh_FindBlockSurface orig, global::Terraria.Projectile self, int num, out int x, int type1, int type2);
         public static event hook_mfwh_FindBlockSurface mfwh_FindBlockSurface {
             // The signature uses typeof(int).MakeByRefType() for the out parameter because
             // reflection treats "out int" as a by-ref int. Passing plain typeof(int) here would
@@ -91,45 +56,24 @@ namespace On.Terraria {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_FindBlockSurface>(typeof(global::Terraria.Projectile).GetMethod("mfwh_FindBlockSurface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType(), typeof(int), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_FindBlockSurface>(typeof(global::Terraria.Projectile).GetMethod("mfwh_FindBlockSurface", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType(), typeof(int), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_FindBlockCeiling(global::Terraria.Projectile self, int num, out int x, int type1, int type2);
-        /// <summary>
-        /// This works like the surface variant: x is an out parameter, so a handler that replaces
-        /// orig instead of calling it must still assign x before it returns.
-        /// </summary>
-        public delegate void hook_mfwh_FindBlockCeiling(global::On.Terraria.Projectile.orig_mfwh_FindBlockCeiling orig, global::Terraria.Projectile self, int num, out int x, int type1, int type2);
         public static event hook_mfwh_FindBlockCeiling mfwh_FindBlockCeiling {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_FindBlockCeiling>(typeof(global::Terraria.Projectile).GetMethod("mfwh_FindBlockCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType(), typeof(int), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_FindBlockCeiling>(typeof(global::Terraria.Projectile).GetMethod("mfwh_FindBlockCeiling", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int).MakeByRefType(), typeof(int), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_AI_150_GolfClubHelper(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_150_GolfClubHelper(global::On.Terraria.Projectile.orig_mfwh_AI_150_GolfClubHelper orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_150_GolfClubHelper mfwh_AI_150_GolfClubHelper {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_150_GolfClubHelper>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_150_GolfClubHelper", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_150_GolfClubHelper>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_150_GolfClubHelper", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate Microsoft.Xna.Framework.Color orig_mfwh_GetCeleb2Color(global::Terraria.Projectile self);
-        /// <summary>
-        /// This hook returns a value, and whatever the handler returns becomes the result seen by
-        /// the caller. To adjust the color, call orig and modify its return value. To replace it,
-        /// return a new color without calling orig.
-        /// </summary>
-        public delegate Microsoft.Xna.Framework.Color hook_mfwh_GetCeleb2Color(global::On.Terraria.Projectile.orig_mfwh_GetCeleb2Color orig, global::Terraria.Projectile self);
         public static event hook_mfwh_GetCeleb2Color mfwh_GetCeleb2Color {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_GetCeleb2Color>(typeof(global::Terraria.Projectile).GetMethod("mfwh_GetCeleb2Color", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_GetCeleb2Color>(typeof(global::Terraria.Projectile).GetMethod("mfwh_GetCeleb2Color", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_007_GrapplingHooks(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_007_GrapplingHooks(global::On.Terraria.Projectile.orig_mfwh_AI_007_GrapplingHooks orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_007_GrapplingHooks mfwh_AI_007_GrapplingHooks {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_007_GrapplingHooks>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_007_GrapplingHooks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_007_GrapplingHooks>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_007_GrapplingHooks", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo(global::Terraria.Projectile self, global::Terraria.ITile tile);
-        /// <summary>
-        /// The tile is passed to orig as the handler received it. A handler can pass a different
-        /// ITile to change the tile the original logic examines.
-        /// </summary>
-        public delegate void hook_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo(global::On.Terraria.Projectile.orig_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo orig, global::Terraria.Projectile self, global::Terraria.ITile tile);
         public static event hook_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo {
             // ITile is passed by its interface type, so the lookup matches only the overload whose
             // parameter is declared as ITile. An overload that takes a concrete tile type would
@@ -137,32 +81,21 @@ namespace On.Terraria {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_007_GrapplingHooks_CanTileBeLatchedOnTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
         }
-        public delegate void orig_mfwh_AI_147_Celeb2Rocket(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_147_Celeb2Rocket(global::On.Terraria.Projectile.orig_mfwh_AI_147_Celeb2Rocket orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_147_Celeb2Rocket mfwh_AI_147_Celeb2Rocket {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_147_Celeb2Rocket>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_147_Celeb2Rocket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_147_Celeb2Rocket>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_147_Celeb2Rocket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_148_StarSpawner(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_148_StarSpawner(global::On.Terraria.Projectile.orig_mfwh_AI_148_StarSpawner orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_148_StarSpawner mfwh_AI_148_StarSpawner {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_148_StarSpawner>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_148_StarSpawner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_148_StarSpawner>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_148_StarSpawner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_147_Explosion(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_147_Explosion(global::On.Terraria.Projectile.orig_mfwh_AI_147_Explosion orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_147_Explosion mfwh_AI_147_Explosion {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_147_Explosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_147_Explosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_147_Explosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_147_Explosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_CreateGroundExplosion(global::Terraria.Projectile self, float scaleX, int maxradius, int maxChecks, int tileKillRadius, int minRadiusForDustParticles, int interpolationTargetX);
-        /// <summary>
-        /// The handler receives scaleX, maxradius, maxChecks, tileKillRadius,
-        /// minRadiusForDustParticles and interpolationTargetX in this order. To change the
-        /// explosion's shape, pass altered values to orig instead of calling it with the values
-        /// that came in.
-        /// </summary>
-        public delegate void hook_mfwh_CreateGroundExplosion(global::On.Terraria.Projectile.orig_mfwh_CreateGroundExplosion orig, global::Terraria.Projectile self, float scaleX, int maxradius, int maxChecks, int tileKillRadius, int minRadiusForDustParticles, int interpolationTargetX);
         public static event hook_mfwh_CreateGroundExplosion mfwh_CreateGroundExplosion {
             // The six types are listed in declaration order: one float followed by five ints.
             // Because several parameters share the int type, swapping two of the int arguments in
@@ -170,92 +103,55 @@ namespace On.Terraria {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_CreateGroundExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateGroundExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_CreateGroundExplosion>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CreateGroundExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_CheckUsability(global::Terraria.Projectile self, global::Terraria.Player player, out bool cachedItemNoUse);
-        /// <summary>
-        /// The handler must leave cachedItemNoUse definitely assigned before it returns, either by
-        /// passing it through to orig or by writing it directly. The caller reads whatever value
-        /// the handler leaves there.
-        /// </summary>
-        public delegate void hook_mfwh_CheckUsability(global::On.Terraria.Projectile.orig_mfwh_CheckUsability orig, global::Terraria.Projectile self, global::Terraria.Player player, out bool cachedItemNoUse);
         public static event hook_mfwh_CheckUsability mfwh_CheckUsability {
             // The by-ref bool in the type list matches the "out bool cachedItemNoUse" parameter.
             // If the method lookup gets a plain bool instead, it targets a different signature.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_CheckUsability>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CheckUsability", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(bool).MakeByRefType()}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_CheckUsability>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CheckUsability", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(bool).MakeByRefType()}, null), value);
         }
-        public delegate void orig_mfwh_AI_163_Chum(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_163_Chum(global::On.Terraria.Projectile.orig_mfwh_AI_163_Chum orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_163_Chum mfwh_AI_163_Chum {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_163_Chum>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_163_Chum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_163_Chum>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_163_Chum", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_ReduceRemainingChumsInPool(global::Terraria.Projectile self);
         public delegate void hook_mfwh_ReduceRemainingChumsInPool(global::On.Terraria.Projectile.orig_mfwh_ReduceRemainingChumsInPool orig, global::Terraria.Projectile self);
         public static event hook_mfwh_ReduceRemainingChumsInPool mfwh_ReduceRemainingChumsInPool {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_ReduceRemainingChumsInPool>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ReduceRemainingChumsInPool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ReduceRemainingChumsInPool>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ReduceRemainingChumsInPool", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_061_FishingBobber(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_061_FishingBobber(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_061_FishingBobber mfwh_AI_061_FishingBobber {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_061_FishingBobber>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_061_FishingBobber>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate float orig_mfwh_AI_061_FishingBobber_GetWaterLine(global::Terraria.Projectile self, int i, int j);
-        /// <summary>
-        /// The float the handler returns is used as the result of this method. If the handler only
-        /// wants to observe the call, it should return exactly what orig returned.
-        /// </summary>
-        public delegate float hook_mfwh_AI_061_FishingBobber_GetWaterLine(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber_GetWaterLine orig, global::Terraria.Projectile self, int i, int j);
         public static event hook_mfwh_AI_061_FishingBobber_GetWaterLine mfwh_AI_061_FishingBobber_GetWaterLine {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_061_FishingBobber_GetWaterLine>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_061_FishingBobber_GetWaterLine>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_AI_061_FishingBobber_DoASplash(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_061_FishingBobber_DoASplash(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber_DoASplash orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_061_FishingBobber_DoASplash mfwh_AI_061_FishingBobber_DoASplash {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_061_FishingBobber_DoASplash>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_DoASplash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_061_FishingBobber_DoASplash>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_DoASplash", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_AI_061_FishingBobber_GiveItemToPlayer(global::Terraria.Projectile self, global::Terraria.Player owner, int itemtype);
-        /// <summary>
-        /// owner and itemtype come after self in the delegate. A handler can pass a different item
-        /// type to orig to change which item is given.
-        /// </summary>
-        public delegate void hook_mfwh_AI_061_FishingBobber_GiveItemToPlayer(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber_GiveItemToPlayer orig, global::Terraria.Projectile self, global::Terraria.Player owner, int itemtype);
         public static event hook_mfwh_AI_061_FishingBobber_GiveItemToPlayer mfwh_AI_061_FishingBobber_GiveItemToPlayer {
             // The lookup signature is (Player, int). Player is a reference type, so it is matched
             // directly and not as a by-ref type.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_061_FishingBobber_GiveItemToPlayer>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_GiveItemToPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_061_FishingBobber_GiveItemToPlayer>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_061_FishingBobber_GiveItemToPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_AI_146_DD2Victory(global::Terraria.Projectile self);
         public delegate void hook_mfwh_AI_146_DD2Victory(global::On.Terraria.Projectile.orig_mfwh_AI_146_DD2Victory orig, global::Terraria.Projectile self);
         public static event hook_mfwh_AI_146_DD2Victory mfwh_AI_146_DD2Victory {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_AI_146_DD2Victory>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_146_DD2Victory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_AI_146_DD2Victory>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AI_146_DD2Victory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        public delegate void orig_mfwh_BetsySharpnel(global::Terraria.Projectile self, int damage);
-        /// <summary>
-        /// The damage value received here is the one that reaches the original logic only if the
-        /// handler forwards it to orig. A handler can scale it before calling orig.
-        /// </summary>
-        public delegate void hook_mfwh_BetsySharpnel(global::On.Terraria.Projectile.orig_mfwh_BetsySharpnel orig, global::Terraria.Projectile self, int damage);
         public static event hook_mfwh_BetsySharpnel mfwh_BetsySharpnel {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_BetsySharpnel>(typeof(global::Terraria.Projectile).GetMethod("mfwh_BetsySharpnel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_BetsySharpnel>(typeof(global::Terraria.Projectile).GetMethod("mfwh_BetsySharpnel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null), value);
         }
-        public delegate void orig_mfwh_CopyLocalNPCImmunityTo(global::Terraria.Projectile self, global::Terraria.Projectile target);
-        /// <summary>
-        /// Both self and target are projectile instances. A handler that swaps them when calling
-        /// orig reverses the direction of the copy.
-        /// </summary>
-        public delegate void hook_mfwh_CopyLocalNPCImmunityTo(global::On.Terraria.Projectile.orig_mfwh_CopyLocalNPCImmunityTo orig, global::Terraria.Projectile self, global::Terraria.Projectile target);
         public static event hook_mfwh_CopyLocalNPCImmunityTo mfwh_CopyLocalNPCImmunityTo {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_mfwh_CopyLocalNPCImmunityTo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CopyLocalNPCImmunityTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Projectile)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_CopyLocalNPCImmunityTo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_CopyLocalNPCImmunityTo", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Projectile)}, null), value);
         }
-        public delegate int orig_mfwh_AI_048_GetStartPositionSettingDelay(global::Terraria.Projectile self);
         /// <summary>
         /// The int the handler returns replaces the original delay value. A handler that never
         /// calls orig fully determines the value the caller receives.

@@ -72,12 +72,6 @@ namespace On.Terraria
     public delegate void hook_mfwh_AI_047_MagnetSphere(global::On.Terraria.Projectile.orig_mfwh_AI_047_MagnetSphere orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_047_MagnetSphere_TryAttacking(global::On.Terraria.Projectile.orig_mfwh_AI_047_MagnetSphere_TryAttacking orig, global::Terraria.Projectile self);
-    /// <summary>
-    /// The int result replaces the original delay. A hook that skips orig must supply a value
-    /// itself.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_mfwh_AI_048_GetStartPositionSettingDelay(global::On.Terraria.Projectile.orig_mfwh_AI_048_GetStartPositionSettingDelay orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_053_FrostHydra(global::On.Terraria.Projectile.orig_mfwh_AI_053_FrostHydra orig, global::Terraria.Projectile self);
     /// <summary>
@@ -89,10 +83,6 @@ namespace On.Terraria
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_mfwh_AI_053_HandleSentryNPCTargeting(global::On.Terraria.Projectile.orig_mfwh_AI_053_HandleSentryNPCTargeting orig, global::Terraria.Projectile self, global::Microsoft.Xna.Framework.Vector2 firingOffset, bool straightLine, out int targetSlot, out float x, out float y, float maxDistance);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_061_FishingBobber(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_061_FishingBobber_DoASplash(global::On.Terraria.Projectile.orig_mfwh_AI_061_FishingBobber_DoASplash orig, global::Terraria.Projectile self);
     /// <summary>
     /// X and Y are passed by value. The returned float replaces the original's result, and a hook
     /// that skips orig must produce it itself.
@@ -220,25 +210,11 @@ namespace On.Terraria
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_145_BookStaffStorm(global::On.Terraria.Projectile.orig_mfwh_AI_145_BookStaffStorm orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_146_DD2Victory(global::On.Terraria.Projectile.orig_mfwh_AI_146_DD2Victory orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_147_Celeb2Rocket(global::On.Terraria.Projectile.orig_mfwh_AI_147_Celeb2Rocket orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_147_Explosion(global::On.Terraria.Projectile.orig_mfwh_AI_147_Explosion orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_148_StarSpawner(global::On.Terraria.Projectile.orig_mfwh_AI_148_StarSpawner orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_149_GolfBall(global::On.Terraria.Projectile.orig_mfwh_AI_149_GolfBall orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_150_GolfClubHelper(global::On.Terraria.Projectile.orig_mfwh_AI_150_GolfClubHelper orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_151_SuperStar(global::On.Terraria.Projectile.orig_mfwh_AI_151_SuperStar orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_152_SuperStarSlash(global::On.Terraria.Projectile.orig_mfwh_AI_152_SuperStarSlash orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_153_ToiletPop(global::On.Terraria.Projectile.orig_mfwh_AI_153_ToiletPop orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_154_VoidLens(global::On.Terraria.Projectile.orig_mfwh_AI_154_VoidLens orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_155_MysticSnakeCoil(global::On.Terraria.Projectile.orig_mfwh_AI_155_MysticSnakeCoil orig, global::Terraria.Projectile self);
     /// <summary>
@@ -302,8 +278,6 @@ namespace On.Terraria
     public delegate void hook_mfwh_AI_161_RapierStabs(global::On.Terraria.Projectile.orig_mfwh_AI_161_RapierStabs orig, global::Terraria.Projectile self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_mfwh_AI_162_TigerPounce(global::On.Terraria.Projectile.orig_mfwh_AI_162_TigerPounce orig, global::Terraria.Projectile self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_mfwh_AI_163_Chum(global::On.Terraria.Projectile.orig_mfwh_AI_163_Chum orig, global::Terraria.Projectile self);
     /// <summary>
     /// Like the other GetHomeLocation hook, this one has no projectile instance and receives only
     /// master and the two indexes. The returned Vector2 replaces the original's result.

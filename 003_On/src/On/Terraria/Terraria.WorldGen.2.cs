@@ -54,67 +54,10 @@ namespace On.Terraria {
         public delegate void hook_KillTile(orig_KillTile orig, int i, int j, bool fail, bool effectOnly, bool noItem);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillTile_DropBait(orig_KillTile_DropBait orig, int i, int j, ITile tileCache);
-
-        /// <summary>
-        /// includeLargeObjectDrops is forwarded as given. Changing it before calling orig changes
-        /// only that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillTile_DropItems(orig_KillTile_DropItems orig, int x, int y, ITile tileCache, bool includeLargeObjectDrops);
-
-        /// <summary>
-        /// All five out values must be assigned on every return path. A hook that skips orig
-        /// therefore has to set dropItem, dropItemStack, secondaryItem, secondaryItemStack and
-        /// noPrefix itself. After calling orig, a hook may overwrite any of them to change what is
-        /// reported.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillTile_GetItemDrops(orig_KillTile_GetItemDrops orig, int x, int y, ITile tileCache, out int dropItem, out int dropItemStack, out int secondaryItem, out int secondaryItemStack, out bool noPrefix, bool includeLargeObjectDrops);
-
-        /// <summary>
-        /// The returned int replaces the routine's dust count. A hook that skips orig must supply
-        /// one.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_KillTile_GetTileDustAmount(orig_KillTile_GetTileDustAmount orig, bool fail, ITile tileCache);
-
-        /// <summary>
-        /// The four ref arguments arrive holding the caller's values. orig may change them, and
-        /// whatever they hold when the hook returns is what the caller continues with.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillTile_GetTreeDrops(orig_KillTile_GetTreeDrops orig, int i, int j, ITile tileCache, ref bool dropIsWood, ref bool bonusWood, ref int dropItem, ref int secondaryItem);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_KillTile_MakeTileDust(orig_KillTile_MakeTileDust orig, int i, int j, ITile tileCache);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillTile_PlaySounds(orig_KillTile_PlaySounds orig, int i, int j, bool fail, ITile tileCache);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_KillTile_ShouldDropSeeds(orig_KillTile_ShouldDropSeeds orig, int x, int y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_KillWall(orig_KillWall orig, int i, int j, bool fail);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_KillWall_CheckFailure(orig_KillWall_CheckFailure orig, bool fail, ITile tileCache);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillWall_DropItems(orig_KillWall_DropItems orig, int i, int j, ITile tileCache);
-
-        /// <summary>
-        /// The returned int replaces the routine's result, even when orig is never called.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_KillWall_GetItemDrops(orig_KillWall_GetItemDrops orig, ITile tileCache);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillWall_MakeWallDust(orig_KillWall_MakeWallDust orig, int i, int j, ITile tileCache);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_KillWall_PlaySounds(orig_KillWall_PlaySounds orig, int i, int j, ITile tileCache);
 
         /// <summary>
         /// KillWire, KillWire2, KillWire3 and KillWire4 are separate routines with separate hook
@@ -174,16 +117,6 @@ namespace On.Terraria {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Mountinater(orig_Mountinater orig, int i, int j);
 
-        /// <summary>
-        /// x and y are ref, so the anchor is moved in place. A hook that skips orig leaves the
-        /// caller's coordinates untouched unless it writes them itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveReplaceTileAnchor(orig_MoveReplaceTileAnchor orig, ref int x, ref int y, int targetType, ITile t);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_MoveTownNPC(orig_MoveTownNPC orig, int x, int y, int n, IRoomCheckFeedback feedback);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_MudWallRunner(orig_MudWallRunner orig, int i, int j);
 
@@ -213,14 +146,6 @@ namespace On.Terraria {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_OrePatch(orig_OrePatch orig, int X, int Y);
-
-        /// <summary>
-        /// tileType and wallType come before stayInArea, and onlyReplaceTileType and
-        /// onlyReplaceWallType come after it. All four are int, so swapping any two compiles.
-        /// stayInArea is nullable and may be passed as null.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OreRunner(orig_OreRunner orig, int i, int j, double strength, int steps, int tileType, int wallType, global::Microsoft.Xna.Framework.Rectangle? stayInArea, int onlyReplaceTileType, int onlyReplaceWallType);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OverGrownDungeon(orig_OverGrownDungeon orig);

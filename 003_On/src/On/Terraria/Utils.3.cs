@@ -18,14 +18,14 @@ namespace On.Terraria
             /// BeginInvoke.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.Utils.LaserLineFraming self, int stage, global::Microsoft.Xna.Framework.Vector2 currentPosition, float distanceLeft, global::Microsoft.Xna.Framework.Rectangle lastFrame, out float distanceCovered, out global::Microsoft.Xna.Framework.Rectangle frame, out global::Microsoft.Xna.Framework.Vector2 origin, out global::Microsoft.Xna.Framework.Color color, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Utils.LaserLineFraming self, int stage, global::Microsoft.Xna.Framework.Vector2 currentPosition, float distanceLeft, global::Microsoft.Xna.Framework.Rectangle lastFrame, out float distanceCovered, out global::Microsoft.Xna.Framework.Rectangle frame, out global::Microsoft.Xna.Framework.Vector2 origin, out global::Microsoft.Xna.Framework.Color color, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// A handler gets the original routine as orig and decides whether to call it. Every
             /// out parameter must be assigned on every path before the handler returns, either by
             /// calling orig or by writing values directly.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Utils.LaserLineFraming self, int stage, global::Microsoft.Xna.Framework.Vector2 currentPosition, float distanceLeft, global::Microsoft.Xna.Framework.Rectangle lastFrame, out float distanceCovered, out global::Microsoft.Xna.Framework.Rectangle frame, out global::Microsoft.Xna.Framework.Vector2 origin, out global::Microsoft.Xna.Framework.Color color, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Utils.LaserLineFraming self, int stage, global::Microsoft.Xna.Framework.Vector2 currentPosition, float distanceLeft, global::Microsoft.Xna.Framework.Rectangle lastFrame, out float distanceCovered, out global::Microsoft.Xna.Framework.Rectangle frame, out global::Microsoft.Xna.Framework.Vector2 origin, out global::Microsoft.Xna.Framework.Color color, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// Each add and remove looks the target up again by name, binding flags and the exact
             /// parameter type list. The four out parameters must be passed as MakeByRefType, or
@@ -111,9 +111,9 @@ namespace On.Terraria
             public static event hook_Invoke Invoke { add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Terraria.Utils.ColorLerpMethod).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value); remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Terraria.Utils.ColorLerpMethod).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value); }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.Utils.ColorLerpMethod self, float percent, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Utils.ColorLerpMethod self, float percent, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Utils.ColorLerpMethod self, float percent, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Utils.ColorLerpMethod self, float percent, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The parameter list here is (float, AsyncCallback, object), in that order. Reordering
             /// it breaks the lookup.

@@ -9,33 +9,16 @@ namespace On.Terraria
     {
         public static partial class Hooks
         {
-            /// <summary>
-            /// Initialize has no parameters, so hook_Initialize receives only orig; a handler that
-            /// never calls orig skips the original routine completely.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Initialize(orig_Initialize orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Initialize();
     
             /// <summary>
             /// The config is passed by ref, so a hook can replace the whole configuration the
             /// caller sees, and the orig delegate must take it by ref as well for the chain to
             /// forward that replacement.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ProcessWorldGenConfig(orig_ProcessWorldGenConfig orig, ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ProcessWorldGenConfig(ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
-    
-            /// <summary>
-            /// WorldLoaded is declared as a bare pair of delegate types with no event here, so
-            /// nothing in this file attaches it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_WorldLoaded(orig_WorldLoaded orig);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_WorldLoaded();
     
             /// <summary>
             /// Hooks on the members of the WorldGenConfigProcessEvent delegate type itself, so they
@@ -43,26 +26,26 @@ namespace On.Terraria
             /// </summary>
             public static class WorldGenConfigProcessEvent
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
                 /// <summary>
                 /// The ctor of a delegate type takes the target object and a native method pointer;
                 /// hooking it intercepts every creation of this delegate type.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, object @object, nint method);
     
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, ref global::Terraria.WorldBuilding.WorldGenConfiguration config);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.WorldGen.Hooks.WorldGenConfigProcessEvent self, object @object, nint method);
     
                 public static event hook_BeginInvoke BeginInvoke
@@ -116,37 +99,37 @@ namespace On.Terraria
         /// </summary>
         public static class Spread
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Gem(int x, int y);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Gem(orig_Gem orig, int x, int y);
             /// <summary>
             /// Gemmable returns a bool, so a hook here decides that result and can change which
             /// types count as eligible for gem spreading, without calling orig at all.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Gemmable(int type);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Gemmable(orig_Gemmable orig, int type);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Moss(int x, int y);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Moss(orig_Moss orig, int x, int y);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Spider(int x, int y);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Spider(orig_Spider orig, int x, int y);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Wall(int x, int y, int wallType);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Wall(orig_Wall orig, int x, int y, int wallType);
             /// <summary>
             /// Wall and Wall2 share the parameter list (int, int, int), so only the method name
             /// tells them apart; pass the wrong name and the other routine gets hooked instead.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Wall2(int x, int y, int wallType);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Wall2(orig_Wall2 orig, int x, int y, int wallType);
     
             /// <summary>
@@ -194,26 +177,26 @@ namespace On.Terraria
         /// </summary>
         public static class WorldGenerationFinishCallback
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.WorldGen.WorldGenerationFinishCallback self, bool playable, global::System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.WorldGen.WorldGenerationFinishCallback self, global::System.IAsyncResult result);
             /// <summary>
             /// A hook can alter or swallow the playable flag before it reaches the callback target,
             /// by calling orig with a different value or not calling it at all.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.WorldGen.WorldGenerationFinishCallback self, bool playable);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldGen.WorldGenerationFinishCallback self, object @object, nint method);
     
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.WorldGen.WorldGenerationFinishCallback self, bool playable, global::System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.WorldGen.WorldGenerationFinishCallback self, global::System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.WorldGen.WorldGenerationFinishCallback self, bool playable);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.WorldGen.WorldGenerationFinishCallback self, object @object, nint method);
     
             /// <summary>

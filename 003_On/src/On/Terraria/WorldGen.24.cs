@@ -100,21 +100,8 @@ namespace On.Terraria
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_mfwh_GetTileTypeCountByCategory(orig_mfwh_GetTileTypeCountByCategory orig, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group);
-        /// <summary>
-        /// A null Nullable&lt;Rectangle&gt; is a valid result here, so callers of this hook must
-        /// handle the case where no hitbox is returned.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::System.Nullable<Microsoft.Xna.Framework.Rectangle> hook_mfwh_GetTileVisualHitbox(orig_mfwh_GetTileVisualHitbox orig, int x, int y);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int[] hook_mfwh_GetTilesToAvoidForSpawn_TeamBasedSpawns(orig_mfwh_GetTilesToAvoidForSpawn_TeamBasedSpawns orig);
-        /// <summary>
-        /// x and y are passed by ref, so orig can move them and the caller sees the change. A
-        /// handler that skips orig leaves them as they came in unless it writes them itself,
-        /// separately from the returned Point.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Point hook_mfwh_GetTopLeftAndStyles(orig_mfwh_GetTopLeftAndStyles orig, ref int x, ref int y, int w, int h, int frameXinc, int frameYinc);
         /// <summary>
         /// The bottom coordinates are out, so the caller's i and j are left unchanged; only x and y
         /// carry the result.
@@ -250,24 +237,8 @@ namespace On.Terraria
         public delegate void hook_mfwh_Housing_GetTestedRoomBounds(orig_mfwh_Housing_GetTestedRoomBounds orig, out int startX, out int endX, out int startY, out int endY);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_mfwh_ImproveAllChestContents(orig_mfwh_ImproveAllChestContents orig);
-        /// <summary>
-        /// This overload and the next test the same question from different inputs: one takes a
-        /// position plus a size, the other takes integer coordinates. A mod may hook either, so
-        /// hooking one does not intercept calls that go through the other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_InAPlaceWithWind_Vector2_int_int(orig_mfwh_InAPlaceWithWind_Vector2_int_int orig, Microsoft.Xna.Framework.Vector2 position, int width, int height);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_InAPlaceWithWind_int_int_int_int(orig_mfwh_InAPlaceWithWind_int_int_int_int orig, int x, int y, int width, int height);
-        /// <summary>
-        /// The three InWorld overloads are hooked separately; fluff is passed through unchanged,
-        /// and a handler that wraps any one of them does not affect calls that go through the
-        /// others.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_InWorld_Point_int(orig_mfwh_InWorld_Point_int orig, Microsoft.Xna.Framework.Point p, int fluff);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_InWorld_Rectangle_int(orig_mfwh_InWorld_Rectangle_int orig, Microsoft.Xna.Framework.Rectangle rect, int fluff);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_InWorld_int_int_int(orig_mfwh_InWorld_int_int_int orig, int x, int y, int fluff);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -322,8 +293,6 @@ namespace On.Terraria
         public delegate bool hook_mfwh_IsRope_int_int_refInt32_refInt32_int(orig_mfwh_IsRope_int_int_refInt32_refInt32_int orig, int x, int y, out int topRopeY, out int bottomRopeY, int rangeToCheck);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_IsSafeFromRain(orig_mfwh_IsSafeFromRain orig, int startX, int startY);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsSurfaceForAtmospherics(orig_mfwh_IsSurfaceForAtmospherics orig, Microsoft.Xna.Framework.Point tileCoords);
         /// <summary>
         /// This newer form returns an int, while the _Old variant below returns bool for the same
         /// coordinates. The two are distinct routines with separate hooks.

@@ -1,6 +1,6 @@
 namespace On.Terraria
 {
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     public static partial class WorldGen
     {

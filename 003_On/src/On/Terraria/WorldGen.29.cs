@@ -16,25 +16,8 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_SolidTileNoAttach(orig_mfwh_SolidTileNoAttach orig, global::System.Int32 i, global::System.Int32 j);
 
-        /// <summary>
-        /// The Point overload and the int, int overload below are separate hooks. Hooking one does
-        /// not intercept calls made through the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SolidTileNoPlatforms_Point(orig_mfwh_SolidTileNoPlatforms_Point orig, global::Microsoft.Xna.Framework.Point p);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_SolidTileNoPlatforms_int_int(orig_mfwh_SolidTileNoPlatforms_int_int orig, global::System.Int32 i, global::System.Int32 j);
-
-        /// <summary>
-        /// One of three SolidTile overloads, taking a tile instance instead of coordinates. Each
-        /// overload needs its own hook to be intercepted.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SolidTile_ITile(orig_mfwh_SolidTile_ITile orig, global::Terraria.ITile testTile);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_SolidTile_Point(orig_mfwh_SolidTile_Point orig, global::Microsoft.Xna.Framework.Point p);
 
         /// <summary>
         /// noDoors is passed straight through to orig. A hook that alters it changes the answer
@@ -54,29 +37,7 @@ namespace On.Terraria
         public delegate bool hook_mfwh_SpawnFallingBlockProjectile(orig_mfwh_SpawnFallingBlockProjectile orig, global::System.Int32 i, global::System.Int32 j, global::System.Int32 type, global::Terraria.ITile tileCache);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnFallingObjects(orig_mfwh_SpawnFallingObjects orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SpawnGraveyardBiome(orig_mfwh_SpawnGraveyardBiome orig, global::System.Int32 X, global::System.Int32 Y);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnGraveyardBiomesEverywhere(orig_mfwh_SpawnGraveyardBiomesEverywhere orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnHomelessNPC(orig_mfwh_SpawnHomelessNPC orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnPlanteraThorns(orig_mfwh_SpawnPlanteraThorns orig, global::Microsoft.Xna.Framework.Vector2 position);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnStormLightning(orig_mfwh_SpawnStormLightning orig);
-
-        /// <summary>
-        /// safespots is a mutable List shared with the caller. Adding to it or removing from it
-        /// inside a hook is visible to orig and to the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnStormLightningNearPlayer(orig_mfwh_SpawnStormLightningNearPlayer orig, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle> safespots, global::Terraria.Player player);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SpawnThingsFromPot(orig_mfwh_SpawnThingsFromPot orig, global::System.Int32 i, global::System.Int32 j, global::System.Int32 x2, global::System.Int32 y2, global::System.Int32 style);
@@ -87,9 +48,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Enums.TownNPCSpawnResult hook_mfwh_SpawnTownNPC(orig_mfwh_SpawnTownNPC orig, global::System.Int32 x, global::System.Int32 y, global::System.Boolean canSpawnNewTownNPC);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SpawnTravelNPC(orig_mfwh_SpawnTravelNPC orig);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SpiderWallRemover(orig_mfwh_SpiderWallRemover orig, global::System.Int32 i, global::System.Int32 j);
@@ -122,9 +80,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_StartImpendingDoom(orig_mfwh_StartImpendingDoom orig, global::System.Int32 countdownTime);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_StartMeteorShower(orig_mfwh_StartMeteorShower orig);
-
         /// <summary>
         /// feedback is an interface instance from the caller. A replacing hook that never reports
         /// through it leaves the caller without any feedback.
@@ -148,9 +103,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_StopMergingByInvsibility(orig_mfwh_StopMergingByInvsibility orig, ref global::System.Int32 currentMerge, global::Terraria.ITile block, global::System.Boolean wantedInvisibilityState);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_StopWaterfallAmbienceAudio(orig_mfwh_StopWaterfallAmbienceAudio orig);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_SwitchCannon(orig_mfwh_SwitchCannon orig, global::System.Int32 i, global::System.Int32 j);
@@ -280,17 +232,6 @@ namespace On.Terraria
         public delegate bool hook_mfwh_TopEdgeCanBeAttachedTo(orig_mfwh_TopEdgeCanBeAttachedTo orig, global::System.Int32 i, global::System.Int32 j);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_TownNPCPositionsCleanup(orig_mfwh_TownNPCPositionsCleanup orig, global::Microsoft.Xna.Framework.Point originalSpawnPoint);
-
-        /// <summary>
-        /// Both arguments are actions supplied by the caller. A hook that replaces orig takes over
-        /// responsibility for invoking transform and mainThreadFollowup. If it drops them, that
-        /// work never runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_TransformWorldOnBackgroundThread(orig_mfwh_TransformWorldOnBackgroundThread orig, global::System.Action transform, global::System.Action mainThreadFollowup);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_TreeGrowFX(orig_mfwh_TreeGrowFX orig, global::System.Int32 x, global::System.Int32 y, global::System.Int32 height, global::System.Int32 treeGore, global::System.Boolean hitTree);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -298,12 +239,6 @@ namespace On.Terraria
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_TreeGrowFX_AshShake(orig_mfwh_TreeGrowFX_AshShake orig, global::System.Int32 x, global::System.Int32 y, global::System.Int32 height, global::System.Boolean hitTree);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_TreeTypeDropsAcorns(orig_mfwh_TreeTypeDropsAcorns orig, global::Terraria.Enums.TreeTypes treeType);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_TriggerLunarApocalypse(orig_mfwh_TriggerLunarApocalypse orig);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid(orig_mfwh_TryConvertingOrKillingTreesAboveIfTheyWouldBecomeInvalid orig, global::System.Int32 i, global::System.Int32 j, global::System.Int32 newFloorType);
@@ -327,9 +262,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_TryPlacingChilletEgg(orig_mfwh_TryPlacingChilletEgg orig, global::System.Int32 i, global::System.Int32 j);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_TryProtectingSpawnedItems(orig_mfwh_TryProtectingSpawnedItems orig);
-
         /// <summary>
         /// shouldSkipForThisPlayer is ref and comes back to the caller alongside the bool return.
         /// Skipping orig without setting it leaves whatever value the caller passed in.
@@ -350,25 +282,8 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_TryToggleLight(orig_mfwh_TryToggleLight orig, global::System.Int32 x, global::System.Int32 y, global::System.Nullable<global::System.Boolean> forcedState, global::System.Boolean skipWires);
 
-        /// <summary>
-        /// Unlike the other delegates here, the parameters use the C# keyword aliases int, double
-        /// and bool. They are the same types as Int32, Double and Boolean, so the signature matches
-        /// either spelling.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_mfwh_TuneOceanDepth(orig_mfwh_TuneOceanDepth orig, int count, double depth, bool floridaStyle);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UndoSpawnedItemProtection(orig_mfwh_UndoSpawnedItemProtection orig);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_UnlockDoor(orig_mfwh_UnlockDoor orig, global::System.Int32 i, global::System.Int32 j);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UnspawnHomelessNPC(orig_mfwh_UnspawnHomelessNPC orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UnspawnTravelNPC(orig_mfwh_UnspawnTravelNPC orig);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_Unused_HellHouse(orig_mfwh_Unused_HellHouse orig, global::System.Int32 i, global::System.Int32 j, global::System.Byte type, global::System.Byte wall);
@@ -380,16 +295,7 @@ namespace On.Terraria
         public delegate void hook_mfwh_UpdateDesertHiveBounds(orig_mfwh_UpdateDesertHiveBounds orig, global::System.Int32 x, global::System.Int32 y);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UpdateLunarApocalypse(orig_mfwh_UpdateLunarApocalypse orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UpdatePrioritizedTownNPC(orig_mfwh_UpdatePrioritizedTownNPC orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_UpdateStalagtiteStyle(orig_mfwh_UpdateStalagtiteStyle orig, global::System.Int32 x, global::System.Int32 j);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_UpdateWorld(orig_mfwh_UpdateWorld orig);
 
         /// <summary>
         /// minI, maxI, minJ and maxJ bound the area passed to orig. They are plain Int32 values, so
@@ -424,9 +330,6 @@ namespace On.Terraria
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_VanityTreeGroundTest(orig_mfwh_VanityTreeGroundTest orig, global::System.Int32 tileType);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_WaterCheck(orig_mfwh_WaterCheck orig);
-
         /// <summary>
         /// The two Double scalars and the Int32 steps and type are positional. Keep their order
         /// when calling orig.
@@ -452,9 +355,6 @@ namespace On.Terraria
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Int32 hook_mfwh_checkXmasTreeDrop(orig_mfwh_checkXmasTreeDrop orig, global::System.Int32 x, global::System.Int32 y, global::System.Int32 obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_clearWorld(orig_mfwh_clearWorld orig);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_closeEnoughToDungeonToSpawnGhoulder(orig_mfwh_closeEnoughToDungeonToSpawnGhoulder orig, global::System.Int32 x, global::System.Int32 y);

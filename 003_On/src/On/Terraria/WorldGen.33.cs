@@ -1,66 +1,7 @@
 namespace On.Terraria {
     public static partial class WorldGen {
-        // Define detour delegates
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AnchorValid(global::Terraria.ITile tileCache, global::Terraria.Enums.AnchorType anchor);
-        /// <summary>
-        /// Each orig_ delegate is the type a hook receives so it can call through to the game
-        /// routine it replaces. EditorBrowsable(Never) only hides these types from editor
-        /// completion; plugins can still name and use them. The parameter list must match the
-        /// target routine in order and in type, because the detour binds arguments by position.
-        /// Swapping two int parameters would still compile but would hand the original the wrong
-        /// values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AnyLiquidAt_Point_int(global::Microsoft.Xna.Framework.Point p, int liquidType);
-        /// <summary>
-        /// Delegates in one class cannot be overloaded by parameter list, so each overload of a
-        /// routine gets its own name, with its parameter types appended. This one and the three
-        /// AnyLiquidAt delegates that follow must keep distinct names. Renaming one to match
-        /// another would not compile.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AnyLiquidAt_Point_int_int(global::Microsoft.Xna.Framework.Point p, int range, int liquidType);
-        /// <summary>
-        /// The range parameter sits between the point and liquidType. A hook forwarding to orig
-        /// must keep that order, or range and liquidType get swapped silently since both are int.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AnyLiquidAt_int_int_int(int x, int y, int liquidType);
-        /// <summary>
-        /// This is the x/y form of the Point overload above. Hooks on both forms are needed to
-        /// catch every call, because a hook on one overload does not see calls made through the
-        /// other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AnyLiquidAt_int_int_int_int(int x, int y, int range, int liquidType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AreAnyTilesInSetNearby(int x, int y, bool[] tileset, int distance);
-        /// <summary>
-        /// The tileset array is passed as a reference, not a copy. A hook that writes into it
-        /// changes the same array the caller and orig see.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AshTreeGroundTest(int tileType);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AttemptFossilShattering(int i, int j, global::Terraria.ITile tileCache, bool fail);
-        /// <summary>
-        /// tileCache is an interface reference, so a hook sees the same tile object the caller
-        /// holds, not a snapshot.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AttemptToGeneratePlanteraBulbAt(int i, int j, bool forceBulb);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_AttemptToGrowTreeFromSapling(int x, int y, bool underground, int treeHeightAddon, bool ignoreWalls);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_BiomeTileCheck(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_BlockBelowMakesSandConvertIntoHardenedSand(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_BlockBelowMakesSandFall(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_BottomEdgeCanBeAttachedTo(int i, int j);
         /// <summary>
         /// The five BroadcastText delegates differ only in how the colour is passed: as a Color, a
         /// Vector3, a Vector4, three bytes, or three ints. Each is a separate routine to hook.
@@ -80,55 +21,8 @@ namespace On.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BroadcastText_NetworkText_int_int_int(global::Terraria.Localization.NetworkText text, int r, int g, int b);
-        /// <summary>
-        /// This takes no arguments, so any hook decision can only rest on state the hook reads
-        /// itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_BunnyCannonCanFire();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CactusFrame(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanBeClearedDuringGeneration(int tileType, int x, int y, bool skipDualDungeonCheck);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanChlorophyteGrow(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanCutTile(int x, int y, global::Terraria.Enums.TileCuttingContext context);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanEvilReplace(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanGeneratePressurePlateAt(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanKillTile_int_int(int i, int j);
-        /// <summary>
-        /// SpecialKillTileContext is a type nested in the game's own WorldGen class, not in this
-        /// hook class. The fully qualified name keeps the two WorldGen names apart.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanKillTile_int_int_SpecialKillTileContext(int i, int j, global::Terraria.WorldGen.SpecialKillTileContext context);
-        /// <summary>
-        /// blockDamaged is declared out, so a hook that returns without calling orig must still
-        /// assign it on every path, or the hook will not compile. When orig is called, its
-        /// assignment carries through.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanKillTile_int_int_refBoolean(int i, int j, out bool blockDamaged);
-        /// <summary>
-        /// This returns an int rather than a bool like the other Can* checks. A hook replacing it
-        /// must produce a value of the same kind the caller expects from orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CanPlaceProjectilePressurePad(int x, int y, int type, int style, int direction, int alternate);
-        /// <summary>
-        /// type is a ushort here while most tile routines take int. A hook passing an int through
-        /// must cast it, which truncates values above 65535.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanPlaceSink(int x, int y, ushort type, int style);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanPoundTile(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanUnderwaterPlantGrowHere(ushort type, int x, int y, bool ignoreSelf);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CaveOpenater(int i, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -200,12 +94,6 @@ namespace On.Terraria {
         public delegate void orig_CheckAlch(int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckAnchor(int x, int y);
-        /// <summary>
-        /// newFrameDirection is out, so every return path of a hook must assign it, including one
-        /// that skips orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckAndAdjustMultiDirectionalTile(int i, int j, int type, out int newFrameDirection);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckBamboo(int x, int y);
         /// <summary>
@@ -213,10 +101,6 @@ namespace On.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckBanner(int x, int j, byte type);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckBoulderChest(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckCactus(int i, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckCannon(int i, int j, int type);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -273,18 +157,8 @@ namespace On.Terraria {
         public delegate void orig_CheckProjectilePressurePad_GetPossiblePlacementDirections(int i, int j, out bool canUp, out bool canLeft, out bool canRight, out bool canDown);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckRockGolemHead(int x, int y);
-        /// <summary>
-        /// feedback is an interface reference passed through unchanged. A hook may wrap it or
-        /// replace it before calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckRoom(int x, int y, int iteration, global::Terraria.DataStructures.IRoomCheckFeedback feedback);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckSeaOat(int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckSign(int x, int y, ushort type);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckSpecialTownNPCSpawningConditions(int type);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckStalactite(int x, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -297,24 +171,6 @@ namespace On.Terraria {
         public delegate void orig_CheckSuper(int x, int y, int type);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckTallGate(int x, int y, int type);
-        /// <summary>
-        /// The hook receives mode and anchor together with the w by h area starting at sx, sy. All
-        /// six must be forwarded in this order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckTileAnchors(int sx, int sy, int w, int h, int mode, global::Terraria.Enums.AnchorType anchor);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CheckTileBreakability(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckTileBreakability2_ShouldTileSurvive(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckTileBreakability_HasReasonToReturnEarly(int ignoreType, global::Terraria.ITile target, bool scanForContainer);
-        /// <summary>
-        /// Nine int parameters in a row make misordering easy when forwarding. The style and
-        /// frame-increment pairs alternate: styleX, frameXinc, styleY, frameYinc.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckTileFrames(int type, int sx, int sy, int w, int h, int styleX, int frameXinc, int styleY, int frameYinc);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckTorch(int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -325,8 +181,6 @@ namespace On.Terraria {
         public delegate void orig_CheckTreeWithSettings(int x, int y, global::Terraria.WorldGen.CheckTreeSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckUnderwaterPlant(ushort type, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CheckVines(int i, int j, int type, global::Terraria.ITile tileCache);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckWeaponsRack(int i, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -348,13 +202,9 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ClearUnbreakableWallsWithPaintUpTo(int tierColor);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CloseDoor(int i, int j, bool forced);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CloudIsland(int i, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CloudLake(int i, int j);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ConsideredSolidTileForAnchor(int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ConvertSkyIslands(int convertType, bool growTrees);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -380,26 +230,12 @@ namespace On.Terraria {
         public delegate void orig_Convert_int_int_int_bool_bool(int i2, int j2, int conversionType, bool tiles, bool walls);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Convert_int_int_int_int_bool_bool(int i, int j, int conversionType, int size, bool tiles, bool walls);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CountGrowingPlantTiles(int x, int y, int range, int type);
-        /// <summary>
-        /// cap and radius are adjacent ints, so swapping them when forwarding would go unnoticed by
-        /// the compiler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CountNearBlocksTypes(int i, int j, int radius, int cap, int[] tiletypes);
         /// <summary>
         /// tileTypeCounts is passed as a reference. Counts written into it by orig or by a hook
         /// land in the caller's array.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CountTileTypesInArea(int[] tileTypeCounts, int startX, int endX, int startY, int endY);
-        /// <summary>
-        /// This returns an array. A hook that substitutes its own result hands that array to the
-        /// caller in place of the one from orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int[] orig_CountTileTypesInWorld(int[] oreTypes);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CountTiles(int X);
         /// <summary>
@@ -427,8 +263,6 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DebugLogLightning(string msg);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_DefaultTreeWallTest(int wallType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DesertCloudIsland(int i, int j);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DestroyHeart(int i, int j);
@@ -444,37 +278,12 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DoAdditionalChangesAroundSpawnIfNeeded(int spawnX, int spawnY);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_DoesWindBlowAtThisHeight(int tileY);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DontStarveTryWateringTile(int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DropDoorItem(int x, int y, int doorStyle);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DungeonDesertCleanup(int x);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EligibleForSpawnProtection(global::Terraria.WorldItem item);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EmptyLiquid(int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EmptyTileCheck(int startX, int endX, int startY, int endY, int ignoreID);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FillWallHolesInArea(global::Microsoft.Xna.Framework.Rectangle worldCoordsArea);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FillWallHolesInColumn(int x, int startY, int endY);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_FillWallHolesInSpot(int originX, int originY, int maxWallsThreshold);
-        /// <summary>
-        /// includeGuide is the only input, and the result is an int.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindAnyHomelessTownNPC(bool includeGuide);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindLowestCloud();
-        /// <summary>
-        /// The result is an int, computed from npcType alone, plus whatever state the routine
-        /// reads.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_FindNPCLookingForHomeThatCanMoveIn(int npcType);
     }
 }

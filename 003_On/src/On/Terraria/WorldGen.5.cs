@@ -1,8 +1,8 @@
 namespace On.Terraria {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Linq;
-    using System.Reflection;
+    using global::System.Linq;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
     using Terraria;
 

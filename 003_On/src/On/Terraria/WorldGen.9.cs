@@ -2,7 +2,7 @@ namespace On.Terraria;
 
 using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 public static partial class WorldGen
 {
