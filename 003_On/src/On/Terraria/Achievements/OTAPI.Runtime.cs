@@ -4,7 +4,7 @@ namespace On.Terraria.Achievements
     /// Each event wraps one member of Terraria.Achievements.AchievementManager. The reflection
     /// lookup runs on every add and remove; nothing caches the resolved MethodBase.
     /// </summary>
-    public static class AchievementManager
+    public static partial class AchievementManager
     {
         /// <summary>
         /// Field initializers run inside the constructor. A hook that reads the manager's fields
