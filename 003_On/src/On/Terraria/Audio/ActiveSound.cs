@@ -12,7 +12,7 @@ namespace On.Terraria.Audio {
     /// <summary>
     /// On hook wrapper for <see cref="global::Terraria.Audio.ActiveSound" />.
     /// </summary>
-    public static class ActiveSound {
+    public static partial class ActiveSound {
         /// <summary>
         /// Delegate type for the UseOverrides method.
         /// </summary>
@@ -530,7 +530,7 @@ namespace On.Terraria.Audio {
         /// <summary>
         /// On hook wrapper for <see cref="global::Terraria.Audio.ActiveSound.LoopedPlayCondition" />.
         /// </summary>
-        public static class LoopedPlayCondition {
+        public static partial class LoopedPlayCondition {
             /// <summary>
             /// Delegate type for the ctor method.
             /// </summary>
@@ -626,23 +626,6 @@ namespace On.Terraria.Audio {
                     value
                 );
             }
-            /// <summary>
-            /// Delegate type for the BeginInvoke method.
-            /// </summary>
-            /// <param name="self">Instance that called the method.</param>
-            /// <param name="callback">Value of the callback parameter</param>
-            /// <param name="object">Value of the object parameter</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.Audio.ActiveSound.LoopedPlayCondition self, AsyncCallback callback, object @object);
-            /// <summary>
-            /// Delegate type for the hook_BeginInvoke method.
-            /// </summary>
-            /// <param name="self">Instance that called the method.</param>
-            /// <param name="callback">Value of the callback parameter</param>
-            /// <param name="object">Value of the object parameter</param>
-            /// <param name="orig">The original method.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Audio.ActiveSound.LoopedPlayCondition self, AsyncCallback callback, object @object);
 
             /// <summary>Event that is raised when the BeginInvoke method is called.</summary>
             public static event hook_BeginInvoke BeginInvoke {
@@ -678,21 +661,6 @@ namespace On.Terraria.Audio {
                     value
                 );
             }
-            /// <summary>
-            /// Delegate type for the EndInvoke method.
-            /// </summary>
-            /// <param name="self">Instance that called the method.</param>
-            /// <param name="result">Value of the result parameter</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_EndInvoke(global::Terraria.Audio.ActiveSound.LoopedPlayCondition self, IAsyncResult result);
-            /// <summary>
-            /// Delegate type for the hook_EndInvoke method.
-            /// </summary>
-            /// <param name="self">Instance that called the method.</param>
-            /// <param name="result">Value of the result parameter</param>
-            /// <param name="orig">The original method.</param>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Audio.ActiveSound.LoopedPlayCondition self, IAsyncResult result);
 
             /// <summary>Event that is raised when the EndInvoke method is called.</summary>
             public static event hook_EndInvoke EndInvoke {

@@ -3,16 +3,13 @@ namespace On.Terraria.Audio
     /// <summary>
     /// On hook generator for Audio.DisabledAudioSystem.
     /// </summary>
-    public static class DisabledAudioSystem
+    public static partial class DisabledAudioSystem
     {
         //type: global::Terraria.Audio.DisabledAudioSystem
         //members: 19
         ///<summary>IL Method: <code>System Void LoadFromSources()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadFromSources(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_LoadFromSources"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadFromSources(orig_LoadFromSources orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void LoadFromSources()</code>.</summary>
         public static event hook_LoadFromSources LoadFromSources
         {
@@ -29,9 +26,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UseSources(System.Collections.Generic.List`1[ReLogic.Content.Sources.IContentSource] sources)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UseSources(global::Terraria.Audio.DisabledAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources);
-        ///<summary>Hook for <see cref="orig_UseSources"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UseSources(orig_UseSources orig, global::Terraria.Audio.DisabledAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources);
         /// <summary>Add or remove a hook from the IL method <code>System Void UseSources(System.Collections.Generic.List`1[ReLogic.Content.Sources.IContentSource] sources)</code>.</summary>
         public static event hook_UseSources UseSources
         {
@@ -47,9 +41,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void Update()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_Update"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void Update()</code>.</summary>
         public static event hook_Update Update
         {
@@ -65,9 +56,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateMisc()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateMisc(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_UpdateMisc"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateMisc(orig_UpdateMisc orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateMisc()</code>.</summary>
         public static event hook_UpdateMisc UpdateMisc
         {
@@ -82,9 +70,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void .ctor()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_ctor"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void .ctor()</code>.</summary>
         public static event hook_ctor ctor
         {
@@ -102,9 +87,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System.Collections.IEnumerator PrepareWaveBank()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_PrepareWaveBank(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_PrepareWaveBank"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.IEnumerator hook_PrepareWaveBank(orig_PrepareWaveBank orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System.Collections.IEnumerator PrepareWaveBank()</code>.</summary>
         public static event hook_PrepareWaveBank PrepareWaveBank
         {
@@ -121,9 +103,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void LoadCue(Int32 cueIndex, System.String cueName)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadCue(global::Terraria.Audio.DisabledAudioSystem self, int cueIndex, string cueName);
-        ///<summary>Hook for <see cref="orig_LoadCue"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadCue(orig_LoadCue orig, global::Terraria.Audio.DisabledAudioSystem self, int cueIndex, string cueName);
         /// <summary>Add or remove a hook from the IL method <code>System Void LoadCue(Int32 cueIndex, System.String cueName)</code>.</summary>
         public static event hook_LoadCue LoadCue
         {
@@ -146,9 +125,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void PauseAll()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PauseAll(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_PauseAll"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PauseAll(orig_PauseAll orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void PauseAll()</code>.</summary>
         public static event hook_PauseAll PauseAll
         {
@@ -161,9 +137,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void ResumeAll()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ResumeAll(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_ResumeAll"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResumeAll(orig_ResumeAll orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void ResumeAll()</code>.</summary>
         public static event hook_ResumeAll ResumeAll
         {
@@ -176,9 +149,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateAmbientCueState(Int32 i, Boolean gameIsActive, Single&amp; trackVolume, Single systemVolume)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateAmbientCueState(global::Terraria.Audio.DisabledAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
-        ///<summary>Hook for <see cref="orig_UpdateAmbientCueState"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateAmbientCueState(orig_UpdateAmbientCueState orig, global::Terraria.Audio.DisabledAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateAmbientCueState(Int32 i, Boolean gameIsActive, Single&amp; trackVolume, Single systemVolume)</code>.</summary>
         public static event hook_UpdateAmbientCueState UpdateAmbientCueState
         {
@@ -207,9 +177,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateAmbientCueTowardStopping(Int32 i, Single stoppingSpeed, Single&amp; trackVolume, Single systemVolume)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateAmbientCueTowardStopping(global::Terraria.Audio.DisabledAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
-        ///<summary>Hook for <see cref="orig_UpdateAmbientCueTowardStopping"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateAmbientCueTowardStopping(orig_UpdateAmbientCueTowardStopping orig, global::Terraria.Audio.DisabledAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateAmbientCueTowardStopping(Int32 i, Single stoppingSpeed, Single&amp; trackVolume, Single systemVolume)</code>.</summary>
         public static event hook_UpdateAmbientCueTowardStopping UpdateAmbientCueTowardStopping
         {
@@ -238,9 +205,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Boolean IsTrackPlaying(Int32 trackIndex)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsTrackPlaying(global::Terraria.Audio.DisabledAudioSystem self, int trackIndex);
-        ///<summary>Hook for <see cref="orig_IsTrackPlaying"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsTrackPlaying(orig_IsTrackPlaying orig, global::Terraria.Audio.DisabledAudioSystem self, int trackIndex);
         /// <summary>Add or remove a hook from the IL method <code>System Boolean IsTrackPlaying(Int32 trackIndex)</code>.</summary>
         public static event hook_IsTrackPlaying IsTrackPlaying
         {
@@ -260,9 +224,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateCommonTrack(Boolean active, Int32 i, Single totalVolume, Single&amp; tempFade)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateCommonTrack(global::Terraria.Audio.DisabledAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
-        ///<summary>Hook for <see cref="orig_UpdateCommonTrack"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateCommonTrack(orig_UpdateCommonTrack orig, global::Terraria.Audio.DisabledAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateCommonTrack(Boolean active, Int32 i, Single totalVolume, Single&amp; tempFade)</code>.</summary>
         public static event hook_UpdateCommonTrack UpdateCommonTrack
         {
@@ -289,9 +250,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateCommonTrackTowardStopping(Int32 i, Single totalVolume, Single&amp; tempFade, Boolean isMainTrackAudible)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateCommonTrackTowardStopping(global::Terraria.Audio.DisabledAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
-        ///<summary>Hook for <see cref="orig_UpdateCommonTrackTowardStopping"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateCommonTrackTowardStopping(orig_UpdateCommonTrackTowardStopping orig, global::Terraria.Audio.DisabledAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateCommonTrackTowardStopping(Int32 i, Single totalVolume, Single&amp; tempFade, Boolean isMainTrackAudible)</code>.</summary>
         public static event hook_UpdateCommonTrackTowardStopping UpdateCommonTrackTowardStopping
         {
@@ -318,9 +276,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void UpdateAudioEngine()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateAudioEngine(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_UpdateAudioEngine"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateAudioEngine(orig_UpdateAudioEngine orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void UpdateAudioEngine()</code>.</summary>
         public static event hook_UpdateAudioEngine UpdateAudioEngine
         {
@@ -333,9 +288,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void SetPlayCallback(Int32 trackIndex, Terraria.Audio.AudioTrackPlayCallback callback)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetPlayCallback(global::Terraria.Audio.DisabledAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
-        ///<summary>Hook for <see cref="orig_SetPlayCallback"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPlayCallback(orig_SetPlayCallback orig, global::Terraria.Audio.DisabledAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
         /// <summary>Add or remove a hook from the IL method <code>System Void SetPlayCallback(Int32 trackIndex, Terraria.Audio.AudioTrackPlayCallback callback)</code>.</summary>
         public static event hook_SetPlayCallback SetPlayCallback
         {
@@ -357,9 +309,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void Dispose()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_Dispose"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System Void Dispose()</code>.</summary>
         public static event hook_Dispose Dispose
         {
@@ -374,9 +323,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System.Collections.Generic.List`1[Microsoft.Xna.Framework.Audio.RendererDetail] GetAvailableAudioRenderers()</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> orig_GetAvailableAudioRenderers(global::Terraria.Audio.DisabledAudioSystem self);
-        ///<summary>Hook for <see cref="orig_GetAvailableAudioRenderers"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> hook_GetAvailableAudioRenderers(orig_GetAvailableAudioRenderers orig, global::Terraria.Audio.DisabledAudioSystem self);
         /// <summary>Add or remove a hook from the IL method <code>System.Collections.Generic.List`1[Microsoft.Xna.Framework.Audio.RendererDetail] GetAvailableAudioRenderers()</code>.</summary>
         public static event hook_GetAvailableAudioRenderers GetAvailableAudioRenderers
         {
@@ -390,9 +336,6 @@ namespace On.Terraria.Audio
         ///<summary>IL Method: <code>System Void ChangeAudioDevice(System.String deviceId)</code></summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ChangeAudioDevice(global::Terraria.Audio.DisabledAudioSystem self, string deviceId);
-        ///<summary>Hook for <see cref="orig_ChangeAudioDevice"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ChangeAudioDevice(orig_ChangeAudioDevice orig, global::Terraria.Audio.DisabledAudioSystem self, string deviceId);
         /// <summary>Add or remove a hook from the IL method <code>System Void ChangeAudioDevice(System.String deviceId)</code>.</summary>
         public static event hook_ChangeAudioDevice ChangeAudioDevice
         {

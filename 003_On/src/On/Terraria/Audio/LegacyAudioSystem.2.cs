@@ -6,20 +6,14 @@ namespace On.Terraria.Audio
 	/// to replace it. The accessors look the target up by name and exact parameter types on every
 	/// add and remove, so renaming or retyping a game method breaks that lookup.
 	/// </summary>
-	public static class LegacyAudioSystem
+	public static partial class LegacyAudioSystem
 	{
 		/// <summary>
 		/// This hides the delegate from editor completion only. It stays public because handlers
 		/// receive it as their first argument.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.Audio.LegacyAudioSystem self);
-
-		/// <summary>
-		/// The Add and Remove calls below must name this same delegate type as their type argument.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.LegacyAudioSystem self);
 		/// <summary>
 		/// self is already allocated when a ctor hook runs. Skipping orig leaves the constructor
 		/// body unrun on that instance.
@@ -45,11 +39,8 @@ namespace On.Terraria.Audio
 		/// <summary>
 		/// Skipping orig leaves the sources unloaded by the original code.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_LoadFromSources(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LoadFromSources(orig_LoadFromSources orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_LoadFromSources LoadFromSources
 		{
 			add
@@ -69,11 +60,8 @@ namespace On.Terraria.Audio
 		/// The hook receives the same list instance the caller passed, and orig sees whatever list
 		/// the hook forwards.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UseSources(global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sourcesFromLowestToHighest);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UseSources(orig_UseSources orig, global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sourcesFromLowestToHighest);
 		public static event hook_UseSources UseSources
 		{
 			add
@@ -92,11 +80,8 @@ namespace On.Terraria.Audio
 		/// A hook on this method runs on every call to it, so costly handler work adds up with each
 		/// call.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_Update Update
 		{
 			add
@@ -113,11 +98,8 @@ namespace On.Terraria.Audio
 		/// The hook's return value is what the caller receives. A handler that skips orig can
 		/// supply its own track for the given sources and assetPath.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Audio.IAudioTrack orig_FindReplacementTrack(global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources, string assetPath);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.Audio.IAudioTrack hook_FindReplacementTrack(orig_FindReplacementTrack orig, global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources, string assetPath);
 		public static event hook_FindReplacementTrack FindReplacementTrack
 		{
 			add
@@ -131,16 +113,6 @@ namespace On.Terraria.Audio
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindReplacementTrack>(typeof(global::Terraria.Audio.LegacyAudioSystem).GetMethod("FindReplacementTrack", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {typeof(global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource>), typeof(string)}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// Whatever collection the hook returns replaces the original's result for the caller.
-		/// Skipping orig also skips the original's own work to produce it.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.ObjectModel.ReadOnlyCollection<global::Microsoft.Xna.Framework.Audio.RendererDetail> orig_VeryExpensiveWayToGetAllAudioRenderers(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.ObjectModel.ReadOnlyCollection<global::Microsoft.Xna.Framework.Audio.RendererDetail> hook_VeryExpensiveWayToGetAllAudioRenderers(orig_VeryExpensiveWayToGetAllAudioRenderers orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_VeryExpensiveWayToGetAllAudioRenderers VeryExpensiveWayToGetAllAudioRenderers
 		{
 			add
@@ -157,11 +129,8 @@ namespace On.Terraria.Audio
 		/// renderer reaches orig only as the hook passes it on. Skipping orig leaves initialisation
 		/// for that renderer undone.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Init(global::Terraria.Audio.LegacyAudioSystem self, string renderer);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Init(orig_Init orig, global::Terraria.Audio.LegacyAudioSystem self, string renderer);
 		public static event hook_Init Init
 		{
 			add
@@ -174,16 +143,6 @@ namespace On.Terraria.Audio
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Init>(typeof(global::Terraria.Audio.LegacyAudioSystem).GetMethod("Init", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {typeof(string)}, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The hook wraps only the call that hands back the enumerator. Any work the target defers
-		/// until the enumerator is stepped runs after the hook has returned.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator orig_PrepareWaveBank(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.IEnumerator hook_PrepareWaveBank(orig_PrepareWaveBank orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_PrepareWaveBank PrepareWaveBank
 		{
 			add
@@ -200,11 +159,8 @@ namespace On.Terraria.Audio
 		/// cueIndex and cueName reach orig only as the hook forwards them. A handler may pass
 		/// altered values or none.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_LoadCue(global::Terraria.Audio.LegacyAudioSystem self, int cueIndex, string cueName);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_LoadCue(orig_LoadCue orig, global::Terraria.Audio.LegacyAudioSystem self, int cueIndex, string cueName);
 		public static event hook_LoadCue LoadCue
 		{
 			add
@@ -223,11 +179,8 @@ namespace On.Terraria.Audio
 		/// Like the other parameterless targets, this one is found with an empty Type array. Adding
 		/// a parameter to it in the game would break the lookup.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateMisc(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateMisc(orig_UpdateMisc orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_UpdateMisc UpdateMisc
 		{
 			add
@@ -243,11 +196,8 @@ namespace On.Terraria.Audio
 		/// <summary>
 		/// Skipping orig here means the original pause work is not done.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_PauseAll(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PauseAll(orig_PauseAll orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_PauseAll PauseAll
 		{
 			add
@@ -264,11 +214,8 @@ namespace On.Terraria.Audio
 		/// Skipping orig here means the original resume work is not done. Pair it with any change
 		/// made to the pause hook.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ResumeAll(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ResumeAll(orig_ResumeAll orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_ResumeAll ResumeAll
 		{
 			add
@@ -285,11 +232,8 @@ namespace On.Terraria.Audio
 		/// trackVolume is shared by reference with the caller. A hook can read the value orig left
 		/// in it and overwrite it before returning, and the caller sees the overwrite.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateAmbientCueState(global::Terraria.Audio.LegacyAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateAmbientCueState(orig_UpdateAmbientCueState orig, global::Terraria.Audio.LegacyAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
 		public static event hook_UpdateAmbientCueState UpdateAmbientCueState
 		{
 			add
@@ -307,11 +251,8 @@ namespace On.Terraria.Audio
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateAmbientCueTowardStopping(global::Terraria.Audio.LegacyAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateAmbientCueTowardStopping(orig_UpdateAmbientCueTowardStopping orig, global::Terraria.Audio.LegacyAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
 		public static event hook_UpdateAmbientCueTowardStopping UpdateAmbientCueTowardStopping
 		{
 			add
@@ -331,11 +272,8 @@ namespace On.Terraria.Audio
 		/// The hook's bool replaces the original's result. A handler that skips orig decides alone
 		/// whether the track at trackIndex counts as playing.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_IsTrackPlaying(global::Terraria.Audio.LegacyAudioSystem self, int trackIndex);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_IsTrackPlaying(orig_IsTrackPlaying orig, global::Terraria.Audio.LegacyAudioSystem self, int trackIndex);
 		public static event hook_IsTrackPlaying IsTrackPlaying
 		{
 			add
@@ -353,11 +291,8 @@ namespace On.Terraria.Audio
 		/// tempFade is passed by reference through both delegates. A value a hook writes to it,
 		/// before or after calling orig, is what the caller continues with.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateCommonTrack(global::Terraria.Audio.LegacyAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateCommonTrack(orig_UpdateCommonTrack orig, global::Terraria.Audio.LegacyAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
 		public static event hook_UpdateCommonTrack UpdateCommonTrack
 		{
 			add
@@ -377,11 +312,8 @@ namespace On.Terraria.Audio
 		/// A hook can read or replace tempFade the same way, and isMainTrackAudible reaches orig
 		/// only as the hook passes it on.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateCommonTrackTowardStopping(global::Terraria.Audio.LegacyAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateCommonTrackTowardStopping(orig_UpdateCommonTrackTowardStopping orig, global::Terraria.Audio.LegacyAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
 		public static event hook_UpdateCommonTrackTowardStopping UpdateCommonTrackTowardStopping
 		{
 			add
@@ -399,11 +331,8 @@ namespace On.Terraria.Audio
 		/// <summary>
 		/// Skipping orig here skips the original engine update for that call.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_UpdateAudioEngine(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_UpdateAudioEngine(orig_UpdateAudioEngine orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_UpdateAudioEngine UpdateAudioEngine
 		{
 			add
@@ -420,11 +349,8 @@ namespace On.Terraria.Audio
 		/// callback reaches orig only if the hook passes it on. A handler may wrap it, substitute
 		/// another or drop it.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_SetPlayCallback(global::Terraria.Audio.LegacyAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_SetPlayCallback(orig_SetPlayCallback orig, global::Terraria.Audio.LegacyAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
 		public static event hook_SetPlayCallback SetPlayCallback
 		{
 			add
@@ -442,11 +368,8 @@ namespace On.Terraria.Audio
 		/// <summary>
 		/// A handler that skips orig leaves undone whatever the original releases.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Dispose(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_Dispose Dispose
 		{
 			add
@@ -458,16 +381,6 @@ namespace On.Terraria.Audio
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Terraria.Audio.LegacyAudioSystem).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// The list the hook returns is what callers get back, so a handler can filter or extend
-		/// the renderers reported.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> orig_GetAvailableAudioRenderers(global::Terraria.Audio.LegacyAudioSystem self);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> hook_GetAvailableAudioRenderers(orig_GetAvailableAudioRenderers orig, global::Terraria.Audio.LegacyAudioSystem self);
 		public static event hook_GetAvailableAudioRenderers GetAvailableAudioRenderers
 		{
 			add
@@ -484,11 +397,8 @@ namespace On.Terraria.Audio
 		/// deviceId reaches orig only as the hook forwards it. Skipping orig leaves the device
 		/// unchanged as far as the original is concerned.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ChangeAudioDevice(global::Terraria.Audio.LegacyAudioSystem self, string deviceId);
-
-		[System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ChangeAudioDevice(orig_ChangeAudioDevice orig, global::Terraria.Audio.LegacyAudioSystem self, string deviceId);
 		public static event hook_ChangeAudioDevice ChangeAudioDevice
 		{
 			add

@@ -4,26 +4,11 @@ namespace On.Terraria.Audio {
     /// differ only in the self parameter, so a hook written for one class cannot be assigned to the
     /// other's delegate.
     /// </summary>
-    public static class LegacyAudioSystem {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ChangeAudioDevice(global::Terraria.Audio.LegacyAudioSystem self, string deviceId);
+    public static partial class LegacyAudioSystem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ChangeAudioDevice(global::On.Terraria.Audio.LegacyAudioSystem.orig_ChangeAudioDevice orig, global::Terraria.Audio.LegacyAudioSystem self, string deviceId);
-
-        /// <summary>
-        /// Skipping orig in a Dispose hook means the original cleanup never runs for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Dispose(global::On.Terraria.Audio.LegacyAudioSystem.orig_Dispose orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// The hook gets both the source list and assetPath. Its IAudioTrack return value replaces
-        /// orig's, including when orig would return null.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Audio.IAudioTrack orig_FindReplacementTrack(global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources, string assetPath);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Audio.IAudioTrack hook_FindReplacementTrack(global::On.Terraria.Audio.LegacyAudioSystem.orig_FindReplacementTrack orig, global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sources, string assetPath);
 
@@ -31,40 +16,14 @@ namespace On.Terraria.Audio {
         public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> orig_GetAvailableAudioRenderers(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Audio.RendererDetail> hook_GetAvailableAudioRenderers(global::On.Terraria.Audio.LegacyAudioSystem.orig_GetAvailableAudioRenderers orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// Init takes the renderer as a string. A hook can swap the renderer name before calling
-        /// orig, or bypass orig, in which case the original initialisation does not happen.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Init(global::Terraria.Audio.LegacyAudioSystem self, string renderer);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Init(global::On.Terraria.Audio.LegacyAudioSystem.orig_Init orig, global::Terraria.Audio.LegacyAudioSystem self, string renderer);
-
-        /// <summary>
-        /// The bool result is passed back unchanged unless the hook alters it. Returning a value
-        /// without calling orig answers for every trackIndex without the game's check running.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsTrackPlaying(global::Terraria.Audio.LegacyAudioSystem self, int trackIndex);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsTrackPlaying(global::On.Terraria.Audio.LegacyAudioSystem.orig_IsTrackPlaying orig, global::Terraria.Audio.LegacyAudioSystem self, int trackIndex);
-
-        /// <summary>
-        /// cueIndex and cueName are both passed by value. The hook decides which pair reaches orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadCue(global::Terraria.Audio.LegacyAudioSystem self, int cueIndex, string cueName);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LoadCue(global::On.Terraria.Audio.LegacyAudioSystem.orig_LoadCue orig, global::Terraria.Audio.LegacyAudioSystem self, int cueIndex, string cueName);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadFromSources(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LoadFromSources(global::On.Terraria.Audio.LegacyAudioSystem.orig_LoadFromSources orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PauseAll(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PauseAll(global::On.Terraria.Audio.LegacyAudioSystem.orig_PauseAll orig, global::Terraria.Audio.LegacyAudioSystem self);
 
@@ -76,74 +35,24 @@ namespace On.Terraria.Audio {
         public delegate global::System.Collections.IEnumerator orig_PrepareWaveBank(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_PrepareWaveBank(global::On.Terraria.Audio.LegacyAudioSystem.orig_PrepareWaveBank orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResumeAll(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ResumeAll(global::On.Terraria.Audio.LegacyAudioSystem.orig_ResumeAll orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPlayCallback(global::Terraria.Audio.LegacyAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetPlayCallback(global::On.Terraria.Audio.LegacyAudioSystem.orig_SetPlayCallback orig, global::Terraria.Audio.LegacyAudioSystem self, int trackIndex, global::Terraria.Audio.AudioTrackPlayCallback callback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(global::On.Terraria.Audio.LegacyAudioSystem.orig_Update orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// trackVolume is ref here, as in the disabled system. Pass it straight through to orig so
-        /// its writes reach the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateAmbientCueState(global::Terraria.Audio.LegacyAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateAmbientCueState(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateAmbientCueState orig, global::Terraria.Audio.LegacyAudioSystem self, int i, bool gameIsActive, ref float trackVolume, float systemVolume);
-
-        /// <summary>
-        /// The ref trackVolume sits between stoppingSpeed and systemVolume. Keep that order when
-        /// forwarding to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateAmbientCueTowardStopping(global::Terraria.Audio.LegacyAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateAmbientCueTowardStopping(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateAmbientCueTowardStopping orig, global::Terraria.Audio.LegacyAudioSystem self, int i, float stoppingSpeed, ref float trackVolume, float systemVolume);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateAudioEngine(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateAudioEngine(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateAudioEngine orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// tempFade is ref and last. Values written by orig flow back through the hook to the
-        /// caller only if the hook forwards the same ref.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateCommonTrack(global::Terraria.Audio.LegacyAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateCommonTrack(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateCommonTrack orig, global::Terraria.Audio.LegacyAudioSystem self, bool active, int i, float totalVolume, ref float tempFade);
-
-        /// <summary>
-        /// isMainTrackAudible follows the ref tempFade. This order differs from
-        /// UpdateCommonTrack's.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateCommonTrackTowardStopping(global::Terraria.Audio.LegacyAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateCommonTrackTowardStopping(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateCommonTrackTowardStopping orig, global::Terraria.Audio.LegacyAudioSystem self, int i, float totalVolume, ref float tempFade, bool isMainTrackAudible);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateMisc(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateMisc(global::On.Terraria.Audio.LegacyAudioSystem.orig_UpdateMisc orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// The parameter name sourcesFromLowestToHighest is part of the signature. A hook that
-        /// reorders the list before calling orig changes the order orig sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UseSources(global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sourcesFromLowestToHighest);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UseSources(global::On.Terraria.Audio.LegacyAudioSystem.orig_UseSources orig, global::Terraria.Audio.LegacyAudioSystem self, global::System.Collections.Generic.List<global::ReLogic.Content.Sources.IContentSource> sourcesFromLowestToHighest);
 
@@ -156,13 +65,6 @@ namespace On.Terraria.Audio {
         public delegate global::System.Collections.ObjectModel.ReadOnlyCollection<global::Microsoft.Xna.Framework.Audio.RendererDetail> orig_VeryExpensiveWayToGetAllAudioRenderers(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.ObjectModel.ReadOnlyCollection<global::Microsoft.Xna.Framework.Audio.RendererDetail> hook_VeryExpensiveWayToGetAllAudioRenderers(global::On.Terraria.Audio.LegacyAudioSystem.orig_VeryExpensiveWayToGetAllAudioRenderers orig, global::Terraria.Audio.LegacyAudioSystem self);
-
-        /// <summary>
-        /// orig_ctor runs the constructor body on self. Skipping it leaves the instance
-        /// uninitialised by the game's code.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Audio.LegacyAudioSystem self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.Audio.LegacyAudioSystem.orig_ctor orig, global::Terraria.Audio.LegacyAudioSystem self);
     }

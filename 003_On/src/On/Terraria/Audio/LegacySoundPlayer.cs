@@ -4,7 +4,7 @@ namespace On.Terraria.Audio {
     /// static constructor pair, which has no self, and the constructor pair, which also carries an
     /// IServiceProvider.
     /// </summary>
-    public static class LegacySoundPlayer {
+    public static partial class LegacySoundPlayer {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CreateAllSoundInstances(global::Terraria.Audio.LegacySoundPlayer self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -8,15 +8,7 @@ namespace On.Terraria.Audio {
     /// same arguments. A handler that never invokes orig replaces the member body instead of
     /// wrapping it, so every later step of that member is skipped.
     /// </summary>
-    public static class LegacySoundPlayer {
-        /// <summary>
-        /// EditorBrowsable Never keeps these delegate types out of completion lists. They exist to
-        /// type the event handlers, not to be called on their own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Audio.LegacySoundPlayer self, global::System.IServiceProvider services);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.LegacySoundPlayer self, global::System.IServiceProvider services);
+    public static partial class LegacySoundPlayer {
         public static event hook_ctor ctor {
             add {
                 // Public, NonPublic and Instance together let the lookup find the constructor
@@ -32,17 +24,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IServiceProvider) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reload(global::Terraria.Audio.LegacySoundPlayer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reload(orig_Reload orig, global::Terraria.Audio.LegacySoundPlayer self);
         /// <summary>
         /// The empty Type array selects only a parameterless Reload. An overload taking arguments
         /// is never the one hooked here.
@@ -55,11 +36,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_Reload>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("Reload", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadAll(global::Terraria.Audio.LegacySoundPlayer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadAll(orig_LoadAll orig, global::Terraria.Audio.LegacySoundPlayer self);
         /// <summary>
         /// LoadAll is also matched with an empty Type array, so only its parameterless form is
         /// reached.
@@ -72,11 +48,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_LoadAll>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("LoadAll", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateAllSoundInstances(global::Terraria.Audio.LegacySoundPlayer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateAllSoundInstances(orig_CreateAllSoundInstances orig, global::Terraria.Audio.LegacySoundPlayer self);
         public static event hook_CreateAllSoundInstances CreateAllSoundInstances {
             add {
                 HookEndpointManager.Add<hook_CreateAllSoundInstances>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("CreateAllSoundInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -85,16 +56,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_CreateAllSoundInstances>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("CreateAllSoundInstances", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// The handler's return value becomes the SoundEffectInstance seen by every caller. A
-        /// replacing handler must produce one itself, and a wrapping handler should hand back what
-        /// orig returns unless it means to substitute it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance orig_CreateInstance(global::Terraria.Audio.LegacySoundPlayer self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Audio.SoundEffect> asset);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance hook_CreateInstance(orig_CreateInstance orig, global::Terraria.Audio.LegacySoundPlayer self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Audio.SoundEffect> asset);
         public static event hook_CreateInstance CreateInstance {
             add {
                 // The parameter type is the closed generic Asset of SoundEffect. A lookup with the
@@ -105,15 +66,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_CreateInstance>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Audio.SoundEffect>) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The Asset returned here is what callers of Load receive, so a handler that skips orig
-        /// decides which asset is used.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Audio.SoundEffect> orig_Load(global::Terraria.Audio.LegacySoundPlayer self, string assetName);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Audio.SoundEffect> hook_Load(orig_Load orig, global::Terraria.Audio.LegacySoundPlayer self, string assetName);
         public static event hook_Load Load {
             add {
                 // Load is matched by its single string parameter. An overload with any other
@@ -124,15 +76,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance orig_PlaySound(global::Terraria.Audio.LegacySoundPlayer self, int type, int x, int y, int Style, float volumeScale, float pitchOffset);
-        /// <summary>
-        /// Arguments reach the handler in the hooked method's order. Passing changed values on to
-        /// orig is how a handler alters where, how loud or how high a sound plays.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance hook_PlaySound(orig_PlaySound orig, global::Terraria.Audio.LegacySoundPlayer self, int type, int x, int y, int Style, float volumeScale, float pitchOffset);
         public static event hook_PlaySound PlaySound {
             add {
                 // The Type array fixes the order int, int, int, int, float, float, which lines up
@@ -144,11 +87,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_PlaySound>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("PlaySound", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffect orig_GetTrackableSoundByStyleId(global::Terraria.Audio.LegacySoundPlayer self, int id);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffect hook_GetTrackableSoundByStyleId(orig_GetTrackableSoundByStyleId orig, global::Terraria.Audio.LegacySoundPlayer self, int id);
         public static event hook_GetTrackableSoundByStyleId GetTrackableSoundByStyleId {
             add {
                 // The single int parameter identifies this overload. The id value is passed
@@ -159,11 +97,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_GetTrackableSoundByStyleId>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("GetTrackableSoundByStyleId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_StopAmbientSounds(global::Terraria.Audio.LegacySoundPlayer self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_StopAmbientSounds(orig_StopAmbientSounds orig, global::Terraria.Audio.LegacySoundPlayer self);
         public static event hook_StopAmbientSounds StopAmbientSounds {
             add {
                 // Another empty Type array, so only the parameterless StopAmbientSounds is hooked.
@@ -173,11 +106,6 @@ namespace On.Terraria.Audio {
                 HookEndpointManager.Remove<hook_StopAmbientSounds>(typeof(global::Terraria.Audio.LegacySoundPlayer).GetMethod("StopAmbientSounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_DoesSoundScaleWithAmbientVolume(global::Terraria.Audio.LegacySoundPlayer self, int soundType);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_DoesSoundScaleWithAmbientVolume(orig_DoesSoundScaleWithAmbientVolume orig, global::Terraria.Audio.LegacySoundPlayer self, int soundType);
         /// <summary>
         /// Whatever bool the handler returns is the caller's answer for that soundType. A wrapping
         /// handler should forward orig's result unless it deliberately overrides it.

@@ -5,20 +5,12 @@ namespace On.Terraria.Audio;
 /// Has both instance constructors and the static constructor, with suffixes naming the parameter
 /// types.
 /// </summary>
-public static class SoundStyle {
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_SoundType(global::Terraria.Audio.SoundStyle self, SoundType type);
-    /// <summary>
-    /// Volume and pitchVariance come before the SoundType here, which differs from the
-    /// LegacySoundStyle constructors.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor_float_float_SoundType(global::Terraria.Audio.SoundStyle self, float volume, float pitchVariance, SoundType type);
+public static partial class SoundStyle {
     /// <summary>
     /// A hook can return any float as the pitch instead of the value orig produces.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate float orig_GetRandomPitch(global::Terraria.Audio.SoundStyle self);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_cctor();
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_SoundType(orig_ctor_SoundType orig, global::Terraria.Audio.SoundStyle self, SoundType type);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor_float_float_SoundType(orig_ctor_float_float_SoundType orig, global::Terraria.Audio.SoundStyle self, float volume, float pitchVariance, SoundType type);
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate float hook_GetRandomPitch(orig_GetRandomPitch orig, global::Terraria.Audio.SoundStyle self);
     /// <summary>
     /// Static constructor hook has only orig, and must call it for static state to be set.

@@ -10,7 +10,7 @@ namespace On.Terraria.Audio
     /// a hook delegate that takes that orig first. A handler can call orig to run the game's code,
     /// or return without calling it.
     /// </summary>
-    public static class SoundStyle
+    public static partial class SoundStyle
     {
         /// <summary>
         /// EditorBrowsable Never keeps these delegate types out of editor completion, though they
@@ -65,27 +65,11 @@ namespace On.Terraria.Audio
             }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
         }
 
-        /// <summary>
-        /// This delegate returns a float, so a GetRandomPitch hook must return a pitch value,
-        /// either the one orig returns or its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetRandomPitch(global::Terraria.Audio.SoundStyle self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetRandomPitch(SoundStyle.orig_GetRandomPitch orig, global::Terraria.Audio.SoundStyle self);
-
         public static event SoundStyle.hook_GetRandomPitch GetRandomPitch
         {
             // An empty type array matches only the parameterless GetRandomPitch.
             add => HookEndpointManager.Add<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             remove => HookEndpointManager.Remove<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(SoundStyle.orig_cctor orig);
     }
 }

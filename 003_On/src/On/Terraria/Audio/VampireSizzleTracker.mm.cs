@@ -1,81 +1,8 @@
 #pragma warning disable CS0108
 namespace On.Terraria.Audio {
-	/// <summary>
-	/// Each original routine gets a pair of delegates. The orig_ delegate has the routine's own
-	/// parameters. The hook_ delegate takes that orig_ delegate first and then the same parameters,
-	/// so a hook can call the routine, change its arguments, or return without calling it.
-	/// </summary>
-	public static class VampireSizzleTracker {
-        /// <summary>
-        /// The return type is bool, so a hook that skips orig must still return a value of its own.
-        /// That value replaces what the routine would have returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_IsActiveAndInGame(global::Terraria.Audio.VampireSizzleTracker self);
-        /// <summary>
-        /// EditorBrowsable(Never) only hides the member from editor completion. It changes nothing
-        /// about how the delegate binds or runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsActiveAndInGame(orig_IsActiveAndInGame orig, global::Terraria.Audio.VampireSizzleTracker self);
-
-        /// <summary>
-        /// The constructor is exposed as an instance call on self. By the time orig runs, self has
-        /// already been allocated, so skipping orig leaves an object whose constructor body never
-        /// ran.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Audio.VampireSizzleTracker self, int whoAmI);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.VampireSizzleTracker self, int whoAmI);
-	}
 }
 
 namespace On.Terraria.Audio {
-	/// <summary>
-	/// The signatures here cover the track's life cycle: construction from a stream, read-ahead,
-	/// reuse and disposal. A hook that skips orig at one step takes on whatever state that step
-	/// would have set for the steps after it.
-	/// </summary>
-	public static class WAVAudioTrack {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Dispose(global::Terraria.Audio.WAVAudioTrack self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Terraria.Audio.WAVAudioTrack self);
-
-        /// <summary>
-        /// The signature returns nothing and takes no buffer, so any effect of orig is on self
-        /// alone. A hook that skips it leaves self as it was before the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReadAheadPutAChunkIntoTheBuffer(global::Terraria.Audio.WAVAudioTrack self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReadAheadPutAChunkIntoTheBuffer(orig_ReadAheadPutAChunkIntoTheBuffer orig, global::Terraria.Audio.WAVAudioTrack self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Reuse(global::Terraria.Audio.WAVAudioTrack self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reuse(orig_Reuse orig, global::Terraria.Audio.WAVAudioTrack self);
-
-        /// <summary>
-        /// SkipJunk has no self parameter, so it is static. The reader and chunkSize reach orig
-        /// only if the hook passes them through. If the hook passes a different chunkSize, the
-        /// reader is left at a different position for whatever reads next.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_SkipJunk(global::System.IO.BinaryReader reader, int chunkSize);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SkipJunk(orig_SkipJunk orig, global::System.IO.BinaryReader reader, int chunkSize);
-
-        /// <summary>
-        /// The stream is handed to orig unchanged unless the hook substitutes it. A hook that reads
-        /// from the stream before calling orig moves the position that orig starts from.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Audio.WAVAudioTrack self, global::System.IO.Stream stream);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Audio.WAVAudioTrack self, global::System.IO.Stream stream);
-	}
 }
 
 namespace On.Terraria.Chat {
@@ -97,7 +24,7 @@ namespace On.Terraria.Chat {
 	/// before or after calling orig, are seen by the caller's copy. orig must receive the same ref
 	/// for its own writes to land there.
 	/// </summary>
-	public static class ChatCommandId {
+	public static partial class ChatCommandId {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Chat.ChatCommandId orig_Deserialize(global::System.IO.BinaryReader reader);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -133,7 +60,7 @@ namespace On.Terraria.Chat {
 	/// The processor methods take self. Hooking them affects every processor instance, not one
 	/// object.
 	/// </summary>
-	public static class ChatCommandProcessor {
+	public static partial class ChatCommandProcessor {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_AddAlias(global::Terraria.Chat.ChatCommandProcessor self, global::Terraria.Localization.LocalizedText alias, global::System.Func<string> result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -174,7 +101,7 @@ namespace On.Terraria.Chat {
 	/// Every ChatHelper method has no self, so each is static, and a hook here applies
 	/// process-wide.
 	/// </summary>
-	public static class ChatHelper {
+	public static partial class ChatHelper {
         /// <summary>
         /// excludedPlayer is passed through as given. A hook that wants a different exclusion must
         /// pass its own value to orig.
@@ -332,7 +259,7 @@ namespace On.Terraria.Chat {
 	/// ChatMessage is a reference type here, unlike ChatCommandId, so self is passed by value. A
 	/// hook can mutate the object but cannot replace the caller's reference.
 	/// </summary>
-	public static class ChatMessage {
+	public static partial class ChatMessage {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Consume(global::Terraria.Chat.ChatMessage self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
