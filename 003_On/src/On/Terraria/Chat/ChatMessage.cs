@@ -15,7 +15,7 @@ namespace On.Terraria.Chat
 	/// orig to call through to the original. A handler that never calls orig replaces the original
 	/// behaviour.
 	/// </summary>
-	public static class ChatMessage
+	public static partial class ChatMessage
 	{
 		/// <summary>
 		/// NonPublic is included so that private and internal members are found too. Without it,
@@ -102,60 +102,6 @@ namespace On.Terraria.Chat
 			add => HookEndpointManager.Add<hook_Consume>(ConsumeMethod, value);
 			remove => HookEndpointManager.Remove<hook_Consume>(ConsumeMethod, value);
 		}
-
-		/// <summary>
-		/// These are hidden from editor completion. They exist only as handler signatures for the
-		/// events above.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Consume(orig_Consume orig, ChatMessageType self);
-
-		/// <summary>
-		/// The target is static, so unlike the other hooks there is no self parameter. Whatever
-		/// this handler returns is the message that callers of Deserialize receive.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ChatMessageType hook_Deserialize(orig_Deserialize orig, BinaryReader reader);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_GetMaxSerializedSize(orig_GetMaxSerializedSize orig, ChatMessageType self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Serialize(orig_Serialize orig, ChatMessageType self, BinaryWriter writer);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetCommand(orig_SetCommand orig, ChatMessageType self, ChatCommandIdType commandId);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_string(orig_ctor_string orig, ChatMessageType self, string message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_string_ChatCommandId(orig_ctor_string_ChatCommandId orig, ChatMessageType self, string message, ChatCommandIdType commandId);
-
-		/// <summary>
-		/// Each orig delegate mirrors the target's signature, with the instance first for instance
-		/// methods. The shape must match the target exactly or the hook cannot bind.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Consume(ChatMessageType self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate ChatMessageType orig_Deserialize(BinaryReader reader);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_GetMaxSerializedSize(ChatMessageType self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Serialize(ChatMessageType self, BinaryWriter writer);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetCommand(ChatMessageType self, ChatCommandIdType commandId);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_string(ChatMessageType self, string message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor_string_ChatCommandId(ChatMessageType self, string message, ChatCommandIdType commandId);
 	}
 }
 

@@ -4,14 +4,7 @@ namespace On.Terraria.Chat {
     /// Each target method has a hook_ and orig_ delegate pair plus an event. Subscribing attaches a
     /// handler and unsubscribing detaches it.
     /// </summary>
-    public static class ChatCommandProcessor {
-        /// <summary>
-        /// This only hides the delegate from editor completion. Code can still use it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddAlias(orig_AddAlias orig, global::Terraria.Chat.ChatCommandProcessor self, global::Terraria.Localization.LocalizedText alias, global::System.Func<string> result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddAlias(global::Terraria.Chat.ChatCommandProcessor self, global::Terraria.Localization.LocalizedText alias, global::System.Func<string> result);
+    public static partial class ChatCommandProcessor {
         public static event hook_AddAlias AddAlias {
             // The lookup matches the name and exact parameter types across public and non-public
             // instance members. If the target changes either, GetMethod returns null.
@@ -19,42 +12,22 @@ namespace On.Terraria.Chat {
             // Detaching repeats the same lookup, so pass the same delegate that was added.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddAlias>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("AddAlias", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Terraria.Localization.LocalizedText), typeof(global::System.Func<string>)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PrepareAliases(orig_PrepareAliases orig, global::Terraria.Chat.ChatCommandProcessor self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PrepareAliases(global::Terraria.Chat.ChatCommandProcessor self);
         public static event hook_PrepareAliases PrepareAliases {
             // An empty array selects the parameterless overload. A null types array would make
             // GetMethod throw ArgumentNullException.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PrepareAliases>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("PrepareAliases", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PrepareAliases>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("PrepareAliases", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Chat.ChatMessage hook_CreateOutgoingMessage(orig_CreateOutgoingMessage orig, global::Terraria.Chat.ChatCommandProcessor self, string text);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Chat.ChatMessage orig_CreateOutgoingMessage(global::Terraria.Chat.ChatCommandProcessor self, string text);
         public static event hook_CreateOutgoingMessage CreateOutgoingMessage {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateOutgoingMessage>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("CreateOutgoingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(string)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateOutgoingMessage>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("CreateOutgoingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(string)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessIncomingMessage(orig_ProcessIncomingMessage orig, global::Terraria.Chat.ChatCommandProcessor self, global::Terraria.Chat.ChatMessage message, int clientId);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessIncomingMessage(global::Terraria.Chat.ChatCommandProcessor self, global::Terraria.Chat.ChatMessage message, int clientId);
         public static event hook_ProcessIncomingMessage ProcessIncomingMessage {
             // The parameter types must match exactly. An int declared differently in the game
             // would make this lookup fail.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Terraria.Chat.ChatMessage), typeof(int)}, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] {typeof(global::Terraria.Chat.ChatMessage), typeof(int)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Chat.ChatCommandProcessor self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Chat.ChatCommandProcessor self);
         public static event hook_ctor ctor {
             // GetConstructor with no parameter types picks the parameterless instance constructor.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Chat.ChatCommandProcessor).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
