@@ -17,7 +17,7 @@ namespace On.Terraria.Chat.Commands {
     /// static and instance constructors. The parameter order must stay exactly as declared, because
     /// the detour matches delegates to methods by signature.
     /// </summary>
-    public static class EmoteCommand {
+    public static partial class EmoteCommand {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ProcessIncomingMessage(global ::Terraria.Chat.Commands.EmoteCommand self, string text, Byte clientId);
         [EditorBrowsable(EditorBrowsableState.Never)]

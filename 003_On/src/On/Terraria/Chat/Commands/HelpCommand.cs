@@ -20,7 +20,7 @@ namespace On.Terraria.Chat.Commands {
     /// stand for static methods. The other members in this class take self and stand for instance
     /// methods.
     /// </summary>
-    public static class HelpCommand {
+    public static partial class HelpCommand {
         /// <summary>
         /// A replacement hook must return a NetworkText value, because the caller uses that value
         /// directly. Returning null in place of calling orig passes null on to that caller.

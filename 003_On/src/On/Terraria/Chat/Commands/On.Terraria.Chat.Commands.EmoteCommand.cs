@@ -15,7 +15,7 @@ namespace On.Terraria.Chat.Commands
 	/// arguments and runs in place of the original. The original only executes if the handler
 	/// invokes orig.
 	/// </summary>
-	public static class EmoteCommand
+	public static partial class EmoteCommand
 	{
 		public static event EmoteCommand.hook_ProcessIncomingMessage ProcessIncomingMessage
 		{
@@ -70,41 +70,5 @@ namespace On.Terraria.Chat.Commands
 				HookEndpointManager.Remove<EmoteCommand.hook_ctor>(typeof(global::Terraria.Chat.Commands.EmoteCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// Never-browsable hides these delegate types from editor completion. They stay public so
-		/// handlers can still be typed against them.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessIncomingMessage(EmoteCommand.orig_ProcessIncomingMessage orig, global::Terraria.Chat.Commands.EmoteCommand self, string text, byte clientId);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessOutgoingMessage(EmoteCommand.orig_ProcessOutgoingMessage orig, global::Terraria.Chat.Commands.EmoteCommand self, global::Terraria.Chat.ChatMessage message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(EmoteCommand.orig_cctor orig);
-
-		/// <summary>
-		/// A constructor handler that returns without calling orig leaves the constructor body
-		/// unrun for that instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(EmoteCommand.orig_ctor orig, global::Terraria.Chat.Commands.EmoteCommand self);
-
-		/// <summary>
-		/// The orig types drop the leading orig parameter. self is the command instance being
-		/// hooked, and clientId, being a byte, spans 0 to 255.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ProcessIncomingMessage(global::Terraria.Chat.Commands.EmoteCommand self, string text, byte clientId);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ProcessOutgoingMessage(global::Terraria.Chat.Commands.EmoteCommand self, global::Terraria.Chat.ChatMessage message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Chat.Commands.EmoteCommand self);
 	}
 }

@@ -13,7 +13,7 @@ namespace On.Terraria.Chat.Commands
 	/// Detour events for the help command. GetCommandAliasesByID has delegate types here but no
 	/// detour event; it can only be rewritten through the IL events.
 	/// </summary>
-	public static class HelpCommand
+	public static partial class HelpCommand
 	{
 		public static event HelpCommand.hook_ProcessIncomingMessage ProcessIncomingMessage
 		{
@@ -89,47 +89,5 @@ namespace On.Terraria.Chat.Commands
 				HookEndpointManager.Remove<HelpCommand.hook_ctor>(typeof(global::Terraria.Chat.Commands.HelpCommand).GetConstructor(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy, null, new global::System.Type[0], null), value);
 			}
 		}
-
-		/// <summary>
-		/// Each hook_ delegate is its orig_ counterpart with orig prepended. A handler that returns
-		/// without calling orig suppresses the original; in ProcessIncomingMessage that means the
-		/// command does nothing for that message.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessIncomingMessage(HelpCommand.orig_ProcessIncomingMessage orig, global::Terraria.Chat.Commands.HelpCommand self, string text, byte clientID);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_GetCommandAliasesByID(HelpCommand.orig_GetCommandAliasesByID orig);
-
-		/// <summary>
-		/// Dictionary is a reference type, so entries added or removed before calling orig are what
-		/// the original reads.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ComposeMessage(HelpCommand.orig_ComposeMessage orig, Dictionary<string, List<LocalizedText>> dictionary);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessOutgoingMessage(HelpCommand.orig_ProcessOutgoingMessage orig, global::Terraria.Chat.Commands.HelpCommand self, global::Terraria.Chat.ChatMessage message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(HelpCommand.orig_ctor orig, global::Terraria.Chat.Commands.HelpCommand self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ProcessIncomingMessage(global::Terraria.Chat.Commands.HelpCommand self, string text, byte clientID);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_GetCommandAliasesByID();
-
-		/// <summary>
-		/// A static original, so orig takes only the dictionary and no instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ComposeMessage(Dictionary<string, List<LocalizedText>> dictionary);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ProcessOutgoingMessage(global::Terraria.Chat.Commands.HelpCommand self, global::Terraria.Chat.ChatMessage message);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Chat.Commands.HelpCommand self);
 	}
 }

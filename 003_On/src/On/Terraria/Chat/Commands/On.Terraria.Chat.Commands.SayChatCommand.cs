@@ -7,7 +7,7 @@ namespace On.Terraria.Chat.Commands
     /// Add-on entry points for detouring the say command. Each event looks up its target method by
     /// reflection every time a handler is attached or detached.
     /// </summary>
-    public static class SayChatCommand
+    public static partial class SayChatCommand
     {
         #pragma warning disable CS0067
         /// <summary>
@@ -58,32 +58,19 @@ namespace On.Terraria.Chat.Commands
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
             }
         }
-        #pragma warning restore CS0067
+#pragma warning restore CS0067
 
-        /// <summary>
-        /// Hidden from IntelliSense. Calling orig runs the original method, or the next hook in the
-        /// chain.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessIncomingMessage(global::Terraria.Chat.Commands.SayChatCommand self, System.String text, System.Byte clientId);
-        /// <summary>
-        /// A handler decides whether to call orig. Skipping it replaces the original behaviour, and
-        /// it may pass changed text or clientId on.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessIncomingMessage(orig_ProcessIncomingMessage orig, global::Terraria.Chat.Commands.SayChatCommand self, System.String text, System.Byte clientId);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ProcessOutgoingMessage(global::Terraria.Chat.Commands.SayChatCommand self, global::Terraria.Chat.ChatMessage message);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ProcessOutgoingMessage(orig_ProcessOutgoingMessage orig, global::Terraria.Chat.Commands.SayChatCommand self, global::Terraria.Chat.ChatMessage message);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Chat.Commands.SayChatCommand self);
         /// <summary>
         /// self is the instance under construction, so its state is only set up after orig has run.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Chat.Commands.SayChatCommand self);
     }
 }

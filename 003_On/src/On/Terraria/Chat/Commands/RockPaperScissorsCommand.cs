@@ -16,7 +16,7 @@ namespace On.Terraria.Chat.Commands {
     /// There is no cctor pair in this class, so only the instance constructor and the message
     /// handlers can be hooked.
     /// </summary>
-    public static class RockPaperScissorsCommand {
+    public static partial class RockPaperScissorsCommand {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ProcessIncomingMessage(global ::Terraria.Chat.Commands.RockPaperScissorsCommand self, string text, Byte clientId);
         [EditorBrowsable(EditorBrowsableState.Never)]

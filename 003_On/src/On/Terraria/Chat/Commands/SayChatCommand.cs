@@ -16,7 +16,7 @@ namespace On.Terraria.Chat.Commands {
     /// There is no cctor pair in this class. Hooks can wrap the instance constructor and the two
     /// message handlers.
     /// </summary>
-    public static class SayChatCommand {
+    public static partial class SayChatCommand {
         /// <summary>
         /// The text parameter is the raw string the client sent, handed over unchanged. A hook may
         /// rewrite it before calling orig.
@@ -25,13 +25,5 @@ namespace On.Terraria.Chat.Commands {
         public delegate void orig_ProcessIncomingMessage(global ::Terraria.Chat.Commands.SayChatCommand self, string text, Byte clientId);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ProcessIncomingMessage(orig_ProcessIncomingMessage orig, global ::Terraria.Chat.Commands.SayChatCommand self, string text, Byte clientId);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProcessOutgoingMessage(global ::Terraria.Chat.Commands.SayChatCommand self, global ::Terraria.Chat.ChatMessage message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProcessOutgoingMessage(orig_ProcessOutgoingMessage orig, global ::Terraria.Chat.Commands.SayChatCommand self, global ::Terraria.Chat.ChatMessage message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global ::Terraria.Chat.Commands.SayChatCommand self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global ::Terraria.Chat.Commands.SayChatCommand self);
     }
 }
