@@ -7,7 +7,7 @@ namespace On.Terraria.Cinematics {
     /// and type arrays, so a renamed or re-signatured target fails only at runtime, never at
     /// compile time.
     /// </summary>
-    public static class DSTFilm {
+    public static partial class DSTFilm {
         /// <summary>
         /// The orig_ delegate mirrors the target's signature, with the DSTFilm instance passed
         /// first as self. It is hidden from IntelliSense only and stays public, because handlers
@@ -298,17 +298,6 @@ namespace On.Terraria.Cinematics {
             // Must mirror the lookup in add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeerclopsAttack>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.DSTFilm).GetMethod("DeerclopsAttack", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(global::Terraria.Cinematics.FrameEventData) }, null), value);
         }
-
-        // FindFloorAt
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FindFloorAt(global::Microsoft.Xna.Framework.Vector2 position, out int x, out int y);
-        /// <summary>
-        /// There is no self parameter because FindFloorAt is static. Because x and y are out
-        /// parameters, C# requires the handler to assign both on every path, including paths that
-        /// never call orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindFloorAt(orig_FindFloorAt orig, global::Microsoft.Xna.Framework.Vector2 position, out int x, out int y);
         /// <summary>
         /// Occurs when the DSTFilm cinematic is finding the floor at a specific position.
         /// </summary>

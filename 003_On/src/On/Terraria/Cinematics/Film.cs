@@ -5,12 +5,12 @@ namespace On.Terraria.Cinematics
     /// <summary>
     /// Provides hook and original-method delegates for the methods of the <see cref="Terraria.Cinematics.Film"/> class.
     /// </summary>
-    public static class Film
+    public static partial class Film
     {
         /// <summary>
         /// Provides hook and original-method delegates for the constructor of the <see cref="Terraria.Cinematics.Film.Sequence"/> class.
         /// </summary>
-        public static class Sequence
+        public static partial class Sequence
         {
         /// <summary>
             /// A self-replacing method hook that allows modification of the behavior of the <see cref="Terraria.Cinematics.Film.Sequence.Sequence" /> constructor.
@@ -77,23 +77,6 @@ namespace On.Terraria.Cinematics
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AppendEmptySequence(orig_AppendEmptySequence orig, global::Terraria.Cinematics . Film self, global::System.Int32 duration);
 
-        /// <summary>Represents a method that is called before the original method implementation has been executed or after it has completed, allowing for pre- or post-processing of the result.</summary>
-        /// <param name="orig">A delegate to the original method implementation.</param>
-        /// <param name="self">The instance on which the original method was called.</param>
-        /// <param name="frameEvent">An event object containing data related to the current frame being processed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AppendKeyFrame(orig_AppendKeyFrame orig, global::Terraria.Cinematics . Film self, global::Terraria.Cinematics . FrameEvent frameEvent);
-
-        /// <summary>
-        /// Represents a method that can be hooked to modify its behavior.
-        /// The original method is passed as a parameter, allowing the hook to call it and preserve its original functionality if needed.
-        /// </summary>
-        /// <param name="orig">The original method being hooked.</param>
-        /// <param name="self">The instance on which the method is being called.</param>
-        /// <param name="frameEvents">An array of frame events.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AppendKeyFrames(orig_AppendKeyFrames orig, global::Terraria.Cinematics . Film self, global::Terraria.Cinematics . FrameEvent[] frameEvents);
-
         /// <summary>
         /// Represents a method that is called before the original method implementation has been executed or after it has completed, allowing for pre- or post-processing of the result.
         /// </summary>
@@ -114,42 +97,12 @@ namespace On.Terraria.Cinematics
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AppendSequences(orig_AppendSequences orig, global::Terraria.Cinematics . Film self, global::System.Int32 duration, global::Terraria.Cinematics . FrameEvent[] frameEvents);
 
-        /// <summary>Represents a method that is called before the original method implementation has been executed or after it has completed, allowing for pre- or post-processing of the result.</summary>
-        /// <param name="orig">A delegate to the original method implementation.</param>
-        /// <param name="evt">An event object containing data related to the current frame being processed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EmptyFrameEvent(orig_EmptyFrameEvent orig, global::Terraria.Cinematics . FrameEventData evt);
-
-        /// <summary>
-        /// Represents an event handler that gets called when a film begins.
-        /// </summary>
-        /// <param name="orig">The original method to be invoked.</param>
-        /// <param name="self">The instance of the film that triggered the event.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnBegin(orig_OnBegin orig, global::Terraria.Cinematics . Film self);
-
-        /// <summary>Represents a method that is invoked when the film ends.</summary>
-        /// <remarks>This type follows the standard .NET delegate pattern and can be used to replace or augment the behavior of an existing method.</remarks>
-        /// <param name="orig">A reference to the original method implementation being replaced.</param>
-        /// <param name="self">The instance on which the method is being invoked.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnEnd(orig_OnEnd orig, global::Terraria.Cinematics . Film self);
-
         /// <summary>Represents a method that is called as a self-replacing hook, intercepting and potentially replacing the original implementation of a method.</summary>
         /// <param name="orig">A delegate to the original method being hooked.</param>
         /// <param name="self">The instance on which the method is invoked.</param>
         /// <param name="gameTime">The time elapsed in the game since the last update.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Boolean hook_OnUpdate(orig_OnUpdate orig, global::Terraria.Cinematics . Film self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-
-        /// <summary>
-        /// Represents a method that is called before the original method implementation is executed or after it has completed, allowing for pre- or post-processing of the result.
-        /// </summary>
-        /// <param name="orig">A delegate to the original constructor.</param>
-        /// <param name="self">The instance on which the original method is being called.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Cinematics . Film self);
 
         /// <summary>Represents a method that is called as a result of the original implementation of a key frame addition in a film.</summary>
         /// <param name="self">The instance on which the method is being invoked.</param>
@@ -191,20 +144,6 @@ namespace On.Terraria.Cinematics
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AppendEmptySequence(global::Terraria.Cinematics . Film self, global::System.Int32 duration);
 
-        /// <summary>Represents a method that is called as a result of the original implementation of a key frame append operation in a film.</summary>
-        /// <param name="self">The instance on which the method is being invoked.</param>
-        /// <param name="frameEvent">An object representing an event to be appended.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AppendKeyFrame(global::Terraria.Cinematics . Film self, global::Terraria.Cinematics . FrameEvent frameEvent);
-
-        /// <summary>
-        /// Represents a method that is called as a result of the original implementation of a key frames append operation in a film.
-        /// </summary>
-        /// <param name="self">The instance on which the method is being invoked.</param>
-        /// <param name="frameEvents">An array containing multiple frame events to be appended.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AppendKeyFrames(global::Terraria.Cinematics . Film self, global::Terraria.Cinematics . FrameEvent[] frameEvents);
-
         /// <summary>
         /// Represents a method that is called as a result of the original implementation of an append operation in a film.
         /// </summary>
@@ -223,38 +162,10 @@ namespace On.Terraria.Cinematics
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AppendSequences(global::Terraria.Cinematics . Film self, global::System.Int32 duration, global::Terraria.Cinematics . FrameEvent[] frameEvents);
 
-        /// <summary>
-        /// Represents a method that is called as a result of the original implementation of an empty frame event in a film.
-        /// </summary>
-        /// <param name="evt">An object containing data related to the current empty frame being processed.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EmptyFrameEvent(global::Terraria.Cinematics . FrameEventData evt);
-
-        /// <summary>
-        /// Represents a method that is called as a result of the original implementation of an event start in a film.
-        /// </summary>
-        /// <param name="self">The instance on which the method is being invoked.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnBegin(global::Terraria.Cinematics . Film self);
-
-        /// <summary>
-        /// Represents a method that is called as a result of the original implementation of an event end in a film.
-        /// </summary>
-        /// <param name="self">The instance on which the method is being invoked.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnEnd(global::Terraria.Cinematics . Film self);
-
         /// <summary>Represents a method that is called as a result of the original implementation of an update event in a film.</summary>
         /// <param name="self">The instance on which the method is being invoked.</param>
         /// <param name="gameTime">An object representing the time that has elapsed since the last frame update.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Boolean orig_OnUpdate(global::Terraria.Cinematics . Film self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-        /// <summary>
-        /// Represents the original method that is being hooked, allowing callers to retrieve its implementation for modification or intercept.
-        /// </summary>
-        /// <param name="self">The instance of the film that the method is being invoked on.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Cinematics . Film self);
     }
 }

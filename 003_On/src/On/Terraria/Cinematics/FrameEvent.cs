@@ -22,14 +22,14 @@ namespace On.Terraria.Cinematics
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Cinematics.FrameEvent self, object @object, IntPtr method);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.Cinematics.FrameEvent self, global::Terraria.Cinematics.FrameEventData evt, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Cinematics.FrameEvent self, global::Terraria.Cinematics.FrameEventData evt, global::System.AsyncCallback callback, object @object);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Cinematics.FrameEvent self, global::Terraria.Cinematics.FrameEventData evt, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Cinematics.FrameEvent self, global::Terraria.Cinematics.FrameEventData evt, global::System.AsyncCallback callback, object @object);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Terraria.Cinematics.FrameEvent self, System.IAsyncResult result);
+        public delegate void orig_EndInvoke(global::Terraria.Cinematics.FrameEvent self, global::System.IAsyncResult result);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Cinematics.FrameEvent self, System.IAsyncResult result);
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Cinematics.FrameEvent self, global::System.IAsyncResult result);
 
         /// <summary>
         /// A hook that never calls orig skips the frame event's original handler entirely.
