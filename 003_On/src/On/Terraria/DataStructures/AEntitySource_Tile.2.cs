@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Adding a handler to ctor detours the game's AEntitySource_Tile(int, int) constructor.
     /// global:: is required because inside this namespace Terraria would bind to On.Terraria.
     /// </summary>
-    public static class AEntitySource_Tile
+    public static partial class AEntitySource_Tile
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.AEntitySource_Tile self, int tileCoordsX, int tileCoordsY);
-        /// <summary>
-        /// The hook receives the already allocated object. If it never calls orig, the original
-        /// constructor body does not run for that instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.AEntitySource_Tile.orig_ctor orig, global::Terraria.DataStructures.AEntitySource_Tile self, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.AEntitySource_Tile.hook_ctor ctor
         {
             add

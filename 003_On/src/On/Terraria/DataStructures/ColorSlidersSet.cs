@@ -8,12 +8,8 @@ namespace On.Terraria.DataStructures
     /// Wrapping hooks for ColorSlidersSet instance members. Each hook receives the instance as self
     /// and decides whether, and when, to call orig.
     /// </summary>
-    public static class ColorSlidersSet
+    public static partial class ColorSlidersSet
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetHSL_Color(global::Terraria.DataStructures.ColorSlidersSet self, Color color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetHSL_Color(orig_SetHSL_Color orig, global::Terraria.DataStructures.ColorSlidersSet self, Color color);
         public static event hook_SetHSL_Color SetHSL_Color
         {
             // SetHSL is overloaded. typeof(Color) selects this overload and typeof(Vector3)
@@ -22,23 +18,11 @@ namespace On.Terraria.DataStructures
             add => HookEndpointManager.Add<hook_SetHSL_Color>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("SetHSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Color) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetHSL_Color>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("SetHSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Color) }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetHSL_Vector3(global::Terraria.DataStructures.ColorSlidersSet self, Vector3 vector);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetHSL_Vector3(orig_SetHSL_Vector3 orig, global::Terraria.DataStructures.ColorSlidersSet self, Vector3 vector);
         public static event hook_SetHSL_Vector3 SetHSL_Vector3
         {
             add => HookEndpointManager.Add<hook_SetHSL_Vector3>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("SetHSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector3) }, null), value);
             remove => HookEndpointManager.Remove<hook_SetHSL_Vector3>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("SetHSL", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(Vector3) }, null), value);
         }
-        /// <summary>
-        /// The Color a hook returns replaces the one callers get. Calling orig first and adjusting
-        /// its result keeps the original computation.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Color orig_GetColor(global::Terraria.DataStructures.ColorSlidersSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Color hook_GetColor(orig_GetColor orig, global::Terraria.DataStructures.ColorSlidersSet self);
         public static event hook_GetColor GetColor
         {
             // System.Type.EmptyTypes matches only the parameterless overload, the same as the
@@ -46,22 +30,14 @@ namespace On.Terraria.DataStructures
             add => HookEndpointManager.Add<hook_GetColor>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("GetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_GetColor>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("GetColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        /// <summary>
-        /// The Vector3 returned by the hook is what callers see as the HSL vector, whether or not
-        /// orig was called.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector3 orig_GetHSLVector(global::Terraria.DataStructures.ColorSlidersSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector3 hook_GetHSLVector(orig_GetHSLVector orig, global::Terraria.DataStructures.ColorSlidersSet self);
         public static event hook_GetHSLVector GetHSLVector
         {
             add => HookEndpointManager.Add<hook_GetHSLVector>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("GetHSLVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_GetHSLVector>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("GetHSLVector", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ApplyToMainLegacyBars(global::Terraria.DataStructures.ColorSlidersSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ApplyToMainLegacyBars(orig_ApplyToMainLegacyBars orig, global::Terraria.DataStructures.ColorSlidersSet self);
         public static event hook_ApplyToMainLegacyBars ApplyToMainLegacyBars
         {
@@ -69,9 +45,9 @@ namespace On.Terraria.DataStructures
             add => HookEndpointManager.Add<hook_ApplyToMainLegacyBars>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("ApplyToMainLegacyBars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => HookEndpointManager.Remove<hook_ApplyToMainLegacyBars>(typeof(global::Terraria.DataStructures.ColorSlidersSet).GetMethod("ApplyToMainLegacyBars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.ColorSlidersSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.ColorSlidersSet self);
         /// <summary>
         /// This targets the parameterless constructor. Self is allocated before the hook runs, and

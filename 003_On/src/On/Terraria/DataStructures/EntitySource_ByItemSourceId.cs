@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the (IEntitySourceTarget, int) constructor. entity comes first and itemSourceId
     /// second, alike in orig_ctor, hook_ctor and the reflection type array.
     /// </summary>
-    public static class EntitySource_ByItemSourceId
+    public static partial class EntitySource_ByItemSourceId
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_ByItemSourceId self, global::Terraria.IEntitySourceTarget entity, int itemSourceId);
-        /// <summary>
-        /// A hook can forward a different entity or id to orig. Whatever it passes is what the
-        /// original constructor body receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_ByItemSourceId.orig_ctor orig, global::Terraria.DataStructures.EntitySource_ByItemSourceId self, global::Terraria.IEntitySourceTarget entity, int itemSourceId);
         public static event global::On.Terraria.DataStructures.EntitySource_ByItemSourceId.hook_ctor ctor
         {
             add

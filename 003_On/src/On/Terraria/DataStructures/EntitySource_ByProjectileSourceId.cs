@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the single-int constructor. projectileSourceId is forwarded unchanged unless a hook
     /// passes a different value to orig.
     /// </summary>
-    public static class EntitySource_ByProjectileSourceId
+    public static partial class EntitySource_ByProjectileSourceId
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId self, int projectileSourceId);
-        /// <summary>
-        /// For example, a hook calling orig(self, 5) constructs the instance with 5, whatever id
-        /// the caller supplied.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.orig_ctor orig, global::Terraria.DataStructures.EntitySource_ByProjectileSourceId self, int projectileSourceId);
         public static event global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor ctor
         {
             add

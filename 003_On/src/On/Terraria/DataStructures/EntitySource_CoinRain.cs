@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the (int, int) constructor of the game's EntitySource_CoinRain. This class shares that
     /// name, so game types are reached through global::.
     /// </summary>
-    public static class EntitySource_CoinRain
+    public static partial class EntitySource_CoinRain
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_CoinRain self, int tileCoordsX, int tileCoordsY);
-        /// <summary>
-        /// A hook that returns without calling orig leaves the instance as allocated, without
-        /// whatever the constructor body sets.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_CoinRain.orig_ctor orig, global::Terraria.DataStructures.EntitySource_CoinRain self, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.EntitySource_CoinRain.hook_ctor ctor
         {
             add

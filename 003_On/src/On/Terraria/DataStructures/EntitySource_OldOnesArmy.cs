@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the parameterless constructor of EntitySource_OldOnesArmy. global:: reaches the game
     /// type, which this class's name would otherwise shadow.
     /// </summary>
-    public static class EntitySource_OldOnesArmy
+    public static partial class EntitySource_OldOnesArmy
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_OldOnesArmy self);
-        /// <summary>
-        /// With no arguments to change, a hook can only run code around orig or skip it. Skipping
-        /// leaves the instance without what the constructor body sets.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.orig_ctor orig, global::Terraria.DataStructures.EntitySource_OldOnesArmy self);
         public static event global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.hook_ctor ctor
         {
             add

@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the (int, int, Chest) constructor. The chest argument comes last both in orig_ctor and
     /// in the reflection type array, and the two orders must agree.
     /// </summary>
-    public static class EntitySource_OverfullChest
+    public static partial class EntitySource_OverfullChest
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_OverfullChest self, int tileCoordsX, int tileCoordsY, global::Terraria.Chest chest);
-        /// <summary>
-        /// A hook can replace arguments before forwarding. orig(self, 10, 20, chest) runs the
-        /// constructor with 10 and 20, whatever coordinates the caller passed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_OverfullChest.orig_ctor orig, global::Terraria.DataStructures.EntitySource_OverfullChest self, int tileCoordsX, int tileCoordsY, global::Terraria.Chest chest);
         public static event global::On.Terraria.DataStructures.EntitySource_OverfullChest.hook_ctor ctor
         {
             add

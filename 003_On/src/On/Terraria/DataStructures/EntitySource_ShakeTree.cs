@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the (int, int) constructor of EntitySource_ShakeTree. global:: is needed because
     /// inside this namespace Terraria would bind to On.Terraria.
     /// </summary>
-    public static class EntitySource_ShakeTree
+    public static partial class EntitySource_ShakeTree
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_ShakeTree self, int tileCoordsX, int tileCoordsY);
-        /// <summary>
-        /// orig_ctor takes the instance first, then tileCoordsX and tileCoordsY in that order.
-        /// Swapping them when forwarding swaps the coordinates the constructor receives.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_ShakeTree.orig_ctor orig, global::Terraria.DataStructures.EntitySource_ShakeTree self, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.EntitySource_ShakeTree.hook_ctor ctor
         {
             add

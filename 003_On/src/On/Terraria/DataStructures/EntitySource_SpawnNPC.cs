@@ -5,12 +5,10 @@ namespace On.Terraria.DataStructures
     /// Hooks the parameterless constructor of EntitySource_SpawnNPC, so orig_ctor and hook_ctor
     /// carry only the instance.
     /// </summary>
-    public static class EntitySource_SpawnNPC
+    public static partial class EntitySource_SpawnNPC
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_SpawnNPC self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_SpawnNPC.orig_ctor orig, global::Terraria.DataStructures.EntitySource_SpawnNPC self);
         public static event global::On.Terraria.DataStructures.EntitySource_SpawnNPC.hook_ctor ctor
         {
             add

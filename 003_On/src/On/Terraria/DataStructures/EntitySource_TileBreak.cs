@@ -5,16 +5,10 @@ namespace On.Terraria.DataStructures
     /// Wraps the (int, int) constructor of EntitySource_TileBreak. Handlers run whenever that
     /// constructor is called while they are subscribed.
     /// </summary>
-    public static class EntitySource_TileBreak
+    public static partial class EntitySource_TileBreak
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_TileBreak self, int tileCoordsX, int tileCoordsY);
-        /// <summary>
-        /// A handler may run code before and after orig. Code after orig sees the fields the
-        /// original constructor set.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_TileBreak.orig_ctor orig, global::Terraria.DataStructures.EntitySource_TileBreak self, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.EntitySource_TileBreak.hook_ctor ctor
         {
             add

@@ -1,17 +1,15 @@
 #pragma warning disable CS0108
 namespace On.Terraria.DataStructures
 {
-    public static class EntitySource_TileInteraction
+    public static partial class EntitySource_TileInteraction
     {
         /// <summary>
         /// orig_ctor mirrors the constructor, with the instance as an explicit first parameter.
         /// entity comes before the tile coordinates, the same order as in the reflection type
         /// array.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_TileInteraction self, global::Terraria.IEntitySourceTarget entity, int tileCoordsX, int tileCoordsY);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_TileInteraction.orig_ctor orig, global::Terraria.DataStructures.EntitySource_TileInteraction self, global::Terraria.IEntitySourceTarget entity, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.EntitySource_TileInteraction.hook_ctor ctor
         {
             add

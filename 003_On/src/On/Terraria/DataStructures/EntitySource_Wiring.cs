@@ -1,16 +1,14 @@
 #pragma warning disable CS0108
 namespace On.Terraria.DataStructures
 {
-    public static class EntitySource_Wiring
+    public static partial class EntitySource_Wiring
     {
         /// <summary>
         /// self is the instance under construction. orig must be called with it, not with another
         /// object, for the original body to initialize this instance.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.EntitySource_Wiring self, int tileCoordsX, int tileCoordsY);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.DataStructures.EntitySource_Wiring.orig_ctor orig, global::Terraria.DataStructures.EntitySource_Wiring self, int tileCoordsX, int tileCoordsY);
         public static event global::On.Terraria.DataStructures.EntitySource_Wiring.hook_ctor ctor
         {
             add

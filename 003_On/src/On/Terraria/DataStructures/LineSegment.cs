@@ -8,7 +8,7 @@ using Terraria.DataStructures;
 
 namespace On.Terraria.DataStructures {
     /// <summary>Patch all instances of <see cref="M:Terraria.DataStructures.LineSegment.#ctor(Microsoft.Xna.Framework.Vector2,Microsoft.Xna.Framework.Vector2)" />.</summary>
-    public static class LineSegment {
+    public static partial class LineSegment {
         /// <summary>
         /// The hook decides whether and when to call orig. Skipping orig leaves the two-Vector2
         /// constructor body unrun.
@@ -21,14 +21,5 @@ namespace On.Terraria.DataStructures {
                 HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.LineSegment).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(Vector2), typeof(Vector2)], null), value);
             }
         }
-        /// <summary>
-        /// Because self is by ref, the hook and orig share one value. Fields set by orig are
-        /// visible to the hook after the call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::Terraria.DataStructures.LineSegment self, Vector2 start, Vector2 end);
-        /// <summary>
-        /// start and end follow self in the target's order, and orig comes first.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.DataStructures.LineSegment self, Vector2 start, Vector2 end);
     }
 }

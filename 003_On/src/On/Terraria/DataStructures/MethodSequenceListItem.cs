@@ -11,7 +11,7 @@ using Microsoft.Xna.Framework;
 
 namespace On.Terraria.DataStructures {
     /// <summary>Patch all instances of <see cref="M:Terraria.DataStructures.MethodSequenceListItem.#ctor(System.String,System.Func{System.Boolean},Terraria.DataStructures.MethodSequenceListItem)" />.</summary>
-    public static class MethodSequenceListItem {
+    public static partial class MethodSequenceListItem {
         /// <summary>
         /// Unlike the struct hooks, self is passed by value here. Assigning a new value to self
         /// inside the hook does not change what the caller holds.
@@ -24,12 +24,6 @@ namespace On.Terraria.DataStructures {
                 HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.MethodSequenceListItem).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(string), typeof(Func<bool>), typeof(global::Terraria.DataStructures.MethodSequenceListItem)], null), value);
             }
         }
-        /// <summary>
-        /// orig takes name, method and parent in the constructor's order, and parent is of the
-        /// target's own type.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Terraria.DataStructures.MethodSequenceListItem self, string name, Func<bool> method, global::Terraria.DataStructures.MethodSequenceListItem parent);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.MethodSequenceListItem self, string name, Func<bool> method, global::Terraria.DataStructures.MethodSequenceListItem parent);
         
         /// <summary>Patch all instances of <see cref="M:Terraria.DataStructures.MethodSequenceListItem.ShouldAct(System.Collections.Generic.List{Terraria.DataStructures.MethodSequenceListItem})" />.</summary>
         public static event hook_ShouldAct ShouldAct {
@@ -42,12 +36,6 @@ namespace On.Terraria.DataStructures {
                 HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.MethodSequenceListItem).GetMethod("ShouldAct", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(List<global::Terraria.DataStructures.MethodSequenceListItem>)], null), value);
             }
         }
-        /// <summary>
-        /// orig returns the original bool result. A hook that returns without calling orig replaces
-        /// that result entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_ShouldAct(global::Terraria.DataStructures.MethodSequenceListItem self, List<global::Terraria.DataStructures.MethodSequenceListItem> sequence);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_ShouldAct(orig_ShouldAct orig, global::Terraria.DataStructures.MethodSequenceListItem self, List<global::Terraria.DataStructures.MethodSequenceListItem> sequence);
 
         /// <summary>Patch all instances of <see cref="M:Terraria.DataStructures.MethodSequenceListItem.Act" />.</summary>
         public static event hook_Act Act {
@@ -93,11 +81,5 @@ namespace On.Terraria.DataStructures {
                 HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.MethodSequenceListItem).GetMethod("ExecuteSequence", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(List<global::Terraria.DataStructures.MethodSequenceListItem>)], null), value);
             }
         }
-        /// <summary>
-        /// There is no self parameter because the target is static, so the sequence list is the
-        /// only argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ExecuteSequence(List<global::Terraria.DataStructures.MethodSequenceListItem> sequence);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ExecuteSequence(orig_ExecuteSequence orig, List<global::Terraria.DataStructures.MethodSequenceListItem> sequence);
     }
 }

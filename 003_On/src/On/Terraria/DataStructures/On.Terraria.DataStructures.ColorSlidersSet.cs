@@ -9,13 +9,9 @@ namespace On.Terraria.DataStructures
     /// <para><c>SetHSL_Vector3</c></para>
     /// <para><c>.ctor</c></para>
     /// </summary>
-    public static class ColorSlidersSet
+    public static partial class ColorSlidersSet
     {
-        #region Public Delegates (hooks)
-
-        /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.ApplyToMainLegacyBars"/>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyToMainLegacyBars(orig_ApplyToMainLegacyBars orig, global::Terraria.DataStructures.ColorSlidersSet self);
+#region Public Delegates (hooks)
 
         /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.GetColor"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -32,18 +28,8 @@ namespace On.Terraria.DataStructures
         /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.SetHSL(Microsoft.Xna.Framework.Vector3)"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetHSL_Vector3(orig_SetHSL_Vector3 orig, global::Terraria.DataStructures.ColorSlidersSet self, global::Microsoft.Xna.Framework.Vector3 vector);
-
-        /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet..ctor"/>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.ColorSlidersSet self);
-
-        #endregion Public Delegates (hooks)
-
-        #region Public Delegates (origs)
-
-        /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.ApplyToMainLegacyBars"/>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyToMainLegacyBars(global::Terraria.DataStructures.ColorSlidersSet self);
+#endregion Public Delegates (hooks)
+#region Public Delegates (origs)
 
         /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.GetColor"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -60,10 +46,6 @@ namespace On.Terraria.DataStructures
         /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet.SetHSL(Microsoft.Xna.Framework.Vector3)"/>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetHSL_Vector3(global::Terraria.DataStructures.ColorSlidersSet self, global::Microsoft.Xna.Framework.Vector3 vector);
-
-        /// <inheritdoc cref="Terraria.DataStructures.ColorSlidersSet..ctor"/>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.DataStructures.ColorSlidersSet self);
 
         #endregion Public Delegates (origs)
     }

@@ -4,7 +4,7 @@ namespace On.Terraria.DataStructures
     /// <para>Hooks for <see cref="Terraria.DataStructures.DrillDebugDraw"/>:</para>
     /// <para><c>.ctor</c></para>
     /// </summary>
-    public static class DrillDebugDraw
+    public static partial class DrillDebugDraw
     {
         #region Public Delegates (hooks)
 

@@ -5,7 +5,7 @@ namespace On.Terraria.DataStructures {
 	/// index and ShaderConfiguration into an int must change the other the same way, or unpacking
 	/// gives back different values.
 	/// </summary>
-	public static class PlayerDrawHelper {
+	public static partial class PlayerDrawHelper {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int hook_PackShader(global::On.Terraria.DataStructures.PlayerDrawHelper.orig_PackShader orig, int localShaderIndex, global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration shaderType);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -8,7 +8,7 @@ namespace On.Terraria.DataStructures
     /// the On.Terraria namespace and TileEntity would bind to this class, so every reference to the
     /// game's types goes through global::.
     /// </summary>
-    public static class TileEntity
+    public static partial class TileEntity
     {
         /// <summary>
         /// The MethodInfo is looked up again on every add and every remove instead of being cached.
@@ -588,189 +588,181 @@ namespace On.Terraria.DataStructures
         /// public and usable. Each orig_X matches the target's own signature, with self first for
         /// instance targets. Each hook_X puts orig_X in front of those same parameters.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Add(global::Terraria.DataStructures.TileEntity ent);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Add(orig_Add orig, global::Terraria.DataStructures.TileEntity ent);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_AssignNewID();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_AssignNewID(orig_AssignNewID orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BasicOpenCloseInteraction(global::Terraria.Player player, int x, int y, int id);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_BasicOpenCloseInteraction(orig_BasicOpenCloseInteraction orig, global::Terraria.Player player, int x, int y, int id);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Clear();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.TileEntity orig_GenerateInstance(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.TileEntity hook_GenerateInstance(orig_GenerateInstance orig, global::Terraria.DataStructures.TileEntity self);
 
-        /// <summary>
-        /// Nullable return, matching GetShiftClickAction, so orig can itself yield null.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.ItemSlot.AlternateClickAction? orig_GetShiftClickAction(global::Terraria.DataStructures.TileEntity self, global::Terraria.Item[] inv, int context, int slot);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.ItemSlot.AlternateClickAction? hook_GetShiftClickAction(orig_GetShiftClickAction orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Item[] inv, int context, int slot);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitializeAll();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_InitializeAll(orig_InitializeAll orig);
 
         /// <summary>
         /// The out modifier must appear here as well, so orig can hand interactingPlayer back to
         /// the hook.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsOccupied(int id, out int interactingPlayer);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsOccupied(orig_IsOccupied orig, int id, out int interactingPlayer);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsTileValidForEntity(global::Terraria.DataStructures.TileEntity self, int x, int y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsTileValidForEntity(orig_IsTileValidForEntity orig, global::Terraria.DataStructures.TileEntity self, int x, int y);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Kill(int x, int y, int type);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Kill(orig_Kill orig, int x, int y, int type);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_NetPlaceEntityAttempt(global::Terraria.DataStructures.TileEntity self, int x, int y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_NetPlaceEntityAttempt(orig_NetPlaceEntityAttempt orig, global::Terraria.DataStructures.TileEntity self, int x, int y);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnInventoryDraw(global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnInventoryDraw(orig_OnInventoryDraw orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnPlaced(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnPlaced(orig_OnPlaced orig, global::Terraria.DataStructures.TileEntity self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnPlayerUpdate(global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnPlayerUpdate(orig_OnPlayerUpdate orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnRemoved(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnRemoved(orig_OnRemoved orig, global::Terraria.DataStructures.TileEntity self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnWorldLoaded(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnWorldLoaded(orig_OnWorldLoaded orig, global::Terraria.DataStructures.TileEntity self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_PerformShiftClickAction(global::Terraria.DataStructures.TileEntity self, global::Terraria.Item[] inv, int context, int slot);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_PerformShiftClickAction(orig_PerformShiftClickAction orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Item[] inv, int context, int slot);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PerformUpdates();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PerformUpdates(orig_PerformUpdates orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_Place(int x, int y, int type);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_Place(orig_Place orig, int x, int y, int type);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PlaceEntityNet(int x, int y, int type);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PlaceEntityNet(orig_PlaceEntityNet orig, int x, int y, int type);
 
         /// <summary>
         /// The returned TileEntity comes from the original read, or from the next handler in the
         /// chain.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.DataStructures.TileEntity orig_Read(System.IO.BinaryReader reader, int gameVersion, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.DataStructures.TileEntity hook_Read(orig_Read orig, System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.DataStructures.TileEntity orig_Read(global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate global::Terraria.DataStructures.TileEntity hook_Read(orig_Read orig, global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReadExtraData(global::Terraria.DataStructures.TileEntity self, System.IO.BinaryReader reader, int gameVersion, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReadExtraData(orig_ReadExtraData orig, global::Terraria.DataStructures.TileEntity self, System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ReadExtraData(global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReadExtraData(orig_ReadExtraData orig, global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ReadInner(global::Terraria.DataStructures.TileEntity self, System.IO.BinaryReader reader, int gameVersion, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ReadInner(orig_ReadInner orig, global::Terraria.DataStructures.TileEntity self, System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ReadInner(global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReadInner(orig_ReadInner orig, global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryReader reader, int gameVersion, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RegisterTileEntityID(global::Terraria.DataStructures.TileEntity self, int assignedID);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RegisterTileEntityID(orig_RegisterTileEntityID orig, global::Terraria.DataStructures.TileEntity self, int assignedID);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Remove(global::Terraria.DataStructures.TileEntity entity, bool ignorePosition);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Remove(orig_Remove orig, global::Terraria.DataStructures.TileEntity entity, bool ignorePosition);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetInteractionAnchor(global::Terraria.Player player, int x, int y, int id);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetInteractionAnchor(orig_SetInteractionAnchor orig, global::Terraria.Player player, int x, int y, int id);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::Terraria.DataStructures.TileEntity self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateEnd();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateEnd(orig_UpdateEnd orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateStart();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateStart(orig_UpdateStart orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Write(System.IO.BinaryWriter writer, global::Terraria.DataStructures.TileEntity ent, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Write(orig_Write orig, System.IO.BinaryWriter writer, global::Terraria.DataStructures.TileEntity ent, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_Write(global::System.IO.BinaryWriter writer, global::Terraria.DataStructures.TileEntity ent, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Write(orig_Write orig, global::System.IO.BinaryWriter writer, global::Terraria.DataStructures.TileEntity ent, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteExtraData(global::Terraria.DataStructures.TileEntity self, System.IO.BinaryWriter writer, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteExtraData(orig_WriteExtraData orig, global::Terraria.DataStructures.TileEntity self, System.IO.BinaryWriter writer, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_WriteExtraData(global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryWriter writer, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_WriteExtraData(orig_WriteExtraData orig, global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryWriter writer, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_WriteInner(global::Terraria.DataStructures.TileEntity self, System.IO.BinaryWriter writer, bool networkSend);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WriteInner(orig_WriteInner orig, global::Terraria.DataStructures.TileEntity self, System.IO.BinaryWriter writer, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_WriteInner(global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryWriter writer, bool networkSend);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_WriteInner(orig_WriteInner orig, global::Terraria.DataStructures.TileEntity self, global::System.IO.BinaryWriter writer, bool networkSend);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
 
         /// <summary>
         /// Instance constructor shape: self is the object under construction, and there is no
         /// return value.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.TileEntity self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.TileEntity self);
     }
 }

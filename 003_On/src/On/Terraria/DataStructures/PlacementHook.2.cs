@@ -4,20 +4,15 @@ namespace On.Terraria.DataStructures;
 /// PlacementHook is a value type, which is why its delegates take self by ref. Edits made through
 /// self persist only when orig, or the hook itself, writes to that reference.
 /// </summary>
-public static class PlacementHook
+public static partial class PlacementHook
 {
 	/// <summary>
 	/// HookFormat is a delegate type. Its members are the standard delegate set: a constructor
 	/// taking a target object and a native function pointer, plus Invoke, BeginInvoke and
 	/// EndInvoke.
 	/// </summary>
-	public static class HookFormat
+	public static partial class HookFormat
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.DataStructures.PlacementHook.HookFormat self, int x, int y, int type, int style, int direction, int alternate, System.AsyncCallback callback, object @object);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.DataStructures.PlacementHook.HookFormat self, int x, int y, int type, int style, int direction, int alternate, System.AsyncCallback callback, object @object);
 
 		public static event hook_BeginInvoke BeginInvoke {
 			// A hook here sees only the start of an asynchronous call. Its result comes back
@@ -58,12 +53,6 @@ public static class PlacementHook
 				{
 					typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_EndInvoke(global::Terraria.DataStructures.PlacementHook.HookFormat self, System.IAsyncResult result);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_EndInvoke(orig_EndInvoke orig, global::Terraria.DataStructures.PlacementHook.HookFormat self, System.IAsyncResult result);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int orig_Invoke(global::Terraria.DataStructures.PlacementHook.HookFormat self, int x, int y, int type, int style, int direction, int alternate);

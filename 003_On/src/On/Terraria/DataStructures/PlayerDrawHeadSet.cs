@@ -10,7 +10,7 @@ namespace On.Terraria.DataStructures;
 /// On-detour class for <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet"/>.
 /// </summary>
 /// <seealso cref="global::Terraria.DataStructures.PlayerDrawHeadSet"/>
-public static class PlayerDrawHeadSet
+public static partial class PlayerDrawHeadSet
 {
     /// <summary>
     /// Adds or removes a detour of the <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/> method.
@@ -39,37 +39,6 @@ public static class PlayerDrawHeadSet
             HookEndpointManager.Remove<hook_BoringSetup>(typeof(global::Terraria.DataStructures.PlayerDrawHeadSet).GetMethod("BoringSetup", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(global::System.Collections.Generic.List<global::Terraria.DataStructures.DrawData>), typeof(global::System.Collections.Generic.List<int>), typeof(global::System.Collections.Generic.List<int>), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
         }
     }
-    /// <summary>
-    /// Represents the method that will provide a detour implementation of the <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/> method.
-    /// </summary>
-    /// <param name="orig">A delegate which calls the original implementation of the <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/> method.</param>
-    /// <param name="self">The <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet"/> using this <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/>.</param>
-    /// <param name="drawPlayer2">The drawPlayer2.</param>
-    /// <param name="drawData">The drawData.</param>
-    /// <param name="dust">The dust.</param>
-    /// <param name="gore">The gore.</param>
-    /// <param name="X">The x coordinate.</param>
-    /// <param name="Y">The y coordinate.</param>
-    /// <param name="Alpha">The alpha.</param>
-    /// <param name="Scale">The scale.</param>
-    /// <seealso cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BoringSetup(orig_BoringSetup orig, ref global::Terraria.DataStructures.PlayerDrawHeadSet self, global::Terraria.Player drawPlayer2, global::System.Collections.Generic.List<global::Terraria.DataStructures.DrawData> drawData, global::System.Collections.Generic.List<int> dust, global::System.Collections.Generic.List<int> gore, float X, float Y, float Alpha, float Scale);
-    /// <summary>
-    /// Represents the method that calls the original implementation of the <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet"/> using this <see cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/>.</param>
-    /// <param name="drawPlayer2">The drawPlayer2.</param>
-    /// <param name="drawData">The drawData.</param>
-    /// <param name="dust">The dust.</param>
-    /// <param name="gore">The gore.</param>
-    /// <param name="X">The x coordinate.</param>
-    /// <param name="Y">The y coordinate.</param>
-    /// <param name="Alpha">The alpha.</param>
-    /// <param name="Scale">The scale.</param>
-    /// <seealso cref="global::Terraria.DataStructures.PlayerDrawHeadSet.BoringSetup(global::Terraria.Player,global::System.Collections.Generic.List{global::Terraria.DataStructures.DrawData},global::System.Collections.Generic.List{System.Int32},global::System.Collections.Generic.List{System.Int32},System.Single,System.Single,System.Single,System.Single)"/>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BoringSetup(ref global::Terraria.DataStructures.PlayerDrawHeadSet self, global::Terraria.Player drawPlayer2, global::System.Collections.Generic.List<global::Terraria.DataStructures.DrawData> drawData, global::System.Collections.Generic.List<int> dust, global::System.Collections.Generic.List<int> gore, float X, float Y, float Alpha, float Scale);
 }
 /////////////////////////////////////////////////////////////////
 /// THESE FILES ARE AUTO GENERATED!

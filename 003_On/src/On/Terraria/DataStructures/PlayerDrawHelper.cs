@@ -6,48 +6,8 @@ namespace On.Terraria.DataStructures
     /// Hooks that wrap the static helper's methods. A handler runs in place of the target method
     /// and decides whether to call orig.
     /// </summary>
-    public static class PlayerDrawHelper
+    public static partial class PlayerDrawHelper
     {
-        /// <summary>
-        /// Each orig_ delegate has the target's own signature. A handler calls it to run the
-        /// original body, or the next handler in the chain. These delegates are hidden from editor
-        /// completion but are still public.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_PackShader(int localShaderIndex, global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration shaderType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetShaderForData(global::Terraria.Player player, int cHead, ref global::Terraria.DataStructures.DrawData cdd);
-        /// <summary>
-        /// A handler must assign both out values on every path, either by forwarding them to orig
-        /// or by setting them directly. The compiler rejects a handler that leaves either one
-        /// unset.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UnpackShader(int packedShaderIndex, out int localShaderIndex, out global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration shaderType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.DataStructures.PlayerDrawHelper self);
-
-        /// <summary>
-        /// Each hook_ delegate takes orig first, then the target's parameters. Whatever the handler
-        /// returns becomes the caller's result, and if the handler never calls orig, the original
-        /// body never runs.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_PackShader(orig_PackShader orig, int localShaderIndex, global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration shaderType);
-        /// <summary>
-        /// cdd is passed by ref, so changes made to it before or after calling orig reach the
-        /// caller's DrawData.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetShaderForData(orig_SetShaderForData orig, global::Terraria.Player player, int cHead, ref global::Terraria.DataStructures.DrawData cdd);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UnpackShader(orig_UnpackShader orig, int packedShaderIndex, out int localShaderIndex, out global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration shaderType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.PlayerDrawHelper self);
 
         public static event hook_PackShader PackShader
         {

@@ -12,38 +12,38 @@ namespace On.Terraria.DataStructures
         /// <summary>
         /// The mount adjustments take only self, so any effect they have must be made through self.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AdjustmentsForBatMount(ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AdjustmentsForPixieMount(ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AdjustmentsForRatMount(ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AdjustmentsForVelociraptorMount(ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AdjustmentsForWolfMount(ref global::Terraria.DataStructures.PlayerDrawSet self);
         /// <summary>
         /// The parameter order must match the target exactly. dust comes before gore, and both are
         /// List&lt;int&gt;, so passing them to orig swapped still compiles but hands each list to
         /// the wrong parameter.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BoringSetup(ref global::Terraria.DataStructures.PlayerDrawSet self, global::Terraria.Player player, global::System.Collections.Generic.List<global::Terraria.DataStructures.DrawData> drawData, global::System.Collections.Generic.List<int> dust, global::System.Collections.Generic.List<int> gore, global::Microsoft.Xna.Framework.Vector2 drawPosition, float shadowOpacity, float rotation, global::Microsoft.Xna.Framework.Vector2 rotationOrigin, global::Terraria.Projectile overrideHeldProjectile);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CreateCompositeData(ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CreateCompositeData_DetermineShoulderOffsets(ref global::Terraria.DataStructures.PlayerDrawSet self, int armor, int targetFrameNumber);
         /// <summary>
         /// The Rectangle that a handler returns replaces the original result. pt is passed by
         /// value.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle orig_CreateCompositeFrameRect(ref global::Terraria.DataStructures.PlayerDrawSet self, global::Microsoft.Xna.Framework.Point pt);
         /// <summary>
         /// rotation and frameIndex are by ref, so a handler can read the incoming values and
         /// overwrite what the caller receives. data and targetX are passed by value.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateCompositeArm(ref global::Terraria.DataStructures.PlayerDrawSet self, global::Terraria.Player.CompositeArmData data, ref float rotation, ref global::Microsoft.Xna.Framework.Point frameIndex, int targetX);
 
         /// <summary>
@@ -51,29 +51,29 @@ namespace On.Terraria.DataStructures
         /// before the call are seen by the original body, and changes the body makes are seen by
         /// the handler afterwards.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustmentsForBatMount(orig_AdjustmentsForBatMount orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustmentsForPixieMount(orig_AdjustmentsForPixieMount orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustmentsForRatMount(orig_AdjustmentsForRatMount orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustmentsForVelociraptorMount(orig_AdjustmentsForVelociraptorMount orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AdjustmentsForWolfMount(orig_AdjustmentsForWolfMount orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
         /// <summary>
         /// The three lists are shared references, so items that orig or the handler adds land in
         /// the caller's lists.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_BoringSetup(orig_BoringSetup orig, ref global::Terraria.DataStructures.PlayerDrawSet self, global::Terraria.Player player, global::System.Collections.Generic.List<global::Terraria.DataStructures.DrawData> drawData, global::System.Collections.Generic.List<int> dust, global::System.Collections.Generic.List<int> gore, global::Microsoft.Xna.Framework.Vector2 drawPosition, float shadowOpacity, float rotation, global::Microsoft.Xna.Framework.Vector2 rotationOrigin, global::Terraria.Projectile overrideHeldProjectile);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CreateCompositeData(orig_CreateCompositeData orig, ref global::Terraria.DataStructures.PlayerDrawSet self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CreateCompositeData_DetermineShoulderOffsets(orig_CreateCompositeData_DetermineShoulderOffsets orig, ref global::Terraria.DataStructures.PlayerDrawSet self, int armor, int targetFrameNumber);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle hook_CreateCompositeFrameRect(orig_CreateCompositeFrameRect orig, ref global::Terraria.DataStructures.PlayerDrawSet self, global::Microsoft.Xna.Framework.Point pt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateCompositeArm(orig_UpdateCompositeArm orig, ref global::Terraria.DataStructures.PlayerDrawSet self, global::Terraria.Player.CompositeArmData data, ref float rotation, ref global::Microsoft.Xna.Framework.Point frameIndex, int targetX);
 
         /// <summary>

@@ -12,7 +12,7 @@ using global::MonoMod.RuntimeDetour.HookGen;
 /// "Terraria.DataStructures.RichRoomCheckFeedback" would resolve to this class instead of the game
 /// type. The Reason argument in Add would then fail to bind.
 /// </summary>
-public static class RichRoomCheckFeedback
+public static partial class RichRoomCheckFeedback
 {
     /// <summary>
     /// Each hook_ delegate gets the matching orig_ delegate as its first argument. Calling orig
@@ -39,12 +39,6 @@ public static class RichRoomCheckFeedback
     public delegate void hook_EndScoring(orig_EndScoring orig, global::Terraria.DataStructures.RichRoomCheckFeedback self);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_EndSpread(orig_EndSpread orig, global::Terraria.DataStructures.RichRoomCheckFeedback self);
-    /// <summary>
-    /// The returned float is what the caller receives as the distance, so a hook that skips orig
-    /// must still supply a value.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float hook_GetHighestDistanceFromOrigin(orig_GetHighestDistanceFromOrigin orig, global::Terraria.DataStructures.RichRoomCheckFeedback self, ref Vector2 origin);
     /// <summary>
     /// Unlike the other hooks, this one must return the particle itself, either the one orig
     /// produces or a replacement. Whatever the hook returns is what the caller receives.
@@ -96,8 +90,6 @@ public static class RichRoomCheckFeedback
     public delegate void orig_EndScoring(global::Terraria.DataStructures.RichRoomCheckFeedback self);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_EndSpread(global::Terraria.DataStructures.RichRoomCheckFeedback self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float orig_GetHighestDistanceFromOrigin(global::Terraria.DataStructures.RichRoomCheckFeedback self, ref Vector2 origin);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Terraria.Graphics.Renderers.RoomCheckParticle orig_GetNewParticle();
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace On.Terraria.DataStructures {
     /// hook on it through HookEndpointManager. A hook gets the original as its first argument.
     /// Calling it runs the original, and not calling it replaces the original.
     /// </summary>
-    public static class SettingsForCharacterPreview {
+    public static partial class SettingsForCharacterPreview {
         /// <summary>
         /// NonPublic is included so members are found whatever their access. Instance and Static
         /// must match the target method, or the lookup finds nothing.
@@ -131,7 +131,7 @@ namespace On.Terraria.DataStructures {
             }
         }
 
-        public static class CustomAnimationCode {
+        public static partial class CustomAnimationCode {
             public static event hook_ctor ctor {
                 add {
                     // CustomAnimationCode is a delegate type. Its constructor takes the target
@@ -174,37 +174,9 @@ namespace On.Terraria.DataStructures {
                     HookEndpointManager.Remove<hook_EndInvoke>(Find(typeof(Target.CustomAnimationCode), "EndInvoke", InstanceFlags, typeof(IAsyncResult)), value);
                 }
             }
-
-            /// <summary>
-            /// EditorBrowsable(Never) only hides these delegate types from IntelliSense. They stay
-            /// public and usable as hook signatures.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, Target.CustomAnimationCode self, Projectile proj, bool walking, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, Target.CustomAnimationCode self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, Target.CustomAnimationCode self, Projectile proj, bool walking);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, Target.CustomAnimationCode self, object @object, nint method);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(Target.CustomAnimationCode self, Projectile proj, bool walking, AsyncCallback callback, object @object);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(Target.CustomAnimationCode self, IAsyncResult result);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(Target.CustomAnimationCode self, Projectile proj, bool walking);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(Target.CustomAnimationCode self, object @object, nint method);
         }
 
-        public static class SelectionBasedSettings {
+        public static partial class SelectionBasedSettings {
             public static event hook_ApplyTo ApplyTo {
                 add {
                     HookEndpointManager.Add<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(Projectile)), value);
@@ -213,16 +185,6 @@ namespace On.Terraria.DataStructures {
                     HookEndpointManager.Remove<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(Projectile)), value);
                 }
             }
-
-            /// <summary>
-            /// self is passed by ref, so writes to it reach the caller's value. A copy taken from
-            /// it would not carry changes back.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ApplyTo(orig_ApplyTo orig, ref Target.SelectionBasedSettings self, Projectile proj);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ApplyTo(ref Target.SelectionBasedSettings self, Projectile proj);
         }
 
         /// <summary>
@@ -231,10 +193,7 @@ namespace On.Terraria.DataStructures {
         /// with the hooked method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyTo(orig_ApplyTo orig, Target self, Projectile proj, bool walking);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Modify(orig_Modify orig, ref Target.SelectionBasedSettings target, int? startFrame, int? frameCount, int? delayPerFrame, bool? bounceLoop);
+        public delegate void hook_ApplyTo(orig_ApplyTo orig, Target self, global::Terraria.DataStructures.Projectile proj, bool walking);
 
         /// <summary>
         /// The hook's return value is what the caller receives. A hook that does not call orig must
@@ -262,10 +221,7 @@ namespace On.Terraria.DataStructures {
         public delegate void hook_ctor(orig_ctor orig, Target self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyTo(Target self, Projectile proj, bool walking);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Modify(ref Target.SelectionBasedSettings target, int? startFrame, int? frameCount, int? delayPerFrame, bool? bounceLoop);
+        public delegate void orig_ApplyTo(Target self, global::Terraria.DataStructures.Projectile proj, bool walking);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Target orig_WhenNotSelected(Target self, int? startFrame, int? frameCount, int? delayPerFrame, bool? bounceLoop);

@@ -1,13 +1,13 @@
 namespace On.Terraria.DataStructures;
 
-public static class SettingsForCharacterPreview
+public static partial class SettingsForCharacterPreview
 {
 	/// <summary>
 	/// This type has BeginInvoke, EndInvoke, Invoke and a constructor taking an object and a native
 	/// method pointer, which is the shape of a delegate type, so these hooks sit on the members of
 	/// a delegate.
 	/// </summary>
-	public static class CustomAnimationCode
+	public static partial class CustomAnimationCode
 	{
 		/// <summary>
 		/// The trailing callback and object arguments are the usual asynchronous delegate pair,
@@ -46,7 +46,7 @@ public static class SettingsForCharacterPreview
 	/// SelectionBasedSettings is taken by ref as self, which is how an instance method on a value
 	/// type is hooked: changes made through self reach the caller's copy.
 	/// </summary>
-	public static class SelectionBasedSettings
+	public static partial class SelectionBasedSettings
 	{
 		/// <summary>
 		/// Passing self by ref lets the hook and orig both change the same struct instead of a
@@ -59,9 +59,6 @@ public static class SettingsForCharacterPreview
 		public delegate void hook_ApplyTo(orig_ApplyTo orig, ref global::Terraria.DataStructures.SettingsForCharacterPreview.SelectionBasedSettings self, global::Terraria.Projectile proj);
 	}
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ApplyTo(global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Terraria.Projectile proj, bool walking);
-
 	/// <summary>
 	/// Takes the target by ref and has no self, so this matches a static method that writes into
 	/// the caller's settings.
@@ -70,67 +67,9 @@ public static class SettingsForCharacterPreview
 	public delegate void orig_Modify(ref global::Terraria.DataStructures.SettingsForCharacterPreview.SelectionBasedSettings target, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
 
 	/// <summary>
-	/// Each of the four settings is nullable, so a caller may pass null for any of them.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WhenNotSelected(global::Terraria.DataStructures.SettingsForCharacterPreview self, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WhenSelected(global::Terraria.DataStructures.SettingsForCharacterPreview self, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
-
-	/// <summary>
-	/// Returns a SettingsForCharacterPreview, so these With and When members can be chained; a hook
-	/// must return an instance for the chain to go on.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WithCode(global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Terraria.DataStructures.SettingsForCharacterPreview.CustomAnimationCode customAnimation);
-
-	/// <summary>
-	/// WithOffset exists in two overloads, told apart here by the parameter types in the names.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WithOffset_Vector2(global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Microsoft.Xna.Framework.Vector2 offset);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WithOffset_float_float(global::Terraria.DataStructures.SettingsForCharacterPreview self, float x, float y);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview orig_WithSpriteDirection(global::Terraria.DataStructures.SettingsForCharacterPreview self, int spriteDirection);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.DataStructures.SettingsForCharacterPreview self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ApplyTo(orig_ApplyTo orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Terraria.Projectile proj, bool walking);
-
-	/// <summary>
 	/// The hook gets target by ref as well, so it may change the settings before or after calling
 	/// orig.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_Modify(orig_Modify orig, ref global::Terraria.DataStructures.SettingsForCharacterPreview.SelectionBasedSettings target, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
-
-	/// <summary>
-	/// The same four nullable settings as WhenSelected, with the same chaining return.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WhenNotSelected(orig_WhenNotSelected orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WhenSelected(orig_WhenSelected orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, global::System.Nullable<int> startFrame, global::System.Nullable<int> frameCount, global::System.Nullable<int> delayPerFrame, global::System.Nullable<bool> bounceLoop);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WithCode(orig_WithCode orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Terraria.DataStructures.SettingsForCharacterPreview.CustomAnimationCode customAnimation);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WithOffset_Vector2(orig_WithOffset_Vector2 orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, global::Microsoft.Xna.Framework.Vector2 offset);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WithOffset_float_float(orig_WithOffset_float_float orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, float x, float y);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.DataStructures.SettingsForCharacterPreview hook_WithSpriteDirection(orig_WithSpriteDirection orig, global::Terraria.DataStructures.SettingsForCharacterPreview self, int spriteDirection);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.SettingsForCharacterPreview self);
 }

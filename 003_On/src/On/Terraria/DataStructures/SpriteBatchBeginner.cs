@@ -4,7 +4,7 @@ namespace On.Terraria.DataStructures;
 /// SpriteBatchBeginner is hooked by ref in every member, so it is a value type and changes made
 /// through self reach the caller's copy.
 /// </summary>
-public static class SpriteBatchBeginner
+public static partial class SpriteBatchBeginner
 {
 	/// <summary>
 	/// Begin is overloaded three ways, told apart here by the parameter types in the names: a
@@ -15,9 +15,6 @@ public static class SpriteBatchBeginner
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_Begin_SpriteBatch_SpriteSortMode(ref global::Terraria.DataStructures.SpriteBatchBeginner self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Graphics.SpriteSortMode sortMode);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Begin_TileBatch(ref global::Terraria.DataStructures.SpriteBatchBeginner self, global::Terraria.Graphics.TileBatch tileBatch);
 
 	/// <summary>
 	/// The struct's constructor gets every setting a sprite batch begin uses; a hook may swap any
@@ -31,9 +28,6 @@ public static class SpriteBatchBeginner
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_Begin_SpriteBatch_SpriteSortMode(orig_Begin_SpriteBatch_SpriteSortMode orig, ref global::Terraria.DataStructures.SpriteBatchBeginner self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Graphics.SpriteSortMode sortMode);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Begin_TileBatch(orig_Begin_TileBatch orig, ref global::Terraria.DataStructures.SpriteBatchBeginner self, global::Terraria.Graphics.TileBatch tileBatch);
 
 	/// <summary>
 	/// Since self is by ref, a hook that does not call orig leaves the struct's fields as they were

@@ -3,9 +3,9 @@
 namespace On.Terraria.DataStructures;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Each event attaches a detour to one instance method of the game's TrackedProjectileReference.
