@@ -1,10 +1,10 @@
 namespace On.Terraria.GameContent;
 
-using System.ComponentModel;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Utils;
 using OTAPI;
 
 public static partial class ContentRejectionFromSize {

@@ -223,29 +223,6 @@ namespace On.Terraria.GameContent
         }
     }
     /// <summary>
-    /// Signatures for ContentRejectionFromSize. The constructor takes needed and actual sizes in
-    /// width and height order.
-    /// </summary>
-    public static class ContentRejectionFromSize
-    {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetReason(global::Terraria.GameContent.ContentRejectionFromSize self);
-        /// <summary>
-        /// The constructor arguments go to orig in the order needed width, needed height, actual
-        /// width, actual height. Swapping a pair in a hook swaps them for the original as well.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.ContentRejectionFromSize self, int neededWidth, int neededHeight, int actualWidth, int actualHeight);
-        /// <summary>
-        /// Whatever string the hook returns becomes the reason, so the text can be replaced without
-        /// calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetReason(orig_GetReason orig, global::Terraria.GameContent.ContentRejectionFromSize self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ContentRejectionFromSize self, int neededWidth, int neededHeight, int actualWidth, int actualHeight);
-    }
-    /// <summary>
     /// Signatures for CraftingEffects. Every method except the constructor is static and takes no
     /// self.
     /// </summary>

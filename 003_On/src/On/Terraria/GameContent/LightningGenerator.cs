@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent;
 /// On.Terraria.GameContent.LightningGenerator members. The game types are reached through the
 /// GameBolt and GameLightningGenerator aliases so they don't clash with that name.
 /// </summary>
-public static class LightningGenerator
+public static partial class LightningGenerator
 {
 	private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -243,17 +243,6 @@ public static class LightningGenerator
 		}
 	}
 
-	/// <summary>
-	/// Each orig delegate mirrors the target's signature. The instance comes first for instance
-	/// methods, and there is none for static ones. Each hook delegate puts the orig callback in
-	/// front, so a detour can call through, alter the arguments or skip the original.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate float[] orig_CalcRotations_Vector2Array(Vector2[] positions);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_CalcRotations_Vector2Array_SingleArray(Vector2[] positions, float[] rotations);
-
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_CanHitTarget(GameLightningGenerator self, uint seed, Vector2 targetPosition, Vector2? direction);
 
@@ -289,12 +278,6 @@ public static class LightningGenerator
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(GameLightningGenerator self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate float[] hook_CalcRotations_Vector2Array(orig_CalcRotations_Vector2Array orig, Vector2[] positions);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_CalcRotations_Vector2Array_SingleArray(orig_CalcRotations_Vector2Array_SingleArray orig, Vector2[] positions, float[] rotations);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_CanHitTarget(orig_CanHitTarget orig, GameLightningGenerator self, uint seed, Vector2 targetPosition, Vector2? direction);

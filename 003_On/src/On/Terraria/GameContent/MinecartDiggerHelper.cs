@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent
 	/// list, so a renamed method or a changed parameter list in the game type leaves the lookup
 	/// with nothing to hook.
 	/// </summary>
-	public static class MinecartDiggerHelper
+	public static partial class MinecartDiggerHelper
 	{
 		/// <summary>
 		/// These delegate types follow the same orig/hook pattern with no arguments, because a
@@ -71,15 +71,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_TryDigging>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("TryDigging", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_TryDigging(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, Vector2 trackWorldPosition, int digDirectionX, int digDirectionY);
-		/// <summary>
-		/// Hooks receive orig first, then self, then the original arguments. A hook can change the
-		/// arguments passed to orig, call it more than once, or not call it at all. If orig is not
-		/// called, the original body does not run.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_TryDigging(orig_TryDigging orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, Vector2 trackWorldPosition, int digDirectionX, int digDirectionY);
 
 		public static event MinecartDiggerHelper.hook_CanConsumeATrackItem CanConsumeATrackItem
 		{
@@ -92,13 +83,13 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CanConsumeATrackItem>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanConsumeATrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 		/// <summary>
 		/// The bool returned by the hook replaces the original result. A hook can return false
 		/// without calling orig.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CanConsumeATrackItem(orig_CanConsumeATrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 
 		public static event MinecartDiggerHelper.hook_ConsumeATrackItem ConsumeATrackItem
@@ -112,12 +103,12 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_ConsumeATrackItem>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("ConsumeATrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ConsumeATrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 		/// <summary>
 		/// There is no return value, so a hook that skips orig leaves the original work undone.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ConsumeATrackItem(orig_ConsumeATrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 
 		public static event MinecartDiggerHelper.hook_FindMinecartTrackItem FindMinecartTrackItem
@@ -131,13 +122,13 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_FindMinecartTrackItem>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("FindMinecartTrackItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Item orig_FindMinecartTrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 		/// <summary>
 		/// Whatever Item the hook returns is what the caller receives. Passing orig's result
 		/// through unchanged keeps the original behaviour.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Item hook_FindMinecartTrackItem(orig_FindMinecartTrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 
 		public static event MinecartDiggerHelper.hook_PoundTrack PoundTrack
@@ -153,13 +144,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PoundTrack>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PoundTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_PoundTrack(global::Terraria.GameContent.MinecartDiggerHelper self, Point spot);
-		/// <summary>
-		/// spot is a tile Point and is passed to orig unchanged unless the hook replaces it.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PoundTrack(orig_PoundTrack orig, global::Terraria.GameContent.MinecartDiggerHelper self, Point spot);
 
 		public static event MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack AlreadyLeadsIntoWantedTrack
 		{
@@ -175,14 +159,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_AlreadyLeadsIntoWantedTrack>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("AlreadyLeadsIntoWantedTrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 			}
 		}
-		/// <summary>
-		/// The first Point is the front wheel's tile and the second is the tile to reach. Hooks
-		/// must keep that order when they call orig.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_AlreadyLeadsIntoWantedTrack(global::Terraria.GameContent.MinecartDiggerHelper self, Point tileCoordsOfFrontWheel, Point tileCoordsWeWantToReach);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_AlreadyLeadsIntoWantedTrack(orig_AlreadyLeadsIntoWantedTrack orig, global::Terraria.GameContent.MinecartDiggerHelper self, Point tileCoordsOfFrontWheel, Point tileCoordsWeWantToReach);
 
 		public static event MinecartDiggerHelper.hook_GetExpectedDirections GetExpectedDirections
 		{
@@ -199,19 +175,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_GetExpectedDirections>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("GetExpectedDirections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType(), typeof(int?).MakeByRefType() }, null), value);
 			}
 		}
-		/// <summary>
-		/// There is no self parameter because the target is static. The argument order is start,
-		/// end, then start left and right, then end left and right.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_GetExpectedDirections(Point startCoords, Point endCoords, out int? expectedStartLeft, out int? expectedStartRight, out int? expectedEndLeft, out int? expectedEndRight);
-		/// <summary>
-		/// A hook must assign all four out values before returning, as C# requires for out
-		/// parameters. Calling orig assigns them. A hook that skips orig has to set each one
-		/// itself, to null or to a direction.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_GetExpectedDirections(orig_GetExpectedDirections orig, Point startCoords, Point endCoords, out int? expectedStartLeft, out int? expectedStartRight, out int? expectedEndLeft, out int? expectedEndRight);
 
 		public static event MinecartDiggerHelper.hook_DoTheTracksConnectProperly DoTheTracksConnectProperly
 		{
@@ -224,14 +187,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_DoTheTracksConnectProperly>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("DoTheTracksConnectProperly", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 			}
 		}
-		/// <summary>
-		/// The bool the hook returns replaces the original answer about whether the two track tiles
-		/// connect.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_DoTheTracksConnectProperly(global::Terraria.GameContent.MinecartDiggerHelper self, Point tileCoordsOfFrontWheel, Point tileCoordsWeWantToReach);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_DoTheTracksConnectProperly(orig_DoTheTracksConnectProperly orig, global::Terraria.GameContent.MinecartDiggerHelper self, Point tileCoordsOfFrontWheel, Point tileCoordsWeWantToReach);
 
 		public static event MinecartDiggerHelper.hook_CorrectTrackConnections CorrectTrackConnections
 		{
@@ -244,14 +199,6 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CorrectTrackConnections>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CorrectTrackConnections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
 			}
 		}
-		/// <summary>
-		/// The order here is start coordinates first, end coordinates second, the same order
-		/// GetExpectedDirections uses.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_CorrectTrackConnections(global::Terraria.GameContent.MinecartDiggerHelper self, Point startCoords, Point endCoords);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_CorrectTrackConnections(orig_CorrectTrackConnections orig, global::Terraria.GameContent.MinecartDiggerHelper self, Point startCoords, Point endCoords);
 
 		public static event MinecartDiggerHelper.hook_HasPickPower HasPickPower
 		{
@@ -266,12 +213,12 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_HasPickPower>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("HasPickPower", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_HasPickPower(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, int x, int y);
 		/// <summary>
 		/// The bool the hook returns replaces the original pick-power check for the tile at x, y.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_HasPickPower(orig_HasPickPower orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, int x, int y);
 
 		public static event MinecartDiggerHelper.hook_CanGetPastTile CanGetPastTile
@@ -287,12 +234,12 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_CanGetPastTile>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("CanGetPastTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanGetPastTile(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 		/// <summary>
 		/// The bool the hook returns replaces the original result for the tile at x, y.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CanGetPastTile(orig_CanGetPastTile orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 
 		public static event MinecartDiggerHelper.hook_PlaceATrack PlaceATrack
@@ -308,13 +255,13 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_PlaceATrack>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("PlaceATrack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_PlaceATrack(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 		/// <summary>
 		/// There is no return value. Skipping orig means the original placement body does not run
 		/// for x, y.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_PlaceATrack(orig_PlaceATrack orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 
 		public static event MinecartDiggerHelper.hook_MineTheTileIfNecessary MineTheTileIfNecessary
@@ -328,12 +275,12 @@ namespace On.Terraria.GameContent
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.GameContent.MinecartDiggerHelper.hook_MineTheTileIfNecessary>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.MinecartDiggerHelper).GetMethod("MineTheTileIfNecessary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_MineTheTileIfNecessary(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 		/// <summary>
 		/// There is no return value. Skipping orig means the original body does not run for x, y.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_MineTheTileIfNecessary(orig_MineTheTileIfNecessary orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 	}
 }

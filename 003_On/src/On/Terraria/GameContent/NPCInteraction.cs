@@ -1,13 +1,13 @@
 namespace On.Terraria.GameContent;
 
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// Detour hooks for the methods and constructor of the NPC interaction type.
 /// </summary>
-public static class NPCInteraction
+public static partial class NPCInteraction
 {
     /// <summary>
     /// The orig delegate has the original signature with the instance passed explicitly as self.
@@ -15,13 +15,6 @@ public static class NPCInteraction
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_TryAddCoins(global::Terraria.GameContent.NPCInteraction self, ref global::Microsoft.Xna.Framework.Color chatColor, out int coinValue);
-
-    /// <summary>
-    /// A handler receives orig and decides whether to call it; not calling it skips the original
-    /// TryAddCoins. Since coinValue is out, the handler must assign it on every path.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_TryAddCoins(orig_TryAddCoins orig, global::Terraria.GameContent.NPCInteraction self, ref global::Microsoft.Xna.Framework.Color chatColor, out int coinValue);
 
     public static event hook_TryAddCoins TryAddCoins
     {
@@ -33,9 +26,6 @@ public static class NPCInteraction
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.NPCInteraction self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NPCInteraction self);
 
     public static event hook_ctor ctor
     {

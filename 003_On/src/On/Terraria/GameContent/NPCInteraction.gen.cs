@@ -3,20 +3,11 @@ namespace On.Terraria.GameContent
 	/// <summary>
 	/// Hook delegate pairs for the game's NPCInteraction routines, in the same orig/hook pattern.
 	/// </summary>
-	public static class NPCInteraction
+	public static partial class NPCInteraction
 	{
-		/// <summary>
-		/// Color is by ref and coinValue is out, so a replacement must assign coinValue on every
-		/// path. It may also alter the chat color seen by the caller.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_TryAddCoins(global::Terraria.GameContent.NPCInteraction self, ref global::Microsoft.Xna.Framework.Color chatColor, out int coinValue);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_TryAddCoins(global::On.Terraria.GameContent.NPCInteraction.orig_TryAddCoins orig, global::Terraria.GameContent.NPCInteraction self, ref global::Microsoft.Xna.Framework.Color chatColor, out int coinValue);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.NPCInteraction self);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.Terraria.GameContent.NPCInteraction.orig_ctor orig, global::Terraria.GameContent.NPCInteraction self);

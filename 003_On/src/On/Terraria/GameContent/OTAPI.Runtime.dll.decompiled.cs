@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent
 	/// at runtime and removing it detaches it, and several handlers may be attached to the same
 	/// member.
 	/// </summary>
-	public static class ShopHelper
+	public static partial class ShopHelper
 	{
 		/// <summary>
 		/// Each orig_ delegate mirrors the target's signature, with the instance as the first
@@ -38,146 +38,16 @@ namespace On.Terraria.GameContent
 		public delegate global::Terraria.ShoppingSettings hook_GetShoppingSettings(orig_GetShoppingSettings orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float orig_GetSkeletonMerchantPrices(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_GetSkeletonMerchantPrices(orig_GetSkeletonMerchantPrices orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float orig_GetTravelingMerchantPrices(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_GetTravelingMerchantPrices(orig_GetTravelingMerchantPrices orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ProcessMood(global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ProcessMood(orig_ProcessMood orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float orig_LimitAndRoundMultiplier(global::Terraria.GameContent.ShopHelper self, float priceAdjustment);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate float hook_LimitAndRoundMultiplier(orig_LimitAndRoundMultiplier orig, global::Terraria.GameContent.ShopHelper self, float priceAdjustment);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string orig_BiomeNameByKey(string biomeNameKey);
-
-		/// <summary>
-		/// There is no self argument because the target is static, so a hook gets only orig and the
-		/// key.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate string hook_BiomeNameByKey(orig_BiomeNameByKey orig, string biomeNameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AddHappinessReportText(global::Terraria.GameContent.ShopHelper self, string textKeyInCategory, object substitutes);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AddHappinessReportText(orig_AddHappinessReportText orig, global::Terraria.GameContent.ShopHelper self, string textKeyInCategory, object substitutes);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LikeBiome(global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LikeBiome(orig_LikeBiome orig, global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LoveBiome(global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LoveBiome(orig_LoveBiome orig, global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DislikeBiome(global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DislikeBiome(orig_DislikeBiome orig, global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_HateBiome(global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_HateBiome(orig_HateBiome orig, global::Terraria.GameContent.ShopHelper self, string nameKey);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LikeNPC(global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LikeNPC(orig_LikeNPC orig, global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		/// <summary>
-		/// LoveNPCByTypeName and LoveNPC are separate targets with the same int parameter. A hook
-		/// on one does not change calls to the other.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LoveNPCByTypeName(global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LoveNPCByTypeName(orig_LoveNPCByTypeName orig, global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_LikePrincess(global::Terraria.GameContent.ShopHelper self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_LikePrincess(orig_LikePrincess orig, global::Terraria.GameContent.ShopHelper self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_LoveNPC(global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_LoveNPC(orig_LoveNPC orig, global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DislikeNPC(global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DislikeNPC(orig_DislikeNPC orig, global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_HateNPC(global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_HateNPC(orig_HateNPC orig, global::Terraria.GameContent.ShopHelper self, int npcType);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate List<global::Terraria.NPC> orig_GetNearbyResidentNPCs(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc, out int npcsWithinHouse, out int npcsWithinVillage);
-
-		/// <summary>
-		/// A hook must assign both out counts before it returns, as C# requires of out parameters.
-		/// Calling orig with the hook's own out arguments fills them from the original logic.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate List<global::Terraria.NPC> hook_GetNearbyResidentNPCs(orig_GetNearbyResidentNPCs orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc, out int npcsWithinHouse, out int npcsWithinVillage);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_RuinMoodIfHomeless(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		/// <summary>
-		/// Returning a value without calling orig replaces this check outright. Calling orig and
-		/// then altering its result keeps the original test as the base.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_RuinMoodIfHomeless(orig_RuinMoodIfHomeless orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsFarFromHome(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsFarFromHome(orig_IsFarFromHome orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsPlayerInEvilBiomes(global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsPlayerInEvilBiomes(orig_IsPlayerInEvilBiomes orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsNotReallyTownNPC(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsNotReallyTownNPC(orig_IsNotReallyTownNPC orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
 
 		public static event hook_ctor ctor
 		{

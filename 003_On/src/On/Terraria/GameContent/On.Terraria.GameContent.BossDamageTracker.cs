@@ -13,9 +13,9 @@ namespace On.Terraria.GameContent
         /// EditorBrowsable(Never) hides these delegate types from code completion. Handlers are
         /// usually lambdas that never name them.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.BossDamageTracker self, int type, global::Terraria.GameContent.NPCDamageTracker.CustomDefinition definition);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.BossDamageTracker self, int type, global::Terraria.GameContent.NPCDamageTracker.CustomDefinition definition);
         /// <summary>
         /// Remove only matches the delegate instance that was added. Keep a reference to the
@@ -44,9 +44,9 @@ namespace On.Terraria.GameContent
         /// The caller receives the bool returned by the outermost handler, whether or not orig was
         /// called.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IncludeDamageFor(global::Terraria.GameContent.BossDamageTracker self, global::Terraria.NPC npc);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IncludeDamageFor(orig_IncludeDamageFor orig, global::Terraria.GameContent.BossDamageTracker self, global::Terraria.NPC npc);
         public static event hook_IncludeDamageFor IncludeDamageFor
         {
@@ -62,9 +62,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckActive(global::Terraria.GameContent.BossDamageTracker self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CheckActive(orig_CheckActive orig, global::Terraria.GameContent.BossDamageTracker self);
         public static event hook_CheckActive CheckActive
         {
@@ -79,9 +79,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsActive(global::Terraria.GameContent.BossDamageTracker self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsActive(orig_IsActive orig, global::Terraria.GameContent.BossDamageTracker self);
         public static event hook_IsActive IsActive
         {
@@ -95,9 +95,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnBossKilled(global::Terraria.GameContent.BossDamageTracker self, global::Terraria.NPC npc);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnBossKilled(orig_OnBossKilled orig, global::Terraria.GameContent.BossDamageTracker self, global::Terraria.NPC npc);
         public static event hook_OnBossKilled OnBossKilled
         {

@@ -7,9 +7,9 @@ namespace On.Terraria.GameContent
     /// </summary>
     public static class InvasionDamageTracker
     {
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.InvasionDamageTracker self, int invasionGroup, global::Terraria.Localization.LocalizedText name);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.InvasionDamageTracker self, int invasionGroup, global::Terraria.Localization.LocalizedText name);
         /// <summary>
         /// Removal needs the same handler instance that was added. A new lambda with the same body
@@ -30,9 +30,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IncludeDamageFor(global::Terraria.GameContent.InvasionDamageTracker self, global::Terraria.NPC npc);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IncludeDamageFor(orig_IncludeDamageFor orig, global::Terraria.GameContent.InvasionDamageTracker self, global::Terraria.NPC npc);
         public static event hook_IncludeDamageFor IncludeDamageFor
         {
@@ -47,9 +47,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CheckActive(global::Terraria.GameContent.InvasionDamageTracker self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CheckActive(orig_CheckActive orig, global::Terraria.GameContent.InvasionDamageTracker self);
         public static event hook_CheckActive CheckActive
         {
@@ -64,9 +64,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsActive(global::Terraria.GameContent.InvasionDamageTracker self);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsActive(orig_IsActive orig, global::Terraria.GameContent.InvasionDamageTracker self);
         public static event hook_IsActive IsActive
         {
@@ -80,9 +80,9 @@ namespace On.Terraria.GameContent
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
     }
 }

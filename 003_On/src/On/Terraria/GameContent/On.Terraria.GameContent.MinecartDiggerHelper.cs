@@ -5,7 +5,7 @@
 namespace On.Terraria.GameContent
 {
     /// <summary> Contains all events associated with <see cref="global::Terraria.GameContent.MinecartDiggerHelper"/> </summary>
-    public static class MinecartDiggerHelper
+    public static partial class MinecartDiggerHelper
     {
         /// <summary>
         /// Both arguments are tile coordinates given as Point, not world positions, so a hook that
@@ -17,27 +17,6 @@ namespace On.Terraria.GameContent
         /// already connected.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_AlreadyLeadsIntoWantedTrack(orig_AlreadyLeadsIntoWantedTrack orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Microsoft.Xna.Framework.Point tileCoordsOfFrontWheel, global::Microsoft.Xna.Framework.Point tileCoordsWeWantToReach);
-
-        /// <summary>
-        /// CanConsumeATrackItem and ConsumeATrackItem are hooked separately, so a hook that changes
-        /// one should keep the other consistent.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_CanConsumeATrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_CanConsumeATrackItem(orig_CanConsumeATrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
-
-        /// <summary>
-        /// x and y are tile indices, and a hook that reads tiles must handle indices outside the
-        /// world itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_CanGetPastTile(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_CanGetPastTile(orig_CanGetPastTile orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
-
-        /// <summary>
-        /// This returns nothing, so the caller cannot detect whether a hook actually removed an
-        /// item.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ConsumeATrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ConsumeATrackItem(orig_ConsumeATrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
 
         /// <summary>
         /// startCoords and endCoords are tile Points, in the same space as GetExpectedDirections.
@@ -53,39 +32,11 @@ namespace On.Terraria.GameContent
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_DoTheTracksConnectProperly(orig_DoTheTracksConnectProperly orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Microsoft.Xna.Framework.Point tileCoordsOfFrontWheel, global::Microsoft.Xna.Framework.Point tileCoordsWeWantToReach);
 
         /// <summary>
-        /// A hook that returns null here passes null on to the caller, since the signature allows
-        /// it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Terraria.Item orig_FindMinecartTrackItem(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Terraria.Item hook_FindMinecartTrackItem(orig_FindMinecartTrackItem orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player);
-
-        /// <summary>
         /// The routine is static, and all four outputs are nullable out ints, so a hook that skips
         /// orig must assign each one, using null where no direction applies.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_GetExpectedDirections(global::Microsoft.Xna.Framework.Point startCoords, global::Microsoft.Xna.Framework.Point endCoords, out global::System.Nullable<int> expectedStartLeft, out global::System.Nullable<int> expectedStartRight, out global::System.Nullable<int> expectedEndLeft, out global::System.Nullable<int> expectedEndRight);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_GetExpectedDirections(orig_GetExpectedDirections orig, global::Microsoft.Xna.Framework.Point startCoords, global::Microsoft.Xna.Framework.Point endCoords, out global::System.Nullable<int> expectedStartLeft, out global::System.Nullable<int> expectedStartRight, out global::System.Nullable<int> expectedEndLeft, out global::System.Nullable<int> expectedEndRight);
-
-        /// <summary>
-        /// HasPickPower takes a player as well as the tile coordinates, so a hook can decide per
-        /// player.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_HasPickPower(global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_HasPickPower(orig_HasPickPower orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, int x, int y);
-
-        /// <summary>
-        /// The name says the tile is mined only when needed, and a hook that skips orig leaves the
-        /// tile in place.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_MineTheTileIfNecessary(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_MineTheTileIfNecessary(orig_MineTheTileIfNecessary orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
-
-        /// <summary>
-        /// PlaceATrack places at the given tile coordinates, which comes after ConsumeATrackItem in
-        /// the name-implied flow.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_PlaceATrack(global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_PlaceATrack(orig_PlaceATrack orig, global::Terraria.GameContent.MinecartDiggerHelper self, int x, int y);
 
         /// <summary>
         /// spot is a tile Point, unlike the separate ints used by PlaceATrack.
@@ -102,17 +53,5 @@ namespace On.Terraria.GameContent
         /// This is the entry point by name, so hooking it can intercept the whole dig step at once.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_TryDigging(orig_TryDigging orig, global::Terraria.GameContent.MinecartDiggerHelper self, global::Terraria.Player player, global::Microsoft.Xna.Framework.Vector2 trackWorldPosition, int digDirectionX, int digDirectionY);
-
-        /// <summary>
-        /// The static constructor hook runs once per type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_cctor(orig_cctor orig);
-
-        /// <summary>
-        /// The fields of self are not yet set before orig runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Terraria.GameContent.MinecartDiggerHelper self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.MinecartDiggerHelper self);
     }
 }

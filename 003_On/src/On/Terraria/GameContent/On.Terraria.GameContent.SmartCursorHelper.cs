@@ -7,13 +7,13 @@ namespace On.Terraria.GameContent
     /// result. Each hook signature must match its orig signature plus the leading orig parameter,
     /// or the detour cannot bind.
     /// </summary>
-    public static class SmartCursorHelper
+    public static partial class SmartCursorHelper
     {
         /// <summary>
         /// Hooks for the constructor of the nested usage-info type that is passed into every
         /// smart-cursor step below.
         /// </summary>
-        public static class SmartCursorUsageInfo
+        public static partial class SmartCursorUsageInfo
         {
             /// <summary>
             /// The instance to build arrives as self. A hook that never calls orig leaves whatever

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent
     /// Constructor hooks for the game's special world-seed feature type. Only its constructor can
     /// be intercepted here.
     /// </summary>
-    public static class SpecialSeedFeatures
+    public static partial class SpecialSeedFeatures
     {
         /// <summary>
         /// If the hook never calls orig, the constructor body does not run for self.

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent
     /// Hooks for the spelunker projectile helper. Every method here is an instance method, so self
     /// comes after orig in each hook.
     /// </summary>
-    public static class SpelunkerProjectileHelper
+    public static partial class SpelunkerProjectileHelper
     {
         /// <summary>
         /// Adding a spot and checking a spot are separate hooks. Skipping orig in one does not

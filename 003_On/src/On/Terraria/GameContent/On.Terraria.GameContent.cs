@@ -91,7 +91,7 @@ namespace On.Terraria.GameContent {
     /// Instance routines take self right after orig. Static routines, such as
     /// DoesPositionHaveEnoughNPCs, IsPlayerNearAPylon and SpawnInWorldDust, have no self parameter.
     /// </summary>
-    public static class TeleportPylonsSystem {
+    public static partial class TeleportPylonsSystem {
         #region Enums
 
         #endregion

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent {
   /// argument, so a hook can run code before or after it, change its arguments or result, or skip
   /// it entirely.
   /// </summary>
-  public static class ShopHelper
+  public static partial class ShopHelper
   {
     /// <summary>
     /// EditorBrowsable(Never) only hides these types from editor completion lists. They remain
@@ -53,14 +53,6 @@ namespace On.Terraria.GameContent {
     public delegate global::System.Collections.Generic.List<global::Terraria.NPC> hook_GetNearbyResidentNPCs(
         orig_GetNearbyResidentNPCs orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc, out global::System.Int32 npcsWithinHouse, out global::System.Int32 npcsWithinVillage);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ShoppingSettings orig_GetShoppingSettings(global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
-    /// <summary>
-    /// A hook may call orig and modify the returned settings, or build its own ShoppingSettings
-    /// without calling orig at all. Whatever it returns is what the caller receives.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ShoppingSettings hook_GetShoppingSettings(orig_GetShoppingSettings orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Single orig_GetSkeletonMerchantPrices(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Single hook_GetSkeletonMerchantPrices(orig_GetSkeletonMerchantPrices orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
@@ -97,10 +89,6 @@ namespace On.Terraria.GameContent {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_LikeNPC(orig_LikeNPC orig, global::Terraria.GameContent.ShopHelper self, global::System.Int32 npcType);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_LikePrincess(global::Terraria.GameContent.ShopHelper self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_LikePrincess(orig_LikePrincess orig, global::Terraria.GameContent.ShopHelper self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Single orig_LimitAndRoundMultiplier(global::Terraria.GameContent.ShopHelper self, global::System.Single priceAdjustment);
     /// <summary>
     /// The value returned here replaces what the original would have produced for priceAdjustment.
@@ -127,15 +115,6 @@ namespace On.Terraria.GameContent {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_LoveNPCByTypeName(orig_LoveNPCByTypeName orig, global::Terraria.GameContent.ShopHelper self, global::System.Int32 npcType);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ProcessMood(global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
-    /// <summary>
-    /// If the hook skips orig, the original mood processing for this player and npc does not run.
-    /// Any report text or price effects that routine would produce are then absent unless the hook
-    /// supplies them.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ProcessMood(orig_ProcessMood orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.Player player, global::Terraria.NPC npc);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Boolean orig_RuinMoodIfHomeless(global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
     /// <summary>
     /// The boolean returned by the hook is what the caller receives in place of the original
@@ -143,15 +122,5 @@ namespace On.Terraria.GameContent {
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Boolean hook_RuinMoodIfHomeless(orig_RuinMoodIfHomeless orig, global::Terraria.GameContent.ShopHelper self, global::Terraria.NPC npc);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.ShopHelper self);
-    /// <summary>
-    /// A constructor hook that never calls orig leaves the original constructor body unrun for
-    /// self. Self still exists, but whatever that body would have set up stays at its default
-    /// values. Code placed before orig sees those defaults, and code placed after orig sees the
-    /// constructed state.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ShopHelper self);
   }
 }

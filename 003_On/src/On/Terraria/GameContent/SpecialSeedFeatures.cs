@@ -10,15 +10,8 @@ namespace On.Terraria.GameContent
 	/// On-level hook for the SpecialSeedFeatures constructor. A handler receives orig and self, and
 	/// the original constructor runs only if the handler calls orig.
 	/// </summary>
-	public static class SpecialSeedFeatures
+	public static partial class SpecialSeedFeatures
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.SpecialSeedFeatures self);
-		/// <summary>
-		/// The IL-side ctor event also uses this delegate type as its key.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.SpecialSeedFeatures self);
 
 		private static MethodBase Constructor()
 		{

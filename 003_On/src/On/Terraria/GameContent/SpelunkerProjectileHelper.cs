@@ -6,30 +6,10 @@ namespace On.Terraria.GameContent
     /// Subscribing to these events attaches detours to the game's SpelunkerProjectileHelper
     /// methods.
     /// </summary>
-    public static class SpelunkerProjectileHelper
+    public static partial class SpelunkerProjectileHelper
     {
-        #pragma warning disable
-        /// <summary>
-        /// A handler receives orig and the instance. Calling orig(self, spot) runs the original
-        /// body or the next hook in line; not calling it replaces that body entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddSpotToCheck(orig_AddSpotToCheck orig, global::Terraria.GameContent.SpelunkerProjectileHelper self, global::Microsoft.Xna.Framework.Vector2 spot);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckSpot(orig_CheckSpot orig, global::Terraria.GameContent.SpelunkerProjectileHelper self, global::Microsoft.Xna.Framework.Vector2 Center);
-        /// <summary>
-        /// The orig delegates mirror the target's signature with the instance first. Only the
-        /// parameter types take part in the lookup, not their names, so "spot" and "Center" need
-        /// not match the game's.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddSpotToCheck(global::Terraria.GameContent.SpelunkerProjectileHelper self, global::Microsoft.Xna.Framework.Vector2 spot);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckSpot(global::Terraria.GameContent.SpelunkerProjectileHelper self, global::Microsoft.Xna.Framework.Vector2 Center);
-        #pragma warning restore
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnPreUpdateAllProjectiles(orig_OnPreUpdateAllProjectiles orig, global::Terraria.GameContent.SpelunkerProjectileHelper self);
+#pragma warning disable
+#pragma warning restore
 
         public static event hook_OnPreUpdateAllProjectiles OnPreUpdateAllProjectiles
         {
@@ -47,8 +27,6 @@ namespace On.Terraria.GameContent
                 HookEndpointManager.Remove<hook_OnPreUpdateAllProjectiles>(typeof(global::Terraria.GameContent.SpelunkerProjectileHelper).GetMethod("OnPreUpdateAllProjectiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnPreUpdateAllProjectiles(global::Terraria.GameContent.SpelunkerProjectileHelper self);
 
         public static event hook_AddSpotToCheck AddSpotToCheck
         {
@@ -72,10 +50,6 @@ namespace On.Terraria.GameContent
                 HookEndpointManager.Remove<hook_CheckSpot>(typeof(global::Terraria.GameContent.SpelunkerProjectileHelper).GetMethod("CheckSpot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.SpelunkerProjectileHelper self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.SpelunkerProjectileHelper self);
 
         public static event hook_ctor ctor
         {

@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent;
 /// parameter-type suffixes, so AddOccupantsToList_Point_List1 and AddOccupantsToList_int_int_List1
 /// target different methods.
 /// </summary>
-public static class TownRoomManager
+public static partial class TownRoomManager
 {
     /// <summary>
     /// The List1 suffix marks the generic List&lt;int&gt; parameter. The list is passed by

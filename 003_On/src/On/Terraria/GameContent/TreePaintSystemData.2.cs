@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent;
 /// Hook delegate signatures for the static TreePaintSystemData lookups. None of them take a self
 /// parameter.
 /// </summary>
-public static class TreePaintSystemData
+public static partial class TreePaintSystemData
 {
     /// <summary>
     /// Takes no arguments, so a hook cannot tell callers apart by input here.

@@ -11,61 +11,8 @@ namespace On.Terraria.GameContent;
 /// Detour events for static paint-settings lookups. The hook delegates here carry no self parameter
 /// because every target is static.
 /// </summary>
-public static class TreePaintSystemData
+public static partial class TreePaintSystemData
 {
-	/// <summary>
-	/// The static constructor has no parameters and no return value.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-
-	/// <summary>
-	/// Each orig delegate mirrors the target's parameters and return type. A hook's return value is
-	/// what the target's callers receive, so returning without calling orig bypasses the original
-	/// lookup.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.GameContent.TreePaintingSettings orig_GetCageTopSettings();
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.GameContent.TreePaintingSettings orig_GetTreeFoliageSettings(int foliageIndex, int foliageStyle);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.GameContent.TreePaintingSettings orig_GetWallSettings(int wallType);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.GameContent.TreePaintingSettings orig_GetTileSettings(int tileType, int tileStyle);
-
-	/// <summary>
-	/// hook_cctor receives only orig, since there are no arguments to forward.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_cctor(
-        orig_cctor orig);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.TreePaintingSettings hook_GetCageTopSettings(
-        orig_GetCageTopSettings orig);
-
-    /// <summary>
-    /// Arguments follow orig in the target's order, foliageIndex then foliageStyle. Swapping them
-    /// still compiles because both are int.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.TreePaintingSettings hook_GetTreeFoliageSettings(
-        orig_GetTreeFoliageSettings orig, int foliageIndex, int foliageStyle);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.TreePaintingSettings hook_GetWallSettings(orig_GetWallSettings orig,
-        int wallType);
-
-    /// <summary>
-    /// This has the same int, int shape as the foliage hook, with tileType before tileStyle. The
-    /// compiler does not catch a wrong order.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.TreePaintingSettings hook_GetTileSettings(orig_GetTileSettings orig,
-        int tileType, int tileStyle);
 
     public static event hook_GetCageTopSettings GetCageTopSettings
     {

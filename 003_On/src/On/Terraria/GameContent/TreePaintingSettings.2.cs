@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent;
 /// <summary>
 /// Hook delegate signatures for TreePaintingSettings.
 /// </summary>
-public static class TreePaintingSettings
+public static partial class TreePaintingSettings
 {
     /// <summary>
     /// paintColor is an int and shader is the Effect that receives the settings. Skipping orig

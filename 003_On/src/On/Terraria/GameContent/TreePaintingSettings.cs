@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent;
 /// Detour events. Each subscribed hook replaces the call and receives the orig delegate, so the
 /// hook decides whether and when the original body runs.
 /// </summary>
-public static class TreePaintingSettings
+public static partial class TreePaintingSettings
 {
 	public static event hook_ApplyShader ApplyShader
 	{
@@ -35,22 +35,4 @@ public static class TreePaintingSettings
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.TreePaintingSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 	}
-
-	/// <summary>
-	/// Instance hooks take orig first, then self, then the target's own parameters in order.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ApplyShader(orig_ApplyShader orig, global::Terraria.GameContent.TreePaintingSettings self, int paintColor, Effect shader);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.TreePaintingSettings self);
-
-	/// <summary>
-	/// Orig takes self explicitly because it stands for the unhooked instance method.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ApplyShader(global::Terraria.GameContent.TreePaintingSettings self, int paintColor, Effect shader);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.TreePaintingSettings self);
 }

@@ -5,9 +5,9 @@ namespace On.Terraria.GameContent;
 /// <summary>
 /// Hook delegate signatures for UnbreakableWallScan and its nested NetModule.
 /// </summary>
-public static class UnbreakableWallScan
+public static partial class UnbreakableWallScan
 {
-    public static class NetModule
+    public static partial class NetModule
     {
         /// <summary>
         /// Static method taking the Player, with no NetModule instance parameter.

@@ -5,9 +5,9 @@ namespace On.Terraria.GameContent;
 /// <summary>
 /// Hook delegate signatures for VanillaContentValidator and its nested TextureMetaData.
 /// </summary>
-public static class VanillaContentValidator
+public static partial class VanillaContentValidator
 {
-    public static class TextureMetaData
+    public static partial class TextureMetaData
     {
         /// <summary>
         /// TextureMetaData is passed by ref, which marks it as a struct; hooks must forward self by
