@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.Achievements;
 /// progress unapplied. Create returns the base AchievementCondition type, so a hook may hand back
 /// any condition, not only a CustomIntCondition.
 /// </summary>
-public static class CustomIntCondition
+public static partial class CustomIntCondition
 {
     /// <summary>
     /// Provides access to the method hooks.
@@ -35,16 +35,6 @@ public static class CustomIntCondition
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate AchievementCondition hook_Create(orig_Create orig, string name, int maxValue);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAchievementTracker orig_CreateAchievementTracker(global::Terraria.GameContent.Achievements.CustomIntCondition self);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAchievementTracker hook_CreateAchievementTracker(orig_CreateAchievementTracker orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
     /// <summary>
     /// Provides access to the method hooks.
     /// </summary>

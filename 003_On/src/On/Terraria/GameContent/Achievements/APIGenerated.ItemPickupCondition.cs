@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.Achievements;
 /// orig. ListenForPickup takes the condition being registered; skipping orig there leaves that
 /// condition unregistered for pickups. The cctor pair wraps the once-per-type static constructor.
 /// </summary>
-public static class ItemPickupCondition
+public static partial class ItemPickupCondition
 {
     /// <summary>
     /// Provides access to the method hooks.
@@ -44,36 +44,6 @@ public static class ItemPickupCondition
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor_Int16Array(orig_ctor_Int16Array orig, global::Terraria.GameContent.Achievements.ItemPickupCondition self, short[] itemIds);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition orig_Create_short(short item);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition hook_Create_short(orig_Create_short orig, short item);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition orig_Create_Int16Array(short[] items);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition hook_Create_Int16Array(orig_Create_Int16Array orig, short[] items);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition[] orig_CreateMany(short[] items);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition[] hook_CreateMany(orig_CreateMany orig, short[] items);
     /// <summary>
     /// Provides access to the method hooks.
     /// </summary>

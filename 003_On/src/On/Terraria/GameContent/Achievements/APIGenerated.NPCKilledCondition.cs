@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Achievements;
 /// npcId and npcIds; only the types, short and short[], matter for matching. The _short and
 /// _Int16Array suffixes separate the single and array overloads.
 /// </summary>
-public static class NPCKilledCondition
+public static partial class NPCKilledCondition
 {
     /// <summary>
     /// Provides access to the method hooks.
@@ -43,36 +43,6 @@ public static class NPCKilledCondition
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor_Int16Array(orig_ctor_Int16Array orig, global::Terraria.GameContent.Achievements.NPCKilledCondition self, short[] npcIds);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition orig_Create_short(short npcId);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition hook_Create_short(orig_Create_short orig, short npcId);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition orig_Create_Int16Array(short[] npcIds);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition hook_Create_Int16Array(orig_Create_Int16Array orig, short[] npcIds);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition[] orig_CreateMany(short[] npcs);
-    /// <summary>
-    /// Provides access to the method hooks.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate AchievementCondition[] hook_CreateMany(orig_CreateMany orig, short[] npcs);
     /// <summary>
     /// Provides access to the method hooks.
     /// </summary>

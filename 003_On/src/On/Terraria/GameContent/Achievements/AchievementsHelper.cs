@@ -450,9 +450,9 @@ namespace On.Terraria.GameContent.Achievements {
             /// object, and returns the IAsyncResult that EndInvoke later receives.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::Terraria.Player player, short itemId, int count, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::Terraria.Player player, short itemId, int count, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::Terraria.Player player, short itemId, int count, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::Terraria.Player player, short itemId, int count, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// An on-hook for the ItemPickupEvent.BeginInvoke method.
@@ -469,9 +469,9 @@ namespace On.Terraria.GameContent.Achievements {
             /// again.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent self, global::System.IAsyncResult result);
 
             /// <summary>
             /// An on-hook for the ItemPickupEvent.EndInvoke method.
@@ -521,9 +521,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, short itemId, int count, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, short itemId, int count, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, short itemId, int count, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, short itemId, int count, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// An on-hook for the ItemCraftEvent.BeginInvoke method.
@@ -536,9 +536,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent self, global::System.IAsyncResult result);
 
             /// <summary>
             /// An on-hook for the ItemCraftEvent.EndInvoke method.
@@ -587,9 +587,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::Terraria.Player player, ushort tileId, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::Terraria.Player player, ushort tileId, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::Terraria.Player player, ushort tileId, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::Terraria.Player player, ushort tileId, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// An on-hook for the TileDestroyedEvent.BeginInvoke method.
@@ -602,9 +602,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent self, global::System.IAsyncResult result);
 
             /// <summary>
             /// An on-hook for the TileDestroyedEvent.EndInvoke method.
@@ -652,9 +652,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::Terraria.Player player, short npcId, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::Terraria.Player player, short npcId, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::Terraria.Player player, short npcId, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::Terraria.Player player, short npcId, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// An on-hook for the NPCKilledEvent.BeginInvoke method.
@@ -667,9 +667,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent self, global::System.IAsyncResult result);
 
             /// <summary>
             /// An on-hook for the NPCKilledEvent.EndInvoke method.
@@ -716,9 +716,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, int eventID, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, int eventID, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, int eventID, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, int eventID, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// An on-hook for the ProgressionEventEvent.BeginInvoke method.
@@ -731,9 +731,9 @@ namespace On.Terraria.GameContent.Achievements {
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, global::System.IAsyncResult result);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent self, global::System.IAsyncResult result);
 
             /// <summary>
             /// An on-hook for the ProgressionEventEvent.EndInvoke method.

@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.Achievements
     /// Hooks here replace a target member. Each handler gets the previous implementation as orig,
     /// and the target's own body runs only if some handler calls it.
     /// </summary>
-    public static class CustomFlagCondition
+    public static partial class CustomFlagCondition
     {
         public static event hook_ctor ctor
         {
@@ -24,14 +24,6 @@ namespace On.Terraria.GameContent.Achievements
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomFlagCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomFlagCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition orig_Create(System.String name);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Achievements.CustomFlagCondition self, System.String name);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition hook_Create(orig_Create orig, System.String name);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Achievements.CustomFlagCondition self, System.String name);
     }
 }
 namespace IL.Terraria.GameContent.Achievements

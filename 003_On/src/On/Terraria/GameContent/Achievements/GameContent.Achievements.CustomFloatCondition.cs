@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.Achievements
     /// This follows the same scheme as the flag condition, with instance members added. Every
     /// instance member's delegates take the condition as self before its own parameters.
     /// </summary>
-    public static class CustomFloatCondition
+    public static partial class CustomFloatCondition
     {
         public static event hook_ctor ctor
         {
@@ -54,42 +54,6 @@ namespace On.Terraria.GameContent.Achievements
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomFloatCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomFloatCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
-        /// <summary>
-        /// EditorBrowsable(Never) hides these delegates from IntelliSense, but they stay public
-        /// because the events and handler signatures refer to them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition orig_Create(System.String name, Single maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::Terraria.GameContent.Achievements.CustomFloatCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Achievements.CustomFloatCondition self, Newtonsoft.Json.Linq.JObject state);
-        /// <summary>
-        /// For the constructor, self is the object being built. State set by the constructor body
-        /// is only in place after orig returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Achievements.CustomFloatCondition self, System.String name, Single maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.IAchievementTracker orig_CreateAchievementTracker(global::Terraria.GameContent.Achievements.CustomFloatCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Complete(global::Terraria.GameContent.Achievements.CustomFloatCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition hook_Create(orig_Create orig, System.String name, Single maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::Terraria.GameContent.Achievements.CustomFloatCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Achievements.CustomFloatCondition self, Newtonsoft.Json.Linq.JObject state);
-        /// <summary>
-        /// A constructor handler may pass a different name or maxValue to orig, and the object is
-        /// then built from those values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Achievements.CustomFloatCondition self, System.String name, Single maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.IAchievementTracker hook_CreateAchievementTracker(orig_CreateAchievementTracker orig, global::Terraria.GameContent.Achievements.CustomFloatCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Complete(orig_Complete orig, global::Terraria.GameContent.Achievements.CustomFloatCondition self);
     }
 }
 namespace IL.Terraria.GameContent.Achievements

@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.Achievements
     /// This is the whole-number counterpart of the float condition: same members and hook shapes,
     /// with Int32 in place of Single for maxValue.
     /// </summary>
-    public static class CustomIntCondition
+    public static partial class CustomIntCondition
     {
         public static event hook_ctor ctor
         {
@@ -50,42 +50,10 @@ namespace On.Terraria.GameContent.Achievements
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
-        /// <summary>
-        /// These are hidden from IntelliSense only; they must stay public because the hook events
-        /// and handler code name them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition orig_Create(System.String name, Int32 maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::Terraria.GameContent.Achievements.CustomIntCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Achievements.CustomIntCondition self, Newtonsoft.Json.Linq.JObject state);
-        /// <summary>
-        /// For the constructor, self is the object being built, and its constructor-set state
-        /// exists only after orig returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Achievements.CustomIntCondition self, System.String name, Int32 maxValue);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Achievements.IAchievementTracker orig_CreateAchievementTracker(global::Terraria.GameContent.Achievements.CustomIntCondition self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Complete(global::Terraria.GameContent.Achievements.CustomIntCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Achievements.AchievementCondition hook_Create(orig_Create orig, System.String name, Int32 maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Achievements.CustomIntCondition self, Newtonsoft.Json.Linq.JObject state);
-        /// <summary>
-        /// A constructor handler may pass a different maxValue to orig, and the object is built
-        /// with that value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Achievements.CustomIntCondition self, System.String name, Int32 maxValue);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Achievements.IAchievementTracker hook_CreateAchievementTracker(orig_CreateAchievementTracker orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Complete(orig_Complete orig, global::Terraria.GameContent.Achievements.CustomIntCondition self);
     }
 }
 namespace IL.Terraria.GameContent.Achievements

@@ -5,19 +5,7 @@ namespace On.Terraria.GameContent.Achievements {
 	/// reflection from the name and the exact parameter types written here, so these type lists
 	/// must match the game's own signatures.
 	/// </summary>
-	public static class ItemPickupCondition {
-		/// <summary>
-		/// EditorBrowsable only hides the delegate from editor completion. It stays public because
-		/// hooks are written against it. It takes the instance under construction and the item id.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_short(global::Terraria.GameContent.Achievements.ItemPickupCondition self, short itemId);
-		/// <summary>
-		/// A hook gets orig first. Calling orig runs the constructor body on self. Returning
-		/// without calling it leaves that body unrun on an object that has already been allocated.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_short(ItemPickupCondition.orig_ctor_short orig, global::Terraria.GameContent.Achievements.ItemPickupCondition self, short itemId);
+	public static partial class ItemPickupCondition {
 		/// <summary>
 		/// Events cannot be overloaded, so the suffix names the parameter type. That keeps this
 		/// constructor apart from the short[] one.
@@ -39,11 +27,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_Int16Array(global::Terraria.GameContent.Achievements.ItemPickupCondition self, short[] itemIds);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_Int16Array(ItemPickupCondition.orig_ctor_Int16Array orig, global::Terraria.GameContent.Achievements.ItemPickupCondition self, short[] itemIds);
 		/// <summary>
 		/// Int16Array is this file's name for short[]. It keeps this event distinct from
 		/// ctor_short.
@@ -62,15 +45,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The target is static and takes the condition as its only argument, so there is no
-		/// separate self parameter.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ListenForPickup(global::Terraria.GameContent.Achievements.ItemPickupCondition condition);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ListenForPickup(ItemPickupCondition.orig_ListenForPickup orig, global::Terraria.GameContent.Achievements.ItemPickupCondition condition);
 		public static event ItemPickupCondition.hook_ListenForPickup ListenForPickup {
 			add {
 				// Static is required here. With Instance in its place the lookup would skip this
@@ -85,18 +59,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The shape of the static pickup listener: player, item id and count, in that order.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ItemPickupListener(global::Terraria.Player player, short itemId, int count);
-		/// <summary>
-		/// A hook may call orig with other arguments than it received, call it more than once, or
-		/// not at all. Each call runs the listener body once.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ItemPickupListener(ItemPickupCondition.orig_ItemPickupListener orig, global::Terraria.Player player, short itemId, int count);
 		public static event ItemPickupCondition.hook_ItemPickupListener ItemPickupListener {
 			add {
 				// The three types must stay in the order Player, short, int. A reordered list
@@ -156,15 +118,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The shape for the static constructor. It has no arguments, so a hook of this kind
-		/// receives only orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_cctor(ItemPickupCondition.orig_cctor orig);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Achievements.AchievementCondition[] orig_CreateMany(short[] items);

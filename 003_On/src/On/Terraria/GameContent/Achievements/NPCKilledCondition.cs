@@ -4,14 +4,7 @@ namespace On.Terraria.GameContent.Achievements {
 	/// item pickup hooks: each target is resolved by reflection from its name and exact parameter
 	/// types on every add and remove.
 	/// </summary>
-	public static class NPCKilledCondition {
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_short(global::Terraria.GameContent.Achievements.NPCKilledCondition self, short npcId);
-		/// <summary>
-		/// Calling orig runs the constructor body on self. Skipping it leaves that body unrun.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_short(NPCKilledCondition.orig_ctor_short orig, global::Terraria.GameContent.Achievements.NPCKilledCondition self, short npcId);
+	public static partial class NPCKilledCondition {
 		public static event NPCKilledCondition.hook_ctor_short ctor_short {
 			add {
 				// Instance with Public and NonPublic finds the constructor whatever its access.
@@ -28,11 +21,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor_Int16Array(global::Terraria.GameContent.Achievements.NPCKilledCondition self, short[] npcIds);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor_Int16Array(NPCKilledCondition.orig_ctor_Int16Array orig, global::Terraria.GameContent.Achievements.NPCKilledCondition self, short[] npcIds);
 		public static event NPCKilledCondition.hook_ctor_Int16Array ctor_Int16Array {
 			add {
 				// typeof(short[]) selects the array constructor. Changing it to short would attach
@@ -47,15 +35,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The name is kept as the game declares it. The target is static and takes the condition
-		/// as its only argument.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ListenForPickup(global::Terraria.GameContent.Achievements.NPCKilledCondition condition);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ListenForPickup(NPCKilledCondition.orig_ListenForPickup orig, global::Terraria.GameContent.Achievements.NPCKilledCondition condition);
 		public static event NPCKilledCondition.hook_ListenForPickup ListenForPickup {
 			add {
 				// Static binding is required. The single parameter type must be
@@ -70,14 +49,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The shape of the static kill listener. It takes two arguments and no count.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_NPCKilledListener(global::Terraria.Player player, short npcId);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_NPCKilledListener(NPCKilledCondition.orig_NPCKilledListener orig, global::Terraria.Player player, short npcId);
 		public static event NPCKilledCondition.hook_NPCKilledListener NPCKilledListener {
 			add {
 				// The list must stay Player then short. A different order or length finds no
@@ -134,14 +105,6 @@ namespace On.Terraria.GameContent.Achievements {
 				}, null), (global::System.Delegate)value);
 			}
 		}
-
-		/// <summary>
-		/// The static constructor shape. A hook gets only orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_cctor(NPCKilledCondition.orig_cctor orig);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Achievements.AchievementCondition[] orig_CreateMany(short[] npcs);
