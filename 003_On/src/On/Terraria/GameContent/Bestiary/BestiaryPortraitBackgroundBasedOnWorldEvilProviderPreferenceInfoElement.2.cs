@@ -4,20 +4,8 @@ namespace On.Terraria.GameContent.Bestiary
     /// Detour events for the evil-biome portrait background element. Each event attaches a handler
     /// that runs in place of the game method and receives that method as orig.
     /// </summary>
-    public static class BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement
+    public static partial class BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement
     {
-        /// <summary>
-        /// The EditorBrowsable attribute only hides this type from code completion. Handlers still
-        /// have to match its signature exactly.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider preferredProviderCorrupt, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider preferredProviderCrimson);
-        /// <summary>
-        /// A handler that never calls orig stops the original constructor body from running for
-        /// that instance.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider preferredProviderCorrupt, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider preferredProviderCrimson);
         /// <summary>
         /// Unsubscribing needs the same delegate instance that was added. A fresh lambda with the
         /// same body will not match, so the detour stays in place.
@@ -31,15 +19,6 @@ namespace On.Terraria.GameContent.Bestiary
             // Remove repeats the lookup from add, so both resolve to the same constructor.
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider), typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider) }, null), value);
         }
-
-        /// <summary>
-        /// The handler receives the BestiaryUICollectionInfo argument unchanged. It can pass a
-        /// different value to orig or return its own UIElement.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
         /// <summary>
         /// With several subscribers, each handler's orig is the next one in the chain, ending at
         /// the game method.
@@ -52,15 +31,6 @@ namespace On.Terraria.GameContent.Bestiary
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
         }
-
-        /// <summary>
-        /// Whatever bool a handler returns is what callers of Matches receive, whether or not orig
-        /// was called.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Matches(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider provider);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Matches(orig_Matches orig, global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider provider);
         /// <summary>
         /// Hooks Matches, which takes a single provider argument.
         /// </summary>
@@ -69,14 +39,6 @@ namespace On.Terraria.GameContent.Bestiary
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Matches>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Matches>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider) }, null), value);
         }
-
-        /// <summary>
-        /// The returned provider reaches callers as is, including null if a handler returns null.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider orig_GetPreferredProvider(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider hook_GetPreferredProvider(orig_GetPreferredProvider orig, global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement self);
         /// <summary>
         /// GetPreferredProvider has no parameters apart from the instance.
         /// </summary>

@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.Bestiary
     /// provider from the world's evil. Each hook_ delegate receives the matching orig_ delegate
     /// first; calling it runs the game's own method, and not calling it replaces that method.
     /// </summary>
-    public static class BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement
+    public static partial class BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement
     {
         /// <summary>
         /// A hook on GetPreferredProvider chooses which background the portrait uses, so returning

@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria.GameContent.Bestiary {
     // Terraria.GameContent.Bestiary.FilterProviderInfoElement
-    public static class FilterProviderInfoElement {
+    public static partial class FilterProviderInfoElement {
         /// <summary>
         /// Hook delegates are declared before their orig delegates. C# allows the forward
         /// reference, so their order in the file carries no meaning. Each hook takes orig first,

@@ -4,18 +4,18 @@ namespace On.Terraria.GameContent.Bestiary
     /// Detour events for the final boss's portrait background element. Each handler receives the
     /// original method as orig.
     /// </summary>
-    public static class MoonLordPortraitBackgroundProviderBestiaryInfoElement
+    public static partial class MoonLordPortraitBackgroundProviderBestiaryInfoElement
     {
         /// <summary>
         /// This attribute only hides the type from code completion. It has no effect at runtime.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
         /// <summary>
         /// The constructor takes no arguments besides the instance. Skipping orig means the
         /// constructor body never runs.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
         /// <summary>
         /// Add and remove must be given the same delegate instance for the detour to be detached.
@@ -27,15 +27,6 @@ namespace On.Terraria.GameContent.Bestiary
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// The handler returns the texture asset used for the background. Returning another asset
-        /// replaces the image without calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> orig_GetBackgroundImage(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> hook_GetBackgroundImage(orig_GetBackgroundImage orig, global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
         /// <summary>
         /// Handlers are chained, and each orig reaches the next handler until the game method is
         /// called.
@@ -45,15 +36,6 @@ namespace On.Terraria.GameContent.Bestiary
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// The return type is a nullable Color, so a handler may return null and callers receive
-        /// it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color? orig_GetBackgroundColor(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color? hook_GetBackgroundColor(orig_GetBackgroundColor orig, global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
         /// <summary>
         /// GetBackgroundColor takes no parameters besides the instance.
         /// </summary>
@@ -62,15 +44,6 @@ namespace On.Terraria.GameContent.Bestiary
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
-
-        /// <summary>
-        /// The handler gets the BestiaryUICollectionInfo argument and can forward a changed copy to
-        /// orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
         /// <summary>
         /// The lookup requires a single BestiaryUICollectionInfo parameter. If the signature
         /// changes, GetMethod returns null.

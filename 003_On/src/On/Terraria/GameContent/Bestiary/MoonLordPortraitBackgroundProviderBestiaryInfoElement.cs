@@ -10,12 +10,8 @@ namespace On.Terraria.GameContent.Bestiary;
 /// Supplies the portrait background for one boss entry: an image, an optional tint, and its UI
 /// element.
 /// </summary>
-public static class MoonLordPortraitBackgroundProviderBestiaryInfoElement
+public static partial class MoonLordPortraitBackgroundProviderBestiaryInfoElement
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement self, BestiaryUICollectionInfo info);

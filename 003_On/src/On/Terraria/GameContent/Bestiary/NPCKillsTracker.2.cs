@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.Bestiary
   /// added. The add and remove accessors resolve the target separately, so their parameter type
   /// lists must stay identical.
   /// </summary>
-  public static class NPCKillsTracker
+  public static partial class NPCKillsTracker
   {
     /// <summary>
     /// orig delegates take the instance as an explicit first parameter because they stand for
@@ -91,11 +91,6 @@ namespace On.Terraria.GameContent.Bestiary
       add { HookEndpointManager.Add<hook_GetKillCount_string>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("GetKillCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
       remove { HookEndpointManager.Remove<hook_GetKillCount_string>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("GetKillCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value); }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Save(global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryWriter writer);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryWriter writer);
     /// <summary>
     /// Anything a handler writes to writer before or after orig goes into the same stream as the
     /// tracker's own data.
@@ -105,11 +100,6 @@ namespace On.Terraria.GameContent.Bestiary
       add { HookEndpointManager.Add<hook_Save>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IO.BinaryWriter) }, null), value); }
       remove { HookEndpointManager.Remove<hook_Save>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("Save", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IO.BinaryWriter) }, null), value); }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Load(global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
     /// <summary>
     /// The reader and gameVersionSaveWasMadeOn reach orig unchanged unless the handler passes other
     /// values.
@@ -119,11 +109,6 @@ namespace On.Terraria.GameContent.Bestiary
       add { HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }, null), value); }
       remove { HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.GameContent.Bestiary.NPCKillsTracker).GetMethod("Load", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }, null), value); }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ValidateWorld(global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Bestiary.NPCKillsTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
     /// <summary>
     /// ValidateWorld has the same parameters as Load but is a separate method. Hooking one does not
     /// affect the other.

@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.Bestiary;
 /// Holds the detour events for the game type of the same name. Inside this namespace the bare name
 /// resolves to this static class, so every reference to the game type needs the global:: prefix.
 /// </summary>
-public static class NPCNetIdBestiaryInfoElement
+public static partial class NPCNetIdBestiaryInfoElement
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, int npcNetId);
@@ -33,11 +33,6 @@ public static class NPCNetIdBestiaryInfoElement
                                             // must stay identical to the one in add.
                                             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                                         }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, BestiaryUICollectionInfo info);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, BestiaryUICollectionInfo info);
 
     public static event hook_ProvideUIElement ProvideUIElement
                                         {

@@ -5,14 +5,10 @@ namespace On.Terraria.GameContent.Bestiary
 	/// target's parameters with the instance first as self; each hook_ delegate also takes that
 	/// orig_ delegate first.
 	/// </summary>
-	public static class NPCNetIdBestiaryInfoElement
+	public static partial class NPCNetIdBestiaryInfoElement
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, int npcNetId);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.NPCNetIdBestiaryInfoElement self, int npcNetId);
 		/// <summary>
 		/// The UIElement this hook returns is what the bestiary shows for this element. Calling
 		/// orig and then decorating its result keeps the game's own layout.

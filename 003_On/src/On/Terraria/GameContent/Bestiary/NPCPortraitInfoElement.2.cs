@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.Bestiary;
 /// Detour events for the portrait element. As in the other On classes, the game type is reached
 /// through global:: because this class shadows its name here.
 /// </summary>
-public static class NPCPortraitInfoElement
+public static partial class NPCPortraitInfoElement
 {
     /// <summary>
     /// Each orig delegate takes the instance as an explicit first parameter, because the static
@@ -36,40 +36,17 @@ public static class NPCPortraitInfoElement
                                             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int?) }, null), value);
                                         }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, BestiaryUICollectionInfo info);
-    /// <summary>
-    /// If a handler returns without calling orig, the original ProvideUIElement does not run for
-    /// that call. The handler's return value is what the caller receives.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, BestiaryUICollectionInfo info);
-
     public static event hook_ProvideUIElement ProvideUIElement
                                         {
                                             add => HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement).GetMethod("ProvideUIElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BestiaryUICollectionInfo) }, null), value);
                                             remove => HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement).GetMethod("ProvideUIElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BestiaryUICollectionInfo) }, null), value);
                                         }
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float orig_GetSortingValueForElement(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, IBestiaryInfoElement element);
-    /// <summary>
-    /// Handlers must return a float. They can return orig's value unchanged or replace it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate float hook_GetSortingValueForElement(orig_GetSortingValueForElement orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, IBestiaryInfoElement element);
 
     public static event hook_GetSortingValueForElement GetSortingValueForElement
                                         {
                                             add => HookEndpointManager.Add<hook_GetSortingValueForElement>(typeof(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement).GetMethod("GetSortingValueForElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IBestiaryInfoElement) }, null), value);
                                             remove => HookEndpointManager.Remove<hook_GetSortingValueForElement>(typeof(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement).GetMethod("GetSortingValueForElement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IBestiaryInfoElement) }, null), value);
                                         }
-    /// <summary>
-    /// CreateStarsContainer takes no arguments, so its delegates carry only self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement orig_CreateStarsContainer(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement hook_CreateStarsContainer(orig_CreateStarsContainer orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self);
 
     public static event hook_CreateStarsContainer CreateStarsContainer
                                         {

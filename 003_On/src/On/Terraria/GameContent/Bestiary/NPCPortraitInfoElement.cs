@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Bestiary
 	/// Hook delegates for the portrait element. Each orig_ delegate has the target's parameters
 	/// with the instance first as self; each hook_ delegate takes that orig_ delegate first.
 	/// </summary>
-	public static class NPCPortraitInfoElement
+	public static partial class NPCPortraitInfoElement
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.UIElement orig_CreateStarsContainer(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self);
@@ -17,12 +17,6 @@ namespace On.Terraria.GameContent.Bestiary
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.UIElement orig_ProvideUIElement(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
 		/// <summary>
-		/// rarityStars is nullable int, so null is a valid argument that hooks must pass through
-		/// rather than treat as zero.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, int? rarityStars);
-		/// <summary>
 		/// The container returned here replaces the stars display. A hook that returns null without
 		/// calling orig hands null to whatever consumes the container.
 		/// </summary>
@@ -32,7 +26,5 @@ namespace On.Terraria.GameContent.Bestiary
 		public delegate float hook_GetSortingValueForElement(orig_GetSortingValueForElement orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, global::Terraria.GameContent.Bestiary.IBestiaryInfoElement element);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.NPCPortraitInfoElement self, int? rarityStars);
 	}
 }

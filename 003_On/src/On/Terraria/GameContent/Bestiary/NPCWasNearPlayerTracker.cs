@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Bestiary
 	/// parameters with the instance first as self; each hook_ delegate takes that orig_ delegate
 	/// first. The _NPC and _string suffixes separate overloads.
 	/// </summary>
-	public static class NPCWasNearPlayerTracker
+	public static partial class NPCWasNearPlayerTracker
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_GetWasNearbyBefore_NPC(global::Terraria.GameContent.Bestiary.NPCWasNearPlayerTracker self, global::Terraria.NPC npc);

@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Audio;
     using Microsoft.Xna.Framework.Graphics;
@@ -287,9 +287,9 @@ namespace On.Terraria.GameContent.Bestiary
 namespace IL.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
     using Mono.Cecil;
     using MonoMod.Cil;
     using On.Terraria.GameContent.Bestiary;

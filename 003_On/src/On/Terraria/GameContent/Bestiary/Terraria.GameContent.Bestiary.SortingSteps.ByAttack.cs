@@ -7,17 +7,17 @@ namespace On.Terraria.GameContent.Bestiary
         /// </summary>
         public static class ByAttack
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int hook_Compare(orig_Compare orig, global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self, global::Terraria.GameContent.Bestiary.NPCStatsReportInfoElement cardX, global::Terraria.GameContent.Bestiary.NPCStatsReportInfoElement cardY);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_Compare(global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self, global::Terraria.GameContent.Bestiary.NPCStatsReportInfoElement cardX, global::Terraria.GameContent.Bestiary.NPCStatsReportInfoElement cardY);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_GetDisplayNameKey(orig_GetDisplayNameKey orig, global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string orig_GetDisplayNameKey(global::Terraria.GameContent.Bestiary.SortingSteps.ByAttack self);
         }
     }
