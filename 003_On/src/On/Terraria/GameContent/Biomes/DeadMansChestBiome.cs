@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent.Biomes
     /// On.Terraria.GameContent.Biomes, a bare Terraria would bind to On.Terraria. A bare
     /// DeadMansChestBiome would bind to this static class instead of the game type.
     /// </summary>
-    public static class DeadMansChestBiome
+    public static partial class DeadMansChestBiome
     {
         /// <summary>
         /// Subscribing to one of these events wraps the game method named in the lookup.
@@ -288,7 +288,7 @@ namespace On.Terraria.GameContent.Biomes
             }
         }
 
-        public static class DartTrapPlacementAttempt
+        public static partial class DartTrapPlacementAttempt
         {
             /// <summary>
             /// Inside this nested class, hook_ctor and orig_ctor name the delegates declared just
@@ -310,19 +310,11 @@ namespace On.Terraria.GameContent.Biomes
                 }
             }
 
-            /// <summary>
-            /// The handler receives orig, self, then the six constructor arguments. Calling orig
-            /// runs the original constructor body on self. A handler that skips orig leaves that
-            /// body unrun, so any fields it would set keep their default values.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome.DartTrapPlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int directionX, int x, int y, int xPush, global::Terraria.ITile t);
-
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DeadMansChestBiome.DartTrapPlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int directionX, int x, int y, int xPush, global::Terraria.ITile t);
         }
 
-        public static class BoulderPlacementAttempt
+        public static partial class BoulderPlacementAttempt
         {
             /// <summary>
             /// As with the other nested classes, this hook_ctor resolves to the inner delegate. Its
@@ -344,19 +336,11 @@ namespace On.Terraria.GameContent.Biomes
                 }
             }
 
-            /// <summary>
-            /// The four values after self are passed on to orig in the same order. A handler that
-            /// changes yPush, requiredHeight or bestType before calling orig changes the state the
-            /// record is built with.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome.BoulderPlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int yPush, int requiredHeight, int bestType);
-
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DeadMansChestBiome.BoulderPlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int yPush, int requiredHeight, int bestType);
         }
 
-        public static class WirePlacementAttempt
+        public static partial class WirePlacementAttempt
         {
             public static event hook_ctor ctor
             {
@@ -374,13 +358,10 @@ namespace On.Terraria.GameContent.Biomes
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome.WirePlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int dirX, int dirY, int steps);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DeadMansChestBiome.WirePlacementAttempt self, global::Microsoft.Xna.Framework.Point position, int dirX, int dirY, int steps);
         }
 
-        public static class ExplosivePlacementAttempt
+        public static partial class ExplosivePlacementAttempt
         {
             public static event hook_ctor ctor
             {
@@ -394,113 +375,9 @@ namespace On.Terraria.GameContent.Biomes
                 }
             }
 
-            /// <summary>
-            /// The explosive record takes a single Point, the same parameter list as
-            /// ActuallyPlaceExplosive, so this is the smallest constructor hook in the file.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome.ExplosivePlacementAttempt self, global::Microsoft.Xna.Framework.Point position);
-
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DeadMansChestBiome.ExplosivePlacementAttempt self, global::Microsoft.Xna.Framework.Point position);
         }
-
-        /// <summary>
-        /// Every hook_ delegate equals its orig_ counterpart with orig added in front. For example,
-        /// orig_ActuallyPlaceBoulderTrap takes self plus four values, five parameters in all, so
-        /// hook_ActuallyPlaceBoulderTrap takes six.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActuallyPlaceBoulderTrap(orig_ActuallyPlaceBoulderTrap orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position, int yPush, int requiredHeight, int bestType);
-
-        /// <summary>
-        /// This delegate takes eight parameters: orig, self, then position, directionX, x, y, xPush
-        /// and t. The last six follow the order of the Type[] given to GetMethod in the
-        /// ActuallyPlaceDartTrap accessors, and must keep following it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActuallyPlaceDartTrap(orig_ActuallyPlaceDartTrap orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position, int directionX, int x, int y, int xPush, global::Terraria.ITile t);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ActuallyPlaceExplosive(orig_ActuallyPlaceExplosive orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        /// <summary>
-        /// AreThereEnoughTraps takes nothing but self. The bool the handler returns replaces the
-        /// original answer, and returning without calling orig skips the original check.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_AreThereEnoughTraps(orig_AreThereEnoughTraps orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearCaches(orig_ClearCaches orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindBoulderTrapSpot(orig_FindBoulderTrapSpot orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindBoulderTrapSpot_CheckSpot(orig_FindBoulderTrapSpot_CheckSpot orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position, int yPush);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindBoulderTrapSpots(orig_FindBoulderTrapSpots orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        /// <summary>
-        /// The bool returned here goes back to the caller of FindDartTrapSpotSingle. A handler can
-        /// call orig and then override its answer, or answer without calling orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_FindDartTrapSpotSingle(orig_FindDartTrapSpotSingle orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position, int directionX);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindDartTrapSpots(orig_FindDartTrapSpots orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FindExplosiveTrapSpots(orig_FindExplosiveTrapSpots orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        /// <summary>
-        /// The caller of GetPossibleChestsToTrapify receives whatever List&lt;int&gt; the handler
-        /// returns. A handler that calls orig can add to or remove from that list before returning
-        /// it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<int> hook_GetPossibleChestsToTrapify(orig_GetPossibleChestsToTrapify orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Terraria.WorldBuilding.StructureMap structures);
-
-        /// <summary>
-        /// There is no self here because the target is static. A handler forwards the call as
-        /// orig(position), and the bool it returns is what callers of IsAGoodSpot receive.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsAGoodSpot(orig_IsAGoodSpot orig, global::Microsoft.Xna.Framework.Point position);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsGoodSpotsForExplosive(orig_IsGoodSpotsForExplosive orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, int x, int y);
-
-        /// <summary>
-        /// The bool Place returns to its caller is whatever the handler returns. A handler that
-        /// never calls orig skips the original body entirely. Passing other structures or progress
-        /// objects to orig changes what the original body works on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-        /// <summary>
-        /// Parameters after self are start, offsetX, offsetY and steps. A handler that alters them
-        /// before calling orig changes where the original body works.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlaceWireLine(orig_PlaceWireLine orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point start, int offsetX, int offsetY, int steps);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlaceWiresForExplosives(orig_PlaceWiresForExplosives orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point origin);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TurnGoldChestIntoDeadMansChest(orig_TurnGoldChestIntoDeadMansChest orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self, global::Microsoft.Xna.Framework.Point position);
-
-        /// <summary>
-        /// The outer constructor hook receives only orig and self, matching the parameterless
-        /// constructor looked up in the ctor accessors.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DeadMansChestBiome self);
 
         /// <summary>
         /// Each orig_ delegate starts with self for instance targets. Handlers call it with self

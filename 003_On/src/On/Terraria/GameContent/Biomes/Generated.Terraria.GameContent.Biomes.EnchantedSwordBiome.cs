@@ -1,15 +1,15 @@
 namespace On.Terraria.GameContent.Biomes;
 
 using System;
-using System.ComponentModel;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::MonoMod.RuntimeDetour.HookGen;
 using DL = global::Terraria.GameContent.Biomes;
 
 /// <summary>
 /// Detour hook points for EnchantedSwordBiome. Each event looks up its target by reflection every
 /// time a handler is added or removed.
 /// </summary>
-public static class EnchantedSwordBiome
+public static partial class EnchantedSwordBiome
 {
     public static event hook_Place Place
     {
@@ -26,15 +26,6 @@ public static class EnchantedSwordBiome
         add => HookEndpointManager.Add<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Biomes.EnchantedSwordBiome self);
-    /// <summary>
-    /// A ctor hook receives the already-created instance as self. Calling orig runs the original
-    /// constructor body on that instance.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.EnchantedSwordBiome self);
     
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_Place(global::Terraria.GameContent.Biomes.EnchantedSwordBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);

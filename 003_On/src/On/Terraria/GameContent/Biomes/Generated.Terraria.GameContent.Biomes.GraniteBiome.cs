@@ -1,8 +1,8 @@
 namespace On.Terraria.GameContent.Biomes;
 
 using System;
-using System.ComponentModel;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::MonoMod.RuntimeDetour.HookGen;
 using DL = global::Terraria.GameContent.Biomes;
 
 /// <summary>

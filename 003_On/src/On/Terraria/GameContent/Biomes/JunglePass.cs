@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Biomes
 	/// Subscribing installs a handler that runs in place of that member, and unsubscribing takes it
 	/// out again.
 	/// </summary>
-	public static class JunglePass
+	public static partial class JunglePass
 	{
 		public static event JunglePass.hook_ctor ctor
 		{
@@ -174,17 +174,6 @@ namespace On.Terraria.GameContent.Biomes
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_PlaceFirstPassMud(JunglePass.orig_PlaceFirstPassMud orig, global::Terraria.GameContent.Biomes.JunglePass self, int x, int y, int xSpeedScale);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Point orig_CreateStartPoint(global::Terraria.GameContent.Biomes.JunglePass self);
-
-		/// <summary>
-		/// Whatever the handler returns is the start point the caller receives. Returning
-		/// orig(self) keeps the original point, and that point can be adjusted before it is
-		/// returned.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Point hook_CreateStartPoint(JunglePass.orig_CreateStartPoint orig, global::Terraria.GameContent.Biomes.JunglePass self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ApplyRandomMovement(global::Terraria.GameContent.Biomes.JunglePass self, ref int x, ref int y, int xRange, int yRange);

@@ -249,7 +249,7 @@ namespace On.Terraria.GameContent.Biomes
     /// Detour events for DesertBiome. Two of its hooked methods are static, and their delegates
     /// have no self parameter.
     /// </summary>
-    public static class DesertBiome
+    public static partial class DesertBiome
     {
         /// <summary>
         /// Instance Place on DesertBiome. It has the same argument list as the other biomes and
@@ -257,8 +257,6 @@ namespace On.Terraria.GameContent.Biomes
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Place(global::Terraria.GameContent.Biomes.DesertBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.DesertBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
         public static event hook_Place Place
         {
             add
@@ -275,12 +273,6 @@ namespace On.Terraria.GameContent.Biomes
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ExportDescriptionToEngine(global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
-        /// <summary>
-        /// The handler gets orig and the description. It may inspect or replace the description
-        /// before passing it to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ExportDescriptionToEngine(orig_ExportDescriptionToEngine orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
         /// <summary>
         /// Lookup uses Static flags; changing this to Instance makes the lookup return null.
         /// </summary>
@@ -305,12 +297,6 @@ namespace On.Terraria.GameContent.Biomes
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CleanupArea(global::Microsoft.Xna.Framework.Rectangle area, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
         /// <summary>
-        /// The two floats are passed through unchanged unless the handler substitutes its own
-        /// values when calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CleanupArea(orig_CleanupArea orig, global::Microsoft.Xna.Framework.Rectangle area, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        /// <summary>
         /// The parameter list includes two floats. The Type array in add and remove must keep both,
         /// in order, to match this overload.
         /// </summary>
@@ -334,8 +320,6 @@ namespace On.Terraria.GameContent.Biomes
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DesertBiome self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.DesertBiome self);
         /// <summary>
         /// Attaching and detaching use identical GetConstructor calls so that removal targets the
         /// same constructor.

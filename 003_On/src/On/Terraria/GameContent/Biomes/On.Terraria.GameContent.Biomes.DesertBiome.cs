@@ -6,41 +6,17 @@ namespace On.Terraria.GameContent.Biomes
     /// Hook signatures for DesertBiome. CleanupArea and ExportDescriptionToEngine are static, so
     /// they have no self. Place and ctor are instance members, so they do.
     /// </summary>
-    public static class DesertBiome
+    public static partial class DesertBiome
     {
-        /// <summary>
-        /// progressMin and progressMax bound the share of the GenerationProgress that this step
-        /// reports into. A replacement that skips orig should still advance progress within that
-        /// span.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CleanupArea(global::Microsoft.Xna.Framework.Rectangle area, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CleanupArea(global::On.Terraria.GameContent.Biomes.DesertBiome.orig_CleanupArea orig, global::Microsoft.Xna.Framework.Rectangle area, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
 
-        /// <summary>
-        /// The DesertDescription is passed by reference type. Changes a handler makes to it before
-        /// calling orig are seen by the original.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ExportDescriptionToEngine(global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ExportDescriptionToEngine(global::On.Terraria.GameContent.Biomes.DesertBiome.orig_ExportDescriptionToEngine orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
 
-        /// <summary>
-        /// The bool result of Place reaches the caller as returned. A handler that forces true or
-        /// false overrides the original outcome.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Place(global::Terraria.GameContent.Biomes.DesertBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_Place(global::On.Terraria.GameContent.Biomes.DesertBiome.orig_Place orig, global::Terraria.GameContent.Biomes.DesertBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.DesertBiome self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.Biomes.DesertBiome.orig_ctor orig, global::Terraria.GameContent.Biomes.DesertBiome self);

@@ -5,29 +5,8 @@ namespace On.Terraria.GameContent.Biomes
     /// instance passed first as self; each hook_ delegate takes that orig_ delegate first, so a
     /// hook decides whether the game's own step runs at all.
     /// </summary>
-    public static class JunglePass
+    public static partial class JunglePass
     {
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from IntelliSense only; they stay
-        /// public and callable, so renaming or reordering parameters still breaks every compiled
-        /// mod that binds to them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPass(global::Terraria.GameContent.Biomes.JunglePass self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPass(orig_ApplyPass orig, global::Terraria.GameContent.Biomes.JunglePass self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
-
-        /// <summary>
-        /// x and y are ref, so a hook that changes them before or after calling orig changes the
-        /// position the caller sees; a hook that never calls orig leaves them exactly as it
-        /// received them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyRandomMovement(global::Terraria.GameContent.Biomes.JunglePass self, ref int x, ref int y, int xRange, int yRange);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyRandomMovement(orig_ApplyRandomMovement orig, global::Terraria.GameContent.Biomes.JunglePass self, ref int x, ref int y, int xRange, int yRange);
 
         /// <summary>
         /// Point is a value type, so the hook must return a point itself; skipping orig means the
@@ -38,72 +17,6 @@ namespace On.Terraria.GameContent.Biomes
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Point hook_CreateStartPoint(orig_CreateStartPoint orig, global::Terraria.GameContent.Biomes.JunglePass self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateFinishingTouches(global::Terraria.GameContent.Biomes.JunglePass self, global::Terraria.WorldBuilding.GenerationProgress progress, int oldX, int oldY);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateFinishingTouches(orig_GenerateFinishingTouches orig, global::Terraria.GameContent.Biomes.JunglePass self, global::Terraria.WorldBuilding.GenerationProgress progress, int oldX, int oldY);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateHolesInMudWalls(global::Terraria.GameContent.Biomes.JunglePass self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateHolesInMudWalls(orig_GenerateHolesInMudWalls orig, global::Terraria.GameContent.Biomes.JunglePass self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateTunnelToSurface(global::Terraria.GameContent.Biomes.JunglePass self, int i, int j);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateTunnelToSurface(orig_GenerateTunnelToSurface orig, global::Terraria.GameContent.Biomes.JunglePass self, int i, int j);
-
-        /// <summary>
-        /// Parameter names and order follow the game method exactly, and must keep doing so for the
-        /// detour signature to match.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PlaceFirstPassMud(global::Terraria.GameContent.Biomes.JunglePass self, int x, int y, int xSpeedScale);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlaceFirstPassMud(orig_PlaceFirstPassMud orig, global::Terraria.GameContent.Biomes.JunglePass self, int x, int y, int xSpeedScale);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PlaceGemsAt(global::Terraria.GameContent.Biomes.JunglePass self, int x, int y, ushort baseGem, int gemVariants);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlaceGemsAt(orig_PlaceGemsAt orig, global::Terraria.GameContent.Biomes.JunglePass self, int x, int y, ushort baseGem, int gemVariants);
-
-        /// <summary>
-        /// Constructor hook. self is already allocated when the hook runs, and its fields stay at
-        /// their defaults until orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.JunglePass self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.JunglePass self);
-    }
-
-    /// <summary>
-    /// Same orig/hook pairing as above for the mahogany tree placement.
-    /// </summary>
-    public static class MahoganyTreeBiome
-    {
-        /// <summary>
-        /// The bool result is passed back to whoever called Place, so a hook that skips orig has to
-        /// return a value of its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Place(global::Terraria.GameContent.Biomes.MahoganyTreeBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.MahoganyTreeBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.MahoganyTreeBiome self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.MahoganyTreeBiome self);
     }
 
     /// <summary>
@@ -282,7 +195,7 @@ namespace On.Terraria.GameContent.Biomes
     /// Hook pair for placing the spike pit; as with the other Place hooks, skipping orig means the
     /// hook has to return the result itself.
     /// </summary>
-    public static class SpikePitBiome
+    public static partial class SpikePitBiome
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Place(global::Terraria.GameContent.Biomes.SpikePitBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
@@ -298,76 +211,9 @@ namespace On.Terraria.GameContent.Biomes
     }
 
     /// <summary>
-    /// Hooks for the terrain pass. FillColumn, RetargetColumn, RetargetSurfaceHistory and
-    /// GenerateWorldSurfaceOffset are static and get no self.
-    /// </summary>
-    public static class TerrainPass
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPass(global::Terraria.GameContent.Biomes.TerrainPass self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPass(orig_ApplyPass orig, global::Terraria.GameContent.Biomes.TerrainPass self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FillColumn(int x, double worldSurface, double rockLayer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FillColumn(orig_FillColumn orig, int x, double worldSurface, double rockLayer);
-
-        /// <summary>
-        /// The double a hook returns replaces the offset for the given feature type outright.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double orig_GenerateWorldSurfaceOffset(global::Terraria.GameContent.Biomes.TerrainPass.TerrainFeatureType featureType);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate double hook_GenerateWorldSurfaceOffset(orig_GenerateWorldSurfaceOffset orig, global::Terraria.GameContent.Biomes.TerrainPass.TerrainFeatureType featureType);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RetargetColumn(int x, double worldSurface);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RetargetColumn(orig_RetargetColumn orig, int x, double worldSurface);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RetargetSurfaceHistory(global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory history, int targetX, double targetHeight);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RetargetSurfaceHistory(orig_RetargetSurfaceHistory orig, global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory history, int targetX, double targetHeight);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.TerrainPass self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.TerrainPass self);
-
-        /// <summary>
-        /// SurfaceHistory is taken by reference type here with no ref; the ctor receives the size
-        /// it was built with.
-        /// </summary>
-        public static class SurfaceHistory
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Record(global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory self, double height);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Record(orig_Record orig, global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory self, double height);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory self, int size);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.TerrainPass.SurfaceHistory self, int size);
-
-        }
-
-    }
-
-    /// <summary>
     /// Hook pair for placing thin ice; Place follows the same bool-return rule as the other biomes.
     /// </summary>
-    public static class ThinIceBiome
+    public static partial class ThinIceBiome
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Place(global::Terraria.GameContent.Biomes.ThinIceBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);

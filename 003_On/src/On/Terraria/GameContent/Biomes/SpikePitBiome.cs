@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.Biomes
 	/// <summary>
 	/// Events that wrap SpikePitBiome's Place method and its parameterless constructor.
 	/// </summary>
-	public static class SpikePitBiome
+	public static partial class SpikePitBiome
 	{
 		public static event SpikePitBiome.hook_Place Place
 		{
@@ -46,24 +46,5 @@ namespace On.Terraria.GameContent.Biomes
 				HookEndpointManager.Remove<SpikePitBiome.hook_ctor>(typeof(global::Terraria.GameContent.Biomes.SpikePitBiome).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Place(global::Terraria.GameContent.Biomes.SpikePitBiome self, Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-		/// <summary>
-		/// The handler must return a bool itself. When it skips orig, that value alone is what the
-		/// caller of Place receives.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Place(SpikePitBiome.orig_Place orig, global::Terraria.GameContent.Biomes.SpikePitBiome self, Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Biomes.SpikePitBiome self);
-
-		/// <summary>
-		/// Not calling orig leaves the instance without whatever its constructor sets up.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(SpikePitBiome.orig_ctor orig, global::Terraria.GameContent.Biomes.SpikePitBiome self);
 	}
 }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Biomes {
     /// the instance as self. Whatever the handler returns is the result callers see, and orig runs
     /// only if the handler calls it.
     /// </summary>
-    public static class ThinIceBiome {
+    public static partial class ThinIceBiome {
         public static event hook_Place Place {
             // The target is found by name and by its exact parameter list (Point, StructureMap,
             // GenerationProgress), among public and non-public instance members. If that signature
@@ -23,18 +23,6 @@ namespace On.Terraria.GameContent.Biomes {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.ThinIceBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.ThinIceBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
-        /// <summary>
-        /// These delegate types are hidden from completion lists but stay public, since handlers
-        /// must match their signatures exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Place(global::Terraria.GameContent.Biomes.ThinIceBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.ThinIceBiome self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures, global::Terraria.WorldBuilding.GenerationProgress progress);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.ThinIceBiome self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.ThinIceBiome self);
     }
 }
 #pragma warning restore CS0108 // Member hides inherited member; missing new keyword
