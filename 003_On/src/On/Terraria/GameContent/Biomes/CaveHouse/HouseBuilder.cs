@@ -1,6 +1,6 @@
 namespace On.Terraria.GameContent.Biomes.CaveHouse
 {
-	public static class HouseBuilder
+	public static partial class HouseBuilder
 	{
 		/// <summary><inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/*[not(self::param)]" /></summary>
 		/// <returns><inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/returns" /></returns>

@@ -7,21 +7,13 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 	/// hooked member. Because the hooks are declared ahead of the orig types they refer to, the
 	/// order of declaration does not matter.
 	/// </summary>
-	public static class IceHouseBuilder
+	public static partial class IceHouseBuilder
 	{
-		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/*[not(self::param)]" />
-		/// <param name="orig">The delegate containing the default implementation of this API.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AgeRoom(orig_AgeRoom orig, global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder self, global::Microsoft.Xna.Framework.Rectangle room);
 
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.#ctor(System.Collections.Generic.IEnumerable{global::Microsoft.Xna.Framework.Rectangle})" path="/*[not(self::param)]" />
 		/// <param name="orig">The delegate containing the default implementation of this API.</param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder self, global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle> rooms);
-
-		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/summary" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AgeRoom(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder self, global::Microsoft.Xna.Framework.Rectangle room);
 
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.#ctor(System.Collections.Generic.IEnumerable{global::Microsoft.Xna.Framework.Rectangle})" path="/summary" />
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

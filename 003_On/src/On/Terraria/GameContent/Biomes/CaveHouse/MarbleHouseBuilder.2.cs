@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse;
 /// Detour events for the game's MarbleHouseBuilder. Each subscribed hook replaces the call and
 /// receives an orig delegate standing for the original.
 /// </summary>
-public static class MarbleHouseBuilder
+public static partial class MarbleHouseBuilder
 {
     public static event hook_ctor ctor
     {
@@ -36,23 +36,4 @@ public static class MarbleHouseBuilder
                 "AgeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rectangle) }, null),
             value);
     }
-
-    /// <summary>
-    /// self comes first because the constructor runs on an already created instance. orig runs the
-    /// original body for that object.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Biomes.CaveHouse.MarbleHouseBuilder self, IEnumerable<Rectangle> rooms);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.CaveHouse.MarbleHouseBuilder self, IEnumerable<Rectangle> rooms);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AgeRoom(global::Terraria.GameContent.Biomes.CaveHouse.MarbleHouseBuilder self, Rectangle room);
-
-    /// <summary>
-    /// A hook that never calls orig skips the original AgeRoom for that room.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AgeRoom(orig_AgeRoom orig, global::Terraria.GameContent.Biomes.CaveHouse.MarbleHouseBuilder self, Rectangle room);
 }

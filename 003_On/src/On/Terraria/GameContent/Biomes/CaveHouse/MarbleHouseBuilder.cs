@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 	/// and its constructor hook receives the room sequence before orig consumes it. A hook can
 	/// therefore pass orig a changed sequence that holds different rooms.
 	/// </summary>
-	public static class MarbleHouseBuilder
+	public static partial class MarbleHouseBuilder
 	{
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.MarbleHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/*[not(self::param)]" />
 		/// <param name="orig">The delegate containing the default implementation of this API.</param>

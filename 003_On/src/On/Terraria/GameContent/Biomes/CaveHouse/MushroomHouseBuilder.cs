@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 	/// MushroomHouseBuilder, and its constructor hook receives the room sequence before orig
 	/// consumes it. A hook can therefore pass orig a changed sequence that holds different rooms.
 	/// </summary>
-	public static class MushroomHouseBuilder
+	public static partial class MushroomHouseBuilder
 	{
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.MushroomHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/*[not(self::param)]" />
 		/// <param name="orig">The delegate containing the default implementation of this API.</param>

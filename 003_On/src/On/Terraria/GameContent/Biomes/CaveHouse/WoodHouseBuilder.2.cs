@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse;
 /// <summary>
 /// Detour events for the game's WoodHouseBuilder, covering construction, room aging and Place.
 /// </summary>
-public static class WoodHouseBuilder
+public static partial class WoodHouseBuilder
 {
     public static event hook_ctor ctor
     {
@@ -56,22 +56,6 @@ public static class WoodHouseBuilder
                 null
             ), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, IEnumerable<Rectangle> rooms);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, IEnumerable<Rectangle> rooms);
-
-    /// <summary>
-    /// Rectangle is a value type, so the room orig sees is whatever the hook passes, not a shared
-    /// reference.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_AgeRoom(global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, Rectangle room);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AgeRoom(orig_AgeRoom orig, global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, Rectangle room);
 
     /// <summary>
     /// orig_Place runs the original Place, or the next hook in the chain, for the given self,

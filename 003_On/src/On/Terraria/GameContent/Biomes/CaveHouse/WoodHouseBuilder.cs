@@ -7,17 +7,12 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 	/// registering one does not register the other. Its constructor takes only rooms, while the
 	/// HouseBuilder overload also takes a HouseType.
 	/// </summary>
-	public static class WoodHouseBuilder
+	public static partial class WoodHouseBuilder
 	{
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/*[not(self::param)]" />
 		/// <param name="orig">The delegate containing the default implementation of this API.</param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_AgeRoom(orig_AgeRoom orig, global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, global::Microsoft.Xna.Framework.Rectangle room);
-
-		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.Place(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilderContext,global::Terraria.WorldBuilding.StructureMap)" path="/*[not(self::param)]" />
-		/// <param name="orig">The delegate containing the default implementation of this API.</param>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilderContext context, global::Terraria.WorldBuilding.StructureMap structures);
 
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.#ctor(System.Collections.Generic.IEnumerable{global::Microsoft.Xna.Framework.Rectangle})" path="/*[not(self::param)]" />
 		/// <param name="orig">The delegate containing the default implementation of this API.</param>
@@ -27,10 +22,6 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.AgeRoom(global::Microsoft.Xna.Framework.Rectangle)" path="/summary" />
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_AgeRoom(global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, global::Microsoft.Xna.Framework.Rectangle room);
-
-		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.Place(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilderContext,global::Terraria.WorldBuilding.StructureMap)" path="/summary" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Place(global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder self, global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilderContext context, global::Terraria.WorldBuilding.StructureMap structures);
 
 		/// <inheritdoc cref="global::Terraria.GameContent.Biomes.CaveHouse.WoodHouseBuilder.#ctor(System.Collections.Generic.IEnumerable{global::Microsoft.Xna.Framework.Rectangle})" path="/summary" />
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
