@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
     /// Same static-member pattern as the anthill hooks. Here, though, PlaceAt also takes a progress
     /// tracker and a progress range besides the position.
     /// </summary>
-    public static class ChambersEntrance {
+    public static partial class ChambersEntrance {
         public static event hook_Place Place {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Place>(typeof(global::Terraria.GameContent.Biomes.Desert.ChambersEntrance).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(float), typeof(float) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Place>(typeof(global::Terraria.GameContent.Biomes.Desert.ChambersEntrance).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription), typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(float), typeof(float) }, null), value);
@@ -20,7 +20,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
         /// Hooks for the nested PathConnection type. The nesting mirrors the game type's, so each
         /// constructor hook sits under its own type name rather than under ChambersEntrance.
         /// </summary>
-        public static class PathConnection {
+        public static partial class PathConnection {
             public static event hook_ctor ctor {
                 // The constructor is chosen by (Point, int). Instance flags are required because
                 // constructors are instance members, even when they are reached through a static
@@ -30,8 +30,6 @@ namespace On.Terraria.GameContent.Biomes.Desert {
             }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(ref global::Terraria.GameContent.Biomes.Desert.ChambersEntrance.PathConnection self, global::Microsoft.Xna.Framework.Point position, int direction);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.GameContent.Biomes.Desert.ChambersEntrance.PathConnection self, global::Microsoft.Xna.Framework.Point position, int direction);
         }
         /// <summary>
         /// These Place delegates have the same shape as the anthill's, but they are distinct types.
@@ -40,11 +38,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Place(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PlaceAt(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Microsoft.Xna.Framework.Point position, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PlaceAt(orig_PlaceAt orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Microsoft.Xna.Framework.Point position, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
     }
 }
 #pragma warning restore CS0108 // Member hides inherited member; missing new keyword

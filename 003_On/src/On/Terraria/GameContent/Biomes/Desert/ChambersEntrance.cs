@@ -4,28 +4,14 @@ namespace On.Terraria.GameContent.Biomes.Desert
     /// Hook signatures for the chambers entrance placement. The two float bounds give the span of
     /// the progress bar that this step may report into.
     /// </summary>
-    public static class ChambersEntrance
+    public static partial class ChambersEntrance
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Place(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Place(global::On.Terraria.GameContent.Biomes.Desert.ChambersEntrance.orig_Place orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        /// <summary>
-        /// Same as Place but at an explicit position. The progress parameters are passed through
-        /// unchanged, so a wrapper should forward them to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PlaceAt(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Microsoft.Xna.Framework.Point position, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PlaceAt(global::On.Terraria.GameContent.Biomes.Desert.ChambersEntrance.orig_PlaceAt orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Microsoft.Xna.Framework.Point position, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        public static class PathConnection
+        public static partial class PathConnection
         {
-            /// <summary>
-            /// PathConnection is a struct, so self is passed by ref. A handler must pass that same
-            /// ref to orig, or the constructed fields are lost.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Terraria.GameContent.Biomes.Desert.ChambersEntrance.PathConnection self, global::Microsoft.Xna.Framework.Point position, int direction);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.Terraria.GameContent.Biomes.Desert.ChambersEntrance.PathConnection.orig_ctor orig, ref global::Terraria.GameContent.Biomes.Desert.ChambersEntrance.PathConnection self, global::Microsoft.Xna.Framework.Point position, int direction);
         }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
     /// for the constructor and UpdateSurfaceMap, Static for CreateFromPlacement and
     /// RowHasInvalidTiles.
     /// </summary>
-    public static class DesertDescription {
+    public static partial class DesertDescription {
         public static event hook_ctor ctor {
             // Parameterless constructor. A handler that skips orig leaves the object without
             // whatever setup the constructor would have done.
@@ -33,11 +33,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Biomes.Desert.DesertDescription orig_CreateFromPlacement(global::Microsoft.Xna.Framework.Point origin);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Biomes.Desert.DesertDescription hook_CreateFromPlacement(orig_CreateFromPlacement orig, global::Microsoft.Xna.Framework.Point origin);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateSurfaceMap(global::Terraria.GameContent.Biomes.Desert.DesertDescription self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateSurfaceMap(orig_UpdateSurfaceMap orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription self);
         /// <summary>
         /// The bool a hook returns replaces the original answer. Returning without calling orig
         /// skips the original check entirely.
@@ -45,15 +41,9 @@ namespace On.Terraria.GameContent.Biomes.Desert {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_RowHasInvalidTiles(int startX, int startY, int width);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_RowHasInvalidTiles(orig_RowHasInvalidTiles orig, int startX, int startY, int width);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.DesertDescription self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription self);
     }
 }
 #pragma warning restore CS0108 // Member hides inherited member; missing new keyword

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Biomes.Desert
     /// Hook signatures for the hive generation steps. All of them take the shared desert
     /// description, so a handler sees the same layout that the other desert steps use.
     /// </summary>
-    public static class DesertHive
+    public static partial class DesertHive
     {
         /// <summary>
         /// A handler that replaces this step changes only tile variance. Placement has already
@@ -40,14 +40,14 @@ namespace On.Terraria.GameContent.Biomes.Desert
         /// The cluster constructor hook. Cluster is a class here, so self is passed by value,
         /// unlike Block.
         /// </summary>
-        public static class Cluster
+        public static partial class Cluster
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.Terraria.GameContent.Biomes.Desert.DesertHive.Cluster.orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster self);
         }
-        public static class Block
+        public static partial class Block
         {
             /// <summary>
             /// Block is a struct, so self is passed by ref. Its coordinates are doubles, not tile
@@ -58,7 +58,7 @@ namespace On.Terraria.GameContent.Biomes.Desert
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.Terraria.GameContent.Biomes.Desert.DesertHive.Block.orig_ctor orig, ref global::Terraria.GameContent.Biomes.Desert.DesertHive.Block self, double x, double y);
         }
-        public static class ClusterGroup
+        public static partial class ClusterGroup
         {
             /// <summary>
             /// A static factory, so it takes no self. Whatever the handler returns is used in place

@@ -6,19 +6,12 @@ namespace On.Terraria.GameContent.Biomes.Desert;
 /// Detour handlers for the static sand mound routines. A handler receives the original method as
 /// its first argument and runs in its place.
 /// </summary>
-public static class SandMound {
+public static partial class SandMound {
 	/// <summary>
 	/// This only hides the type from editor completion. It is still public and usable by name.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_Place(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-
-	/// <summary>
-	/// The handler decides whether the original runs. Calling orig, with changed or unchanged
-	/// arguments, keeps the stock work. Returning without calling it skips that work entirely.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
 
 	public static event hook_Place Place {
 		add {
@@ -42,9 +35,6 @@ public static class SandMound {
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_PlaceSandColumn(int startX, int startY, int height);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_PlaceSandColumn(orig_PlaceSandColumn orig, int startX, int startY, int height);
 
 	/// <summary>
 	/// Matched on three ints in this order: startX, startY, height. Reordering or retyping them in

@@ -4,17 +4,10 @@ namespace On.Terraria.GameContent.Biomes.Desert
     /// Hook signatures for sand mounds. Place reports progress, and PlaceSandColumn fills one
     /// column.
     /// </summary>
-    public static class SandMound
+    public static partial class SandMound
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Place(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Place(global::On.Terraria.GameContent.Biomes.Desert.SandMound.orig_Place orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-        /// <summary>
-        /// Static, so it takes no self. The height counts tiles from startY.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PlaceSandColumn(int startX, int startY, int height);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PlaceSandColumn(global::On.Terraria.GameContent.Biomes.Desert.SandMound.orig_PlaceSandColumn orig, int startX, int startY, int height);
     }

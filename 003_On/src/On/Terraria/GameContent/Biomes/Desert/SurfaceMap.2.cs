@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Biomes.Desert;
 /// Handlers for the SurfaceMap constructor and its static FromArea factory. The events appear
 /// before the delegate types they use, which is valid because C# member order does not matter here.
 /// </summary>
-public static class SurfaceMap {
+public static partial class SurfaceMap {
 	public static event hook_ctor ctor {
 		add {
 			// Constructors are looked up with GetConstructor and Instance flags, not by name. This
@@ -40,19 +40,6 @@ public static class SurfaceMap {
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.SurfaceMap self, short[] heights, int x);
 
-	/// <summary>
-	/// self is the instance under construction. If orig is skipped, the constructor body never runs
-	/// and the fields keep their default values.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.SurfaceMap self, short[] heights, int x);
-
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate global::Terraria.GameContent.Biomes.Desert.SurfaceMap orig_FromArea(int startX, int width);
-
-	/// <summary>
-	/// The handler must return a SurfaceMap. The usual source is orig(startX, width).
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.GameContent.Biomes.Desert.SurfaceMap hook_FromArea(orig_FromArea orig, int startX, int width);
 }

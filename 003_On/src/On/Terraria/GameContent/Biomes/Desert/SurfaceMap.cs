@@ -3,21 +3,10 @@ namespace On.Terraria.GameContent.Biomes.Desert
     /// <summary>
     /// Hook signatures for the surface height sampler used by the desert layout.
     /// </summary>
-    public static class SurfaceMap
+    public static partial class SurfaceMap
     {
-        /// <summary>
-        /// Holds the heights array as given, and x marks where the array starts in world columns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.SurfaceMap self, short[] heights, int x);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.Biomes.Desert.SurfaceMap.orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.SurfaceMap self, short[] heights, int x);
-        /// <summary>
-        /// Static factory that samples width columns from startX. The returned map replaces what
-        /// the caller gets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Biomes.Desert.SurfaceMap orig_FromArea(int startX, int width);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Biomes.Desert.SurfaceMap hook_FromArea(global::On.Terraria.GameContent.Biomes.Desert.SurfaceMap.orig_FromArea orig, int startX, int width);
     }

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Biomes.Desert {
 	/// changes, the Type[] here must change with it, or GetMethod finds nothing to hook. The flags
 	/// include NonPublic, so private targets are matched as well.
 	/// </summary>
-	public static class DesertHive {
+	public static partial class DesertHive {
 		/// <summary>
 		/// The add and remove accessors repeat the same lookup. They must stay identical so that
 		/// remove resolves the same method as add and detaches the handler that was attached.
@@ -33,66 +33,32 @@ namespace On.Terraria.GameContent.Biomes.Desert {
 		/// </summary>
 		public static event hook_AddTileVariance AddTileVariance { add => HookEndpointManager.Add<hook_AddTileVariance>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive).GetMethod("AddTileVariance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription)}, null), value); remove => HookEndpointManager.Remove<hook_AddTileVariance>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive).GetMethod("AddTileVariance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription)}, null), value); }
 		/// <summary>
-		/// Every hook_ delegate takes orig first, then the target's own parameters in order. A
-		/// handler runs the original body, or the next hook in the chain, by calling orig. If it
-		/// never calls orig, that body is skipped. The attribute only hides the delegate from
-		/// editor completion; it stays usable.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Place(orig_Place orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Place(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PlaceClusters(orig_PlaceClusters orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup clusters, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PlaceClusters(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup clusters, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PlaceClustersArea(orig_PlaceClustersArea orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup clusters, Rectangle area, global::Terraria.GameContent.Biomes.Desert.DesertHive.PostPlacementEffect[,] postEffectMap, Point postEffectMapOffset, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PlaceClustersArea(global::Terraria.GameContent.Biomes.Desert.DesertDescription description, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup clusters, Rectangle area, global::Terraria.GameContent.Biomes.Desert.DesertHive.PostPlacementEffect[,] postEffectMap, Point postEffectMapOffset, global::Terraria.WorldBuilding.GenerationProgress progress, float progressMin, float progressMax);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AddTileVariance(orig_AddTileVariance orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_AddTileVariance(global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
-		/// <summary>
 		/// The constructor hook for Block takes self by ref. The constructor's writes must land in
 		/// the caller's value, so a handler has to pass that same ref on to orig. If it passes a
 		/// copy, the writes are lost.
 		/// </summary>
-		public static class Block {
+		public static partial class Block {
 			/// <summary>
 			/// Selects the constructor taking (double, double). Another overload with different
 			/// parameter types would not be matched.
 			/// </summary>
 			public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.Block).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(double),typeof(double)}, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.Block).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(double),typeof(double)}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.GameContent.Biomes.Desert.DesertHive.Block self, double x, double y);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(ref global::Terraria.GameContent.Biomes.Desert.DesertHive.Block self, double x, double y);
 		}
 		/// <summary>
 		/// Cluster's hook takes self by value, not by ref as Block's does.
 		/// </summary>
-		public static class Cluster {
+		public static partial class Cluster {
 			/// <summary>
 			/// The empty Type[] selects the parameterless constructor only.
 			/// </summary>
 			public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.DesertHive.Cluster self);
 		}
-		public static class ClusterGroup {
+		public static partial class ClusterGroup {
 			/// <summary>
 			/// Selects the (int width, int height) constructor. A handler can change the size
 			/// passed to orig before the object is built.
 			/// </summary>
 			public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(int),typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(int),typeof(int)}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup self, int width, int height);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup self, int width, int height);
 			
 			/// <summary>
 			/// FromDescription is static and returns a ClusterGroup. Whatever the handler returns
@@ -100,10 +66,6 @@ namespace On.Terraria.GameContent.Biomes.Desert {
 			/// build the group itself.
 			/// </summary>
 			public static event hook_FromDescription FromDescription { add => HookEndpointManager.Add<hook_FromDescription>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("FromDescription", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription)}, null), value); remove => HookEndpointManager.Remove<hook_FromDescription>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("FromDescription", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::Terraria.GameContent.Biomes.Desert.DesertDescription)}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup hook_FromDescription(orig_FromDescription orig, global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup orig_FromDescription(global::Terraria.GameContent.Biomes.Desert.DesertDescription description);
 			
 			/// <summary>
 			/// Fires on every call to SearchForCluster, and a handler cannot tell where the call
@@ -111,30 +73,18 @@ namespace On.Terraria.GameContent.Biomes.Desert {
 			/// original's effect on them.
 			/// </summary>
 			public static event hook_SearchForCluster SearchForCluster { add => HookEndpointManager.Add<hook_SearchForCluster>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("SearchForCluster", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(bool[,]),typeof(List<Point>),typeof(int),typeof(int),typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_SearchForCluster>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("SearchForCluster", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(bool[,]),typeof(List<Point>),typeof(int),typeof(int),typeof(int)}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_SearchForCluster(orig_SearchForCluster orig, bool[,] blockMap, List<Point> pointCluster, int x, int y, int level);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SearchForCluster(bool[,] blockMap, List<Point> pointCluster, int x, int y, int level);
 			
 			/// <summary>
 			/// The parameters are matched in this order: two ints, the int[,] map, the nested list,
 			/// then the index. Reordering them in the lookup would select nothing.
 			/// </summary>
 			public static event hook_AttemptClaim AttemptClaim { add => HookEndpointManager.Add<hook_AttemptClaim>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("AttemptClaim", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(int),typeof(int),typeof(int[,]),typeof(List<List<Point>>),typeof(int)}, null), value); remove => HookEndpointManager.Remove<hook_AttemptClaim>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("AttemptClaim", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new Type[]{typeof(int),typeof(int),typeof(int[,]),typeof(List<List<Point>>),typeof(int)}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_AttemptClaim(orig_AttemptClaim orig, int x, int y, int[,] clusterIndexMap, List<List<Point>> pointClusters, int index);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_AttemptClaim(int x, int y, int[,] clusterIndexMap, List<List<Point>> pointClusters, int index);
 			
 			/// <summary>
 			/// Generate is an instance method, so the flags use Instance rather than Static, and
 			/// the hook gets self after orig.
 			/// </summary>
 			public static event hook_Generate Generate { add => HookEndpointManager.Add<hook_Generate>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("Generate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value); remove => HookEndpointManager.Remove<hook_Generate>(typeof(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup).GetMethod("Generate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new Type[]{}, null), value); }
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Generate(orig_Generate orig, global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Generate(global::Terraria.GameContent.Biomes.Desert.DesertHive.ClusterGroup self);
 		}
 	}
 }
