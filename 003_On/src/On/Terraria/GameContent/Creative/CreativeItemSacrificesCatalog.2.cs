@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.Creative;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.Reflection;
 using System.Runtime.CompilerServices;
 using global::MonoMod.RuntimeDetour.HookGen;
 
@@ -11,7 +11,7 @@ using global::MonoMod.RuntimeDetour.HookGen;
 /// Each event here wraps the matching catalog method. The hook receives orig, which is the original
 /// behaviour, plus the instance, and decides whether and when to call it.
 /// </summary>
-public static class CreativeItemSacrificesCatalog
+public static partial class CreativeItemSacrificesCatalog
 {
 	/// <summary>
 	/// These types describe the signatures hooks must match; they are hidden from editor completion
@@ -28,27 +28,6 @@ public static class CreativeItemSacrificesCatalog
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_TryGetSacrificeCountCapToUnlockInfiniteItems(global::Terraria.GameContent.Creative.CreativeItemSacrificesCatalog self, int itemId, out int amountNeeded);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_cctor(orig_cctor orig);
-
-	/// <summary>
-	/// A hook that never calls orig skips the original constructor body, so the instance keeps only
-	/// what the hook itself sets.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativeItemSacrificesCatalog self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.GameContent.Creative.CreativeItemSacrificesCatalog self);
-
-	/// <summary>
-	/// Because amountNeeded is an out parameter, a hook must assign it on every path, either
-	/// through orig or directly. Returning without calling orig replaces the original lookup
-	/// entirely, including its bool result.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetSacrificeCountCapToUnlockInfiniteItems(orig_TryGetSacrificeCountCapToUnlockInfiniteItems orig, global::Terraria.GameContent.Creative.CreativeItemSacrificesCatalog self, int itemId, out int amountNeeded);
 
 	public static event hook_Initialize Initialize
 	{

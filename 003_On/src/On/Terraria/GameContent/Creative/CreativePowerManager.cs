@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Creative
     /// <summary>
     /// Hook signatures for the creative power registry and its save, load and sync routines.
     /// </summary>
-    public static class CreativePowerManager
+    public static partial class CreativePowerManager
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();

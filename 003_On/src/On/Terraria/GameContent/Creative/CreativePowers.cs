@@ -33,7 +33,7 @@ public static class CreativePowers
         /// misaligned for later reads. userId names the sender and is passed through unchanged.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::System.IO.BinaryReader reader, int userId);
 
         /// <summary>
         /// The handler must return a GroupOptionButton&lt;int&gt;, usually the one orig returns.
@@ -71,7 +71,7 @@ public static class CreativePowers
         /// after calling orig. Clearing the list before orig runs discards anything already in it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         /// <summary>
         /// newSliderValue is the value being pushed. A handler can alter it before passing it to
@@ -141,7 +141,7 @@ public static class CreativePowers
         /// from its start.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.UI.Elements.GroupOptionButton<int> orig_GetOptionButton(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, int optionIndex, int currentOptionIndex);
@@ -160,7 +160,7 @@ public static class CreativePowers
         public delegate void orig_OnPlayerJoining(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_PushChange(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerSliderPower self, float newSliderValue);
@@ -205,7 +205,7 @@ public static class CreativePowers
         /// the handler replaces the whole read.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         /// <summary>
         /// This is a second deserialize entry beside DeserializeNetMessage, with the same reader
@@ -213,7 +213,7 @@ public static class CreativePowers
         /// call orig before reading anything extra.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Deserialize_SyncEveryone(orig_Deserialize_SyncEveryone orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_Deserialize_SyncEveryone(orig_Deserialize_SyncEveryone orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         /// <summary>
         /// The returned bool is the answer callers get for playerIndex. Overriding it changes only
@@ -226,7 +226,7 @@ public static class CreativePowers
         public delegate void hook_OnPlayerJoining(orig_OnPlayerJoining orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         /// <summary>
         /// Request to use the power. A handler that does not call orig cancels the request.
@@ -264,10 +264,10 @@ public static class CreativePowers
         public delegate void orig_DebugCall(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Deserialize_SyncEveryone(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_Deserialize_SyncEveryone(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_IsEnabledForPlayer(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, int playerIndex);
@@ -276,7 +276,7 @@ public static class CreativePowers
         public delegate void orig_OnPlayerJoining(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RequestUse(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower self);
@@ -308,10 +308,10 @@ public static class CreativePowers
         /// the slider and toggle variants.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         /// <summary>
         /// Skipping orig here cancels the use request for this shared button.
@@ -329,10 +329,10 @@ public static class CreativePowers
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RequestUse(global::Terraria.GameContent.Creative.CreativePowers.ASharedButtonPower self);
@@ -364,7 +364,7 @@ public static class CreativePowers
         /// orig do it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.UI.Elements.GroupOptionButton<int> hook_GetOptionButton(orig_GetOptionButton orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, int optionIndex, int currentOptionIndex);
@@ -388,7 +388,7 @@ public static class CreativePowers
         public delegate void hook_OnPlayerJoining(orig_OnPlayerJoining orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self);
@@ -422,7 +422,7 @@ public static class CreativePowers
         public delegate void orig_DebugCall(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.UI.Elements.GroupOptionButton<int> orig_GetOptionButton(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, int optionIndex, int currentOptionIndex);
@@ -437,7 +437,7 @@ public static class CreativePowers
         public delegate void orig_OnPlayerJoining(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Reset(global::Terraria.GameContent.Creative.CreativePowers.ASharedSliderPower self);
@@ -467,13 +467,13 @@ public static class CreativePowers
         /// This is the shared-toggle deserialize hook. The stream rule is the same.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void hook_DeserializeNetMessage(orig_DeserializeNetMessage orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnPlayerJoining(orig_OnPlayerJoining orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void hook_ProvidePowerButtons(orig_ProvidePowerButtons orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_RequestUse(orig_RequestUse orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self);
@@ -497,13 +497,13 @@ public static class CreativePowers
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, System.IO.BinaryReader reader, int userId);
+        public delegate void orig_DeserializeNetMessage(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::System.IO.BinaryReader reader, int userId);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_OnPlayerJoining(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
+        public delegate void orig_ProvidePowerButtons(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self, global::Terraria.GameContent.Creative.CreativePowerUIElementRequestInfo info, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> elements);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_RequestUse(global::Terraria.GameContent.Creative.CreativePowers.ASharedTogglePower self);
@@ -584,7 +584,7 @@ public static class CreativePowers
         /// the save are read from the wrong offset.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         /// <summary>
         /// Mouse-over handlers come one per difficulty, like the click handlers. affectedElement is
@@ -617,7 +617,7 @@ public static class CreativePowers
         /// needs a matching Load hook that reads it back, in the same order and at the same point.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Applies the cached slider value. A handler that skips orig leaves the derived state as
@@ -638,7 +638,7 @@ public static class CreativePowers
         /// the position seen by later readers, so a replacement must read the same amount as orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self);
@@ -668,7 +668,7 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_MouseOver_Expert(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::Terraria.UI.UIElement affectedElement);
@@ -689,7 +689,7 @@ public static class CreativePowers
         public delegate void orig_Reset(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateInfoFromSliderValueCache(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self);
@@ -698,7 +698,7 @@ public static class CreativePowers
         public delegate void orig_UpdateSliderColorAndShowMultiplierMouseOver(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::Terraria.UI.UIElement affectedElement);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower self);
@@ -725,7 +725,7 @@ public static class CreativePowers
         /// reader and version rules match the world-level Load hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         /// <summary>
         /// It is given the Player being set up fresh. Skipping orig leaves that player's state for
@@ -739,7 +739,7 @@ public static class CreativePowers
         /// symmetric with that Load.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self);
@@ -751,13 +751,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ResetDataForNewPlayer(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.FarPlacementRangePower self);
@@ -788,13 +788,13 @@ public static class CreativePowers
         public delegate bool hook_GetIsUnlocked(orig_GetIsUnlocked orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self);
@@ -809,13 +809,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.FreezeRainPower self);
@@ -836,13 +836,13 @@ public static class CreativePowers
         public delegate bool hook_GetIsUnlocked(orig_GetIsUnlocked orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self);
@@ -857,13 +857,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.FreezeTime self);
@@ -885,13 +885,13 @@ public static class CreativePowers
         public delegate bool hook_GetIsUnlocked(orig_GetIsUnlocked orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self);
@@ -906,13 +906,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.FreezeWindDirectionAndStrength self);
@@ -931,13 +931,13 @@ public static class CreativePowers
         public delegate bool hook_GetIsUnlocked(orig_GetIsUnlocked orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ResetDataForNewPlayer(orig_ResetDataForNewPlayer orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self);
@@ -949,13 +949,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ResetDataForNewPlayer(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.GodmodePower self);
@@ -1070,7 +1070,7 @@ public static class CreativePowers
         /// The same reader and version rules apply as for the other world-level Load hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement hook_ProvideSlider(orig_ProvideSlider orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
@@ -1082,7 +1082,7 @@ public static class CreativePowers
         /// Pairs with the Load hook above, so the byte layout must stay symmetric.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateInfoFromSliderValueCache(orig_UpdateInfoFromSliderValueCache orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
@@ -1098,7 +1098,7 @@ public static class CreativePowers
         /// orig.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_bottomText_OnClick(orig_bottomText_OnClick orig, global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
@@ -1122,7 +1122,7 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement orig_ProvideSlider(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
@@ -1131,7 +1131,7 @@ public static class CreativePowers
         public delegate void orig_Reset(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateInfoFromSliderValueCache(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self);
@@ -1143,7 +1143,7 @@ public static class CreativePowers
         public delegate void orig_UpdateSliderAndShowMultiplierMouseOver(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::Terraria.UI.UIElement affectedElement);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_bottomText_OnClick(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
@@ -1263,7 +1263,7 @@ public static class CreativePowers
         public delegate bool hook_GetShouldDisableSpawnsFor(orig_GetShouldDisableSpawnsFor orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement hook_ProvideSlider(orig_ProvideSlider orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self);
@@ -1279,7 +1279,7 @@ public static class CreativePowers
         public delegate void hook_ResetDataForNewPlayer(orig_ResetDataForNewPlayer orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateInfoFromSliderValueCache(orig_UpdateInfoFromSliderValueCache orig, global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self);
@@ -1318,7 +1318,7 @@ public static class CreativePowers
         public delegate bool orig_GetShouldDisableSpawnsFor(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, int playerIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement orig_ProvideSlider(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self);
@@ -1330,7 +1330,7 @@ public static class CreativePowers
         public delegate void orig_ResetDataForNewPlayer(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_UpdateInfoFromSliderValueCache(global::Terraria.GameContent.Creative.CreativePowers.SpawnRateSliderPerPlayerPower self);
@@ -1503,13 +1503,13 @@ public static class CreativePowers
         /// The same reader and version rules apply as for the other world-level Load hooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryWriter writer);
+        public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self);
@@ -1524,13 +1524,13 @@ public static class CreativePowers
         public delegate bool orig_GetIsUnlocked(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_Load(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryWriter writer);
+        public delegate void orig_Save(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryWriter writer);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
+        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self, global::System.IO.BinaryReader reader, int gameVersionSaveWasMadeOn);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowers.StopBiomeSpreadPower self);

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Creative;
 /// prefix. Inside this namespace, a shorter path would resolve to this same-named static class
 /// instead of the game's type.
 /// </summary>
-public static class ItemsSacrificedUnlocksTracker
+public static partial class ItemsSacrificedUnlocksTracker
 {
 	/// <summary>
 	/// The hook_ delegates are what subscribers supply. The first parameter is the continuation and
@@ -33,9 +33,6 @@ public static class ItemsSacrificedUnlocksTracker
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_DismissNewlyUnlockedFromTeamMatesIcon(orig_DismissNewlyUnlockedFromTeamMatesIcon orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ForEachItemWithResearchProgress(orig_ForEachItemWithResearchProgress orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, Action<int> action);
-
 	/// <summary>
 	/// Whatever int this hook returns reaches the caller in place of the original count. Returning
 	/// orig(self, itemId) unchanged keeps the original behaviour.
@@ -48,13 +45,6 @@ public static class ItemsSacrificedUnlocksTracker
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_IsNewlyResearched(orig_IsNewlyResearched orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, int itemId);
-
-	/// <summary>
-	/// Load and ValidateWorld have identical parameter lists. Only the method name in each event's
-	/// lookup keeps the two hooks apart.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Load(orig_Load orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_MarkContentsDirty(orig_MarkContentsDirty orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
@@ -73,9 +63,6 @@ public static class ItemsSacrificedUnlocksTracker
 	public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Save(orig_Save orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryWriter writer);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_SetSacrificeCountDirectly(orig_SetSacrificeCountDirectly orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, string persistentId, int sacrificeCount);
 
 	/// <summary>
@@ -91,9 +78,6 @@ public static class ItemsSacrificedUnlocksTracker
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool hook_TryGetTeammateUnlockCredit(orig_TryGetTeammateUnlockCredit orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, int itemId, out string teammateName);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
 
 	/// <summary>
 	/// The constructor hook receives the instance being built. Its fields are only initialised by
@@ -116,9 +100,6 @@ public static class ItemsSacrificedUnlocksTracker
 	public delegate void orig_DismissNewlyUnlockedFromTeamMatesIcon(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ForEachItemWithResearchProgress(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, Action<int> action);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate int orig_GetSacrificeCount(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, int itemId);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -126,9 +107,6 @@ public static class ItemsSacrificedUnlocksTracker
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_IsNewlyResearched(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, int itemId);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Load(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_MarkContentsDirty(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
@@ -143,9 +121,6 @@ public static class ItemsSacrificedUnlocksTracker
 	public delegate void orig_Reset(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Save(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryWriter writer);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_SetSacrificeCountDirectly(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, string persistentId, int sacrificeCount);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -153,9 +128,6 @@ public static class ItemsSacrificedUnlocksTracker
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate bool orig_TryGetTeammateUnlockCredit(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, int itemId, out string teammateName);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self, BinaryReader reader, int gameVersionSaveWasMadeOn);
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::Terraria.GameContent.Creative.ItemsSacrificedUnlocksTracker self);

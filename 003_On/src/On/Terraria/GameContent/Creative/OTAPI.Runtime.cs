@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Creative {
     /// class, an unqualified CreativePowerManager would resolve to this static class and the
     /// reflection lookups would search the wrong type.
     /// </summary>
-    public static class CreativePowerManager {
+    public static partial class CreativePowerManager {
 #pragma warning disable CS0067 // The event is never used
         /// <summary>
         /// Each event forwards subscriptions to HookEndpointManager instead of storing them. Adding
@@ -150,122 +150,6 @@ namespace On.Terraria.GameContent.Creative {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetDataForNewPlayer>(typeof(global::Terraria.GameContent.Creative.CreativePowerManager).GetMethod("ResetDataForNewPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null), value);
             }
         }
-        /// <summary>
-        /// EditorBrowsableState.Never only hides these delegate types from editor completion. They
-        /// stay public, and handlers must use them to match the hook signatures.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        /// <summary>
-        /// An orig delegate mirrors the target's signature, with the instance passed first as self
-        /// for instance members. Calling it runs the original routine for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Creative.CreativePowerManager self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// A handler that never calls orig skips the constructor body for that instance. Any code
-        /// after orig sees the state that body set up.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Creative.CreativePowerManager self);
-        /// <summary>
-        /// An orig delegate returns the original's result and sets power. A handler may pass a
-        /// different id to orig than the one it received.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetPower(global::Terraria.GameContent.Creative.CreativePowerManager self, ushort id, out global::Terraria.GameContent.Creative.ICreativePower power);
-        /// <summary>
-        /// The out parameter follows normal C# rules. A handler must assign power on every path
-        /// before returning, either by calling orig with out power or by setting it itself, even
-        /// when it returns false.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetPower(orig_TryGetPower orig, global::Terraria.GameContent.Creative.CreativePowerManager self, ushort id, out global::Terraria.GameContent.Creative.ICreativePower power);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryListingPermissionsFrom(string line);
-        /// <summary>
-        /// The line string is passed through unchanged unless the handler substitutes its own
-        /// before calling orig. A handler that skips orig skips the original handling of that line
-        /// entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryListingPermissionsFrom(orig_TryListingPermissionsFrom orig, string line);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::Terraria.GameContent.Creative.CreativePowerManager self);
-        /// <summary>
-        /// Reset and the per-player reset hooks run only what the handler chooses. Not calling orig
-        /// leaves the state that the original routine would have reset untouched.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameContent.Creative.CreativePowerManager self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveToWorld(global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveToWorld(orig_SaveToWorld orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadFromWorld(global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        /// <summary>
-        /// The reader is shared with orig. Any bytes a handler reads before calling orig move the
-        /// stream position, so orig starts parsing from a later offset. A handler that reads extra
-        /// data must do so only where its matching save handler wrote it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadFromWorld(orig_LoadFromWorld orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ValidateWorld(global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        /// <summary>
-        /// ValidateWorld takes the same reader and version arguments as LoadFromWorld. Reading from
-        /// the reader in a handler moves its position in the same way.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ValidateWorld(orig_ValidateWorld orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SyncThingsToJoiningPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, int playerIndex);
-        /// <summary>
-        /// The playerIndex is an int. Whatever a handler passes to orig is what the original
-        /// routine uses to pick the joining player.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SyncThingsToJoiningPlayer(orig_SyncThingsToJoiningPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, int playerIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveToPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveToPlayer(orig_SaveToPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player, global::System.IO.BinaryWriter writer);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadToPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        /// <summary>
-        /// The version argument travels with the reader. A handler that changes it before calling
-        /// orig changes the version orig is told the data was saved under, but not the bytes
-        /// themselves.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadToPlayer(orig_LoadToPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player, global::System.IO.BinaryReader reader, int versionGameWasLastSavedOn);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ApplyLoadedDataToPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
-        /// <summary>
-        /// The player passed in is the one the original routine applies data to. A handler may call
-        /// orig for it, skip orig, or run extra work before or after.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyLoadedDataToPlayer(orig_ApplyLoadedDataToPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetPowersForPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetPowersForPlayer(orig_ResetPowersForPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetDataForNewPlayer(global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
-        /// <summary>
-        /// This shares its shape with ResetPowersForPlayer: the manager as self and one Player. The
-        /// two are still separate events and need separate subscriptions.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetDataForNewPlayer(orig_ResetDataForNewPlayer orig, global::Terraria.GameContent.Creative.CreativePowerManager self, global::Terraria.Player player);
 #pragma warning restore CS0067 // The event is never used
     }
 }
