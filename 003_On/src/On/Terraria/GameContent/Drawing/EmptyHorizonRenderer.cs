@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.Drawing
     /// that handler out again. This class holds no fields, so all hook state lives in
     /// HookEndpointManager.
     /// </summary>
-    public static class EmptyHorizonRenderer
+    public static partial class EmptyHorizonRenderer
     {
         // Hooks for the methods of Terraria.GameContent.Drawing.EmptyHorizonRenderer
 
@@ -76,17 +76,6 @@ namespace On.Terraria.GameContent.Drawing
             // method.
             remove { HookEndpointManager.Remove<hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
         }
-
-        /// <summary>Represents the method that is the original which can be modified in an On hook.</summary>
-		/// <param name="self">The Terraria.GameContent.Drawing.EmptyHorizonRenderer which is subject to this hook.</param>
-        /// <param name="color">The Microsoft.Xna.Framework.Color color.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ModifyHorizonLight(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer self, ref Microsoft.Xna.Framework.Color color);
-        /// <summary>
-        /// The colour is passed by ref through hook and orig alike. A handler can change it before
-        /// calling orig, after calling orig, or without calling orig at all, and the caller sees
-        /// the final value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ModifyHorizonLight(orig_ModifyHorizonLight orig, global::Terraria.GameContent.Drawing.EmptyHorizonRenderer self, ref Microsoft.Xna.Framework.Color color);
         #endregion
 
         #region DrawSun
@@ -99,16 +88,6 @@ namespace On.Terraria.GameContent.Drawing
             // This must stay identical to the add lookup.
             remove { HookEndpointManager.Remove<hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
-
-        /// <summary>Represents the method that is the original which can be modified in an On hook.</summary>
-		/// <param name="self">The Terraria.GameContent.Drawing.EmptyHorizonRenderer which is subject to this hook.</param>
-        /// <param name="sunPosition">The Microsoft.Xna.Framework.Vector2 sunPosition.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DrawSun(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer self, Microsoft.Xna.Framework.Vector2 sunPosition);
-        /// <summary>
-        /// sunPosition is a value-type copy. Changing it inside the handler only affects what is
-        /// forwarded to orig, never the caller's variable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DrawSun(orig_DrawSun orig, global::Terraria.GameContent.Drawing.EmptyHorizonRenderer self, Microsoft.Xna.Framework.Vector2 sunPosition);
         #endregion
 
         #region DrawSurfaceLayer
@@ -311,7 +290,7 @@ namespace On.Terraria.GameContent.Drawing
     /// These events wrap methods of the game's SunGradients in the same way as the horizon renderer
     /// hooks.
     /// </summary>
-    public static class SunGradients
+    public static partial class SunGradients
     {
         // Hooks for the methods of Terraria.GameContent.Drawing.SunGradients
 
@@ -326,12 +305,6 @@ namespace On.Terraria.GameContent.Drawing
             // This must stay identical to the add lookup, including the Static flag.
             remove { HookEndpointManager.Remove<hook_Ocean>(typeof(global::Terraria.GameContent.Drawing.SunGradients).GetMethod("Ocean", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value); }
         }
-
-        /// <summary>Represents the unmodified method inside a hook.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerable<int> orig_Ocean();
-        /// <summary>Represents the modified method for a hook.</summary>
-        /// <param name="orig">A delegate which represents the unmodified method, which can also be invoked.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate IEnumerable<int> hook_Ocean(orig_Ocean orig);
 
         #endregion
         // Hooks for the constructors of Terraria.GameContent.Drawing.SunGradients

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Drawing {
     /// NextHorizonRenderer mirrors EmptyHorizonRenderer's pairs and adds its gradient, flare and
     /// visibility helpers; hooking one class does not affect the other.
     /// </summary>
-    public static class NextHorizonRenderer {
+    public static partial class NextHorizonRenderer {
         /// <summary>
         /// The float result becomes whatever the hook returns, so a hook that skips orig must
         /// supply the full intensity itself, including for zero inputs.

@@ -1,7 +1,7 @@
 namespace On.Terraria.GameContent.Drawing;
 using System;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
 using Terraria = global::Terraria;
 public static partial class TileDrawing {
 	/// <summary>

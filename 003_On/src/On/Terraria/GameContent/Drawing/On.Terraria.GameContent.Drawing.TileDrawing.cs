@@ -1,7 +1,7 @@
 namespace On.Terraria.GameContent.Drawing {
     using System;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Terraria;
     using Terraria.GameContent.Drawing;
     
@@ -43,12 +43,6 @@ namespace On.Terraria.GameContent.Drawing {
         }
         
         /// <summary>
-        /// The hook_ctor delegate returns void like every constructor hook. Work done after calling
-        /// orig sees the fully constructed instance, and work done before it sees the fields unset.
-        /// </summary>
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2 paintSystem);
-        
-        /// <summary>
         /// The target is resolved with GetConstructor, not GetMethod. self is the object under
         /// construction, and the handler runs during every construction of a TileDrawing with a
         /// TilePaintSystemV2 argument.
@@ -66,12 +60,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// PreparePaintForTilesOnScreen is parameterless. The empty Type array in its lookup
-        /// matches only a parameterless overload, so it would not match one that takes arguments.
-        /// </summary>
-        public delegate void hook_PreparePaintForTilesOnScreen(orig_PreparePaintForTilesOnScreen orig, global::Terraria.GameContent.Drawing.TileDrawing self);
-        
         public static event hook_PreparePaintForTilesOnScreen PreparePaintForTilesOnScreen {
             add {
                 HookEndpointManager.Add<hook_PreparePaintForTilesOnScreen>(
@@ -82,13 +70,6 @@ namespace On.Terraria.GameContent.Drawing {
                             typeof(global::Terraria.GameContent.Drawing.TileDrawing).GetMethod("PreparePaintForTilesOnScreen", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        
-        /// <summary>
-        /// The parameter order minX, minY, maxX, maxY here must match the int, int, int, int
-        /// entries in the lookup. Only their count and types are checked, so a mistaken order in
-        /// the delegate would still bind.
-        /// </summary>
-        public delegate void hook_PrepareForAreaDrawing(orig_PrepareForAreaDrawing orig, global::Terraria.GameContent.Drawing.TileDrawing self, int minX, int minY, int maxX, int maxY, bool includeSpecials = true);
         
         /// <summary>
         /// The default includeSpecials = true on the delegate only applies when a handler is
@@ -116,12 +97,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// MakeExtraPreparations is matched on ITile, int, int. A handler that changes extraX or
-        /// extraY before calling orig changes what the original method receives.
-        /// </summary>
-        public delegate void hook_MakeExtraPreparations(orig_MakeExtraPreparations orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.ITile tile, int extraX, int extraY);
-        
         public static event hook_MakeExtraPreparations MakeExtraPreparations {
             add {
                 HookEndpointManager.Add<hook_MakeExtraPreparations>(
@@ -138,12 +113,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(int)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// Update is found as a parameterless instance method. The Type[0] here keeps an Update
-        /// overload with parameters from being picked.
-        /// </summary>
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Drawing.TileDrawing self);
         
         public static event hook_Update Update {
             add {
@@ -172,13 +141,6 @@ namespace On.Terraria.GameContent.Drawing {
                             typeof(global::Terraria.GameContent.Drawing.TileDrawing).GetMethod("ClearSpecialBlockCounts", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
             }
         }
-        
-        /// <summary>
-        /// DrawNature carries ten parameters after self, and all ten types must appear in the
-        /// lookup in this exact order. The cropRect here is a plain Rectangle, unlike
-        /// DrawNatureGlowmask.
-        /// </summary>
-        public delegate void hook_DrawNature(orig_DrawNature orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture2D, global::Microsoft.Xna.Framework.Vector2 drawPosition, global::Microsoft.Xna.Framework.Rectangle cropRect, global::Microsoft.Xna.Framework.Color color, float rotation, global::Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float layerDepth, global::Terraria.GameContent.Drawing.SideFlags glowSide);
         
         /// <summary>
         /// The lookup list is repeated in add and remove. Any edit to DrawNature's parameter types
@@ -216,12 +178,6 @@ namespace On.Terraria.GameContent.Drawing {
         }
         
         /// <summary>
-        /// DrawNatureGlowmask has no SideFlags parameter, so its list is one entry shorter than
-        /// DrawNature's. Its cropRect may be null.
-        /// </summary>
-        public delegate void hook_DrawNatureGlowmask(orig_DrawNatureGlowmask orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture2D, global::Microsoft.Xna.Framework.Vector2 drawPosition, global::Microsoft.Xna.Framework.Rectangle? cropRect, global::Microsoft.Xna.Framework.Color color, float rotation, global::Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float layerDepth);
-        
-        /// <summary>
         /// The lookup uses typeof(Rectangle?), which is Nullable&lt;Rectangle&gt; and a different
         /// type from Rectangle. DrawNature above uses plain Rectangle. Swapping either one makes
         /// GetMethod miss its target.
@@ -255,12 +211,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// PostDrawTiles is matched on a single bool. A handler sees solidLayer exactly as the
-        /// caller passed it.
-        /// </summary>
-        public delegate void hook_PostDrawTiles(orig_PostDrawTiles orig, global::Terraria.GameContent.Drawing.TileDrawing self, bool solidLayer);
-        
         public static event hook_PostDrawTiles PostDrawTiles {
             add {
                 HookEndpointManager.Add<hook_PostDrawTiles>(
@@ -274,11 +224,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// DrawLiquidBehindTiles is matched on one int, the waterStyle argument.
-        /// </summary>
-        public delegate void hook_DrawLiquidBehindTiles(orig_DrawLiquidBehindTiles orig, global::Terraria.GameContent.Drawing.TileDrawing self, int waterStyle);
-        
         public static event hook_DrawLiquidBehindTiles DrawLiquidBehindTiles {
             add {
                 HookEndpointManager.Add<hook_DrawLiquidBehindTiles>(
@@ -291,13 +236,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(int)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// Draw is matched on bool, bool, int, in that order. The two bools are solidLayer and
-        /// forRenderTargets, and a handler that passes them to orig swapped changes which pass is
-        /// drawn.
-        /// </summary>
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Drawing.TileDrawing self, bool solidLayer, bool forRenderTargets, int waterStyleOverride);
         
         public static event hook_Draw Draw {
             add {
@@ -316,12 +254,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// The parameters j and i2 keep the names used by the target. Only their int, int types
-        /// take part in the lookup.
-        /// </summary>
-        public delegate void hook_CrawlToTopOfVineAndAddSpecialPoint(orig_CrawlToTopOfVineAndAddSpecialPoint orig, global::Terraria.GameContent.Drawing.TileDrawing self, int j, int i2);
-        
         public static event hook_CrawlToTopOfVineAndAddSpecialPoint CrawlToTopOfVineAndAddSpecialPoint {
             add {
                 HookEndpointManager.Add<hook_CrawlToTopOfVineAndAddSpecialPoint>(
@@ -337,12 +269,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// The parameters i and j2 keep the names used by the target. The lookup matches only the
-        /// int, int types.
-        /// </summary>
-        public delegate void hook_CrawlToBottomOfReverseVineAndAddSpecialPoint(orig_CrawlToBottomOfReverseVineAndAddSpecialPoint orig, global::Terraria.GameContent.Drawing.TileDrawing self, int i, int j2);
-        
         public static event hook_CrawlToBottomOfReverseVineAndAddSpecialPoint CrawlToBottomOfReverseVineAndAddSpecialPoint {
             add {
                 HookEndpointManager.Add<hook_CrawlToBottomOfReverseVineAndAddSpecialPoint>(
@@ -357,12 +283,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(int)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// SmoothStep is static, so the delegate has no self. orig takes just the float, and the
-        /// handler's return value is what the caller gets.
-        /// </summary>
-        public delegate float hook_SmoothStep(orig_SmoothStep orig, float x);
         
         /// <summary>
         /// SmoothStep is found with BindingFlags.Static rather than Instance, so its handler has no
@@ -382,12 +302,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// LinearNoise is a static method that takes a float and returns a float. The handler's
-        /// return value replaces the noise value the caller uses.
-        /// </summary>
-        public delegate float hook_LinearNoise(orig_LinearNoise orig, float offset);
-        
         public static event hook_LinearNoise LinearNoise {
             add {
                 HookEndpointManager.Add<hook_LinearNoise>(
@@ -400,12 +314,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(float)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// Hash takes a uint, not an int, and returns a float. The lookup must list typeof(uint),
-        /// or it finds nothing.
-        /// </summary>
-        public delegate float hook_Hash(orig_Hash orig, uint a);
         
         public static event hook_Hash Hash {
             add {
@@ -420,12 +328,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// Hash2 has the same uint-to-float shape as Hash. It is told apart from Hash only by its
-        /// name.
-        /// </summary>
-        public delegate float hook_Hash2(orig_Hash2 orig, uint a);
-        
         public static event hook_Hash2 Hash2 {
             add {
                 HookEndpointManager.Add<hook_Hash2>(
@@ -438,12 +340,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(uint)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// DistToWanderingCircle is static and matched on Point, int, float, float, uint in that
-        /// order. The last parameter, seed, is a uint, not an int.
-        /// </summary>
-        public delegate float hook_DistToWanderingCircle(orig_DistToWanderingCircle orig, global::Microsoft.Xna.Framework.Point coord, int index, float time, float length, uint seed);
         
         /// <summary>
         /// Both accessors below use the Static flag, matching the lack of a self parameter in
@@ -469,12 +365,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(uint)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// LavaLightA is static and returns a Color. A handler's returned Color is what callers
-        /// receive in place of the original's.
-        /// </summary>
-        public delegate global::Microsoft.Xna.Framework.Color hook_LavaLightA(orig_LavaLightA orig, int X, int Y);
         
         /// <summary>
         /// The lookup uses the Static flag, so only a static LavaLightA taking int, int is hooked.
@@ -520,12 +410,6 @@ namespace On.Terraria.GameContent.Drawing {
             }
         }
         
-        /// <summary>
-        /// IsVisible returns a bool. A handler that returns without calling orig decides visibility
-        /// for every tile it is asked about.
-        /// </summary>
-        public delegate bool hook_IsVisible(orig_IsVisible orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.ITile tile);
-        
         public static event hook_IsVisible IsVisible {
             add {
                 HookEndpointManager.Add<hook_IsVisible>(
@@ -569,12 +453,6 @@ namespace On.Terraria.GameContent.Drawing {
         }
         
         /// <summary>
-        /// The tileCache and typeCache parameters are plain ints. This is the overload selected by
-        /// the int, int type list.
-        /// </summary>
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_int_int(orig_GetTileDrawTexture_int_int orig, global::Terraria.GameContent.Drawing.TileDrawing self, int tileCache, int typeCache);
-        
-        /// <summary>
         /// This event picks the GetTileDrawTexture overload taking two ints, which is distinct from
         /// the ITile, int, int overload above. The two int types must stay in this order and count
         /// for the lookup to select it.
@@ -595,12 +473,6 @@ namespace On.Terraria.GameContent.Drawing {
         }
         
         /// <summary>
-        /// This event is tied to the overload that takes only a TileVariationkey. The name suffix
-        /// follows that parameter's type name as written.
-        /// </summary>
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_TileVariationkey(orig_GetTileDrawTexture_TileVariationkey orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey variation);
-        
-        /// <summary>
         /// This event picks the GetTileDrawTexture overload taking a single TileVariationkey.
         /// LookupTileDrawTexture below takes the same parameter type but is found by its own name,
         /// so the two never collide.
@@ -617,13 +489,6 @@ namespace On.Terraria.GameContent.Drawing {
                                 typeof(global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey)}, null), value);
             }
         }
-        
-        /// <summary>
-        /// LookupTileDrawTexture is a separate method from the GetTileDrawTexture overloads, even
-        /// though it shares the TileVariationkey parameter. Hooking one does not affect calls to
-        /// the other.
-        /// </summary>
-        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_LookupTileDrawTexture(orig_LookupTileDrawTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey variation);
         
         public static event hook_LookupTileDrawTexture LookupTileDrawTexture {
             add {

@@ -10,23 +10,8 @@ namespace On.Terraria.GameContent.Drawing
     /// target is written with global:: because inside this namespace an unqualified Terraria would
     /// resolve to On.Terraria, and NextHorizonRenderer would resolve to this class.
     /// </summary>
-    public static class NextHorizonRenderer
+    public static partial class NextHorizonRenderer
     {
-        /// <summary>
-        /// Each orig_ delegate has the target's exact signature, with the instance passed
-        /// explicitly as self. Invoking it runs the remaining hooks and then the game's own method.
-        /// EditorBrowsable Never only hides the type from completion lists; code can still name and
-        /// use it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadTextures(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        /// <summary>
-        /// A hook_ delegate takes orig first, followed by the target's own arguments. A handler
-        /// that never calls orig replaces the method outright. A handler that does call it can act
-        /// both before and after the original.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadTextures(orig_LoadTextures orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         /// <summary>
         /// += on this event runs add, and -= runs remove. value is the handler delegate in both
         /// cases.
@@ -54,15 +39,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// There is no self parameter. GetGradientRect is looked up with the Static flag, so orig
-        /// takes no arguments and only returns the Rectangle.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetGradientRect();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetGradientRect(orig_GetGradientRect orig);
         /// <summary>
         /// Whatever the handler returns is the Rectangle that callers of the renderer method
         /// receive.
@@ -86,11 +62,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawHorizon(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawHorizon(orig_DrawHorizon orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         public static event hook_DrawHorizon DrawHorizon
         {
             add
@@ -108,11 +79,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetMoonStrength(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetMoonStrength(orig_GetMoonStrength orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         /// <summary>
         /// The float the handler returns becomes the method's result. Returning orig(self)
         /// unchanged keeps the game's value.
@@ -134,11 +100,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSurfaceLayer(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, int layerIndex);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSurfaceLayer(orig_DrawSurfaceLayer orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, int layerIndex);
         /// <summary>
         /// layerIndex arrives as the caller gave it. A handler may call orig with a different
         /// value, or call it more than once.
@@ -164,11 +125,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetSunriseSunsetTextureIndex(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetSunriseSunsetTextureIndex(orig_GetSunriseSunsetTextureIndex orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         public static event hook_GetSunriseSunsetTextureIndex GetSunriseSunsetTextureIndex
         {
             add
@@ -186,15 +142,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// color is passed by reference. Changes a handler makes before calling orig are what the
-        /// game method starts from, and changes made after orig are what the caller ends up with.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyHorizonLight(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyHorizonLight(orig_ModifyHorizonLight orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color);
         public static event hook_ModifyHorizonLight ModifyHorizonLight
         {
             add
@@ -216,15 +163,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// Vector2 is a struct, so sunPosition arrives as a copy. A hook can pass orig a different
-        /// position without changing the caller's value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSun(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Vector2 sunPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSun(orig_DrawSun orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Vector2 sunPosition);
         public static event hook_DrawSun DrawSun
         {
             add
@@ -244,16 +182,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The target has two BlendColor overloads, and events in one class need distinct names.
-        /// The suffix after the method name spells out the parameter types (ref Color, Color[],
-        /// float) to tell the two events apart.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BlendColor_refColor_ColorArray_float(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Color[] gradient, float opacity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BlendColor_refColor_ColorArray_float(orig_BlendColor_refColor_ColorArray_float orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Color[] gradient, float opacity);
         public static event hook_BlendColor_refColor_ColorArray_float BlendColor_refColor_ColorArray_float
         {
             add
@@ -280,11 +208,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BlendColor_refColor_Color_float(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Color colorToChoose, float opacity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BlendColor_refColor_Color_float(orig_BlendColor_refColor_Color_float orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, global::Microsoft.Xna.Framework.Color colorToChoose, float opacity);
         public static event hook_BlendColor_refColor_Color_float BlendColor_refColor_Color_float
         {
             add
@@ -310,16 +233,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The target is static and has three out parameters, so there is no self. A hook must
-        /// assign all three before it returns, as C# requires for out. Calling orig with the same
-        /// out arguments is the usual way to do that.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetVisibilities(out float sunsetVisibility, out float sunriseVisibility, out float celestialVisibility);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetVisibilities(orig_GetVisibilities orig, out float sunsetVisibility, out float sunriseVisibility, out float celestialVisibility);
         public static event hook_GetVisibilities GetVisibilities
         {
             add
@@ -346,11 +259,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CloudsStart(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CloudsStart(orig_CloudsStart orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         public static event hook_CloudsStart CloudsStart
         {
             add
@@ -368,15 +276,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The parameter order here must follow the target exactly: float, Cloud, int, float. Both
-        /// orig and hook pass these arguments by position.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawCloud(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawCloud(orig_DrawCloud orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, float globalCloudAlpha, global::Terraria.Cloud theCloud, int cloudPass, float cY);
         public static event hook_DrawCloud DrawCloud
         {
             add
@@ -402,11 +301,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OriginalColorsForCloud(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Terraria.Cloud theCloud, int cloudPass, ref global::Microsoft.Xna.Framework.Color cloudColor);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OriginalColorsForCloud(orig_OriginalColorsForCloud orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Terraria.Cloud theCloud, int cloudPass, ref global::Microsoft.Xna.Framework.Color cloudColor);
         public static event hook_OriginalColorsForCloud OriginalColorsForCloud
         {
             add
@@ -430,16 +324,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// Both cloudDrawPosition and cloudColor are by reference. A hook can therefore change the
-        /// position and the colour in the same call, and the caller sees both changes after it
-        /// returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BetterColorsForClouds(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Terraria.Cloud theCloud, int cloudPass, ref global::Microsoft.Xna.Framework.Vector2 cloudDrawPosition, ref global::Microsoft.Xna.Framework.Color cloudColor);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BetterColorsForClouds(orig_BetterColorsForClouds orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Terraria.Cloud theCloud, int cloudPass, ref global::Microsoft.Xna.Framework.Vector2 cloudDrawPosition, ref global::Microsoft.Xna.Framework.Color cloudColor);
         public static event hook_BetterColorsForClouds BetterColorsForClouds
         {
             add
@@ -465,16 +349,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// color is by reference, and gradient is an array, so its elements are shared with the
-        /// caller. A handler that writes into gradient changes that array for everyone holding it,
-        /// not just for this call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BlendColorAlongGradientBasedOnHeight(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, float visibility, float normalizedScreenHeight, global::Microsoft.Xna.Framework.Color[] gradient, float opacity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BlendColorAlongGradientBasedOnHeight(orig_BlendColorAlongGradientBasedOnHeight orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, ref global::Microsoft.Xna.Framework.Color color, float visibility, float normalizedScreenHeight, global::Microsoft.Xna.Framework.Color[] gradient, float opacity);
         public static event hook_BlendColorAlongGradientBasedOnHeight BlendColorAlongGradientBasedOnHeight
         {
             add
@@ -502,14 +376,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The target is static and parameterless, so orig takes no arguments and returns a float.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetCelestialEffectPower();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetCelestialEffectPower(orig_GetCelestialEffectPower orig);
         public static event hook_GetCelestialEffectPower GetCelestialEffectPower
         {
             add
@@ -527,11 +393,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CloudsEnd(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CloudsEnd(orig_CloudsEnd orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         public static event hook_CloudsEnd CloudsEnd
         {
             add
@@ -549,15 +410,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The target is static and parameterless. The Vector2 the handler returns replaces the
-        /// result for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2 orig_GetCelestialBodyPosition();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetCelestialBodyPosition(orig_GetCelestialBodyPosition orig);
         public static event hook_GetCelestialBodyPosition GetCelestialBodyPosition
         {
             add
@@ -575,11 +427,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawLensFlare(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawLensFlare(orig_DrawLensFlare orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         public static event hook_DrawLensFlare DrawLensFlare
         {
             add
@@ -597,15 +444,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// The returned float replaces the method's result. temporalIntensity and
-        /// celestialVisibility reach orig only in the form the hook passes them on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_AdjustIntensity(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, float temporalIntensity, float celestialVisibility);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_AdjustIntensity(orig_AdjustIntensity orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, float temporalIntensity, float celestialVisibility);
         public static event hook_AdjustIntensity AdjustIntensity
         {
             add
@@ -627,15 +465,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// DrawSunsetFlare and DrawSunriseFlare have identical parameter lists. Only the method
-        /// name passed to GetMethod separates the two hooks.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSunsetFlare(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 sunPosition, global::Microsoft.Xna.Framework.Vector2 screenCenter, float intensity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSunsetFlare(orig_DrawSunsetFlare orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 sunPosition, global::Microsoft.Xna.Framework.Vector2 screenCenter, float intensity);
         public static event hook_DrawSunsetFlare DrawSunsetFlare
         {
             add
@@ -661,11 +490,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSunriseFlare(global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 sunPosition, global::Microsoft.Xna.Framework.Vector2 screenCenter, float intensity);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSunriseFlare(orig_DrawSunriseFlare orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 sunPosition, global::Microsoft.Xna.Framework.Vector2 screenCenter, float intensity);
         public static event hook_DrawSunriseFlare DrawSunriseFlare
         {
             add
@@ -691,16 +515,6 @@ namespace On.Terraria.GameContent.Drawing
                     value);
             }
         }
-
-        /// <summary>
-        /// Constructor hook. When the hook runs, self is already allocated but the constructor body
-        /// has not run yet. The constructor only initialises its fields once orig(self) is called,
-        /// so code before orig sees the instance unconstructed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Drawing.NextHorizonRenderer self);
         /// <summary>
         /// The event is named ctor because a constructor has no ordinary method name to mirror.
         /// </summary>

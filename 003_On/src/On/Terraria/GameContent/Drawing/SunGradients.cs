@@ -5,19 +5,11 @@ namespace On.Terraria.GameContent.Drawing
     /// matching orig_ delegate first, so a handler can call through, alter the result or skip the
     /// original.
     /// </summary>
-    public static class SunGradients
+    public static partial class SunGradients
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<int> orig_Ocean();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.Generic.IEnumerable<int> hook_Ocean(orig_Ocean orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Drawing.SunGradients self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Drawing.SunGradients self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
     }
 }

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Drawing
     using global::System;
     using global::System.Linq;
     using global::System.ComponentModel;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::System.Reflection;
     using global::System.Collections;
     using global::System.Collections.Generic;

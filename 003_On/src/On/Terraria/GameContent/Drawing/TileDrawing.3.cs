@@ -14,8 +14,6 @@ namespace On.Terraria.GameContent.Drawing {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddSpecialLegacyPoint_int_int(orig_AddSpecialLegacyPoint_int_int orig, global::Terraria.GameContent.Drawing.TileDrawing self, int x, int y);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddSpecialPoint(orig_AddSpecialPoint orig, global::Terraria.GameContent.Drawing.TileDrawing self, int x, int y, global::Terraria.GameContent.Drawing.TileDrawing.TileCounterType type);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CacheSpecialDraws_Part1(orig_CacheSpecialDraws_Part1 orig, global::Terraria.GameContent.Drawing.TileDrawing self, int tileX, int tileY, int tileType, int drawDataTileFrameX, int drawDataTileFrameY, bool skipDraw);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CacheSpecialDraws_Part2(orig_CacheSpecialDraws_Part2 orig, global::Terraria.GameContent.Drawing.TileDrawing self, int tileX, int tileY, global::Terraria.DataStructures.TileDrawInfo drawData);
@@ -27,8 +25,6 @@ namespace On.Terraria.GameContent.Drawing {
         public delegate void hook_ClearCachedTileDraws(orig_ClearCachedTileDraws orig, global::Terraria.GameContent.Drawing.TileDrawing self, bool solidLayer);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClearLegacyCachedDraws(orig_ClearLegacyCachedDraws orig, global::Terraria.GameContent.Drawing.TileDrawing self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearSpecialBlockCounts(orig_ClearSpecialBlockCounts orig, global::Terraria.GameContent.Drawing.TileDrawing self);
 		/// <summary>
 		/// The int returned here is what the caller receives. A handler that skips orig must still
 		/// return a value of its own.
@@ -105,8 +101,6 @@ namespace On.Terraria.GameContent.Drawing {
         /// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawRisingVineStrip(orig_DrawRisingVineStrip orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Microsoft.Xna.Framework.Vector2 screenPosition, global::Microsoft.Xna.Framework.Vector2 offSet, int x, int startY);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSingleTile(orig_DrawSingleTile orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Microsoft.Xna.Framework.Vector2 screenPosition, global::Microsoft.Xna.Framework.Vector2 screenOffset, int tileX, int tileY);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSingleTile_Flames(orig_DrawSingleTile_Flames orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Microsoft.Xna.Framework.Vector2 screenPosition, global::Microsoft.Xna.Framework.Vector2 screenOffset, int tileX, int tileY, global::Terraria.DataStructures.TileDrawInfo drawData);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
