@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Events {
     /// its first argument, followed by the original parameters in the same order. Changing either
     /// list breaks the pairing.
     /// </summary>
-    public static class CultistRitual {
+    public static partial class CultistRitual {
         #region Method Definitions
         /// <summary>
         /// A handler must assign spawnPoints on every path, including when it returns false,
@@ -45,22 +45,6 @@ namespace On.Terraria.GameContent.Events {
         public delegate bool orig_CheckFloor(global::Microsoft.Xna.Framework.Vector2 Center, out global::Microsoft.Xna.Framework.Point[] spawnPoints);
         [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
         public delegate bool orig_CheckFloor2(global::Microsoft.Xna.Framework.Vector2 Center, out global::Microsoft.Xna.Framework.Point[] spawnPoints);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate bool orig_CheckRitual(int x, int y, bool force);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate void orig_CultistSlain();
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate void orig_TabletDestroyed();
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate bool orig_TrySpawning(int x, int y, bool force);
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate void orig_UpdateTime();
-        /// <summary>
-        /// EditorBrowsableState.Never only hides the member from editor completion lists. The
-        /// delegate is still public and callable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState.Never))]
-        public delegate void orig_ctor(global::Terraria.GameContent.Events.CultistRitual self);
         #endregion
     }
 }

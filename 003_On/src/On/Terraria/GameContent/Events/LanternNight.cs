@@ -63,7 +63,7 @@ namespace On.Terraria.GameContent.Events
 /// Hooks for the boss-death cinematic. Update, ThrowPieces, the Draw methods, AddExplosion and
 /// RequestLight are static, so none of them take self.
 /// </summary>
-public static class MoonlordDeathDrama
+public static partial class MoonlordDeathDrama
 {
 /// <summary>
 /// The hook gets the scene state and metrics unchanged and may pass altered values on to orig.
@@ -107,7 +107,7 @@ public static class MoonlordDeathDrama
 /// MoonlordExplosion and MoonlordPiece are nested types, so their hooks live in nested classes here
 /// under the same names.
 /// </summary>
-public static class MoonlordExplosion
+public static partial class MoonlordExplosion
 {
 /// <summary>
 /// Constructor hook. pieceTexture, centerPos and frameSpeed reach the game only through orig, so
@@ -133,7 +133,7 @@ public static class MoonlordExplosion
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Draw(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sp);
 }
 
-public static class MoonlordPiece
+public static partial class MoonlordPiece
 {
 /// <summary>
 /// The piece constructor takes texture, origin, position, velocity, rotation and angular velocity,

@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.Events;
 /// MoonlordExplosion types. Subscribing with += attaches a detour through HookEndpointManager, and
 /// -= detaches it.
 /// </summary>
-public static class MoonlordDeathDrama {
+public static partial class MoonlordDeathDrama {
 	/// <summary>
 	/// The handler receives orig first. Calling orig(sceneState, metrics) runs the routine beneath,
 	/// and returning without calling it skips that routine.
@@ -72,7 +72,7 @@ public static class MoonlordDeathDrama {
 	/// Members here use Instance binding. self in each delegate below is the MoonlordPiece the
 	/// routine runs on.
 	/// </summary>
-	public static class MoonlordPiece {
+	public static partial class MoonlordPiece {
 		/// <summary>
 		/// Inside this class, hook_ctor and orig_ctor name the nested delegates that take a
 		/// MoonlordPiece, not the outer ones that take MoonlordDeathDrama. C# resolves the simple
@@ -101,52 +101,12 @@ public static class MoonlordDeathDrama {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLight>(typeof(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece).GetMethod("GetLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLight>(typeof(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece).GetMethod("GetLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
 		}
-		/// <summary>
-		/// self is already allocated when the hook runs, and the constructor body runs only if orig
-		/// is called. A hook may substitute any of the arguments before passing them on.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Graphics.Texture2D pieceTexture, Microsoft.Xna.Framework.Vector2 textureOrigin, Microsoft.Xna.Framework.Vector2 centerPos, Microsoft.Xna.Framework.Vector2 velocity, float rot, float angularVelocity);
-		/// <summary>
-		/// EditorBrowsable(Never) only hides these delegate types from editor completion. They stay
-		/// public and are what typed handlers are declared with.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Graphics.SpriteBatch sp);
-		/// <summary>
-		/// The bool the hook returns becomes the result its caller sees, whether or not orig was
-		/// called. Returning orig(self, playerScreen) keeps the original answer.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_InDrawRange(orig_InDrawRange orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Rectangle playerScreen);
-		/// <summary>
-		/// The returned Color replaces the routine's result in the same way. Calling orig first and
-		/// adjusting its value keeps the original as a base.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Color hook_GetLight(orig_GetLight orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self);
-		/// <summary>
-		/// orig delegates take the target's own parameters, with self first for instance members.
-		/// With several hooks attached, calling orig may run another hook before the game routine.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Graphics.Texture2D pieceTexture, Microsoft.Xna.Framework.Vector2 textureOrigin, Microsoft.Xna.Framework.Vector2 centerPos, Microsoft.Xna.Framework.Vector2 velocity, float rot, float angularVelocity);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Draw(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Graphics.SpriteBatch sp);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_InDrawRange(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self, Microsoft.Xna.Framework.Rectangle playerScreen);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Color orig_GetLight(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordPiece self);
 	}
 	/// <summary>
 	/// Same layout as MoonlordPiece, bound to MoonlordExplosion. Here too, hook_ctor and orig_ctor
 	/// resolve to the nested delegates, not the outer ones.
 	/// </summary>
-	public static class MoonlordExplosion {
+	public static partial class MoonlordExplosion {
 		public static event hook_ctor ctor {
 			// The constructor is matched by (Texture2D, Vector2, int), in the order of
 			// pieceTexture, centerPos and frameSpeed in orig_ctor below.
@@ -169,84 +129,5 @@ public static class MoonlordDeathDrama {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLight>(typeof(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion).GetMethod("GetLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetLight>(typeof(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion).GetMethod("GetLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
 		}
-		/// <summary>
-		/// frameSpeed is an int, so a hook that substitutes it before calling orig can only pass
-		/// whole values.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Graphics.Texture2D pieceTexture, Microsoft.Xna.Framework.Vector2 centerPos, int frameSpeed);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Graphics.SpriteBatch sp);
-		/// <summary>
-		/// As with MoonlordPiece, the hook's return value becomes the caller's result. Returning
-		/// orig(self, playerScreen) keeps the original answer.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_InDrawRange(orig_InDrawRange orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Rectangle playerScreen);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Color hook_GetLight(orig_GetLight orig, global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Graphics.Texture2D pieceTexture, Microsoft.Xna.Framework.Vector2 centerPos, int frameSpeed);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Draw(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Graphics.SpriteBatch sp);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_InDrawRange(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self, Microsoft.Xna.Framework.Rectangle playerScreen);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Color orig_GetLight(global::Terraria.GameContent.Events.MoonlordDeathDrama.MoonlordExplosion self);
 	}
-	/// <summary>
-	/// Delegates for the static routines have no self parameter. After orig, the hook receives
-	/// exactly the routine's own arguments.
-	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Update(orig_Update orig, global::Terraria.SceneState sceneState, global::Terraria.SceneMetrics metrics);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_DrawPieces(orig_DrawPieces orig, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_DrawExplosions(orig_DrawExplosions orig, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_DrawWhite(orig_DrawWhite orig, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	/// <summary>
-	/// Parameter names follow the target's signature as declared. Only their types and order take
-	/// part in the GetMethod match.
-	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ThrowPieces(orig_ThrowPieces orig, Microsoft.Xna.Framework.Vector2 MoonlordCoreCenter, int DramaSeed);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_AddExplosion(orig_AddExplosion orig, Microsoft.Xna.Framework.Vector2 spot);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_RequestLight(orig_RequestLight orig, float light, Microsoft.Xna.Framework.Vector2 spot);
-	/// <summary>
-	/// Takes no arguments besides orig, matching a static constructor's shape.
-	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_cctor(orig_cctor orig);
-	/// <summary>
-	/// self is the MoonlordDeathDrama instance under construction. It is already allocated when the
-	/// hook runs.
-	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Events.MoonlordDeathDrama self);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_Update(global::Terraria.SceneState sceneState, global::Terraria.SceneMetrics metrics);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_DrawPieces(Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_DrawExplosions(Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_DrawWhite(Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ThrowPieces(Microsoft.Xna.Framework.Vector2 MoonlordCoreCenter, int DramaSeed);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_AddExplosion(Microsoft.Xna.Framework.Vector2 spot);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_RequestLight(float light, Microsoft.Xna.Framework.Vector2 spot);
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.Events.MoonlordDeathDrama self);
 }

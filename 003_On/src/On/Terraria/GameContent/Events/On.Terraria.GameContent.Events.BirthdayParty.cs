@@ -4,15 +4,8 @@ namespace On.Terraria.GameContent.Events;
 /// the hooked method, with a hook delegate that receives orig as its first argument. A handler that
 /// never calls orig replaces the method body for every caller.
 /// </summary>
-public static class BirthdayParty
+public static partial class BirthdayParty
 {
-	/// <summary>
-	/// Hidden from IntelliSense but public, since the event signatures below expose it.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CheckMorning();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CheckMorning(orig_CheckMorning orig);
 	
 	/// <summary>
 	/// Each add and remove repeats the reflection lookup, so subscribing in a hot path pays that
@@ -35,10 +28,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckMorning>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckMorning", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CheckNight();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CheckNight(orig_CheckNight orig);
 	
 	public static event hook_CheckNight CheckNight
 	{
@@ -53,10 +42,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckNight>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckNight", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool orig_CanNPCParty(global::Terraria.NPC n);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_CanNPCParty(orig_CanNPCParty orig, global::Terraria.NPC n);
 	
 	public static event hook_CanNPCParty CanNPCParty
 	{
@@ -77,10 +62,6 @@ public static class BirthdayParty
 			}, null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_NaturalAttempt();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_NaturalAttempt(orig_NaturalAttempt orig);
 	
 	public static event hook_NaturalAttempt NaturalAttempt
 	{
@@ -93,10 +74,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NaturalAttempt>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("NaturalAttempt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ToggleManualParty();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ToggleManualParty(orig_ToggleManualParty orig);
 	
 	public static event hook_ToggleManualParty ToggleManualParty
 	{
@@ -109,10 +86,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToggleManualParty>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("ToggleManualParty", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CheckForAchievement();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CheckForAchievement(orig_CheckForAchievement orig);
 
 	public static event hook_CheckForAchievement CheckForAchievement
 	{
@@ -125,15 +98,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckForAchievement>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("CheckForAchievement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_cctor(orig_cctor orig);
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_WorldClear();
-	
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_WorldClear(orig_WorldClear orig);
 
 	public static event hook_WorldClear WorldClear
 	{
@@ -148,12 +112,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WorldClear>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("WorldClear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_UpdateTime();
-	
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_UpdateTime(orig_UpdateTime orig);
 
 	public static event hook_UpdateTime UpdateTime
 	{
@@ -166,15 +124,6 @@ public static class BirthdayParty
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateTime>(typeof(global::Terraria.GameContent.Events.BirthdayParty).GetMethod("UpdateTime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[0], null), value);
 		}
 	}
-	
-	/// <summary>
-	/// The instance constructor's orig takes the object being built as self.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.Events.BirthdayParty self);
-	
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Events.BirthdayParty self);
 
 	public static event hook_ctor ctor
 	{
