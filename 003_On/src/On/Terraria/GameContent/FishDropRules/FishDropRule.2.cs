@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.FishDropRules
 {
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using Microsoft.Xna.Framework;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::Terraria;
     using global::Terraria.GameContent.FishDropRules;
 

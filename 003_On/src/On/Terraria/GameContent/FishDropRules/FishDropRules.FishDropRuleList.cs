@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.FishDropRules
   /// Detour hooks for FishDropRuleList. Each event wraps one instance method, and the handler
   /// receives an orig delegate that decides whether and when the game's own method runs.
   /// </summary>
-  public static class FishDropRuleList
+  public static partial class FishDropRuleList
   {
     #region OnHook
 
@@ -40,19 +40,6 @@ namespace On.Terraria.GameContent.FishDropRules
     }
 
     /// <summary>
-    /// orig takes self first because the target is an instance method. Calling it runs the rest of
-    /// the hook chain down to the game's method.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int orig_TryGetItemDropType(global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishingContext context);
-    /// <summary>
-    /// Callers receive the int this hook returns. A hook that skips orig must supply the drop type
-    /// itself.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_TryGetItemDropType(FishDropRuleList.orig_TryGetItemDropType orig, global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishingContext context);
-
-    /// <summary>
     /// Add any number of modifications to the <c>Terraria.GameContent.FishDropRules.FishDropRuleList.GetDisplayableDrops</c> method.
     /// </summary>
     public static event FishDropRuleList.hook_GetDisplayableDrops GetDisplayableDrops
@@ -80,15 +67,6 @@ namespace On.Terraria.GameContent.FishDropRules
     }
 
     /// <summary>
-    /// Nothing is returned; the method fills resultTypes, the caller's own list. A hook therefore
-    /// works on that same list, for example removing entries after orig has added them.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_GetDisplayableDrops(global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishingContext context, List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry> resultTypes);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_GetDisplayableDrops(FishDropRuleList.orig_GetDisplayableDrops orig, global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishingContext context, List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry> resultTypes);
-
-    /// <summary>
     /// Add any number of modifications to the <c>Terraria.GameContent.FishDropRules.FishDropRuleList.Add</c> method.
     /// </summary>
     public static event FishDropRuleList.hook_Add Add
@@ -111,14 +89,6 @@ namespace On.Terraria.GameContent.FishDropRules
       }
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Add(global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishDropRule rule);
-    /// <summary>
-    /// If a hook does not call orig, the game's Add body never runs for that rule.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Add(FishDropRuleList.orig_Add orig, global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishDropRule rule);
-
     /// <summary>
     /// Add any number of modifications to the <c>Terraria.GameContent.FishDropRules.FishDropRuleList.Validate</c> method.
     /// </summary>
@@ -139,14 +109,6 @@ namespace On.Terraria.GameContent.FishDropRules
             null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
       }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Validate(global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishDropRule rule);
-    /// <summary>
-    /// If a hook does not call orig, the game's Validate body never runs for that rule.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Validate(FishDropRuleList.orig_Validate orig, global::Terraria.GameContent.FishDropRules.FishDropRuleList self, global::Terraria.GameContent.FishDropRules.FishDropRule rule);
 
     /// <summary>
     /// Add any number of modifications to the <c>Terraria.GameContent.FishDropRules.FishDropRuleList..ctor</c> method.
@@ -169,15 +131,6 @@ namespace On.Terraria.GameContent.FishDropRules
             null, new System.Type[] {}, null), value);
       }
     }
-
-    /// <summary>
-    /// self is already allocated when the hook runs. Fields assigned in the constructor hold their
-    /// defaults until orig has been called.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.FishDropRules.FishDropRuleList self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(FishDropRuleList.orig_ctor orig, global::Terraria.GameContent.FishDropRules.FishDropRuleList self);
     #endregion // OnHook
   }
 }
