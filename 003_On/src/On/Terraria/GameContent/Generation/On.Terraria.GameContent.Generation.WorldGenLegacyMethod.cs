@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Generation
     /// Hook signatures for the members of a delegate type. BeginInvoke, EndInvoke, Invoke and a
     /// constructor taking (object, nint) make up the standard shape of a .NET delegate.
     /// </summary>
-    public static class WorldGenLegacyMethod
+    public static partial class WorldGenLegacyMethod
     {
         /// <summary>
         /// The async pair needs a matching EndInvoke for each result that BeginInvoke returns.

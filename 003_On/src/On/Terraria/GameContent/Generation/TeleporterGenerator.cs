@@ -148,39 +148,39 @@ namespace On.Terraria.GameContent.Generation
     /// so handlers can name them. Each orig delegate takes the instance as an explicit first self
     /// parameter.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_CanPutTeleporterHere(global::Terraria.GameContent.Generation.TeleporterGenerator self, int tileX, int tileY);
 
     /// <summary>
     /// Whatever this handler returns replaces the game's verdict for the tile at (tileX, tileY).
     /// Returning without calling orig skips the game's check entirely.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_CanPutTeleporterHere(orig_CanPutTeleporterHere orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, int tileX, int tileY);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_CleanUpSupport(global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_CleanUpSupport(orig_CleanUpSupport orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ClearAreaAboveTeleporter(global::Terraria.GameContent.Generation.TeleporterGenerator self, int tileX, int tileY);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ClearAreaAboveTeleporter(orig_ClearAreaAboveTeleporter orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, int tileX, int tileY);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ClearTile(global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y, out global::Terraria.ITile tile);
 
     /// <summary>
     /// Because tile is an out parameter, C# forces a handler to assign it on every path before
     /// returning. Calling orig does this, and a handler that skips orig must set it itself.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ClearTile(orig_ClearTile orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y, out global::Terraria.ITile tile);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.Generation.TeleporterGenerator self, global::Terraria.Utilities.UnifiedRandom genRand, int pairsToPlace, int minDistanceBetweenTeleporters, int totalAttempts);
 
     /// <summary>
@@ -188,49 +188,49 @@ namespace On.Terraria.GameContent.Generation
     /// so the values passed in (genRand, pairsToPlace, minDistanceBetweenTeleporters,
     /// totalAttempts) are never handled by the game's code.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, global::Terraria.Utilities.UnifiedRandom genRand, int pairsToPlace, int minDistanceBetweenTeleporters, int totalAttempts);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_PlaceSupport(global::Terraria.GameContent.Generation.TeleporterGenerator self, global::Terraria.ITile tile, ushort fallbackType);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_PlaceSupport(orig_PlaceSupport orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, global::Terraria.ITile tile, ushort fallbackType);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_PlaceTeleporter(global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_PlaceTeleporter(orig_PlaceTeleporter orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, int x, int y);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_PlaceTeleporters(global::Terraria.GameContent.Generation.TeleporterGenerator self);
 
     /// <summary>
     /// Wrapping this method surrounds the whole placement routine. Any hooks on the inner steps run
     /// only if orig is called here.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_PlaceTeleporters(orig_PlaceTeleporters orig, global::Terraria.GameContent.Generation.TeleporterGenerator self);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_TryFindTeleporterSpot(global::Terraria.GameContent.Generation.TeleporterGenerator self, out int x, out int y);
 
     /// <summary>
     /// As with ClearTile, a handler that skips orig must assign both x and y before it returns. The
     /// bool it returns becomes the caller's answer to whether a spot was found.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_TryFindTeleporterSpot(orig_TryFindTeleporterSpot orig, global::Terraria.GameContent.Generation.TeleporterGenerator self, out int x, out int y);
 
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_TryPlaceTeleporterPair(global::Terraria.GameContent.Generation.TeleporterGenerator self);
 
     /// <summary>
     /// The returned bool is what the caller sees as the outcome of one pair attempt, whether or not
     /// orig was called.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_TryPlaceTeleporterPair(orig_TryPlaceTeleporterPair orig, global::Terraria.GameContent.Generation.TeleporterGenerator self);
   }
 }

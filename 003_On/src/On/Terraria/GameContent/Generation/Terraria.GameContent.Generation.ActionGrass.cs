@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Generation;
 /// <summary>
 /// Hook signatures for the grass action used in world generation.
 /// </summary>
-public static class ActionGrass
+public static partial class ActionGrass
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionGrass self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Generation;
 /// <summary>
 /// Hook signatures for the statue placing action.
 /// </summary>
-public static class ActionPlaceStatue
+public static partial class ActionPlaceStatue
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionPlaceStatue self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);

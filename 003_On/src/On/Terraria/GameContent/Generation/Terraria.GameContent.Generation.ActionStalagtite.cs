@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Generation;
 /// Hook signatures for the stalactite action; the type name is spelled the way the game spells it
 /// and must stay so for the hook to bind.
 /// </summary>
-public static class ActionStalagtite
+public static partial class ActionStalagtite
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionStalagtite self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);

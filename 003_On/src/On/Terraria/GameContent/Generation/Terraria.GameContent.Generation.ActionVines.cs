@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Generation;
 /// <summary>
 /// Hook signatures for the vine action.
 /// </summary>
-public static class ActionVines
+public static partial class ActionVines
 {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionVines self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);

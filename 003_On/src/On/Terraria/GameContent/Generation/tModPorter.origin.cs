@@ -23,31 +23,6 @@ namespace On.Terraria.GameContent.Generation {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.ActionGrass).GetConstructor(global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.ActionGrass).GetConstructor(global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
 		}
-
-		/// <summary>
-		/// orig_Apply takes the instance first and then Apply's parameters in their declared order.
-		/// Calling it runs the hooks still left in the chain and then the original body.
-		/// EditorBrowsable Never hides the delegate from editor completion only. It stays public
-		/// because the public event is typed with it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionGrass self, Point origin, int x, int y, object[] args);
-		/// <summary>
-		/// A hook gets orig ahead of the instance. Its bool result is what callers of Apply see, so
-		/// a hook that skips orig must still return the value it wants reported. Skipping orig
-		/// means the original Apply does not run for that call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Apply(orig_Apply orig, global::Terraria.GameContent.Generation.ActionGrass self, Point origin, int x, int y, object[] args);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.ActionGrass self);
-		/// <summary>
-		/// A ctor hook that never calls orig skips the original constructor body. Every field that
-		/// body would set then keeps its default value.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.ActionGrass self);
 	}
 }
 
@@ -91,16 +66,6 @@ namespace On.Terraria.GameContent.Generation {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.GameContent.Generation.ActionPlaceStatue).GetMethod("Apply", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Point),typeof(int),typeof(int),typeof(object[]) }, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.GameContent.Generation.ActionPlaceStatue).GetMethod("Apply", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Point),typeof(int),typeof(int),typeof(object[]) }, null), value);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.ActionPlaceStatue self,int index);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.ActionPlaceStatue self,int index);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionPlaceStatue self, Point origin, int x, int y, object[] args);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Apply(orig_Apply orig, global::Terraria.GameContent.Generation.ActionPlaceStatue self, Point origin, int x, int y, object[] args);
 	}
 }
 
@@ -139,16 +104,6 @@ namespace On.Terraria.GameContent.Generation {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.ActionStalagtite).GetConstructor(global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.ActionStalagtite).GetConstructor(global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionStalagtite self, Point origin, int x, int y, object[] args);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Apply(orig_Apply orig, global::Terraria.GameContent.Generation.ActionStalagtite self, Point origin, int x, int y, object[] args);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.ActionStalagtite self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.ActionStalagtite self);
 	}
 }
 
@@ -186,16 +141,6 @@ namespace On.Terraria.GameContent.Generation {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.GameContent.Generation.ActionVines).GetMethod("Apply", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Point),typeof(int),typeof(int),typeof(object[]) }, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.GameContent.Generation.ActionVines).GetMethod("Apply", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Point),typeof(int),typeof(int),typeof(object[]) }, null), value);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.ActionVines self,int minLength,int maxLength,int vineId);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.ActionVines self,int minLength,int maxLength,int vineId);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_Apply(global::Terraria.GameContent.Generation.ActionVines self, Point origin, int x, int y, object[] args);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_Apply(orig_Apply orig, global::Terraria.GameContent.Generation.ActionVines self, Point origin, int x, int y, object[] args);
 	}
 }
 
@@ -250,33 +195,5 @@ namespace On.Terraria.GameContent.Generation {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Terraria.GameContent.Generation.WorldGenLegacyMethod).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.GameContent.Generation.WorldGenLegacyMethod).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public |global::System.Reflection.BindingFlags.NonPublic |global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 		}
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.WorldGenLegacyMethod self,object @object,nint method);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.WorldGenLegacyMethod self,object @object,nint method);
-		
-		/// <summary>
-		/// Invoke returns nothing, so a hook that skips orig has no value to supply. Skipping orig
-		/// does mean the wrapped call does not happen.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Invoke(global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, GenerationProgress progress, GameConfiguration configuration);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, GenerationProgress progress, GameConfiguration configuration);
-		
-		/// <summary>
-		/// A BeginInvoke hook returns the IAsyncResult its caller receives. If it skips orig, it
-		/// must supply that result itself.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, GenerationProgress progress, GameConfiguration configuration, AsyncCallback callback, object @object);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, GenerationProgress progress, GameConfiguration configuration, AsyncCallback callback, object @object);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_EndInvoke(global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, global::System.IAsyncResult result);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Generation.WorldGenLegacyMethod self, global::System.IAsyncResult result);
 	}
 }
