@@ -1,6 +1,6 @@
 namespace On.Terraria.GameContent.Generation.Dungeon;
 
-using System.Collections.Generic;
+using global::System.Collections.Generic;
 
 public static partial class DungeonGenerationStyles
 {

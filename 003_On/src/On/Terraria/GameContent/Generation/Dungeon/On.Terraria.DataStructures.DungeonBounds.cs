@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon;
 /// detaches a detour on one target member, looking that member up by reflection on every add and
 /// every remove.
 /// </summary>
-public static class DungeonBounds
+public static partial class DungeonBounds
 {
   /// <summary>
   /// While attached, the hook runs for every DungeonBounds built through the parameterless
@@ -642,21 +642,8 @@ public static class DungeonBounds
   /// </summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void hook_ctor(DungeonBounds.orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Point orig_RandomPointInBounds(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, UnifiedRandom genRand);
-
-  /// <summary>
-  /// The Point the hook returns replaces the original's result. genRand yields a sequence of
-  /// values, so calling orig twice, or not at all, changes how many values are drawn. That shifts
-  /// every later draw from the same generator.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Point hook_RandomPointInBounds(
-  #nullable enable
-  DungeonBounds.orig_RandomPointInBounds orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, UnifiedRandom genRand);
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void orig_Inflate(global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int amount);
@@ -673,41 +660,12 @@ public static class DungeonBounds
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void hook_Shrink(DungeonBounds.orig_Shrink orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int amount);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_ContainsWithFluff_Vector2_int(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2 point, int fluff);
-
-  /// <summary>
-  /// Returning without calling orig fixes the answer for this overload only. The other
-  /// ContainsWithFluff overloads have their own events and keep running the original unless hooked
-  /// too.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_ContainsWithFluff_Vector2_int(
-  #nullable enable
-  DungeonBounds.orig_ContainsWithFluff_Vector2_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2 point, int fluff);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_ContainsWithFluff_Vector2D_int(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D point, int fluff);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_ContainsWithFluff_Vector2D_int(
-  #nullable enable
-  DungeonBounds.orig_ContainsWithFluff_Vector2D_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D point, int fluff);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_ContainsWithFluff_Point_int(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point point, int fluff);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_ContainsWithFluff_Point_int(
-  #nullable enable
-  DungeonBounds.orig_ContainsWithFluff_Point_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point point, int fluff);
+#nullable enable
+#nullable enable
+#nullable enable
+#nullable enable
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool orig_ContainsWithFluff_int_int_int(
@@ -722,26 +680,10 @@ public static class DungeonBounds
   public delegate bool hook_ContainsWithFluff_int_int_int(
   #nullable enable
   DungeonBounds.orig_ContainsWithFluff_int_int_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int x, int y, int fluff);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_Contains_Vector2D(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D point);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_Contains_Vector2D(
-  #nullable enable
-  DungeonBounds.orig_Contains_Vector2D orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D point);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_Contains_Point(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point point);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_Contains_Point(
-  #nullable enable
-  DungeonBounds.orig_Contains_Point orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point point);
+#nullable enable
+#nullable enable
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool orig_Contains_int_int(global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int x, int y);
@@ -765,30 +707,10 @@ public static class DungeonBounds
   public delegate bool hook_Intersects_DungeonBounds(
   #nullable enable
   DungeonBounds.orig_Intersects_DungeonBounds orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds bounds);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_Intersects_Rectangle(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Rectangle hitbox);
-
-  /// <summary>
-  /// Rectangle is a struct, so changes a hook makes to hitbox reach the original only when the
-  /// changed value is passed to orig.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_Intersects_Rectangle(
-  #nullable enable
-  DungeonBounds.orig_Intersects_Rectangle orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Rectangle hitbox);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_IntersectsWithLineThreePointCheck_Point_Point(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point startPoint, Point endPoint);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_IntersectsWithLineThreePointCheck_Point_Point(
-  #nullable enable
-  DungeonBounds.orig_IntersectsWithLineThreePointCheck_Point_Point orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Point startPoint, Point endPoint);
+#nullable enable
+#nullable enable
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool orig_IntersectsWithLineThreePointCheck_int_int_int_int(
@@ -802,16 +724,8 @@ public static class DungeonBounds
   public delegate bool hook_IntersectsWithLineThreePointCheck_int_int_int_int(
   #nullable enable
   DungeonBounds.orig_IntersectsWithLineThreePointCheck_int_int_int_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int startPointX, int startPointY, int endPointX, int endPointY);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool orig_IntersectsWithLineThreePointCheck_Vector2D_Vector2D(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D startPoint, Vector2D endPoint);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate bool hook_IntersectsWithLineThreePointCheck_Vector2D_Vector2D(
-  #nullable enable
-  DungeonBounds.orig_IntersectsWithLineThreePointCheck_Vector2D_Vector2D orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Vector2D startPoint, Vector2D endPoint);
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool orig_HasHitbox(global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self);
@@ -850,16 +764,8 @@ public static class DungeonBounds
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void hook_SetBoundsBottom(DungeonBounds.orig_SetBoundsBottom orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int maxY);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_SetBounds_Rectangle(
-  #nullable enable
-  global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Rectangle rect);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_SetBounds_Rectangle(
-  #nullable enable
-  DungeonBounds.orig_SetBounds_Rectangle orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, Rectangle rect);
+#nullable enable
+#nullable enable
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void orig_SetBounds_int_int_int_int(
@@ -907,15 +813,6 @@ public static class DungeonBounds
   /// </summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void hook_UpdateBounds_int_int_int_int(DungeonBounds.orig_UpdateBounds_int_int_int_int orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self, int minX, int minY, int maxX, int maxY);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Rectangle orig_CalculateHitbox(global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self);
-
-  /// <summary>
-  /// The Rectangle the hook returns becomes the result for every caller while the hook is attached.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Rectangle hook_CalculateHitbox(DungeonBounds.orig_CalculateHitbox orig, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self);
 
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void orig_Reset(global::Terraria.GameContent.Generation.Dungeon.DungeonBounds self);

@@ -21,7 +21,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon
             /// change the connection point must do it there, not here.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom room, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom room, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint, global::System.AsyncCallback callback, object @object);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom room, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint, global::System.AsyncCallback callback, object @object);
 
@@ -31,13 +31,13 @@ namespace On.Terraria.GameContent.Generation.Dungeon
             /// point and the returned quality belong to that earlier call.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality orig_EndInvoke(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, out global::ReLogic.Utilities.Vector2D connectionPoint, System.IAsyncResult result);
+            public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality orig_EndInvoke(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, out global::ReLogic.Utilities.Vector2D connectionPoint, global::System.IAsyncResult result);
             /// <summary>
             /// C# requires the out connection point to be assigned on every path before this hook
             /// returns. Calling orig assigns it. A hook that skips orig must assign it itself.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, out global::ReLogic.Utilities.Vector2D connectionPoint, System.IAsyncResult result);
+            public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, out global::ReLogic.Utilities.Vector2D connectionPoint, global::System.IAsyncResult result);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality orig_Invoke(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom room, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint);
@@ -56,14 +56,14 @@ namespace On.Terraria.GameContent.Generation.Dungeon
             /// instance runs.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, object @object, global::System.IntPtr method);
             /// <summary>
             /// The hook must call orig for the delegate to be bound at all. Returning without
             /// calling it leaves the instance with no target and no method pointer, so later Invoke
             /// calls have nothing valid to run.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, object @object, System.IntPtr method);
+            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.DungeonUtils.GetHallwayConnectionPoint self, object @object, global::System.IntPtr method);
 
         }
 
@@ -305,28 +305,28 @@ namespace On.Terraria.GameContent.Generation.Dungeon
         /// which these signatures do not show.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> orig_GetAllRoomsInSpots(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::ReLogic.Utilities.Vector2D startPos, global::ReLogic.Utilities.Vector2D endPos, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> orig_GetAllRoomsInSpots(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::ReLogic.Utilities.Vector2D startPos, global::ReLogic.Utilities.Vector2D endPos, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> hook_GetAllRoomsInSpots(orig_GetAllRoomsInSpots orig, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::ReLogic.Utilities.Vector2D startPos, global::ReLogic.Utilities.Vector2D endPos, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> hook_GetAllRoomsInSpots(orig_GetAllRoomsInSpots orig, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::ReLogic.Utilities.Vector2D startPos, global::ReLogic.Utilities.Vector2D endPos, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> orig_GetAllRoomsNearSpot(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> orig_GetAllRoomsNearSpot(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> hook_GetAllRoomsNearSpot(orig_GetAllRoomsNearSpot orig, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> hook_GetAllRoomsNearSpot(orig_GetAllRoomsNearSpot orig, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
 
         /// <summary>
         /// List1 is the single-type-argument List of rooms. The Point and int_int variants take the
         /// same location in two forms and are hooked independently.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom orig_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::Microsoft.Xna.Framework.Point point, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom orig_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::Microsoft.Xna.Framework.Point point, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom hook_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings(orig_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings orig, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::Microsoft.Xna.Framework.Point point, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom hook_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings(orig_GetClosestRoomTo_List1_Point_DungeonRoomSearchSettings orig, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, global::Microsoft.Xna.Framework.Point point, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom orig_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings(System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom orig_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings(global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom hook_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings(orig_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings orig, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom hook_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings(orig_GetClosestRoomTo_List1_int_int_DungeonRoomSearchSettings orig, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsToCheck, int x, int y, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetDualDungeonBrickSupportCutoffY(global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
@@ -344,9 +344,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon
         /// them avoids confusion with other coordinate pairs.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType orig_GetHighestProtectionTypeFromPoint(int i2, int j2, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType orig_GetHighestProtectionTypeFromPoint(int i2, int j2, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType hook_GetHighestProtectionTypeFromPoint(orig_GetHighestProtectionTypeFromPoint orig, int i2, int j2, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea);
+        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType hook_GetHighestProtectionTypeFromPoint(orig_GetHighestProtectionTypeFromPoint orig, int i2, int j2, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea);
 
         /// <summary>
         /// genStyleID and tileType are plain ints here, while the tile-changing hooks take ushort
@@ -483,9 +483,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon
         /// caller.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsPointOfProtectionType(int i2, int j2, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::Terraria.GameContent.Generation.Dungeon.ProtectionType protectionToCheck);
+        public delegate bool orig_IsPointOfProtectionType(int i2, int j2, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::Terraria.GameContent.Generation.Dungeon.ProtectionType protectionToCheck);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsPointOfProtectionType(orig_IsPointOfProtectionType orig, int i2, int j2, System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::Terraria.GameContent.Generation.Dungeon.ProtectionType protectionToCheck);
+        public delegate bool hook_IsPointOfProtectionType(orig_IsPointOfProtectionType orig, int i2, int j2, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::Terraria.GameContent.Generation.Dungeon.ProtectionType protectionToCheck);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_RoomCanBeChosen(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom room, global::Terraria.GameContent.Generation.Dungeon.DungeonRoomSearchSettings settings);
