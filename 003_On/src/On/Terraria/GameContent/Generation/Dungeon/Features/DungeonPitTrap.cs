@@ -1,5 +1,5 @@
 namespace On.Terraria.GameContent.Generation.Dungeon.Features {
-    public static class DungeonPitTrap {
+    public static partial class DungeonPitTrap {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanGenerateFeatureAt(orig_CanGenerateFeatureAt orig, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonPitTrap self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, int x, int y);
         

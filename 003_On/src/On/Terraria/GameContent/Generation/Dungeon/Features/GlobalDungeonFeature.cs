@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features;
 /// Hooks for the GlobalDungeonFeature constructor. A hook receives orig and must call it with self
 /// and settings, or the base constructor body never runs.
 /// </summary>
-public static class GlobalDungeonFeature
+public static partial class GlobalDungeonFeature
 {
     /// <summary>
     /// Hidden from editor completion so that only the hook_ form is offered to mods.

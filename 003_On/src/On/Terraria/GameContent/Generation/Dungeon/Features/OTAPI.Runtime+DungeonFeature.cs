@@ -11,9 +11,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features
 		/// Stands for the original constructor body. A hook calls it to let the normal setup run; a
 		/// hook that never calls it skips that body.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings settings);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings settings);
 		public static event hook_ctor ctor
 		{
@@ -32,13 +32,13 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features
 			}
 		}
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanGenerateFeatureAt(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, int x, int y);
 		/// <summary>
 		/// The hook's return value is the result the caller sees. Return orig's value to keep the
 		/// original check, or another bool to override it.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CanGenerateFeatureAt(orig_CanGenerateFeatureAt orig, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, int x, int y);
 		public static event hook_CanGenerateFeatureAt CanGenerateFeatureAt
 		{

@@ -5,13 +5,13 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features
 	/// </summary>
 	public static class DungeonPitTrapSettings
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonPitTrapSettings self);
 		/// <summary>
 		/// Apart from orig, the hook receives only the new instance. To see values the original
 		/// body sets, read self after calling orig.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonPitTrapSettings self);
 		public static event hook_ctor ctor
 		{

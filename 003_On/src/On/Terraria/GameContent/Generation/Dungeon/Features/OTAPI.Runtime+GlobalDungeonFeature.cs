@@ -4,12 +4,8 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features
 	/// Only the constructor can be hooked here. It takes the same DungeonFeatureSettings parameter
 	/// as the DungeonFeature constructor, but it is a separate event with its own subscribers.
 	/// </summary>
-	public static class GlobalDungeonFeature
+	public static partial class GlobalDungeonFeature
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Features.GlobalDungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings settings);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Features.GlobalDungeonFeature self, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings settings);
 		/// <summary>
 		/// A hook that never calls orig skips the GlobalDungeonFeature constructor body.
 		/// </summary>
