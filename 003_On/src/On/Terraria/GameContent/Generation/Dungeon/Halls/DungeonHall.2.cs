@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
     /// Hook events for DungeonHall members. Each event is followed by its orig_/hook_ delegate
     /// pair, and those delegates are hidden from editor completion.
     /// </summary>
-    public static class DungeonHall
+    public static partial class DungeonHall
     {
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall..ctor
@@ -51,11 +51,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
-        /// <summary>
-        /// Skipping orig leaves the DungeonHall constructor body unrun for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
 
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.GetFurnitureCount
@@ -104,12 +99,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetFurnitureCount(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, int defaultCount);
-        /// <summary>
-        /// The delegate returns int, so a hook must produce a value on every path, whether or not
-        /// it calls orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFurnitureCount(orig_GetFurnitureCount orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, int defaultCount);
 
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.AddExtraPlatformsIfNeeded
@@ -156,12 +145,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddExtraPlatformsIfNeeded(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        /// <summary>
-        /// A hook that returns without calling orig skips the original AddExtraPlatformsIfNeeded
-        /// body.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddExtraPlatformsIfNeeded(orig_AddExtraPlatformsIfNeeded orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
 
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.GenerateDungeonSquareHall
@@ -228,12 +211,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GenerateDungeonSquareHall(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, int innerBoundsSize, int outerBoundsSize, bool placeOverProtectedBricks, bool crackedBricks, bool clearPaintFirst);
-        /// <summary>
-        /// A hook can rewrite any of the ten arguments before forwarding, including the roomsInArea
-        /// list and styleData.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateDungeonSquareHall(orig_GenerateDungeonSquareHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, int innerBoundsSize, int outerBoundsSize, bool placeOverProtectedBricks, bool crackedBricks, bool clearPaintFirst);
 
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.CanPlaceTileAt
@@ -287,12 +264,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanPlaceTileAt(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int tileCrackedType);
-        /// <summary>
-        /// A hook must return a bool on every path. Returning without calling orig decides
-        /// placement without the original check.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanPlaceTileAt(orig_CanPlaceTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int tileCrackedType);
 
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.CanRemoveTileAt
@@ -343,12 +314,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanRemoveTileAt(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileCrackedType);
-        /// <summary>
-        /// The hook's bool replaces the original answer. Calling orig and returning its result
-        /// leaves behaviour unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanRemoveTileAt(orig_CanRemoveTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileCrackedType);
 
 	}
 }

@@ -11,24 +11,13 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls;
 /// Hook delegates for DungeonHall methods. Every hook_ takes its matching orig_ first, followed by
 /// the same parameters in the same order as the orig_.
 /// </summary>
-public static class DungeonHall
+public static partial class DungeonHall
 {
-    /// <summary>
-    /// The orig_ form has the signature of the method itself, with the instance passed in
-    /// explicitly as self.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_AddExtraPlatformsIfNeeded(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
     /// <summary>
     /// Skipping orig here means no extra platforms are added to this hall.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_AddExtraPlatformsIfNeeded(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.orig_AddExtraPlatformsIfNeeded orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-    /// <summary>
-    /// Signature of the tile placement check, which returns true when a tile may be placed.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanPlaceTileAt(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int tileCrackedType);
     /// <summary>
     /// The value this hook returns replaces the check's answer, so returning without calling orig
     /// discards the original rule.
@@ -36,21 +25,10 @@ public static class DungeonHall
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_CanPlaceTileAt(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.orig_CanPlaceTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int tileCrackedType);
     /// <summary>
-    /// The tile removal check takes only the cracked type and no placement type.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanRemoveTileAt(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileCrackedType);
-    /// <summary>
     /// The returned bool decides whether the tile is removed, with or without calling orig.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate bool hook_CanRemoveTileAt(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.orig_CanRemoveTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileCrackedType);
-    /// <summary>
-    /// Fills a square hall around currentPoint. It takes both an inner and an outer bounds size,
-    /// along with three flags that control protected bricks, cracked bricks and clearing paint.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_GenerateDungeonSquareHall(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, int innerBoundsSize, int outerBoundsSize, bool placeOverProtectedBricks, bool crackedBricks, bool clearPaintFirst);
     /// <summary>
     /// When orig is called, pass the arguments through in the same order. Swapping the two ints or
     /// any of the three bools type-checks but changes the result.
@@ -58,20 +36,10 @@ public static class DungeonHall
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_GenerateDungeonSquareHall(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.orig_GenerateDungeonSquareHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::System.Collections.Generic.List<global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom> roomsInArea, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, int innerBoundsSize, int outerBoundsSize, bool placeOverProtectedBricks, bool crackedBricks, bool clearPaintFirst);
     /// <summary>
-    /// Takes a default count and returns the count actually used.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int orig_GetFurnitureCount(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, int defaultCount);
-    /// <summary>
     /// A hook can return a different count, or else pass defaultCount through to orig.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate int hook_GetFurnitureCount(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall.orig_GetFurnitureCount orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, int defaultCount);
-    /// <summary>
-    /// Constructor hooks take the settings object.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
     /// <summary>
     /// If orig is never called, the instance stays unconstructed.
     /// </summary>

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
     /// Hook events for the parameterless DungeonHallSettings constructor. The delegate types appear
     /// at the end of the class, which C# allows for nested types used earlier.
     /// </summary>
-    public static class DungeonHallSettings
+    public static partial class DungeonHallSettings
     {
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings..ctor
@@ -46,12 +46,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings self);
-        /// <summary>
-        /// self is the only argument. A hook that skips orig(self) leaves the constructor body
-        /// unrun.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings self);
 	}
 }
 namespace IL.Terraria.GameContent.Generation.Dungeon.Halls

@@ -5,13 +5,8 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls;
 /// <summary>
 /// Hooks for the DungeonHallSettings constructor, which has no parameters beyond self.
 /// </summary>
-public static class DungeonHallSettings
+public static partial class DungeonHallSettings
 {
-	/// <summary>
-	/// Has the signature of the parameterless constructor body.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings self);
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_ctor(global::On.Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings.orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings self);
 }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls {
     /// Endpoints for the corridor's constructor and four instance methods. Each add or remove
     /// resolves its target by reflection again; nothing is cached between calls.
     /// </summary>
-    public static class RegularDungeonHall {
+    public static partial class RegularDungeonHall {
         /// <summary>
         /// The settings parameter is typed as the base DungeonHallSettings, so a hook may receive
         /// any subclass and may pass a different settings object on to orig.
@@ -27,20 +27,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RegularHall(global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
-        /// <summary>
-        /// Each hook gets orig first and then the target's own parameters. The hook runs in place
-        /// of the call, so a hook that skips orig skips that step of generation entirely.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateHall(orig_CalculateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculatePlatformsAndDoors(orig_CalculatePlatformsAndDoors orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateHall(orig_GenerateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RegularHall(orig_RegularHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
         /// <summary>Add a hook to RegularDungeonHall.ctor(Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings)V.</summary>
         public static event hook_ctor ctor {
             // The single DungeonHallSettings entry in the array selects the constructor; a

@@ -5,15 +5,13 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls {
     /// Hook endpoints for the settings type's parameterless constructor. Inside this namespace the
     /// bare name resolves to this static class, so the game type is always written with global::.
     /// </summary>
-    public static class RegularDungeonHallSettings {
+    public static partial class RegularDungeonHallSettings {
         /// <summary>
         /// Calling orig runs the real constructor body, including field initialisers; a hook that
         /// never calls it leaves the object uninitialised.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHallSettings self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHallSettings self);
         /// <summary>Add a hook to RegularDungeonHallSettings.ctor()V.</summary>
         public static event hook_ctor ctor {
             // The empty Type array matches only the parameterless constructor, and NonPublic lets

@@ -5,14 +5,8 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls;
 /// <summary>
 /// Hooks for the parameterless RegularDungeonHallSettings constructor.
 /// </summary>
-public static class RegularDungeonHallSettings
+public static partial class RegularDungeonHallSettings
 {
-
-    /// <summary>
-    /// Has the signature of the constructor body, with self as the only argument.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHallSettings self);
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(global::On.Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHallSettings.orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.RegularDungeonHallSettings self);
 }

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
     /// Hook events for the parameterless StepBasedDungeonHallSettings constructor. Its delegates
     /// are declared below the event that uses them.
     /// </summary>
-    public static class StepBasedDungeonHallSettings
+    public static partial class StepBasedDungeonHallSettings
     {
         /// <summary>
         /// Manually hook Terraria.GameContent.Generation.Dungeon.Halls.StepBasedDungeonHallSettings..ctor
@@ -45,11 +45,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.StepBasedDungeonHallSettings self);
-        /// <summary>
-        /// A hook that does not call orig(self) skips this constructor's body for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.StepBasedDungeonHallSettings self);
 	}
 }
 namespace IL.Terraria.GameContent.Generation.Dungeon.Halls
