@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
     /// this class. Dropping the prefix would make the typeof calls point at the wrong type or fail
     /// to compile.
     /// </summary>
-    public static class DungeonRoom
+    public static partial class DungeonRoom
     {
         /// <summary>
         /// Every add and remove below repeats the same reflection lookup, so both always resolve
@@ -138,110 +138,45 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         /// same order. Calling orig with self and those arguments runs the rest of the chain. Not
         /// calling it replaces that behaviour for the call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CalculatePlatformsAndDoors(orig_CalculatePlatformsAndDoors orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        /// <summary>
-        /// feature is the interface type IDungeonFeature. A hook that needs the concrete type must
-        /// check it itself.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanGenerateFeatureAt(orig_CanGenerateFeatureAt orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, System.Int32 x, System.Int32 y);
-        /// <summary>
-        /// The return value is the placement decision seen by the caller. A hook can narrow it by
-        /// returning false after orig returned true, or widen it by returning true without asking
-        /// orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanPlaceTileAt(orig_CanPlaceTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, System.Int32 tileType, System.Int32 wallType, System.Int32 newStyleID);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanRemoveTileAt(orig_CanRemoveTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile);
         /// <summary>
         /// The bool return reports whether the biome chest attempt counts as having produced a
         /// chest. Returning true without calling orig claims a chest that was never placed.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_DualDungeons_TryGenerateBiomeChestInRoom(orig_DualDungeons_TryGenerateBiomeChestInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBiomeChests feature);
-        /// <summary>
-        /// liquidType keeps its byte range of 0 to 255. A hook that changes it before calling orig
-        /// must stay within the values the game accepts for liquids.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FloodRoom(orig_FloodRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Byte liquidType);
-        /// <summary>
-        /// Carries the same geometry parameters as the other overload, with style data in place of
-        /// explicit tile, wall and paint values. genTiles and genWalls are passed through unchanged
-        /// unless the hook replaces them before calling orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_DungeonGenerationStyleData_int_int_bool_bool(orig_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_DungeonGenerationStyleData_int_int_bool_bool orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds innerBounds, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds outerBounds, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, System.Int32 innerBoundsSize, System.Int32 totalBoundsSize, System.Boolean genTiles, System.Boolean genWalls);
-        /// <summary>
-        /// A null tilePaint or wallPaint is a legitimate value distinct from 0. A hook forwarding
-        /// these should pass them through rather than coalescing them to a number.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_ushort_ushort_int_Nullable1_Nullable1_int_int_bool_bool(orig_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_ushort_ushort_int_Nullable1_Nullable1_int_int_bool_bool orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds innerBounds, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds outerBounds, global::ReLogic.Utilities.Vector2D currentPoint, System.UInt16 tileType, System.UInt16 wallType, System.Int32 newStyleID, System.Nullable<System.Int32> tilePaint, System.Nullable<System.Int32> wallPaint, System.Int32 innerBoundsSize, System.Int32 totalBoundsSize, System.Boolean genTiles, System.Boolean genWalls);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GenerateEarlyDungeonFeaturesInRoom(orig_GenerateEarlyDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GenerateLateDungeonFeaturesInRoom(orig_GenerateLateDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GeneratePreHallwaysDungeonFeaturesInRoom(orig_GeneratePreHallwaysDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        /// <summary>
-        /// The returned int is used as the room's flooded tile count. Changing it without matching
-        /// FloodRoom's behaviour leaves the two disagreeing.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_GetFloodedRoomTileCount(orig_GetFloodedRoomTileCount orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self);
-        /// <summary>
-        /// The hook's int return replaces the furniture count. A negative value reaches the caller
-        /// as is, because nothing here clamps it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_GetFurnitureCount(orig_GetFurnitureCount orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 defaultCount);
         /// <summary>
         /// Because connectionPoint is out, every hook must assign it on every return path. It can
         /// do that by calling orig, which fills it, or by writing it directly. The returned quality
         /// and the point reach the caller together, so a hook that overrides one should keep the
         /// other consistent.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality hook_GetHallwayConnectionPoint(orig_GetHallwayConnectionPoint orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint);
-        /// <summary>
-        /// The protection type is decided per point. A hook sees each point query on its own.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType hook_GetProtectionTypeFromPoint(orig_GetProtectionTypeFromPoint orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 x, System.Int32 y);
         /// <summary>
         /// Returns an integer Point for the given feature. The caller uses whatever the hook
         /// returns.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Point hook_GetRoomCenterForDungeonFeature(orig_GetRoomCenterForDungeonFeature orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature feature);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Point hook_GetRoomCenterForHallway(orig_GetRoomCenterForHallway orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos);
-        /// <summary>
-        /// Point overload only, paired with the separate (int, int) hook below.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_IsInsideRoom_Point(orig_IsInsideRoom_Point orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Microsoft.Xna.Framework.Point point);
-        /// <summary>
-        /// (int, int) overload only, paired with the separate Point hook above.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_IsInsideRoom_int_int(orig_IsInsideRoom_int_int orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 x, System.Int32 y);
-        /// <summary>
-        /// The bool return reports whether a basic chest counts as placed. Returning true without
-        /// calling orig reports success while nothing is placed.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_TryGenerateChestInRoom(orig_TryGenerateChestInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests feature);
         /// <summary>
         /// A constructor hook receives self already allocated. Calling orig runs the constructor
         /// body, including field initializers, with the given settings. A hook that skips orig
         /// leaves every field at its default value. Work placed after orig sees the fully built
         /// room.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings settings);
 
         /// <summary>
@@ -250,56 +185,34 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         /// parameter list must match the matching hook_ delegate after orig, or the detour cannot
         /// bind.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CalculatePlatformsAndDoors(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanGenerateFeatureAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, System.Int32 x, System.Int32 y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanPlaceTileAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, System.Int32 tileType, System.Int32 wallType, System.Int32 newStyleID);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanRemoveTileAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_DualDungeons_TryGenerateBiomeChestInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBiomeChests feature);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FloodRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Byte liquidType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_DungeonGenerationStyleData_int_int_bool_bool(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds innerBounds, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds outerBounds, global::ReLogic.Utilities.Vector2D currentPoint, global::Terraria.GameContent.Generation.Dungeon.DungeonGenerationStyleData styleData, System.Int32 innerBoundsSize, System.Int32 totalBoundsSize, System.Boolean genTiles, System.Boolean genWalls);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_ushort_ushort_int_Nullable1_Nullable1_int_int_bool_bool(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds innerBounds, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds outerBounds, global::ReLogic.Utilities.Vector2D currentPoint, System.UInt16 tileType, System.UInt16 wallType, System.Int32 newStyleID, System.Nullable<System.Int32> tilePaint, System.Nullable<System.Int32> wallPaint, System.Int32 innerBoundsSize, System.Int32 totalBoundsSize, System.Boolean genTiles, System.Boolean genWalls);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GenerateEarlyDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GenerateLateDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GeneratePreHallwaysDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_GetFloodedRoomTileCount(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_GetFurnitureCount(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 defaultCount);
         /// <summary>
         /// connectionPoint is out here too, so callers of orig get it assigned on return. It cannot
         /// carry an input value into orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality orig_GetHallwayConnectionPoint(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType orig_GetProtectionTypeFromPoint(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 x, System.Int32 y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Point orig_GetRoomCenterForDungeonFeature(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature feature);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Point orig_GetRoomCenterForHallway(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_IsInsideRoom_Point(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Microsoft.Xna.Framework.Point point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_IsInsideRoom_int_int(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, System.Int32 x, System.Int32 y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_TryGenerateChestInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests feature);
         /// <summary>
         /// Invoking this runs the constructor on an existing instance rather than creating a new
         /// one. It should be called at most once per self, or the room's state is initialized
         /// twice.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings settings);
     }
 }

@@ -11,16 +11,8 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
     /// the instance first as self, and hook_X has the same list with an orig_X prepended, so a
     /// handler can run the original logic before, after or instead of its own code.
     /// </summary>
-    public static class DungeonRoom // Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom
+    public static partial class DungeonRoom // Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom
     {
-        /// <summary>
-        /// Every delegate carries EditorBrowsable(Never), which hides it from IntelliSense
-        /// completion lists but leaves it fully public and callable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CalculatePlatformsAndDoors(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculatePlatformsAndDoors(orig_CalculatePlatformsAndDoors orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_CanGenerateFeatureAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature feature, int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -29,14 +21,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         public delegate bool orig_CanPlaceTileAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int wallType, int newStyleID);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CanPlaceTileAt(orig_CanPlaceTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile, int tileType, int wallType, int newStyleID);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_CanRemoveTileAt(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanRemoveTileAt(orig_CanRemoveTileAt orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.ITile tile);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_DualDungeons_TryGenerateBiomeChestInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBiomeChests feature);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_DualDungeons_TryGenerateBiomeChestInRoom(orig_DualDungeons_TryGenerateBiomeChestInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBiomeChests feature);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_FloodRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, byte liquidType);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -50,18 +34,6 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_ushort_ushort_int_Nullable1_Nullable1_int_int_bool_bool(orig_GenerateDungeonSquareRoom_DungeonData_DungeonBounds_DungeonBounds_Vector2D_ushort_ushort_int_Nullable1_Nullable1_int_int_bool_bool orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds innerBounds, global::Terraria.GameContent.Generation.Dungeon.DungeonBounds outerBounds, global::ReLogic.Utilities.Vector2D currentPoint, ushort tileType, ushort wallType, int newStyleID, global::System.Nullable<int> tilePaint, global::System.Nullable<int> wallPaint, int innerBoundsSize, int totalBoundsSize, bool genTiles, bool genWalls);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateEarlyDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateEarlyDungeonFeaturesInRoom(orig_GenerateEarlyDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GenerateLateDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GenerateLateDungeonFeaturesInRoom(orig_GenerateLateDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GeneratePreHallwaysDungeonFeaturesInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GeneratePreHallwaysDungeonFeaturesInRoom(orig_GeneratePreHallwaysDungeonFeaturesInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetFloodedRoomTileCount(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetFloodedRoomTileCount(orig_GetFloodedRoomTileCount orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self);
@@ -70,21 +42,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetFurnitureCount(orig_GetFurnitureCount orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, int defaultCount);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality orig_GetHallwayConnectionPoint(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Generation.Dungeon.Rooms.ConnectionPointQuality hook_GetHallwayConnectionPoint(orig_GetHallwayConnectionPoint orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos, out global::ReLogic.Utilities.Vector2D connectionPoint);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType orig_GetProtectionTypeFromPoint(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Generation.Dungeon.ProtectionType hook_GetProtectionTypeFromPoint(orig_GetProtectionTypeFromPoint orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, int x, int y);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point orig_GetRoomCenterForDungeonFeature(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature feature);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_GetRoomCenterForDungeonFeature(orig_GetRoomCenterForDungeonFeature orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeature feature);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point orig_GetRoomCenterForHallway(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Point hook_GetRoomCenterForHallway(orig_GetRoomCenterForHallway orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::ReLogic.Utilities.Vector2D otherRoomPos);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsInsideRoom_Point(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Microsoft.Xna.Framework.Point point);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -97,9 +57,5 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
         public delegate bool orig_TryGenerateChestInRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests feature);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_TryGenerateChestInRoom(orig_TryGenerateChestInRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests feature);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings settings);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings settings);
     }
 }

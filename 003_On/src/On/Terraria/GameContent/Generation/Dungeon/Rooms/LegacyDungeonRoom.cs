@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
     /// ending at the game's own method; each hook_ delegate receives that orig plus the same
     /// arguments and returns what the caller sees.
     /// </summary>
-    public static class LegacyDungeonRoom
+    public static partial class LegacyDungeonRoom
     {
         /// <summary>
         /// EditorBrowsable Never hides these types from IntelliSense only; they stay public and

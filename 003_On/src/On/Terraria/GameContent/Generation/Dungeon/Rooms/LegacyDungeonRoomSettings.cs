@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms
     /// <summary>
     /// Settings type with only a parameterless constructor hook.
     /// </summary>
-    public static class LegacyDungeonRoomSettings
+    public static partial class LegacyDungeonRoomSettings
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Rooms.LegacyDungeonRoomSettings self);

@@ -7,9 +7,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
     /// around the method instead of rewriting its instructions.
     /// </summary>
     public static class BiomeDungeonRoomSettings {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetBoundingRadius(global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetBoundingRadius(orig_GetBoundingRadius orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings self);
 
         /// <summary>
@@ -18,9 +18,9 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event hook_GetBoundingRadius GetBoundingRadius { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBoundingRadius>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings)).GetMethod("GetBoundingRadius", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBoundingRadius>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings)).GetMethod("GetBoundingRadius", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value); } }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.BiomeDungeonRoomSettings self);
 
         /// <summary>

@@ -10,15 +10,15 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// A hook_ delegate receives orig first. If a hook does not invoke orig, the original body
         /// is skipped for that call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.Rooms.DungeonRoomSettings settings);
 
         public delegate void orig_CalculateRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CalculateRoom(orig_CalculateRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData);
 
         public delegate void orig_GenerateRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_GenerateRoom(orig_GenerateRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData);
 
         /// <summary>
@@ -26,22 +26,22 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// result is what the caller receives.
         /// </summary>
         public delegate int orig_GetFloodedRoomTileCount(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetFloodedRoomTileCount(orig_GetFloodedRoomTileCount orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self);
 
         public delegate void orig_FloodRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, byte floodAmount);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_FloodRoom(orig_FloodRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, byte floodAmount);
 
         /// <summary>
         /// The result is a ushort, so any protection type a wrapper returns lies in 0 to 65535.
         /// </summary>
         public delegate ushort orig_GetProtectionTypeFromPoint(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, int x, int y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ushort hook_GetProtectionTypeFromPoint(orig_GetProtectionTypeFromPoint orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, int x, int y);
 
         public delegate bool orig_IsInsideRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, int x, int y);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsInsideRoom(orig_IsInsideRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, int x, int y);
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// to orig, so a hook can shift the position or change the margin choice.
         /// </summary>
         public delegate void orig_WormlikeRoom(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData, int bX, int bY, bool desiresSmoothMargin);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_WormlikeRoom(orig_WormlikeRoom orig, global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom self, global::Terraria.GameContent.Generation.Dungeon.DungeonData dungeonData, int bX, int bY, bool desiresSmoothMargin);
     }
 }

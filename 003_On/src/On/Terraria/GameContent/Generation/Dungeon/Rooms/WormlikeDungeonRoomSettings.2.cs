@@ -1,6 +1,6 @@
 namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
     using global::System;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     
     
     /// <summary>
