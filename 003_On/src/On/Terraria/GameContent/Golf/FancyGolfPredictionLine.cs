@@ -4,12 +4,12 @@ namespace On.Terraria.GameContent.Golf {
     /// the matching orig delegate first, so a handler that never invokes orig replaces the game's
     /// method outright.
     /// </summary>
-    public static class FancyGolfPredictionLine {
+    public static partial class FancyGolfPredictionLine {
         /// <summary>
         /// PredictionEntity is nested in the game type, so its hooks sit in a nested static class
         /// of the same name to keep the path parallel.
         /// </summary>
-        public static class PredictionEntity {
+        public static partial class PredictionEntity {
             /// <summary>
             /// Hidden from IntelliSense because these delegates only describe signatures; they are
             /// not meant to be called directly from mod code.

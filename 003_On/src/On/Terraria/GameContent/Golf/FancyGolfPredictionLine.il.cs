@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.Golf
     /// on the member that matches both the name and the exact parameter types. A handler receives
     /// an orig delegate and the instance. The original body runs only if the handler calls orig.
     /// </summary>
-    public static class FancyGolfPredictionLine
+    public static partial class FancyGolfPredictionLine
     {
         /// <summary>
         /// Matches the instance constructor that takes a single int, the iterations value in
@@ -243,20 +243,8 @@ namespace On.Terraria.GameContent.Golf
         /// Hooks for the nested PredictionEntity type. They sit in their own class so that their
         /// ctor event and delegates do not clash with the outer ones of the same name.
         /// </summary>
-        public static class PredictionEntity
+        public static partial class PredictionEntity
         {
-            /// <summary>
-            /// This orig_ctor takes only the entity. It is a distinct type from the outer
-            /// orig_ctor, which also carries iterations.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(
-                global::Terraria.GameContent.Golf.FancyGolfPredictionLine.PredictionEntity
-                        self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(
-                orig_ctor orig, global::Terraria.GameContent.Golf.FancyGolfPredictionLine.PredictionEntity self);
 
             /// <summary>
             /// The empty type array selects only the parameterless constructor.
@@ -285,84 +273,5 @@ namespace On.Terraria.GameContent.Golf
                 }
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable Never hides these delegate types from code completion. They are still
-        /// public, and handler lambdas bind to them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            global::Terraria.Graphics.Camera camera, SpriteBatch spriteBatch, float chargeProgress);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_GetColor(orig_GetColor orig,
-            global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, float travelledLength);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_GetColor2(orig_GetColor2 orig,
-            global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, float index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 hook_GetPosition(orig_GetPosition orig,
-            global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, float indexProgress);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetScale(orig_GetScale orig,
-            global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, float travelledLength);
-
-        /// <summary>
-        /// A handler has to assign both out parameters before it returns, either by passing them on
-        /// to orig or by setting them itself. C# rejects a lambda that leaves them unset.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetSectionLength(orig_GetSectionLength orig,
-            global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, int startIndex, out float length,
-            out float rotation);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            Entity golfBall, Vector2 impactVelocity, float roughLandResistance);
-
-        /// <summary>
-        /// The instance already exists when this handler runs. If orig is not called, the
-        /// constructor body is skipped and the fields keep their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            int iterations);
-
-        /// <summary>
-        /// Every orig_ delegate has the original signature with the instance first. Calling one
-        /// runs the original member, or the next detour in the chain.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            global::Terraria.Graphics.Camera camera, SpriteBatch spriteBatch, float chargeProgress);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_GetColor(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            float travelledLength);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_GetColor2(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, float index);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Vector2 orig_GetPosition(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            float indexProgress);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetScale(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            float travelledLength);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetSectionLength(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self,
-            int startIndex, out float length, out float rotation);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, Entity golfBall,
-            Vector2 impactVelocity, float roughLandResistance);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Golf.FancyGolfPredictionLine self, int iterations);
     }
 }
