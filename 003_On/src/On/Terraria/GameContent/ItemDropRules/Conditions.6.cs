@@ -14,7 +14,7 @@ public static partial class Conditions
   /// resolves to On.Terraria, which is why every game type is written with global::. An unqualified
   /// Conditions.LegacyHack_IsBossAndNotExpert refers to this hook class, not the game type.
   /// </summary>
-  public static class LegacyHack_IsBossAndNotExpert
+  public static partial class LegacyHack_IsBossAndNotExpert
   {
     /// <summary>
     /// EditorBrowsable(Never) only hides the member from IDE completion. It stays public and can
@@ -31,25 +31,6 @@ public static partial class Conditions
     public delegate void hook_ctor(
       Conditions.LegacyHack_IsBossAndNotExpert.orig_ctor orig,
       global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert self);
-
-    /// <summary>
-    /// orig takes the instance as an explicit first parameter because it stands for an instance
-    /// method invoked through a delegate.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(
-      global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert self,
-      DropAttemptInfo info);
-
-    /// <summary>
-    /// The hook's return value becomes the result of CanDrop. Calling orig(self, info) yields the
-    /// unhooked answer, which the hook can return unchanged, invert or ignore.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(
-      Conditions.LegacyHack_IsBossAndNotExpert.orig_CanDrop orig,
-      global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert self,
-      DropAttemptInfo info);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanShowItemDropInUI(
@@ -162,7 +143,7 @@ public static partial class Conditions
   /// LegacyHack_IsABoss. Copying an event between classes means changing both the reflected type
   /// and the generic delegate argument, or the hook attaches to the wrong game type.
   /// </summary>
-  public static class LegacyHack_IsABoss
+  public static partial class LegacyHack_IsABoss
   {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss self);
@@ -171,17 +152,6 @@ public static partial class Conditions
     public delegate void hook_ctor(
       Conditions.LegacyHack_IsABoss.orig_ctor orig,
       global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(
-      global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss self,
-      DropAttemptInfo info);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(
-      Conditions.LegacyHack_IsABoss.orig_CanDrop orig,
-      global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss self,
-      DropAttemptInfo info);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanShowItemDropInUI(
@@ -266,7 +236,7 @@ public static partial class Conditions
   /// Hooks for the game's IsExpert condition. The layout matches the other classes: one orig/hook
   /// delegate pair per hooked method and one static event per method.
   /// </summary>
-  public static class IsExpert
+  public static partial class IsExpert
   {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert self);
@@ -277,17 +247,6 @@ public static partial class Conditions
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor(Conditions.IsExpert.orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(
-      global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert self,
-      DropAttemptInfo info);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(
-      Conditions.IsExpert.orig_CanDrop orig,
-      global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert self,
-      DropAttemptInfo info);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanShowItemDropInUI(
@@ -371,28 +330,13 @@ public static partial class Conditions
   /// Hooks for the game's IsMasterMode condition. Every reflected type inside refers to
   /// IsMasterMode, matching the delegate types used with Add and Remove.
   /// </summary>
-  public static class IsMasterMode
+  public static partial class IsMasterMode
   {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor(Conditions.IsMasterMode.orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(
-      global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode self,
-      DropAttemptInfo info);
-
-    /// <summary>
-    /// The returned bool is what callers of CanDrop see for this condition while the hook is
-    /// attached.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(
-      Conditions.IsMasterMode.orig_CanDrop orig,
-      global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode self,
-      DropAttemptInfo info);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_CanShowItemDropInUI(

@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// gets its own event and delegate pair, named after its parameter types. A handler therefore
 	/// always binds to one exact signature.
 	/// </summary>
-	public static class DropBasedOnExtraGel
+	public static partial class DropBasedOnExtraGel
 	{
 		public static event hook_ctor ctor
 		{
@@ -59,17 +59,6 @@ namespace On.Terraria.GameContent.ItemDropRules
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, List<DropRateInfo> drops, DropRateInfoChainFeed ratesInfo);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo(global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-		/// <summary>
-		/// Calling orig with a different resolveAction passes that action on in place of the
-		/// caller's one.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, ItemDropRuleResolveAction resolveAction);
 		/// <summary>
 		/// orig_ctor carries both rules in the constructor's order. Swapping them in a call to orig
 		/// hands ruleForNormal the extra-gel rule and the other way round.
@@ -83,16 +72,6 @@ namespace On.Terraria.GameContent.ItemDropRules
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, List<DropRateInfo> drops, DropRateInfoChainFeed ratesInfo);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo(orig_TryDroppingItem_DropAttemptInfo orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-		/// <summary>
-		/// The returned ItemDropAttemptResult replaces whatever orig would have produced.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnExtraGel self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, ItemDropRuleResolveAction resolveAction);
 		/// <summary>
 		/// Skipping orig here skips the original constructor body, leaving the fields it would set
 		/// at their defaults.

@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// <summary>
 	/// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode"/>.
 	/// </summary>
-	public static class DropBasedOnMasterAndExpertMode
+	public static partial class DropBasedOnMasterAndExpertMode
 	{
         /// <summary>
         /// Contains a delegate matching this signature:

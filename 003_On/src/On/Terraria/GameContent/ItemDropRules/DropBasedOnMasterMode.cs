@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// <summary>
 	/// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode"/>.
 	/// </summary>
-	public static class DropBasedOnMasterMode
+	public static partial class DropBasedOnMasterMode
 	{
         /// <summary>
         /// Contains a delegate matching this signature:

@@ -14,7 +14,7 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// On-style hooks for DropNothing. A handler added with += wraps the original call and receives
 	/// the original as its first argument; -= with the same delegate removes it.
 	/// </summary>
-	public static class DropNothing
+	public static partial class DropNothing
 	{
 		public static event hook_ctor ctor
 		{
@@ -52,10 +52,6 @@ namespace On.Terraria.GameContent.ItemDropRules
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropNothing self, List<DropRateInfo> drops, DropRateInfoChainFeed ratesInfo);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult orig_TryDroppingItem(global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropNothing self);
 
 		/// <summary>
@@ -64,14 +60,6 @@ namespace On.Terraria.GameContent.ItemDropRules
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropNothing self, List<DropRateInfo> drops, DropRateInfoChainFeed ratesInfo);
-		/// <summary>
-		/// Same contract as the CanDrop hook: the returned ItemDropAttemptResult is what the caller
-		/// receives.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate ItemDropAttemptResult hook_TryDroppingItem(orig_TryDroppingItem orig, global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
 		/// <summary>
 		/// A constructor handler that never calls orig skips the original constructor body, so the
 		/// fields it would set keep their default values.

@@ -7,20 +7,8 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// <summary>
 	/// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropNothing"/>.
 	/// </summary>
-	public static class DropNothing
+	public static partial class DropNothing
 	{
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public System.Boolean CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public delegate System.Boolean hook_CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropNothing self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
         /// <summary>
         /// Contains a delegate matching this signature:
         /// <code>public System.Void ReportDroprates(orig_ReportDroprates orig, System.Collections.Generic.List&lt;Terraria.GameContent.ItemDropRules.DropRateInfo&gt; drops, Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo)</code>
@@ -45,17 +33,5 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem(orig_TryDroppingItem orig, global::Terraria.GameContent.ItemDropRules.DropNothing self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public System.Void .ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropNothing self)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropNothing self);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public delegate System.Void hook_ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropNothing self)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.DropNothing self);
     }
 }

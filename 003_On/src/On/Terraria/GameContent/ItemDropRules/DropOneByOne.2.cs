@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.ItemDropRules;
 /// Detour hooks for DropOneByOne, including its nested Parameters type. Each handler receives orig
 /// and the original arguments and chooses whether to call it.
 /// </summary>
-public static class DropOneByOne
+public static partial class DropOneByOne
 {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropOneByOne self, int itemId, global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters parameters);
@@ -104,16 +104,6 @@ public static class DropOneByOne
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropOneByOne).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo) }, null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropOneByOne self, List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
-
-    /// <summary>
-    /// drops is a List shared with the caller. Changes a hook makes to it before or after orig
-    /// remain visible afterwards.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropOneByOne self, List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
 
     public static event hook_ReportDroprates ReportDroprates
     {

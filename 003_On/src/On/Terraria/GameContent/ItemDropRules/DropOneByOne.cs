@@ -7,20 +7,8 @@ namespace On.Terraria.GameContent.ItemDropRules
 	/// <summary>
 	/// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropOneByOne"/>.
 	/// </summary>
-	public static class DropOneByOne
+	public static partial class DropOneByOne
 	{
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public System.Boolean CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropOneByOne self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public delegate System.Boolean hook_CanDrop(orig_CanDrop orig, Terraria.GameContent.ItemDropRules.DropOneByOne self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropOneByOne self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
         /// <summary>
         /// Contains a delegate matching this signature:
         /// <code>public System.Void ReportDroprates(orig_ReportDroprates orig, System.Collections.Generic.List&lt;Terraria.GameContent.ItemDropRules.DropRateInfo&gt; drops, Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo)</code>
@@ -33,48 +21,5 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropOneByOne self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public Terraria.GameContent.ItemDropRules.ItemDropAttemptResult TryDroppingItem(orig_TryDroppingItem orig, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem(global::Terraria.GameContent.ItemDropRules.DropOneByOne self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public delegate Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem(orig_TryDroppingItem orig, Terraria.GameContent.ItemDropRules.DropOneByOne self, Terraria.GameContent.ItemDropRules.DropAttemptInfo info)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem(orig_TryDroppingItem orig, global::Terraria.GameContent.ItemDropRules.DropOneByOne self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public System.Void .ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropOneByOne self, System.Int32 itemId, Terraria.GameContent.ItemDropRules.DropOneByOne/Parameters parameters)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropOneByOne self, int itemId, global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters parameters);
-        /// <summary>
-        /// Contains a delegate matching this signature:
-        /// <code>public delegate System.Void hook_ctor(orig_ctor orig, Terraria.GameContent.ItemDropRules.DropOneByOne self, System.Int32 itemId, Terraria.GameContent.ItemDropRules.DropOneByOne/Parameters parameters)</code>
-        /// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.DropOneByOne self, int itemId, global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters parameters);
-
-        /// <summary>
-        /// Provides helper methods for hooking <see cref="global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters"/>
-        /// </summary>
-        public static class Parameters
-        {
-	        /// <summary>
-	        /// Contains a delegate matching this signature:
-	        /// <code>public System.Single GetPersonalDropRate(orig_GetPersonalDropRate orig, ref Terraria.GameContent.ItemDropRules.DropOneByOne/Parameters self)</code>
-	        /// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate float orig_GetPersonalDropRate(ref global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters self);
-	        /// <summary>
-	        /// Contains a delegate matching this signature:
-	        /// <code>public delegate System.Single hook_GetPersonalDropRate(orig_GetPersonalDropRate orig, ref Terraria.GameContent.ItemDropRules.DropOneByOne/Parameters self)</code>
-	        /// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	        public delegate float hook_GetPersonalDropRate(orig_GetPersonalDropRate orig, ref global::Terraria.GameContent.ItemDropRules.DropOneByOne.Parameters self);
-		}
 	}
 }

@@ -4,13 +4,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
   /// constructor, CanDrop, ReportDroprates and both TryDroppingItem overloads each get their own
   /// event.
   /// </summary>
-  public static class DropBasedOnMasterAndExpertMode {
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode constructor is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.orig_ctor orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForExpertMode, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode constructor is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForExpertMode, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
+  public static partial class DropBasedOnMasterAndExpertMode {
     /// <summary>
     /// The handler replaces the constructor and receives the three rules in the order default,
     /// expert, master. Any of them can be substituted before forwarding to orig.
@@ -27,12 +21,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.CanDrop method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.CanDrop method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
     /// <summary>
     /// The returned bool stands in for CanDrop's result. Skipping orig means the base check never
     /// runs.
@@ -45,12 +33,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.hook_CanDrop>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.ReportDroprates method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReportDroprates(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.ReportDroprates method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
     /// <summary>
     /// drops is shared by reference with the caller, so additions made before or after orig end up
     /// in the same list the caller reads.
@@ -63,12 +45,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.orig_TryDroppingItem_DropAttemptInfo orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
     /// <summary>
     /// The suffix and the single-entry Type array select the TryDroppingItem overload without a
     /// resolveAction. Without the array, a lookup by name alone would be ambiguous.
@@ -81,12 +57,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.hook_TryDroppingItem_DropAttemptInfo>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode).GetMethod("TryDroppingItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode.orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterAndExpertMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterAndExpertMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
     /// <summary>
     /// The handler sees resolveAction and may pass a replacement to orig for the two-argument
     /// overload.

@@ -4,13 +4,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
   /// takes it out. The class of the same name in the IL namespace edits the method bodies instead,
   /// so choose the namespace by the kind of hook you want.
   /// </summary>
-  public static class DropBasedOnMasterMode {
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode constructor is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.orig_ctor orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode constructor is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForDefault, global::Terraria.GameContent.ItemDropRules.IItemDropRule ruleForMasterMode);
+  public static partial class DropBasedOnMasterMode {
     /// <summary>
     /// A handler runs in place of the constructor and receives orig plus the already-allocated
     /// self. The constructor body runs only if the handler calls orig, so you can swap either rule
@@ -30,12 +24,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule), typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRule)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.CanDrop method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CanDrop(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.CanDrop method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
     /// <summary>
     /// Whatever the handler returns stands in for the CanDrop result. Calling orig(self, info)
     /// yields the base answer, which the handler can keep or override.
@@ -50,12 +38,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.hook_CanDrop>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.ReportDroprates method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ReportDroprates(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.ReportDroprates method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
     /// <summary>
     /// drops is a List, a reference type, so entries the handler adds or removes are what the
     /// caller sees. Whether the handler edits it before or after calling orig decides whether its
@@ -69,12 +51,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.hook_ReportDroprates>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode).GetMethod("ReportDroprates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.DropRateInfo>), typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.orig_TryDroppingItem_DropAttemptInfo orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
     /// <summary>
     /// The _DropAttemptInfo suffix tells this TryDroppingItem overload apart from the one that also
     /// takes an ItemDropRuleResolveAction. Each overload has its own event and must be hooked
@@ -91,12 +67,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.hook_TryDroppingItem_DropAttemptInfo>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode).GetMethod("TryDroppingItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo)}, null), value);
       }
     }
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult hook_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(On.Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode.orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction orig, global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
-    /// <summary>Occurs when the ItemDropRules.DropBasedOnMasterMode.TryDroppingItem method is called.</summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.GameContent.ItemDropRules.ItemDropAttemptResult orig_TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction(global::Terraria.GameContent.ItemDropRules.DropBasedOnMasterMode self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info, global::Terraria.GameContent.ItemDropRules.ItemDropRuleResolveAction resolveAction);
     /// <summary>
     /// The handler receives resolveAction alongside info and may pass a different action, or the
     /// same one, on to orig.

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.ItemDropRules;
 /// original arguments and decides whether and when to call it. It can run code before or after the
 /// original, or replace it entirely.
 /// </summary>
-public static class LeadingConditionRule
+public static partial class LeadingConditionRule
 {
     /// <summary>
     /// Hidden from IntelliSense but still public. It is the type of the first argument handed to
@@ -66,16 +66,6 @@ public static class LeadingConditionRule
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanDrop>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.ItemDropRules.LeadingConditionRule).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.GameContent.ItemDropRules.DropAttemptInfo) }, null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ReportDroprates(global::Terraria.GameContent.ItemDropRules.LeadingConditionRule self, List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
-
-    /// <summary>
-    /// drops is a List, a reference type. Entries a hook adds or removes before or after orig are
-    /// visible to the caller.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ReportDroprates(orig_ReportDroprates orig, global::Terraria.GameContent.ItemDropRules.LeadingConditionRule self, List<global::Terraria.GameContent.ItemDropRules.DropRateInfo> drops, global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed ratesInfo);
 
     public static event hook_ReportDroprates ReportDroprates
     {

@@ -9,13 +9,6 @@ namespace On.Terraria.GameContent.ItemDropRules
         public static partial class HalloweenWeapons
         {
             /// <summary>
-            /// global:: is required here. Inside namespace On.Terraria.GameContent.ItemDropRules, a
-            /// bare Terraria would bind to On.Terraria, and a bare Conditions to the static class
-            /// in this file, not to the game's types.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenWeapons self, DropAttemptInfo info);
-            /// <summary>
             /// EditorBrowsable Never keeps these delegate types out of editor completion lists.
             /// They stay public because the hook delegate signatures and mod code that calls orig
             /// must be able to name them.
@@ -39,28 +32,14 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// orig delegate with the game's signature, a hook delegate that wraps it, and an event
         /// that attaches or detaches the hook.
         /// </summary>
-        public static class SoulOfNight
+        public static partial class SoulOfNight
         {
-            /// <summary>
-            /// The instance comes first because CanDrop is an instance method. A hook passes self
-            /// and info back through this delegate to run the original check.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfNight self, DropAttemptInfo info);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfNight self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfNight self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfNight self);
-            /// <summary>
-            /// A hook receives orig followed by the original arguments. The bool it returns is what
-            /// the game sees as the drop check's result. Calling orig runs the game's own check, or
-            /// the next hook when several are attached. Returning without calling orig replaces the
-            /// check entirely.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfNight self, DropAttemptInfo info);
             /// <summary>
             /// Subscribing attaches a detour to the game's method itself. It affects every instance
             /// of the condition, not one object; the hook's self argument says which instance is
@@ -124,18 +103,14 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// SoulOfNight: orig delegates, hook delegates, and events for CanDrop,
         /// CanShowItemDropInUI, GetConditionDescription and the parameterless constructor.
         /// </summary>
-        public static class SoulOfLight
+        public static partial class SoulOfLight
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight self, DropAttemptInfo info);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight self, DropAttemptInfo info);
             public static event hook_CanDrop CanDrop
             {
                 add => HookEndpointManager.Add<hook_CanDrop>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.SoulOfLight).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(DropAttemptInfo)}, null), value);
@@ -169,18 +144,14 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// Hook points for the game's NotFromStatue condition. A CanDrop hook here decides whether
         /// a drop attempt passes this condition.
         /// </summary>
-        public static class NotFromStatue
+        public static partial class NotFromStatue
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue self, DropAttemptInfo info);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue self, DropAttemptInfo info);
             public static event hook_CanDrop CanDrop
             {
                 add => HookEndpointManager.Add<hook_CanDrop>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.NotFromStatue).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(DropAttemptInfo)}, null), value);
@@ -215,18 +186,14 @@ namespace On.Terraria.GameContent.ItemDropRules
         /// the other condition classes, and each one resolves its target by reflection on every add
         /// and remove.
         /// </summary>
-        public static class HalloweenGoodieBagDrop
+        public static partial class HalloweenGoodieBagDrop
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop self, DropAttemptInfo info);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop self);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop self, DropAttemptInfo info);
             public static event hook_CanDrop CanDrop
             {
                 add => HookEndpointManager.Add<hook_CanDrop>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.HalloweenGoodieBagDrop).GetMethod("CanDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(DropAttemptInfo)}, null), value);

@@ -1,20 +1,10 @@
 namespace On.Terraria.GameContent.ItemDropRules {
     using System;
-    using System.Collections.Concurrent;
-    using System.Collections.Generic;
-    using System.Reflection;
+    using global::System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.Reflection;
     
     public static partial class Conditions {
-        
-        public static partial class JungleKeyCondition {
-            
-            /// <summary>
-            /// Shape of the original constructor as a constructor hook receives it; it takes only
-            /// the instance being built.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.JungleKeyCondition self);
-        }
         
         /// <summary>
         /// Hook points for CorruptKeyCondition: CanDrop, CanShowItemDropInUI,
@@ -22,24 +12,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
         /// CorruptKeyCondition as self, so a handler written for this class has the wrong type for
         /// any other key condition's events.
         /// </summary>
-        public static class CorruptKeyCondition {
-            
-            /// <summary>
-            /// Each orig_ delegate mirrors the hooked instance method, with the receiver moved to
-            /// the first parameter as self. EditorBrowsable(Never) only hides these types from
-            /// completion lists; they stay public and usable from handler code.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            
-            /// <summary>
-            /// The handler gets the original as orig and decides the result. Calling orig(self,
-            /// info) runs the game's check or the next hook in the chain, and the handler may
-            /// return that value or a different bool. If orig is never called, the original check
-            /// does not run for that drop attempt.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        public static partial class CorruptKeyCondition {
             
             /// <summary>
             /// This event has no backing field. Add and remove pass the handler straight to
@@ -63,17 +36,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
-            
-            /// <summary>
-            /// The bool the handler returns replaces whatever orig would have reported. A handler
-            /// that only wants to adjust the result should call orig first and base its answer on
-            /// that value.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
-            
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
                     // The empty Type array selects only the zero-parameter CanShowItemDropInUI;
@@ -84,16 +46,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShowItemDropInUI>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
-            
-            /// <summary>
-            /// The string the handler returns is used in place of orig's result. To extend the text
-            /// rather than replace it, call orig(self) and build on the string it returns.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
             
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
@@ -106,16 +58,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
-            
-            /// <summary>
-            /// self is the instance under construction. Before orig runs, its fields hold only what
-            /// the runtime and any field initialisers have set.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.CorruptKeyCondition self);
             
             /// <summary>
             /// A constructor hook runs in place of the constructor body. That body runs only when
@@ -140,13 +82,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
         /// delegate types are separate from the other key conditions' even where the signatures
         /// otherwise match.
         /// </summary>
-        public static class CrimsonKeyCondition {
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        public static partial class CrimsonKeyCondition {
             
             public static event hook_CanDrop CanDrop {
                 add {
@@ -159,12 +95,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
-            
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -174,12 +104,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
-            
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -188,12 +112,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.CrimsonKeyCondition self);
             
             public static event hook_ctor ctor {
                 add {
@@ -209,13 +127,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
         /// Same four hook points, resolved against FrozenKeyCondition. Handlers must take
         /// FrozenKeyCondition as self.
         /// </summary>
-        public static class FrozenKeyCondition {
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        public static partial class FrozenKeyCondition {
             
             public static event hook_CanDrop CanDrop {
                 add {
@@ -226,12 +138,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
-            
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -241,12 +147,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
-            
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -255,12 +155,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.FrozenKeyCondition self);
             
             public static event hook_ctor ctor {
                 add {
@@ -276,13 +170,7 @@ namespace On.Terraria.GameContent.ItemDropRules {
         /// Same four hook points, resolved against DesertKeyCondition. Handlers must take
         /// DesertKeyCondition as self.
         /// </summary>
-        public static class DesertKeyCondition {
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
+        public static partial class DesertKeyCondition {
             
             public static event hook_CanDrop CanDrop {
                 add {
@@ -293,12 +181,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
-            
             public static event hook_CanShowItemDropInUI CanShowItemDropInUI {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShowItemDropInUI>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition).GetMethod("CanShowItemDropInUI", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -308,12 +190,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                 }
             }
             
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
-            
             public static event hook_GetConditionDescription GetConditionDescription {
                 add {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -322,12 +198,6 @@ namespace On.Terraria.GameContent.ItemDropRules {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetConditionDescription>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition).GetMethod("GetConditionDescription", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
-            
-            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.DesertKeyCondition self);
             
             public static event hook_ctor ctor {
                 add {

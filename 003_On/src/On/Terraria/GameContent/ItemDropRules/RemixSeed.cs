@@ -1,14 +1,14 @@
 namespace On.Terraria.GameContent.ItemDropRules;
 
 using System;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class Conditions {
 	/// <summary>
 	/// Provides hooks for the <see cref="T:Terraria.GameContent.ItemDropRules.Conditions.RemixSeed" />.
 	/// </summary>
-	public static class RemixSeed {
+	public static partial class RemixSeed {
 		/// <summary>
 		/// Both visibility flags are set so the lookups succeed whether the target members are
 		/// public or not. Without either flag, reflection returns nothing. Leaving out Static means
@@ -56,73 +56,5 @@ public static partial class Conditions {
 			// constructor it was put on.
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed).GetConstructor(HookFlags, null, Type.EmptyTypes, null), value);
 		}
-
-		/// <summary>The delegate type used by the <see cref="CanDrop">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.CanDrop</see> hook.<br /></summary>
-		/// <param name="orig">The original method that the hook is wrapping.</param>
-		/// <param name="self">self</param>
-		/// <param name="info">info</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::CanDrop(Terraria.GameContent.ItemDropRules.DropAttemptInfo)</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-		/// <summary>The delegate type used by the <see cref="CanShowItemDropInUI">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.CanShowItemDropInUI</see> hook.<br /></summary>
-		/// <param name="orig">The original method that the hook is wrapping.</param>
-		/// <param name="self">self</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::CanShowItemDropInUI()</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
-
-		/// <summary>The delegate type used by the <see cref="GetConditionDescription">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.GetConditionDescription</see> hook.<br /></summary>
-		/// <param name="orig">The original method that the hook is wrapping.</param>
-		/// <param name="self">self</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::GetConditionDescription()</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
-
-		/// <summary>The delegate type used by the <see cref="ctor">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.ctor</see> hook.<br /></summary>
-		/// <param name="orig">The original method that the hook is wrapping.</param>
-		/// <param name="self">self</param>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
-
-		/// <summary>The delegate type of the original method passed to the <see cref="CanDrop">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.CanDrop</see> hook.<br /></summary>
-		/// <param name="self">self</param>
-		/// <param name="info">info</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::CanDrop(Terraria.GameContent.ItemDropRules.DropAttemptInfo)</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-		/// <summary>The delegate type of the original method passed to the <see cref="CanShowItemDropInUI">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.CanShowItemDropInUI</see> hook.<br /></summary>
-		/// <param name="self">self</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::CanShowItemDropInUI()</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
-
-		/// <summary>The delegate type of the original method passed to the <see cref="GetConditionDescription">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.GetConditionDescription</see> hook.<br /></summary>
-		/// <param name="self">self</param>
-		/// <returns>Terraria.GameContent.ItemDropRules.Conditions.RemixSeed::GetConditionDescription()</returns>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
-
-		/// <summary>The delegate type of the original constructor passed to the <see cref="ctor">On.Terraria.GameContent.ItemDropRules.Conditions.RemixSeed.ctor</see> hook.<br /></summary>
-		/// <param name="self">self</param>
-		/// <inheritdoc cref="RemixSeed" />
-		/// <seealso cref="RemixSeed" />
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.RemixSeed self);
 	}
 }

@@ -12,58 +12,12 @@ namespace On.Terraria.GameContent.ItemDropRules
 {
     public static partial class Conditions
     {
-        public static partial class FirstTimeKillingPlantera
-        {
-            /// <summary>
-            /// Stands for the original CanDrop routine with the instance passed explicitly as the
-            /// first argument. Calling it runs the unhooked check, or the next hook in the chain.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            /// <summary>
-            /// The handler gets orig first, then the instance, then the original arguments. It may
-            /// call orig, wrap it, or return its own result instead. The shape must equal
-            /// orig_CanDrop with orig in front, or it cannot bind to the target method.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-            /// <summary>
-            /// Stands for the original check for showing the drop in the interface. It takes no
-            /// arguments beyond the instance.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-
-            /// <summary>
-            /// Stands for the original description text routine. Whatever string a hook returns
-            /// replaces the text shown for the condition.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-
-            /// <summary>
-            /// The original constructor, taking the instance being built as its only argument.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-            /// <summary>
-            /// Returns void, so a constructor hook can only act on self; it cannot swap the object
-            /// being created.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.FirstTimeKillingPlantera self);
-        }
 
         /// <summary>
         /// Hook points for MechanicalBossesDummyCondition. Each event wraps one instance method or
         /// the parameterless constructor, and the delegate types below give the matching shapes.
         /// </summary>
-        public static class MechanicalBossesDummyCondition
+        public static partial class MechanicalBossesDummyCondition
         {
             /// <summary>
             /// Looks up an instance method of the target by exact name and parameter types, public
@@ -124,37 +78,13 @@ public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Item
                 add { HookEndpointManager.Add<hook_ctor>(FindConstructor(), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(FindConstructor(), value); }
             }
-
-            /// <summary>
-            /// The hidden editor attribute only keeps these types out of completion lists. They
-            /// stay public and usable.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.MechanicalBossesDummyCondition self);
         }
 
         /// <summary>
         /// Same hook set for PirateMap: CanDrop, the interface check, the description text and the
         /// parameterless constructor.
         /// </summary>
-        public static class PirateMap
+        public static partial class PirateMap
         {
             /// <summary>
             /// Same lookup rules as the other FindMethod helpers, bound to PirateMap instead.
@@ -192,32 +122,12 @@ public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Item
                 add { HookEndpointManager.Add<hook_ctor>(FindConstructor(), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(FindConstructor(), value); }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.PirateMap self);
         }
 
         /// <summary>
         /// Same hook set for IsChristmas.
         /// </summary>
-        public static class IsChristmas
+        public static partial class IsChristmas
         {
             private static MethodBase FindMethod(string name, Type[] parameters)
             {
@@ -252,32 +162,12 @@ public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Item
                 add { HookEndpointManager.Add<hook_ctor>(FindConstructor(), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(FindConstructor(), value); }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.IsChristmas self);
         }
 
         /// <summary>
         /// Same hook set for NotExpert.
         /// </summary>
-        public static class NotExpert
+        public static partial class NotExpert
         {
             private static MethodBase FindMethod(string name, Type[] parameters)
             {
@@ -312,26 +202,6 @@ public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Item
                 add { HookEndpointManager.Add<hook_ctor>(FindConstructor(), value); }
                 remove { HookEndpointManager.Remove<hook_ctor>(FindConstructor(), value); }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanDrop(global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanDrop(orig_CanDrop orig, global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self, global::Terraria.GameContent.ItemDropRules.DropAttemptInfo info);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool orig_CanShowItemDropInUI(global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate bool hook_CanShowItemDropInUI(orig_CanShowItemDropInUI orig, global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string orig_GetConditionDescription(global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate string hook_GetConditionDescription(orig_GetConditionDescription orig, global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.ItemDropRules.Conditions.NotExpert self);
         }
 
         public static partial class DropExtraGel
