@@ -9,13 +9,12 @@ namespace On.Terraria.GameContent.Items;
 /// <summary>
 /// These are hook events for the game's ItemVariant type.
 /// </summary>
-public static class ItemVariant
+public static partial class ItemVariant
 {
     /// <summary>
     /// The description passed to orig is the NetworkText the variant is built with.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Terraria.GameContent.Items.ItemVariant self, global::Terraria.Localization.NetworkText description);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Items.ItemVariant self, global::Terraria.Localization.NetworkText description);
 
     /// <summary>
     /// A new <see cref="ItemVariant"/> instance.
@@ -32,7 +31,6 @@ public static class ItemVariant
     /// The original takes only the instance.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)] public delegate string orig_ToString(global::Terraria.GameContent.Items.ItemVariant self);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate string hook_ToString(orig_ToString orig, global::Terraria.GameContent.Items.ItemVariant self);
 
     /// <summary>
     /// Returns a textual representation of the current instance.

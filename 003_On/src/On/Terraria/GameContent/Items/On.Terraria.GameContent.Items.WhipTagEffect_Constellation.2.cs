@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.Items
 {
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using Microsoft.Xna.Framework;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Terraria;
     using global::Terraria.GameContent.Items;
 

@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.Items {
 					/// This attribute only hides the type from IntelliSense. The type stays public
 					/// because hook_OnTaggedHit takes it as a parameter.
 					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_OnTaggedHit(global::Terraria.GameContent.Items.WhipTagEffect_Kaleidoscope self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			/// <summary>
@@ -16,7 +16,7 @@ namespace On.Terraria.GameContent.Items {
 			/// the original OnTaggedHit for that call. Passing calcDamage * 2 turns 50 into 100 for
 			/// the original.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_OnTaggedHit(orig_OnTaggedHit orig, global::Terraria.GameContent.Items.WhipTagEffect_Kaleidoscope self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			public static event hook_OnTaggedHit OnTaggedHit {
@@ -25,10 +25,10 @@ namespace On.Terraria.GameContent.Items {
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnTaggedHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect_Kaleidoscope).GetMethod("OnTaggedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(System.Int32)}, null), value);
 			}
 		
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Terraria.GameContent.Items.WhipTagEffect_Kaleidoscope self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Items.WhipTagEffect_Kaleidoscope self);
 
 			/// <summary>

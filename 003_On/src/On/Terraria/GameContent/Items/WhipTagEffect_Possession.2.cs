@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.Items {
 	/// run code before it, after it, or instead of it.
 	/// </summary>
 	public static class WhipTagEffect_Possession {
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_OnProcHit(global::Terraria.GameContent.Items.WhipTagEffect_Possession self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			/// <summary>
@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.Items {
 			/// sees, whether it comes from orig or not, so returning without calling orig replaces
 			/// the original result.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_OnProcHit(orig_OnProcHit orig, global::Terraria.GameContent.Items.WhipTagEffect_Possession self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			public static event hook_OnProcHit OnProcHit {
@@ -23,10 +23,10 @@ namespace On.Terraria.GameContent.Items {
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnProcHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect_Possession).GetMethod("OnProcHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(System.Int32)}, null), value);
 			}
 		
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Terraria.GameContent.Items.WhipTagEffect_Possession self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Items.WhipTagEffect_Possession self);
 
 			/// <summary>

@@ -5,14 +5,14 @@ namespace On.Terraria.GameContent.Items {
 	/// decision.
 	/// </summary>
 	public static class WhipTagEffect_ViolentDisplayOfFlower {
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool orig_OnProcHit(global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			/// <summary>
 			/// As with Possession, the hook returns the bool the caller receives. Returning without
 			/// calling orig replaces the original result instead of passing it through.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_OnProcHit(orig_OnProcHit orig, global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self, global::Terraria.Player owner, global::Terraria.Projectile optionalProjectile, global::Terraria.NPC npcHit, int calcDamage);
 
 			public static event hook_OnProcHit OnProcHit {
@@ -24,7 +24,7 @@ namespace On.Terraria.GameContent.Items {
 					/// Unlike OnProcHit, this method takes a Projectile and an NPC but no Player,
 					/// so a hook here cannot read the owner from its arguments.
 					/// </summary>
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_SpawnFlowerExplosionOn(global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self, global::Terraria.Projectile projectile, global::Terraria.NPC targetNPC, int calcDamage);
 
 			/// <summary>
@@ -32,7 +32,7 @@ namespace On.Terraria.GameContent.Items {
 			/// calcDamage before calling orig changes what the original receives; passing
 			/// calcDamage / 2 turns 40 into 20.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_SpawnFlowerExplosionOn(orig_SpawnFlowerExplosionOn orig, global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self, global::Terraria.Projectile projectile, global::Terraria.NPC targetNPC, int calcDamage);
 
 			public static event hook_SpawnFlowerExplosionOn SpawnFlowerExplosionOn {
@@ -45,10 +45,10 @@ namespace On.Terraria.GameContent.Items {
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnFlowerExplosionOn>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower).GetMethod("SpawnFlowerExplosionOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(System.Int32)}, null), value);
 			}
 		
-					[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+					[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Items.WhipTagEffect_ViolentDisplayOfFlower self);
 
 			/// <summary>
