@@ -50,7 +50,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 namespace IL.Terraria.GameContent.LeashedEntities
 {
      using MonoMod.RuntimeDetour.HookGen;
-     using System.Reflection;
+     using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
      using global::Terraria.GameContent.LeashedEntities;
@@ -87,7 +87,7 @@ namespace IL.Terraria.GameContent.LeashedEntities
      using global::MonoMod.Cil;
      using MonoMod.RuntimeDetour.HookGen;
      using System;
-     using System.Reflection;
+     using global::System.Reflection;
      using global::Terraria.GameContent.LeashedEntities;
      /// <summary>
      /// Every event here targets one overload, chosen by its exact parameter list. If a signature
@@ -236,7 +236,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 namespace IL.Terraria.GameContent.LeashedEntities
 {
      using MonoMod.RuntimeDetour.HookGen;
-     using System.Reflection;
+     using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
      using global::Terraria.GameContent.LeashedEntities;
@@ -306,7 +306,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 namespace IL.Terraria.GameContent.LeashedEntities
 {
      using MonoMod.RuntimeDetour.HookGen;
-     using System.Reflection;
+     using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
      using global::Terraria.GameContent.LeashedEntities;
@@ -385,7 +385,7 @@ namespace IL.Terraria.GameContent.LeashedEntities
      using global::MonoMod.Cil;
      using MonoMod.RuntimeDetour.HookGen;
      using System;
-     using System.Reflection;
+     using global::System.Reflection;
      using global::Terraria.GameContent.LeashedEntities;
      /// <summary>
      /// This holds IL counterparts for WaterfowlLeashedCritter, each keyed to the matching On hook
@@ -423,8 +423,8 @@ namespace IL.Terraria.GameContent.LeashedEntities
 }
 namespace On.Terraria.GameContent.LeashedEntities
 {
-     using MonoMod.RuntimeDetour.HookGen;
-     using System.Reflection;
+     using global::MonoMod.RuntimeDetour.HookGen;
+     using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
      using global::Terraria.GameContent.LeashedEntities;

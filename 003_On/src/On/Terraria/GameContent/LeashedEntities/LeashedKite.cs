@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.LeashedEntities
     /// <summary>
     /// The Update and Update_bool overloads are told apart by suffix, and each needs its own hook.
     /// </summary>
-    public static class LeashedKite
+    public static partial class LeashedKite
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CopyFromDummy(On.Terraria.GameContent.LeashedEntities.LeashedKite.orig_CopyFromDummy orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);

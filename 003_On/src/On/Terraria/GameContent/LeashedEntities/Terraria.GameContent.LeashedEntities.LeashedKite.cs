@@ -3,16 +3,7 @@ namespace On.Terraria.GameContent.LeashedEntities {
     /// Each event below attaches or detaches a hook on one LeashedKite method, looked up by
     /// reflection when the handler is added or removed.
     /// </summary>
-    public static class LeashedKite {
-
-        /// <summary>
-        /// EditorBrowsableState.Never only hides the delegate from IntelliSense listings. It has no
-        /// effect at run time, and the type can still be used directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
+    public static partial class LeashedKite {
         /// <summary>
         /// Subscribing with += attaches the hook for every LeashedKite instance, not just one.
         /// Unsubscribing with -= detaches it again while the game runs.
@@ -32,16 +23,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
         /// <summary>
         /// A hook here runs once for each LeashedKite constructed, around the constructor body.
         /// </summary>
@@ -56,11 +37,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetDefaults(global::Terraria.GameContent.LeashedEntities.LeashedKite self, int projType);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetDefaults(orig_SetDefaults orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, int projType);
         public static event hook_SetDefaults SetDefaults {
             add {
                 // The int is forwarded to the original as projType. A hook may change it before
@@ -71,11 +47,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDefaults>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("SetDefaults", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_NetSend(global::Terraria.GameContent.LeashedEntities.LeashedKite self, global::System.IO.BinaryWriter writer, bool full);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NetSend(orig_NetSend orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, global::System.IO.BinaryWriter writer, bool full);
         public static event hook_NetSend NetSend {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NetSend>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("NetSend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null), value);
@@ -84,11 +55,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NetSend>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("NetSend", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_NetReceive(global::Terraria.GameContent.LeashedEntities.LeashedKite self, global::System.IO.BinaryReader reader, bool full);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_NetReceive(orig_NetReceive orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, global::System.IO.BinaryReader reader, bool full);
         public static event hook_NetReceive NetReceive {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NetReceive>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("NetReceive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(bool) }, null), value);
@@ -97,11 +63,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NetReceive>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("NetReceive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(bool) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixFirstTimeAppearance(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixFirstTimeAppearance(orig_FixFirstTimeAppearance orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
         public static event hook_FixFirstTimeAppearance FixFirstTimeAppearance {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FixFirstTimeAppearance>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("FixFirstTimeAppearance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -110,11 +71,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixFirstTimeAppearance>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("FixFirstTimeAppearance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
         public static event hook_Draw Draw {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -123,11 +79,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update_bool(global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool fastForward);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update_bool(orig_Update_bool orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool fastForward);
         /// <summary>
         /// Update has two overloads. This event binds the one taking a single bool, and Update
         /// binds the one taking none. The suffix on the event name is the only thing that tells
@@ -144,11 +95,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update_bool>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MoveKite(global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool fastForward);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MoveKite(orig_MoveKite orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool fastForward);
         /// <summary>
         /// The fastForward argument passed to orig is the one the original method sees. A hook can
         /// read it or replace it.
@@ -161,11 +107,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveKite>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("MoveKite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Spawn(global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool newlyAdded);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Spawn(orig_Spawn orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self, bool newlyAdded);
         /// <summary>
         /// newlyAdded is passed through unchanged unless the hook passes a different value to orig.
         /// </summary>
@@ -177,15 +118,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Spawn>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("Spawn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
-
-        /// <summary>
-        /// CopyToDummy and CopyFromDummy are hooked separately. A hook that adds state to one side
-        /// usually needs a matching hook on the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyToDummy(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyToDummy(orig_CopyToDummy orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
         public static event hook_CopyToDummy CopyToDummy {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyToDummy>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("CopyToDummy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -194,11 +126,6 @@ namespace On.Terraria.GameContent.LeashedEntities {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyToDummy>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("CopyToDummy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyFromDummy(global::Terraria.GameContent.LeashedEntities.LeashedKite self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyFromDummy(orig_CopyFromDummy orig, global::Terraria.GameContent.LeashedEntities.LeashedKite self);
         public static event hook_CopyFromDummy CopyFromDummy {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyFromDummy>(typeof(global::Terraria.GameContent.LeashedEntities.LeashedKite).GetMethod("CopyFromDummy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
