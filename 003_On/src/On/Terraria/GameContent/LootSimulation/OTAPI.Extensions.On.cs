@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.LootSimulation
         /// Hidden from code completion, because subscribers normally pass a lambda rather than
         /// naming this type.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
 
         public static event hook_ctor ctor
@@ -23,10 +23,10 @@ namespace On.Terraria.GameContent.LootSimulation
             // was attached to.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ReturnToOriginalDaytime(orig_ReturnToOriginalDaytime orig, global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
 
         public static event hook_ReturnToOriginalDaytime ReturnToOriginalDaytime
@@ -36,14 +36,14 @@ namespace On.Terraria.GameContent.LootSimulation
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReturnToOriginalDaytime>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"ReturnToOriginalDaytime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReturnToOriginalDaytime>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"ReturnToOriginalDaytime", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ReturnToOriginalDaytime(global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
 
         /// <summary>
         /// itemId and amount reach the hook before the original runs, so the hook can change them
         /// by passing other values to orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddItem(orig_AddItem orig, global::Terraria.GameContent.LootSimulation.SimulatorInfo self, int itemId, int amount);
 
         public static event hook_AddItem AddItem
@@ -53,10 +53,10 @@ namespace On.Terraria.GameContent.LootSimulation
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddItem>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"AddItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddItem>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"AddItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddItem(global::Terraria.GameContent.LootSimulation.SimulatorInfo self, int itemId, int amount);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ReturnToOriginalPlayerPosition(orig_ReturnToOriginalPlayerPosition orig, global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
 
         public static event hook_ReturnToOriginalPlayerPosition ReturnToOriginalPlayerPosition
@@ -66,7 +66,7 @@ namespace On.Terraria.GameContent.LootSimulation
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReturnToOriginalPlayerPosition>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"ReturnToOriginalPlayerPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReturnToOriginalPlayerPosition>(typeof(global::Terraria.GameContent.LootSimulation.SimulatorInfo).GetMethod(@"ReturnToOriginalPlayerPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ReturnToOriginalPlayerPosition(global::Terraria.GameContent.LootSimulation.SimulatorInfo self);
     }
 }
