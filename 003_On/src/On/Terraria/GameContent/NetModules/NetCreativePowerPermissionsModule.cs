@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.NetModules {
     /// <summary>
     /// Hook signatures for the creative power permissions module.
     /// </summary>
-    public static class NetCreativePowerPermissionsModule {
+    public static partial class NetCreativePowerPermissionsModule {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Deserialize(global::Terraria.GameContent.NetModules.NetCreativePowerPermissionsModule self, global::System.IO.BinaryReader reader, int userId);
 
@@ -13,9 +13,6 @@ namespace On.Terraria.GameContent.NetModules {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket orig_SerializeCurrentPowerPermissionLevel(ushort powerId, int level);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetCreativePowerPermissionsModule self);
-
         /// <summary>
         /// A handler replacing orig decides alone whether this permission change is applied.
         /// </summary>
@@ -24,9 +21,6 @@ namespace On.Terraria.GameContent.NetModules {
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket hook_SerializeCurrentPowerPermissionLevel(orig_SerializeCurrentPowerPermissionLevel orig, ushort powerId, int level);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetCreativePowerPermissionsModule self);
     }
 }
 #pragma warning restore CS0108 // hides inherited member

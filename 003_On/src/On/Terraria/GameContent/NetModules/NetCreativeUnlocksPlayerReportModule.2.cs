@@ -1,38 +1,18 @@
 namespace On.Terraria.GameContent.NetModules;
 
 using global::Terraria.Net;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.ComponentModel;
-using System.IO;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.IO;
+using global::System.Reflection;
 
 /// <summary>
 /// Detour events for the game's NetCreativeUnlocksPlayerReportModule. Each event wraps one method,
 /// and detaching needs the same delegate instance that was attached.
 /// </summary>
-public static class NetCreativeUnlocksPlayerReportModule
+public static partial class NetCreativeUnlocksPlayerReportModule
 {
-    /// <summary>
-    /// This is the signature of the static target. It has no self parameter because the lookup
-    /// below uses BindingFlags.Static.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NetPacket orig_SerializeSacrificeRequest(
-        int userId,
-        int itemId,
-        int amount);
-
-    /// <summary>
-    /// A handler receives orig plus the arguments and decides whether to call orig. If it returns
-    /// without calling orig, the game's own packet is never built.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NetPacket hook_SerializeSacrificeRequest(
-        orig_SerializeSacrificeRequest orig,
-        int userId,
-        int itemId,
-        int amount);
 
     public static event hook_SerializeSacrificeRequest SerializeSacrificeRequest
     {
@@ -41,25 +21,6 @@ public static class NetCreativeUnlocksPlayerReportModule
         add => HookEndpointManager.Add<hook_SerializeSacrificeRequest>(typeof(global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule).GetMethod("SerializeSacrificeRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
         remove => HookEndpointManager.Remove<hook_SerializeSacrificeRequest>(typeof(global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule).GetMethod("SerializeSacrificeRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
     }
-
-    /// <summary>
-    /// Deserialize is an instance method, so the game object comes first as self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(
-        global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule self,
-        BinaryReader reader,
-        int userId);
-
-    /// <summary>
-    /// The bool result comes from orig, or from the handler itself when it skips orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(
-        orig_Deserialize orig,
-        global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule self,
-        BinaryReader reader,
-        int userId);
 
     public static event hook_Deserialize Deserialize
     {

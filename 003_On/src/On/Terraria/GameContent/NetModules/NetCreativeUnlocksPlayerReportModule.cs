@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.NetModules
 	/// same arguments, and must return what the original would. A hook may call orig, skip it or
 	/// change its arguments.
 	/// </summary>
-	public static class NetCreativeUnlocksPlayerReportModule
+	public static partial class NetCreativeUnlocksPlayerReportModule
 	{
 		/// <summary>
 		/// Deserialize returns a bool that reports whether the read was handled; a hook that skips
@@ -24,15 +24,6 @@ namespace On.Terraria.GameContent.NetModules
 		public delegate global::Terraria.Net.NetPacket orig_SerializeSacrificeRequest(int userId, int itemId, int amount);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Net.NetPacket hook_SerializeSacrificeRequest(orig_SerializeSacrificeRequest orig, int userId, int itemId, int amount);
-
-		/// <summary>
-		/// The constructor hook can run code before or after orig; skipping orig leaves the
-		/// instance unset by its own constructor.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetCreativeUnlocksPlayerReportModule self);
 
 	}
 }

@@ -27,56 +27,13 @@ using Terraria.Utilities;
 using Newtonsoft.Json;
 namespace On.Terraria.GameContent.NetModules {
 	///<summary>Provides access to detours and ILHooks for the selected Object type (Everything is nested under this by default).</summary>
-	public static class NetLiquidModule {
-		/// <summary>
-		/// Hidden from IntelliSense but still public, because the event's handler type names it.
-		/// Each orig_ delegate has the same parameters and return type as the hooked method.
-		/// Calling it inside a hook runs the original body, or the next hook in the chain. Skipping
-		/// the call replaces that body entirely.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate NetPacket orig_Serialize(HashSet<int> changes);
-		/// <summary>
-		/// A hook gets orig first, then the method's own arguments in their declared order. It must
-		/// return a NetPacket, because whatever it returns becomes the result of Serialize.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate NetPacket hook_Serialize(orig_Serialize orig, HashSet<int> changes);
+	public static partial class NetLiquidModule {
 		///<summary>Detours and ILHooks for the Serialize method.</summary>
 		public static event hook_Serialize Serialize { add { HookEndpointManager.Add<hook_Serialize>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("Serialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } remove { HookEndpointManager.Remove<hook_Serialize>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("Serialize", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } }
-		/// <summary>
-		/// This method is static, so there is no self parameter. The event looks it up with
-		/// BindingFlags.Static and a single Int32 parameter.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate NetPacket orig_SerializeForPlayer(int playerIndex);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate NetPacket hook_SerializeForPlayer(orig_SerializeForPlayer orig, int playerIndex);
 		///<summary>Detours and ILHooks for the SerializeForPlayer method.</summary>
 		public static event hook_SerializeForPlayer SerializeForPlayer { add { HookEndpointManager.Add<hook_SerializeForPlayer>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("SerializeForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Int32)}, null), value); } remove { HookEndpointManager.Remove<hook_SerializeForPlayer>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("SerializeForPlayer", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Int32)}, null), value); } }
-		/// <summary>
-		/// Deserialize is an instance method, so self comes first. That leading parameter is not
-		/// part of the Type[] passed to GetMethod; the lookup lists only BinaryReader and Int32.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_Deserialize(global::Terraria.GameContent.NetModules.NetLiquidModule self, BinaryReader reader, int userId);
-		/// <summary>
-		/// The bool returned here becomes the result of Deserialize. A hook that does not call orig
-		/// must still choose that value itself.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_Deserialize(orig_Deserialize orig, global::Terraria.GameContent.NetModules.NetLiquidModule self, BinaryReader reader, int userId);
 		///<summary>Detours and ILHooks for the Deserialize method.</summary>
 		public static event hook_Deserialize Deserialize { add { HookEndpointManager.Add<hook_Deserialize>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(BinaryReader), typeof(Int32)}, null), value); } remove { HookEndpointManager.Remove<hook_Deserialize>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("Deserialize", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(BinaryReader), typeof(Int32)}, null), value); } }
-		/// <summary>
-		/// The lookup matches exactly one HashSet&lt;int&gt; parameter. If the hooked method's
-		/// signature changes, GetMethod returns null, and the failure shows up when a handler is
-		/// added rather than when the assembly loads.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CreateAndBroadcastByChunk(HashSet<int> dirtiedPackedTileCoords);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CreateAndBroadcastByChunk(orig_CreateAndBroadcastByChunk orig, HashSet<int> dirtiedPackedTileCoords);
 		///<summary>Detours and ILHooks for the CreateAndBroadcastByChunk method.</summary>
 		public static event hook_CreateAndBroadcastByChunk CreateAndBroadcastByChunk { add { HookEndpointManager.Add<hook_CreateAndBroadcastByChunk>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("CreateAndBroadcastByChunk", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } remove { HookEndpointManager.Remove<hook_CreateAndBroadcastByChunk>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("CreateAndBroadcastByChunk", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } }
 		/// <summary>
@@ -99,34 +56,10 @@ namespace On.Terraria.GameContent.NetModules {
 		public delegate void hook_BroadcastEachChunkSeparately(orig_BroadcastEachChunkSeparately orig);
 		///<summary>Detours and ILHooks for the BroadcastEachChunkSeparately method.</summary>
 		public static event hook_BroadcastEachChunkSeparately BroadcastEachChunkSeparately { add { HookEndpointManager.Add<hook_BroadcastEachChunkSeparately>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("BroadcastEachChunkSeparately", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value); } remove { HookEndpointManager.Remove<hook_BroadcastEachChunkSeparately>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("BroadcastEachChunkSeparately", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{}, null), value); } }
-		/// <summary>
-		/// Takes the same HashSet&lt;int&gt; parameter type as CreateAndBroadcastByChunk. Each
-		/// event resolves its own method by name, so hooking one does not affect the other.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PrepareChunks(HashSet<int> dirtiedPackedTileCoords);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PrepareChunks(orig_PrepareChunks orig, HashSet<int> dirtiedPackedTileCoords);
 		///<summary>Detours and ILHooks for the PrepareChunks method.</summary>
 		public static event hook_PrepareChunks PrepareChunks { add { HookEndpointManager.Add<hook_PrepareChunks>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("PrepareChunks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } remove { HookEndpointManager.Remove<hook_PrepareChunks>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("PrepareChunks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } }
-		/// <summary>
-		/// Hooks receive the same set instance the caller passed in. Changes a hook makes to it are
-		/// visible to orig and to any later code that uses it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_BroadcastAllChanges(HashSet<int> dirtiedPackedTileCoords);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BroadcastAllChanges(orig_BroadcastAllChanges orig, HashSet<int> dirtiedPackedTileCoords);
 		///<summary>Detours and ILHooks for the BroadcastAllChanges method.</summary>
 		public static event hook_BroadcastAllChanges BroadcastAllChanges { add { HookEndpointManager.Add<hook_BroadcastAllChanges>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("BroadcastAllChanges", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } remove { HookEndpointManager.Remove<hook_BroadcastAllChanges>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("BroadcastAllChanges", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } }
-		/// <summary>
-		/// As with the other HashSet&lt;int&gt; methods, the parameter list must be exactly one
-		/// HashSet&lt;int&gt; for the lookup to bind.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DistributeChangesIntoChunks(HashSet<int> dirtiedPackedTileCoords);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DistributeChangesIntoChunks(orig_DistributeChangesIntoChunks orig, HashSet<int> dirtiedPackedTileCoords);
 		///<summary>Detours and ILHooks for the DistributeChangesIntoChunks method.</summary>
 		public static event hook_DistributeChangesIntoChunks DistributeChangesIntoChunks { add { HookEndpointManager.Add<hook_DistributeChangesIntoChunks>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("DistributeChangesIntoChunks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } remove { HookEndpointManager.Remove<hook_DistributeChangesIntoChunks>(typeof(global::Terraria.GameContent.NetModules.NetLiquidModule).GetMethod("DistributeChangesIntoChunks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(HashSet<int> )}, null), value); } }
 		/// <summary>

@@ -4,31 +4,8 @@ namespace On.Terraria.GameContent.NetModules
 	/// Hooks for liquid broadcasting. Several static steps take the same HashSet of packed tile
 	/// coordinates, so a hook that changes the set changes what later steps see.
 	/// </summary>
-	public static class NetLiquidModule
+	public static partial class NetLiquidModule
 	{
-		/// <summary>
-		/// ChunkChanges is nested, so its hooks sit in a nested class of the same name.
-		/// </summary>
-		public static class ChunkChanges
-		{
-			/// <summary>
-			/// Called per client index; the bool decides whether that client gets the chunk, so a
-			/// hook returning a value without orig overrides that choice.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool orig_BroadcastingCondition(global::Terraria.GameContent.NetModules.NetLiquidModule.ChunkChanges self, int clientIndex);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_BroadcastingCondition(orig_BroadcastingCondition orig, global::Terraria.GameContent.NetModules.NetLiquidModule.ChunkChanges self, int clientIndex);
-
-			/// <summary>
-			/// The constructor takes x and y; a hook may alter them before passing them to orig.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetLiquidModule.ChunkChanges self, int x, int y);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetLiquidModule.ChunkChanges self, int x, int y);
-
-		}
 		/// <summary>
 		/// Takes the set of dirtied coordinates; the hook receives the same set object, so edits to
 		/// it are seen by orig.
@@ -37,14 +14,6 @@ namespace On.Terraria.GameContent.NetModules
 		public delegate void orig_BroadcastAllChanges(global::System.Collections.Generic.HashSet<int> dirtiedPackedTileCoords);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_BroadcastAllChanges(orig_BroadcastAllChanges orig, global::System.Collections.Generic.HashSet<int> dirtiedPackedTileCoords);
-
-		/// <summary>
-		/// Takes no arguments, so a hook can only run, skip or wrap the whole step.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_BroadcastEachChunkSeparately();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_BroadcastEachChunkSeparately(orig_BroadcastEachChunkSeparately orig);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_CreateAndBroadcastByChunk(global::System.Collections.Generic.HashSet<int> dirtiedPackedTileCoords);
@@ -69,14 +38,6 @@ namespace On.Terraria.GameContent.NetModules
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_DistributeChangesIntoChunks(orig_DistributeChangesIntoChunks orig, global::System.Collections.Generic.HashSet<int> dirtiedPackedTileCoords);
 
-		/// <summary>
-		/// No arguments; skipping orig skips the per-player send entirely.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_PrepareAndSendToEachPlayerSeparately();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_PrepareAndSendToEachPlayerSeparately(orig_PrepareAndSendToEachPlayerSeparately orig);
-
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_PrepareChunks(global::System.Collections.Generic.HashSet<int> dirtiedPackedTileCoords);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -98,19 +59,6 @@ namespace On.Terraria.GameContent.NetModules
 		public delegate global::Terraria.Net.NetPacket orig_SerializeForPlayer(int playerIndex);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Net.NetPacket hook_SerializeForPlayer(orig_SerializeForPlayer orig, int playerIndex);
-
-		/// <summary>
-		/// Hook for the static constructor; skipping orig leaves static fields at their defaults.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetLiquidModule self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetLiquidModule self);
 
 	}
 }

@@ -2,35 +2,17 @@ namespace On.Terraria.GameContent.NetModules;
 
 using global::Terraria.GameContent.Drawing;
 using global::Terraria.Net;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.ComponentModel;
-using System.IO;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.IO;
+using global::System.Reflection;
 
 /// <summary>
 /// Detour events for the game's NetParticlesModule.
 /// </summary>
-public static class NetParticlesModule
+public static partial class NetParticlesModule
 {
-    /// <summary>
-    /// Static target, so there is no self. The parameter types come from
-    /// Terraria.GameContent.Drawing, hence the extra using.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NetPacket orig_Serialize(
-        ParticleOrchestraType particleType,
-        ParticleOrchestraSettings settings);
-
-    /// <summary>
-    /// Skipping orig means the game's own particle packet is not built, and the handler must return
-    /// one.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate NetPacket hook_Serialize(
-        orig_Serialize orig,
-        ParticleOrchestraType particleType,
-        ParticleOrchestraSettings settings);
 
     public static event hook_Serialize Serialize
     {
@@ -39,22 +21,6 @@ public static class NetParticlesModule
         add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Terraria.GameContent.NetModules.NetParticlesModule).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ParticleOrchestraType), typeof(ParticleOrchestraSettings) }, null), value);
         remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Terraria.GameContent.NetModules.NetParticlesModule).GetMethod("Serialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(ParticleOrchestraType), typeof(ParticleOrchestraSettings) }, null), value);
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Deserialize(
-        global::Terraria.GameContent.NetModules.NetParticlesModule self,
-        BinaryReader reader,
-        int userId);
-
-    /// <summary>
-    /// The bool result comes from orig, or from the handler when it skips orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Deserialize(
-        orig_Deserialize orig,
-        global::Terraria.GameContent.NetModules.NetParticlesModule self,
-        BinaryReader reader,
-        int userId);
 
     public static event hook_Deserialize Deserialize
     {

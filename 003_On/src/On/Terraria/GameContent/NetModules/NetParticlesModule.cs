@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.NetModules
 	/// <summary>
 	/// Hooks for the particles module, in the same orig-first form.
 	/// </summary>
-	public static class NetParticlesModule
+	public static partial class NetParticlesModule
 	{
 		/// <summary>
 		/// Returns a bool for whether the read was handled; a hook must return one even when
@@ -22,14 +22,6 @@ namespace On.Terraria.GameContent.NetModules
 		public delegate global::Terraria.Net.NetPacket orig_Serialize(global::Terraria.GameContent.Drawing.ParticleOrchestraType particleType, global::Terraria.GameContent.Drawing.ParticleOrchestraSettings settings);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.Net.NetPacket hook_Serialize(orig_Serialize orig, global::Terraria.GameContent.Drawing.ParticleOrchestraType particleType, global::Terraria.GameContent.Drawing.ParticleOrchestraSettings settings);
-
-		/// <summary>
-		/// Constructor hook; skipping orig leaves the instance without its own constructor run.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetParticlesModule self);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetParticlesModule self);
 
 	}
 }

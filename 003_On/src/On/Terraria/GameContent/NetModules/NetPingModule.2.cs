@@ -8,9 +8,9 @@ namespace On.Terraria.GameContent.NetModules {
         /// EditorBrowsable Never only hides these delegate types from code completion. They stay
         /// public and usable by plugin code.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket orig_Serialize(global::Microsoft.Xna.Framework.Vector2 position);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket hook_Serialize(orig_Serialize orig, global::Microsoft.Xna.Framework.Vector2 position);
         /// <summary>
         /// A handler receives orig followed by the method's own arguments. Calling orig runs the
@@ -30,9 +30,9 @@ namespace On.Terraria.GameContent.NetModules {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Serialize>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.NetModules.NetPingModule).GetMethod("Serialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Deserialize(global::Terraria.GameContent.NetModules.NetPingModule self, global::System.IO.BinaryReader reader, int userId);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_Deserialize(orig_Deserialize orig, global::Terraria.GameContent.NetModules.NetPingModule self, global::System.IO.BinaryReader reader, int userId);
         public static event hook_Deserialize Deserialize {
             add {
@@ -42,9 +42,9 @@ namespace On.Terraria.GameContent.NetModules {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deserialize>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.NetModules.NetPingModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetPingModule self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetPingModule self);
         public static event hook_ctor ctor {
             add {

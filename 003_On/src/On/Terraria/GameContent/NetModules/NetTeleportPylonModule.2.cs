@@ -9,9 +9,9 @@ namespace On.Terraria.GameContent.NetModules {
         /// EditorBrowsable Never hides the orig and hook delegate types from code completion only.
         /// It has no effect at run time.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket orig_SerializePylonWasAddedOrRemoved(global::Terraria.GameContent.TeleportPylonInfo info, global::Terraria.GameContent.NetModules.NetTeleportPylonModule.SubPacketType packetType);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket hook_SerializePylonWasAddedOrRemoved(orig_SerializePylonWasAddedOrRemoved orig, global::Terraria.GameContent.TeleportPylonInfo info, global::Terraria.GameContent.NetModules.NetTeleportPylonModule.SubPacketType packetType);
         /// <summary>
         /// A handler that calls orig passes its arguments on, and may change info or packetType
@@ -33,9 +33,9 @@ namespace On.Terraria.GameContent.NetModules {
         /// SerializeUseRequest has a single TeleportPylonInfo parameter, and its lookup array holds
         /// exactly that one type.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket orig_SerializeUseRequest(global::Terraria.GameContent.TeleportPylonInfo info);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.NetPacket hook_SerializeUseRequest(orig_SerializeUseRequest orig, global::Terraria.GameContent.TeleportPylonInfo info);
         /// <summary>
         /// Handlers here wrap the creation of a use-request packet. Whatever the handler returns is
@@ -49,9 +49,9 @@ namespace On.Terraria.GameContent.NetModules {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SerializeUseRequest>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.NetModules.NetTeleportPylonModule).GetMethod("SerializeUseRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.GameContent.TeleportPylonInfo) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Deserialize(global::Terraria.GameContent.NetModules.NetTeleportPylonModule self, global::System.IO.BinaryReader reader, int userId);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_Deserialize(orig_Deserialize orig, global::Terraria.GameContent.NetModules.NetTeleportPylonModule self, global::System.IO.BinaryReader reader, int userId);
         /// <summary>
         /// A handler can read from reader before or instead of calling orig. Any bytes it consumes
@@ -67,9 +67,9 @@ namespace On.Terraria.GameContent.NetModules {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deserialize>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.NetModules.NetTeleportPylonModule).GetMethod("Deserialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.NetModules.NetTeleportPylonModule self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.NetModules.NetTeleportPylonModule self);
         public static event hook_ctor ctor {
             add {
