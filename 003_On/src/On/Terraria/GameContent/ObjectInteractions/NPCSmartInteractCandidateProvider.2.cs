@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.ObjectInteractions;
 /// <summary>
 /// Provides candidates for target NPCs.
 /// </summary>
-public static class NPCSmartInteractCandidateProvider
+public static partial class NPCSmartInteractCandidateProvider
 {
     /// <summary>
     /// <inheritdoc cref="NPCSmartInteractCandidateProvider.hook_ClearSelfAndPrepareForCheck"/>
@@ -49,12 +49,6 @@ public static class NPCSmartInteractCandidateProvider
         add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
-
-    /// <summary>
-    /// <inheritdoc cref="NPCSmartInteractCandidateProvider.orig_ProvideCandidate"/>
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_ProvideCandidate(orig_ProvideCandidate orig, global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider self, SmartInteractScanSettings settings, out global::Terraria.GameContent.ObjectInteractions.ISmartInteractCandidate candidate);
     /// <summary>
     /// <inheritdoc cref="NPCSmartInteractCandidateProvider.orig_ClearSelfAndPrepareForCheck"/>
     /// </summary>
@@ -71,12 +65,6 @@ public static class NPCSmartInteractCandidateProvider
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ClearSelfAndPrepareForCheck(global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider self);
-    /// <summary>
-    /// Calling this runs the original ProvideCandidate. On a normal return candidate is assigned,
-    /// and the bool result can be passed back from the handler.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ProvideCandidate(global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider self, SmartInteractScanSettings settings, out global::Terraria.GameContent.ObjectInteractions.ISmartInteractCandidate candidate);
     /// <summary>
     /// This receives only self. Calling it runs the original constructor body on that instance.
     /// </summary>

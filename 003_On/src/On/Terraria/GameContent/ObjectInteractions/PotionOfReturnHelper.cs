@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.ObjectInteractions
 	/// <summary>
 	/// Hooks for the return-potion helper.
 	/// </summary>
-	public static class PotionOfReturnHelper
+	public static partial class PotionOfReturnHelper
 	{
 		/// <summary>
 		/// Static method with an out hitbox; a hook that skips orig must assign homeHitbox before

@@ -20,17 +20,6 @@ namespace On.Terraria.GameContent.ObjectInteractions {
             // added.
             remove => HookEndpointManager.Remove<hook_TryGetGateHitbox>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnHelper).GetMethod("TryGetGateHitbox", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
         }
-        
-        /// <summary>
-        /// A handler receives orig first. Calling orig runs the original lookup, and not calling it
-        /// replaces the result. Because homeHitbox is an out parameter, the handler must assign it
-        /// on every path, even when returning false.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetGateHitbox(PotionOfReturnHelper.orig_TryGetGateHitbox orig, global::Terraria.Player player, out global::Microsoft.Xna.Framework.Rectangle homeHitbox);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetGateHitbox(global::Terraria.Player player, out global::Microsoft.Xna.Framework.Rectangle homeHitbox);
     }
 }
 namespace IL.Terraria.GameContent.ObjectInteractions {

@@ -18,20 +18,6 @@ namespace On.Terraria.GameContent.ObjectInteractions {
             // Uses the same constructor lookup as add. Pass the handler that was added.
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnHelper).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
-        
-        /// <summary>
-        /// self is the object under construction. The original constructor only initializes it when
-        /// the handler calls orig(self), so read its state only after that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(PotionOfReturnHelper.orig_ctor orig, global::Terraria.GameContent.ObjectInteractions.PotionOfReturnHelper self);
-        
-        /// <summary>
-        /// Unlike the static TryGetGateHitbox delegates, this one carries the instance as an
-        /// explicit self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnHelper self);
     }
 }
 namespace IL.Terraria.GameContent.ObjectInteractions {
