@@ -14,23 +14,14 @@ namespace On.Terraria.GameContent.Personalities;
 /// Each event resolves its target by name, binding flags and exact parameter types in declared
 /// order.
 /// </summary>
-public static class BiomePreferenceListTrait
+public static partial class BiomePreferenceListTrait
 {
 	/// <summary>
 	/// The nested constructor takes an AffectionLevel and then an AShoppingBiome. The lookup arrays
 	/// below must keep that order, or no constructor matches.
 	/// </summary>
-	public static class BiomePreference
+	public static partial class BiomePreference
 	{
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference self, AffectionLevel affection, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
-
-		/// <summary>
-		/// A handler may pass altered affection or biome values to orig to change what the original
-		/// constructor receives. If it never calls orig, the body does not run at all.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference self, AffectionLevel affection, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
 
 		/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference..ctor(Terraria.GameContent.Personalities.AffectionLevel,Terraria.GameContent.Personalities.AShoppingBiome)" />) is jitted.</summary>
 		/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
@@ -83,16 +74,6 @@ public static class BiomePreferenceListTrait
 		}
 	}
 
-	/// <summary>
-	/// Events cannot be overloaded, so each Add overload gets its own event and delegate pair, with
-	/// the parameter types spelled out as a suffix.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Add_AffectionLevel_AShoppingBiome(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, AffectionLevel level, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Add_AffectionLevel_AShoppingBiome(orig_Add_AffectionLevel_AShoppingBiome orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, AffectionLevel level, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
-
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.Add(Terraria.GameContent.Personalities.AffectionLevel,Terraria.GameContent.Personalities.AShoppingBiome)" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
 	public static event hook_Add_AffectionLevel_AShoppingBiome Add_AffectionLevel_AShoppingBiome
@@ -144,16 +125,6 @@ public static class BiomePreferenceListTrait
 		}
 	}
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ModifyShopPrice(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
-
-	/// <summary>
-	/// The handler receives the same arguments as ModifyShopPrice. If it returns without calling
-	/// orig, the original price adjustment is skipped for that call.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ModifyShopPrice(orig_ModifyShopPrice orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
-
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.ModifyShopPrice(Terraria.GameContent.Personalities.HelperInfo,Terraria.GameContent.ShopHelper)" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
 	public static event hook_ModifyShopPrice ModifyShopPrice
@@ -179,16 +150,6 @@ public static class BiomePreferenceListTrait
 			}, null), (global::System.Delegate)value);
 		}
 	}
-
-	/// <summary>
-	/// ApplyPreference is hooked separately from ModifyShopPrice. A handler on one does not replace
-	/// the other, even when both take part in pricing the same shop.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ApplyPreference(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference, HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ApplyPreference(orig_ApplyPreference orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference, HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
 
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.ApplyPreference(Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference,Terraria.GameContent.Personalities.HelperInfo,Terraria.GameContent.ShopHelper)" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
@@ -218,16 +179,6 @@ public static class BiomePreferenceListTrait
 		}
 	}
 
-	/// <summary>
-	/// The handler must return a usable enumerator. If it returns null, a foreach over the list
-	/// throws NullReferenceException on its first MoveNext.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerator<global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference> orig_GetEnumerator(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerator<global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference> hook_GetEnumerator(orig_GetEnumerator orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
-
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.GetEnumerator" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
 	public static event hook_GetEnumerator GetEnumerator
@@ -245,17 +196,6 @@ public static class BiomePreferenceListTrait
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEnumerator>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), (global::System.Delegate)value);
 		}
 	}
-
-	/// <summary>
-	/// Code that enumerates through the non-generic IEnumerable interface reaches this member
-	/// rather than the generic GetEnumerator. A handler meant to cover all enumeration may need to
-	/// be registered on both.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerator orig_System_Collections_IEnumerable_GetEnumerator(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate IEnumerator hook_System_Collections_IEnumerable_GetEnumerator(orig_System_Collections_IEnumerable_GetEnumerator orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
 
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Personalities.BiomePreferenceListTrait.System#Collections#IEnumerable#GetEnumerator" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>

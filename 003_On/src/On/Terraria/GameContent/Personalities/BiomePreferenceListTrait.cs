@@ -16,9 +16,9 @@ using global::Terraria.GameContent.Personalities;
 namespace On.Terraria.GameContent.Personalities
 {
     /// <summary>Assists creating a callable event hook.</summary>
-    public static class BiomePreferenceListTrait {
+    public static partial class BiomePreferenceListTrait {
         /// <summary>Assists creating a callable event hook.</summary>
-        public static class BiomePreference {
+        public static partial class BiomePreference {
             /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference self, global::Terraria.GameContent.Personalities.AffectionLevel affection, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
@@ -33,9 +33,6 @@ namespace On.Terraria.GameContent.Personalities
         public delegate void orig_Add_AffectionLevel_AShoppingBiome(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.AffectionLevel level, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
         /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add_BiomePreference(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference);
-        /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ApplyPreference(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
         /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -46,16 +43,10 @@ namespace On.Terraria.GameContent.Personalities
         /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator orig_System_Collections_IEnumerable_GetEnumerator(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
-        /// <summary>Invoke the original method. Only use when the original signature of the method changed.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
 
         /// <summary>Assists creating a callable event hook.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Add_AffectionLevel_AShoppingBiome(orig_Add_AffectionLevel_AShoppingBiome orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.AffectionLevel level, global::Terraria.GameContent.Personalities.AShoppingBiome biome);
-        /// <summary>Assists creating a callable event hook.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Add_BiomePreference(orig_Add_BiomePreference orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference);
         /// <summary>Assists creating a callable event hook.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ApplyPreference(orig_ApplyPreference orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait.BiomePreference preference, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
@@ -68,9 +59,6 @@ namespace On.Terraria.GameContent.Personalities
         /// <summary>Assists creating a callable event hook.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.Collections.IEnumerator hook_System_Collections_IEnumerable_GetEnumerator(orig_System_Collections_IEnumerable_GetEnumerator orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
-        /// <summary>Assists creating a callable event hook.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.BiomePreferenceListTrait self);
     }
 }
 #pragma warning restore RETL0004

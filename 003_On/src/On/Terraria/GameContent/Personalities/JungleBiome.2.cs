@@ -1,13 +1,13 @@
 namespace On.Terraria.GameContent.Personalities;
 
 using global::Terraria.GameContent.Personalities;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
-using System.Collections.Generic;
-using MonoMod.ModInterop;
-using System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.Collections.Generic;
+using global::MonoMod.ModInterop;
+using global::System.ComponentModel;
 
 /// <summary>
 /// Contains All Hooks for <see cref="global::Terraria.GameContent.Personalities.JungleBiome"/>

@@ -4,18 +4,9 @@ namespace On.Terraria.GameContent.Personalities {
     /// the shape of the routine as the game defines it, and the matching hook_ delegate takes that
     /// orig_ first so a wrapper can run code around the original call.
     /// </summary>
-    public static class NPCPreferenceTrait {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ModifyShopPrice(global::Terraria.GameContent.Personalities.NPCPreferenceTrait self, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
+    public static partial class NPCPreferenceTrait {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ModifyShopPrice(global::On.Terraria.GameContent.Personalities.NPCPreferenceTrait.orig_ModifyShopPrice orig, global::Terraria.GameContent.Personalities.NPCPreferenceTrait self, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
-
-        /// <summary>
-        /// The constructor hooks get the instance before the original constructor has run, so its
-        /// fields hold defaults until orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Personalities.NPCPreferenceTrait self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.Personalities.NPCPreferenceTrait.orig_ctor orig, global::Terraria.GameContent.Personalities.NPCPreferenceTrait self);
     }

@@ -2,7 +2,7 @@ namespace On.Terraria.GameContent.Personalities {
     /// <summary>
     /// Hooks for the ocean biome check used by villager preferences.
     /// </summary>
-    public static class OceanBiome {
+    public static partial class OceanBiome {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsInBiome(global::Terraria.GameContent.Personalities.OceanBiome self, global::Terraria.Player player);
         /// <summary>

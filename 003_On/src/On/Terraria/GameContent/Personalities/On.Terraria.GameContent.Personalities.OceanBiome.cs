@@ -6,16 +6,8 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria.GameContent.Personalities
 {
-    public static class OceanBiome
+    public static partial class OceanBiome
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsInBiome(global::Terraria.GameContent.Personalities.OceanBiome self, global::Terraria.Player player);
-        /// <summary>
-        /// The value a handler returns is the result callers receive. Returning without calling
-        /// orig skips the game's own ocean check for that player.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsInBiome(orig_IsInBiome orig, global::Terraria.GameContent.Personalities.OceanBiome self, global::Terraria.Player player);
 
         public static event hook_IsInBiome IsInBiome
         {
@@ -30,15 +22,6 @@ namespace On.Terraria.GameContent.Personalities
                 HookEndpointManager.Remove<hook_IsInBiome>(typeof(global::Terraria.GameContent.Personalities.OceanBiome).GetMethod("IsInBiome", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Terraria.Player), }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Personalities.OceanBiome self);
-        /// <summary>
-        /// A constructor handler that never calls orig leaves the constructor body unrun for that
-        /// instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.OceanBiome self);
 
         public static event hook_ctor ctor
         {

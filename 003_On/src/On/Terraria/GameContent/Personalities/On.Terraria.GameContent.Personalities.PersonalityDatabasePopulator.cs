@@ -10,17 +10,10 @@ namespace On.Terraria.GameContent.Personalities
     /// Each event wraps one method of the game class with the same name. A handler stays attached
     /// for every later call of that method until it is removed.
     /// </summary>
-    public static class PersonalityDatabasePopulator
+    public static partial class PersonalityDatabasePopulator
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Populate(global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self, global::Terraria.GameContent.Personalities.PersonalityDatabase database);
-        /// <summary>
-        /// A handler receives orig first, then the instance and the database. If it returns without
-        /// calling orig, the game's own Populate body does not run for that call, and the database
-        /// holds only what the handler put there.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Populate(orig_Populate orig, global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self, global::Terraria.GameContent.Personalities.PersonalityDatabase database);
 
         public static event hook_Populate Populate
         {
@@ -40,8 +33,6 @@ namespace On.Terraria.GameContent.Personalities
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Populate_BiomePreferences(global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self, global::Terraria.GameContent.Personalities.PersonalityDatabase database);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Populate_BiomePreferences(orig_Populate_BiomePreferences orig, global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self, global::Terraria.GameContent.Personalities.PersonalityDatabase database);
 
         public static event hook_Populate_BiomePreferences Populate_BiomePreferences
         {
@@ -57,8 +48,6 @@ namespace On.Terraria.GameContent.Personalities
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.PersonalityDatabasePopulator self);
 
         public static event hook_ctor ctor
         {

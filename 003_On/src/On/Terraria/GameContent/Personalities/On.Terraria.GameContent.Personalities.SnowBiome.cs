@@ -6,16 +6,10 @@ using MonoMod.RuntimeDetour.HookGen;
 
 namespace On.Terraria.GameContent.Personalities
 {
-    public static class SnowBiome
+    public static partial class SnowBiome
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_IsInBiome(global::Terraria.GameContent.Personalities.SnowBiome self, global::Terraria.Player player);
-        /// <summary>
-        /// A handler's return value becomes the snow check result callers see. Not calling orig
-        /// skips the game's own test for that player.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsInBiome(orig_IsInBiome orig, global::Terraria.GameContent.Personalities.SnowBiome self, global::Terraria.Player player);
 
         public static event hook_IsInBiome IsInBiome
         {
@@ -33,11 +27,6 @@ namespace On.Terraria.GameContent.Personalities
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Personalities.SnowBiome self);
-        /// <summary>
-        /// If orig is not called, the constructor body does not run for the new instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.SnowBiome self);
 
         public static event hook_ctor ctor
         {

@@ -1,37 +1,19 @@
 namespace On.Terraria.GameContent.Personalities;
 
 using global::Terraria.GameContent.Personalities;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
-using System.Collections.Generic;
-using MonoMod.ModInterop;
-using System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.Collections.Generic;
+using global::MonoMod.ModInterop;
+using global::System.ComponentModel;
 
 /// <summary>
 /// Contains All Hooks for <see cref="global::Terraria.GameContent.Personalities.UndergroundBiome"/>
 /// </summary>
-public static class UndergroundBiome
+public static partial class UndergroundBiome
 {
-
-    /// <summary>
-    /// A detour delegate for <see cref="global::Terraria.GameContent.Personalities.UndergroundBiome"/>.<see cref="global::Terraria.GameContent.Personalities.UndergroundBiome.IsInBiome(global::Terraria.Player)"/>
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    /// <param name="self">A reference to the instance this method was called on.</param>
-    /// <param name="player">The value for the parameter <c>player</c>.</param>
-    /// <returns>The original return value of the method.</returns>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_IsInBiome(orig_IsInBiome orig, global::Terraria.GameContent.Personalities.UndergroundBiome self, global::Terraria.Player player);
-
-    /// <summary>
-    /// A detour delegate for <see cref="global::Terraria.GameContent.Personalities.UndergroundBiome"/>.ctor
-    /// </summary>
-    /// <param name="orig">The original method.</param>
-    /// <param name="self">A reference to the instance this constructor is called on.</param>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.UndergroundBiome self);
 
     /// <summary>
     /// A detour method caller for <see cref="global::Terraria.GameContent.Personalities.UndergroundBiome"/>.<see cref="global::Terraria.GameContent.Personalities.UndergroundBiome.IsInBiome(global::Terraria.Player)"/>
