@@ -11,19 +11,13 @@ namespace On.Terraria.GameContent.RGB {
 	/// Detour events for BlizzardShader. Only its constructor and ProcessHighDetail are exposed
 	/// here, so no ProcessLowDetail hook exists for this type.
 	/// </summary>
-	public static class BlizzardShader {
+	public static partial class BlizzardShader {
 		/// <summary>
 		/// The constructor parameters are two Vector4 colors followed by the two pan speeds. self
 		/// is the instance being built.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.RGB.BlizzardShader self, global::Microsoft.Xna.Framework.Vector4 frontColor, global::Microsoft.Xna.Framework.Vector4 backColor, float panSpeedX, float panSpeedY);
-		/// <summary>
-		/// A hook can alter frontColor, backColor or the pan speeds before passing them to orig.
-		/// Skipping orig leaves the object without that constructor's initialization.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.BlizzardShader self, global::Microsoft.Xna.Framework.Vector4 frontColor, global::Microsoft.Xna.Framework.Vector4 backColor, float panSpeedX, float panSpeedY);
 
 		public static event hook_ctor ctor {
 			add {
@@ -40,8 +34,6 @@ namespace On.Terraria.GameContent.RGB {
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.BlizzardShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.BlizzardShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
 		public static event hook_ProcessHighDetail ProcessHighDetail {
 			add {

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.RGB {
     /// Hooks for the brain keyboard lighting effect, with one colour for the brain and one for the
     /// veins.
     /// </summary>
-    public static class BrainShader {
+    public static partial class BrainShader {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.RGB.BrainShader self, global::Microsoft.Xna.Framework.Color brainColor, global::Microsoft.Xna.Framework.Color veinColor);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

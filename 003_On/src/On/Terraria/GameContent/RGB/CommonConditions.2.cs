@@ -3,21 +3,14 @@ namespace On.Terraria.GameContent.RGB {
     /// On-style hooks for Terraria's CommonConditions. The nested static classes mirror the nesting
     /// of the target types, so each hook lives at the same path as the type it wraps.
     /// </summary>
-    public static class CommonConditions {
+    public static partial class CommonConditions {
         /// <summary>
         /// Hooks for SimpleCondition: its constructor that takes a Func&lt;bool&gt;, and its
         /// IsActive check.
         /// </summary>
-        public static class SimpleCondition {
+        public static partial class SimpleCondition {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_IsActive(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition self);
-
-            /// <summary>
-            /// The handler's bool return becomes the result of IsActive. Returning without calling
-            /// orig forces the condition on or off, regardless of what orig would return.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_IsActive(orig_IsActive orig, global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition self);
 
             public static event hook_IsActive IsActive {
                 add {
@@ -32,13 +25,6 @@ namespace On.Terraria.GameContent.RGB {
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition self, global::System.Func<bool> condition);
-
-            /// <summary>
-            /// The condition argument can be wrapped or swapped before it is passed to orig.
-            /// Whatever orig receives is what the real constructor runs with.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CommonConditions.SimpleCondition self, global::System.Func<bool> condition);
 
             public static event hook_ctor ctor {
                 add {
@@ -56,12 +42,9 @@ namespace On.Terraria.GameContent.RGB {
         /// constructor hooks. Their predicates take SceneMetrics or Player, and each lookup keys on
         /// that exact Func type.
         /// </summary>
-        public static class SceneCondition {
+        public static partial class SceneCondition {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.RGB.CommonConditions.SceneCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CommonConditions.SceneCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
 
             /// <summary>
             /// A Func with a different generic argument is a different Type, so the lookup must
@@ -78,12 +61,9 @@ namespace On.Terraria.GameContent.RGB {
             }
         }
 
-        public static class PlayerCondition {
+        public static partial class PlayerCondition {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition self, global::System.Func<global::Terraria.Player, bool> condition);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CommonConditions.PlayerCondition self, global::System.Func<global::Terraria.Player, bool> condition);
 
             /// <summary>
             /// Same pattern as SceneCondition, but keyed on Func&lt;Player, bool&gt;. Swapping the
@@ -100,17 +80,14 @@ namespace On.Terraria.GameContent.RGB {
             }
         }
 
-        public static class SurfaceBiome {
+        public static partial class SurfaceBiome {
             /// <summary>
             /// The typeof names the fully nested type SurfaceBiome.SurfaceCondition, so add and
             /// remove must change together if that type moves.
             /// </summary>
-            public static class SurfaceCondition {
+            public static partial class SurfaceCondition {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CommonConditions.SurfaceBiome.SurfaceCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
 
                 public static event hook_ctor ctor {
                     add {
@@ -130,22 +107,16 @@ namespace On.Terraria.GameContent.RGB {
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class UndergroundBiome {
+        public static partial class UndergroundBiome {
             /// <summary>
             /// Mirrors SurfaceCondition, nested under UndergroundBiome. The typeof path and the
             /// Func&lt;SceneMetrics, bool&gt; key must both match the target exactly.
             /// </summary>
-            public static class UndergroundCondition {
+            public static partial class UndergroundCondition {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
-
-                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CommonConditions.UndergroundBiome.UndergroundCondition self, global::System.Func<global::Terraria.SceneMetrics, bool> condition);
 
                 public static event hook_ctor ctor {
                     add {
@@ -160,25 +131,15 @@ namespace On.Terraria.GameContent.RGB {
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
         /// <summary>
         /// Depth's IsInFrontOfDirtWall is static. Its delegates therefore carry no self, and the
         /// lookup uses the Static flag instead of Instance.
         /// </summary>
-        public static class Depth {
+        public static partial class Depth {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_IsInFrontOfDirtWall(global::Microsoft.Xna.Framework.Point tilePosition);
-
-            /// <summary>
-            /// tilePosition is a Point passed by value. A handler can call orig with a different
-            /// position to test another tile, without affecting the caller's value.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_IsInFrontOfDirtWall(orig_IsInFrontOfDirtWall orig, global::Microsoft.Xna.Framework.Point tilePosition);
 
             public static event hook_IsInFrontOfDirtWall IsInFrontOfDirtWall {
                 add {
@@ -192,61 +153,40 @@ namespace On.Terraria.GameContent.RGB {
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
         /// <summary>
         /// Alert, Boss, CriticalAlert, Events, MiscBiome and Weather declare only
         /// static-constructor delegate shapes, in the same no-argument form as the others.
         /// </summary>
-        public static class Alert {
+        public static partial class Alert {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class Boss {
+        public static partial class Boss {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class CriticalAlert {
+        public static partial class CriticalAlert {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class Events {
+        public static partial class Events {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class MiscBiome {
+        public static partial class MiscBiome {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
-        public static class Weather {
+        public static partial class Weather {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
         }
 
         /// <summary>
@@ -255,8 +195,5 @@ namespace On.Terraria.GameContent.RGB {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
     }
 }

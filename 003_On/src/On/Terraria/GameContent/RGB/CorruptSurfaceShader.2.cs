@@ -64,19 +64,13 @@ namespace On.Terraria.GameContent.RGB {
 	/// On-style hooks for CorruptSurfaceShader. Each event detours one member. The handler gets
 	/// orig plus the original arguments, with the shader instance first as self.
 	/// </summary>
-	public static class CorruptSurfaceShader {
+	public static partial class CorruptSurfaceShader {
 		/// <summary>
 		/// These delegate types are hidden from IntelliSense. Mods usually pass lambdas of this
 		/// shape without naming the type.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-		/// <summary>
-		/// A hook that never calls orig replaces the original body entirely. A hook that calls orig
-		/// twice runs the original twice.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 		/// <summary>
 		/// Adds a delegate that will be invoked instead of <see cref="global::Terraria.GameContent.RGB.CorruptSurfaceShader.ProcessHighDetail"/>.
 		/// </summary>
@@ -106,12 +100,6 @@ namespace On.Terraria.GameContent.RGB {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 		/// <summary>
-		/// The quality argument reaches the hook unchanged, and is passed on to orig only if the
-		/// hook forwards it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessLowDetail(orig_ProcessLowDetail orig, global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-		/// <summary>
 		/// Adds a delegate that will be invoked instead of <see cref="global::Terraria.GameContent.RGB.CorruptSurfaceShader.ProcessLowDetail"/>.
 		/// </summary>
 		/// <remarks>
@@ -135,8 +123,6 @@ namespace On.Terraria.GameContent.RGB {
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::Terraria.GameContent.RGB.CorruptSurfaceShader self, float elapsedTime);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.RGB.CorruptSurfaceShader self, float elapsedTime);
 		/// <summary>
 		/// Adds a delegate that will be invoked instead of <see cref="global::Terraria.GameContent.RGB.CorruptSurfaceShader.Update"/>.
 		/// </summary>
@@ -164,12 +150,6 @@ namespace On.Terraria.GameContent.RGB {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor_Color(global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::Microsoft.Xna.Framework.Color color);
 		/// <summary>
-		/// If this hook skips orig, the constructor body, including any field initializers, never
-		/// runs. The instance is then left with default field values.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_Color(orig_ctor_Color orig, global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::Microsoft.Xna.Framework.Color color);
-		/// <summary>
 		/// Adds a delegate that will be invoked instead of the constructor <c>.ctor(Color)</c> of <see cref="global::Terraria.GameContent.RGB.CorruptSurfaceShader"/>.
 		/// </summary>
 		/// <remarks>
@@ -195,12 +175,6 @@ namespace On.Terraria.GameContent.RGB {
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor_Color_Color(global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::Microsoft.Xna.Framework.Color vineColor, global::Microsoft.Xna.Framework.Color skyColor);
-		/// <summary>
-		/// Swapping vineColor and skyColor before calling orig swaps how the original constructor
-		/// receives them. Both are Color, so the compiler cannot catch a swap.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor_Color_Color(orig_ctor_Color_Color orig, global::Terraria.GameContent.RGB.CorruptSurfaceShader self, global::Microsoft.Xna.Framework.Color vineColor, global::Microsoft.Xna.Framework.Color skyColor);
 		/// <summary>
 		/// Adds a delegate that will be invoked instead of the constructor <c>.ctor(Color, Color)</c> of <see cref="global::Terraria.GameContent.RGB.CorruptSurfaceShader"/>.
 		/// </summary>

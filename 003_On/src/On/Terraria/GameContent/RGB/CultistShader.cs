@@ -2,7 +2,7 @@ namespace On.Terraria.GameContent.RGB {
     /// <summary>
     /// Hooks for the cultist keyboard lighting effect.
     /// </summary>
-    public static class CultistShader {
+    public static partial class CultistShader {
         /// <summary>
         /// The constructor takes no arguments beyond the instance, so a wrapper can only act before
         /// or after orig, not change what it is built from.

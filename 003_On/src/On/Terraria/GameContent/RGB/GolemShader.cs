@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.RGB
     /// Add a hook through these events to wrap a method; the hook is handed the original as a
     /// delegate. The IL class of the same name edits the method body instead.
     /// </summary>
-    public static class GolemShader
+    public static partial class GolemShader
     {
         /// <summary>
         /// Includes non-public members so private targets are found too; static members are not
@@ -50,42 +50,5 @@ namespace On.Terraria.GameContent.RGB
             add => HookEndpointManager.Add<hook_ProcessHighDetail>(Method("ProcessHighDetail"), value);
             remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(Method("ProcessHighDetail"), value);
         }
-
-        /// <summary>
-        /// The hook gets orig first. Calling it runs the original step; returning without calling
-        /// it skips that step.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig,
-            global::Terraria.GameContent.RGB.GolemShader self, RgbDevice device, Fragment fragment,
-            EffectDetailLevel quality, float time);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ProcessLowDetail(orig_ProcessLowDetail orig,
-            global::Terraria.GameContent.RGB.GolemShader self, RgbDevice device, Fragment fragment,
-            EffectDetailLevel quality, float time);
-
-        /// <summary>
-        /// The lookup checks only that there are three Colors, so neither these names nor their
-        /// order is checked against the constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.GolemShader self,
-            Color glowColor, Color coreColor, Color backgroundColor);
-
-        /// <summary>
-        /// Stands for an instance method, so the instance comes in as an explicit first argument.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.GolemShader self,
-            RgbDevice device, Fragment fragment, EffectDetailLevel quality, float time);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.GolemShader self,
-            RgbDevice device, Fragment fragment, EffectDetailLevel quality, float time);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.RGB.GolemShader self, Color glowColor,
-            Color coreColor, Color backgroundColor);
     }
 }

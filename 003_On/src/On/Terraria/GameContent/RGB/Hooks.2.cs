@@ -4,12 +4,8 @@ namespace On.Terraria.GameContent.RGB;
 /// Detour events for CultistShader, covering ProcessHighDetail and the parameterless constructor. A
 /// handler decides whether the original runs by calling orig.
 /// </summary>
-public static class CultistShader
+public static partial class CultistShader
 {
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.CultistShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.CultistShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 /// <summary>
 /// Only instance methods whose parameters are exactly device, fragment, quality and time are
 /// matched.
@@ -25,15 +21,6 @@ typeof(global::Terraria.GameContent.RGB.CultistShader).GetMethod("ProcessHighDet
 value
 );
 }
-
-
-/// <summary>
-/// The constructor takes no arguments, so these delegates carry only the instance.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.RGB.CultistShader self);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.CultistShader self);
 /// <summary>
 /// Type.EmptyTypes selects the parameterless constructor. If a parameter were added to the
 /// constructor, this lookup would no longer find it.

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.RGB;
 /// Detour events for DD2Shader: ProcessHighDetail and the two-color constructor. The original body
 /// runs only if the handler calls orig.
 /// </summary>
-public static class DD2Shader
+public static partial class DD2Shader
 {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.DD2Shader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
@@ -25,16 +25,6 @@ typeof(global::Terraria.GameContent.RGB.DD2Shader).GetMethod("ProcessHighDetail"
 value
 );
 }
-
-
-/// <summary>
-/// Parameter order is darkGlowColor then lightGlowColor. A handler that forwards them to orig in
-/// swapped order swaps the two colors.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.RGB.DD2Shader self, Microsoft.Xna.Framework.Color darkGlowColor, Microsoft.Xna.Framework.Color lightGlowColor);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.DD2Shader self, Microsoft.Xna.Framework.Color darkGlowColor, Microsoft.Xna.Framework.Color lightGlowColor);
 /// <summary>
 /// Without a call to orig the constructor body is skipped, and the fields stay at their defaults.
 /// </summary>

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.RGB;
 /// Detour events for DeathShader: ProcessLowDetail and the two-color constructor. The original runs
 /// only if the handler calls orig.
 /// </summary>
-public static class DeathShader
+public static partial class DeathShader
 {
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.DeathShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
@@ -26,16 +26,6 @@ typeof(global::Terraria.GameContent.RGB.DeathShader).GetMethod("ProcessLowDetail
 value
 );
 }
-
-
-/// <summary>
-/// Parameter order is primaryColor then secondaryColor. Forwarding them to orig in swapped order
-/// swaps the colors.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.RGB.DeathShader self, Microsoft.Xna.Framework.Color primaryColor, Microsoft.Xna.Framework.Color secondaryColor);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.DeathShader self, Microsoft.Xna.Framework.Color primaryColor, Microsoft.Xna.Framework.Color secondaryColor);
 /// <summary>
 /// If orig is not called, the constructor body is skipped and the fields keep their default values.
 /// </summary>

@@ -5,16 +5,8 @@ namespace On.Terraria.GameContent.RGB;
 /// delegate and the instance. The original body runs only if the handler invokes orig, and it can
 /// run with arguments the handler has changed.
 /// </summary>
-public static class BrainShader
+public static partial class BrainShader
 {
-/// <summary>
-/// Signature of the original method: the instance comes first, then the method's own parameters in
-/// the same order. EditorBrowsable Never hides it from code completion but not from the compiler.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.BrainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.BrainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 /// <summary>
 /// The lookup asks for instance methods of any visibility with exactly these four parameter types.
 /// A static method or a changed parameter list is not matched.
@@ -32,15 +24,6 @@ typeof(global::Terraria.GameContent.RGB.BrainShader).GetMethod("ProcessHighDetai
 value
 );
 }
-
-
-/// <summary>
-/// Same parameter list as ProcessHighDetail: device, fragment, quality and time.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.BrainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ProcessLowDetail(orig_ProcessLowDetail orig, global::Terraria.GameContent.RGB.BrainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 public static event hook_ProcessLowDetail ProcessLowDetail
 {
 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProcessLowDetail>(
@@ -52,16 +35,6 @@ typeof(global::Terraria.GameContent.RGB.BrainShader).GetMethod("ProcessLowDetail
 value
 );
 }
-
-
-/// <summary>
-/// Constructor hook. The object is already allocated when the handler runs. If the handler skips
-/// orig, the constructor body does not run, and the fields keep their default values.
-/// </summary>
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void orig_ctor(global::Terraria.GameContent.RGB.BrainShader self, Microsoft.Xna.Framework.Color brainColor, Microsoft.Xna.Framework.Color veinColor);
-[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.BrainShader self, Microsoft.Xna.Framework.Color brainColor, Microsoft.Xna.Framework.Color veinColor);
 public static event hook_ctor ctor
 {
 // GetConstructor needs the two Color parameter types in this order. A reordered or extended

@@ -16,13 +16,13 @@ public static partial class SandstormShader
     /// target's parameters in their declared order.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SandstormShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SandstormShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
     /// <summary>
     /// A hook receives orig plus the same arguments, and the original body runs only if the hook
     /// invokes orig. EditorBrowsable Never hides this from completion lists but leaves it public.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SandstormShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SandstormShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
     /// <summary>
     /// Allows subscribing/unsubscribing to edit the behavior of <see cref="global::Terraria.GameContent.RGB.SandstormShader.ProcessHighDetail(ReLogic.Peripherals.RGB.RgbDevice, ReLogic.Peripherals.RGB.Fragment, ReLogic.Peripherals.RGB.EffectDetailLevel, float)"/>

@@ -16,12 +16,12 @@ public static partial class SkyShader
     /// every lookup for it must read ProcessAnyDetail.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ProcessAnyDetail(global::Terraria.GameContent.RGB.SkyShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void orig_ProcessAnyDetail(global::Terraria.GameContent.RGB.SkyShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
     /// <summary>
     /// orig comes first, then self and the four parameters in the target's order.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ProcessAnyDetail(orig_ProcessAnyDetail orig, global::Terraria.GameContent.RGB.SkyShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void hook_ProcessAnyDetail(orig_ProcessAnyDetail orig, global::Terraria.GameContent.RGB.SkyShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
     /// <summary>
     /// Allows subscribing/unsubscribing to edit the behavior of <see cref="global::Terraria.GameContent.RGB.SkyShader.ProcessAnyDetail(ReLogic.Peripherals.RGB.RgbDevice, ReLogic.Peripherals.RGB.Fragment, ReLogic.Peripherals.RGB.EffectDetailLevel, float)"/>

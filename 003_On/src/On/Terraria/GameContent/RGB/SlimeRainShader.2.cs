@@ -26,12 +26,12 @@ public static partial class SlimeRainShader
     /// time.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
     /// <summary>
     /// The original body runs only if the hook invokes orig.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
     /// <summary>
     /// Allows subscribing/unsubscribing to edit the behavior of <see cref="global::Terraria.GameContent.RGB.SlimeRainShader.ProcessHighDetail(ReLogic.Peripherals.RGB.RgbDevice, ReLogic.Peripherals.RGB.Fragment, ReLogic.Peripherals.RGB.EffectDetailLevel, float)"/>

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.RGB
     /// Detours for the game's FrostLegionShader. Each event takes a hook that runs in place of the
     /// target method and receives the original as orig.
     /// </summary>
-    public static class FrostLegionShader
+    public static partial class FrostLegionShader
     {
         /// <summary>
         /// <inheritdoc cref="global::Terraria.GameContent.RGB.FrostLegionShader..ctor(global::Microsoft.Xna.Framework.Color,global::Microsoft.Xna.Framework.Color)" path="/summary"/>
@@ -117,11 +117,6 @@ namespace On.Terraria.GameContent.RGB
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.RGB.FrostLegionShader.orig_ctor orig, global::Terraria.GameContent.RGB.FrostLegionShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor);
-        /// <summary>
-        /// The callable original constructor takes self first, then both colors in declared order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.RGB.FrostLegionShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor);
 
         /// <summary>
         /// Hook code sees the EffectDetailLevel as quality and the float as time. A hook that does
@@ -129,11 +124,5 @@ namespace On.Terraria.GameContent.RGB
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ProcessHighDetail(global::On.Terraria.GameContent.RGB.FrostLegionShader.orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.FrostLegionShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-        /// <summary>
-        /// The original ProcessHighDetail as a delegate, with self first and then the four method
-        /// arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.FrostLegionShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
     }
 }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.RGB
     /// Detours for the game's GemCaveShader, whose constructor takes two colors and an array of gem
     /// colors.
     /// </summary>
-    public static class GemCaveShader
+    public static partial class GemCaveShader
     {
         /// <summary>
         /// <inheritdoc cref="global::Terraria.GameContent.RGB.GemCaveShader..ctor(global::Microsoft.Xna.Framework.Color,global::Microsoft.Xna.Framework.Color,global::Microsoft.Xna.Framework.Vector4[])" path="/summary"/>
@@ -121,17 +121,5 @@ namespace On.Terraria.GameContent.RGB
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.RGB.GemCaveShader.orig_ctor orig, global::Terraria.GameContent.RGB.GemCaveShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor, global::Microsoft.Xna.Framework.Vector4[] gemColors);
-        /// <summary>
-        /// The original ProcessHighDetail as a delegate, with self first and then the four method
-        /// arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.GemCaveShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-        /// <summary>
-        /// The original constructor as a delegate: self, then primaryColor, secondaryColor and
-        /// gemColors in declared order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.RGB.GemCaveShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor, global::Microsoft.Xna.Framework.Vector4[] gemColors);
     }
 }

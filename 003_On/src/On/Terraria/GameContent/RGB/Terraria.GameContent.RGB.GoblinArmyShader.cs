@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.RGB
     /// Detours for the game's GoblinArmyShader, covering the constructor and both the low and the
     /// high detail methods.
     /// </summary>
-    public static class GoblinArmyShader
+    public static partial class GoblinArmyShader
     {
         /// <summary>
         /// <inheritdoc cref="global::Terraria.GameContent.RGB.GoblinArmyShader..ctor(global::Microsoft.Xna.Framework.Color,global::Microsoft.Xna.Framework.Color)" path="/summary"/>
@@ -180,22 +180,5 @@ namespace On.Terraria.GameContent.RGB
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.RGB.GoblinArmyShader.orig_ctor orig, global::Terraria.GameContent.RGB.GoblinArmyShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor);
-        /// <summary>
-        /// The original ProcessHighDetail as a delegate, with self first and then the four method
-        /// arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.GoblinArmyShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-        /// <summary>
-        /// The original ProcessLowDetail as a delegate, with the same parameter order as the high
-        /// detail one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.GoblinArmyShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
-        /// <summary>
-        /// The original constructor as a delegate: self, then both colors in declared order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.RGB.GoblinArmyShader self, global::Microsoft.Xna.Framework.Color primaryColor, global::Microsoft.Xna.Framework.Color secondaryColor);
     }
 }

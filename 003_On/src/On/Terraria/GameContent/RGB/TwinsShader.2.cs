@@ -9,22 +9,22 @@ namespace On.Terraria.GameContent.RGB
     /// </summary>
     public static class TwinsShader
     {
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         /// <summary>
         /// A constructor hook calls this with an instance that already exists. It runs the original
         /// constructor body on self rather than creating a new object.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.RGB.TwinsShader self, global::Microsoft.Xna.Framework.Color eyeColor, global::Microsoft.Xna.Framework.Color veinColor, global::Microsoft.Xna.Framework.Color laserColor, global::Microsoft.Xna.Framework.Color mouthColor, global::Microsoft.Xna.Framework.Color flameColor, global::Microsoft.Xna.Framework.Color backgroundColor);
 
         /// <summary>
         /// All six parameters are Color, so the type lookup below cannot tell them apart. Handlers
         /// get them only by position, in the same order as orig_ctor.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.TwinsShader self, global::Microsoft.Xna.Framework.Color eyeColor, global::Microsoft.Xna.Framework.Color veinColor, global::Microsoft.Xna.Framework.Color laserColor, global::Microsoft.Xna.Framework.Color mouthColor, global::Microsoft.Xna.Framework.Color flameColor, global::Microsoft.Xna.Framework.Color backgroundColor);
         public static event On.Terraria.GameContent.RGB.TwinsShader.hook_ctor ctor
         {
@@ -50,10 +50,10 @@ namespace On.Terraria.GameContent.RGB
         /// Takes self first, then the target's own parameters in their declared order, mirroring
         /// the instance method with this made explicit.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ProcessLowDetail(global::Terraria.GameContent.RGB.TwinsShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ProcessLowDetail(orig_ProcessLowDetail orig, global::Terraria.GameContent.RGB.TwinsShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
         /// <summary>
         /// Covers the low-detail path only. ProcessHighDetail is a separate hook, so changing both
@@ -76,10 +76,10 @@ namespace On.Terraria.GameContent.RGB
             }
         }
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.TwinsShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.TwinsShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
         /// <summary>
         /// Same pattern as ProcessLowDetail, with an identical parameter list. Only the name string
