@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.Shaders;
 
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 /// <summary>
 /// Provides On-detours for <see cref="global::Terraria.GameContent.Shaders.MoonLordScreenShaderData"/>.
