@@ -4,9 +4,9 @@ namespace On.Terraria.GameContent.Skies
 
     using IL.Terraria;
     using System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
-    using System.ComponentModel;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::System.ComponentModel;
     
     /// <summary>
     /// Each hookable member of the game's VortexSky gets an orig/hook delegate pair and an event

@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.Skies {
 	/// Each event here wraps one instance method of the game's PartySky. A subscriber gets the
 	/// original as a delegate and decides whether, when and with what arguments to call it.
 	/// </summary>
-	public static class PartySky {
+	public static partial class PartySky {
 		/// <summary>
 		/// The flags include NonPublic, so private methods can be hooked. Static is left out, so
 		/// only instance methods match.
@@ -191,7 +191,7 @@ namespace On.Terraria.GameContent.Skies {
 		/// Balloon is nested here because the hooked type is nested inside PartySky. Its lookups
 		/// name the nested type, not PartySky.
 		/// </summary>
-		public static class Balloon {
+		public static partial class Balloon {
 			public static event hook_GetSourceRectangle GetSourceRectangle {
 				add => HookEndpointManager.Add<hook_GetSourceRectangle>(
 					typeof(global::Terraria.GameContent.Skies.PartySky.Balloon).GetMethod("GetSourceRectangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] {
@@ -206,29 +206,13 @@ namespace On.Terraria.GameContent.Skies {
 					value
 				);
 			}
-			/// <summary>
-			/// Both delegates take self by ref, so the hook must hand that same reference to orig.
-			/// Assigning to self writes through to the caller's variable.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate Rectangle hook_GetSourceRectangle(orig_GetSourceRectangle orig, ref global::Terraria.GameContent.Skies.PartySky.Balloon self);
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate Rectangle orig_GetSourceRectangle(ref global::Terraria.GameContent.Skies.PartySky.Balloon self);
 		}
-		/// <summary>
-		/// A hook gets the original as its first argument, then the instance, then the original
-		/// parameters in order. Returning without calling orig skips the original method entirely.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Activate(orig_Activate orig, global::Terraria.GameContent.Skies.PartySky self, Vector2 position, object[] args);
 		/// <summary>
 		/// EditorBrowsable(Never) only hides these delegates from completion lists. They stay
 		/// public, and subscribers' lambdas convert to them.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Deactivate(orig_Deactivate orig, global::Terraria.GameContent.Skies.PartySky self, object[] args);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Skies.PartySky self, SpriteBatch spriteBatch, float minDepth, float maxDepth);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_GenerateBalloons(orig_GenerateBalloons orig, global::Terraria.GameContent.Skies.PartySky self, bool onlyMissing);
 		/// <summary>
@@ -244,15 +228,9 @@ namespace On.Terraria.GameContent.Skies {
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ResetBalloon(orig_ResetBalloon orig, global::Terraria.GameContent.Skies.PartySky self, int i);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Skies.PartySky self, GameTime gameTime);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Skies.PartySky self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Activate(global::Terraria.GameContent.Skies.PartySky self, Vector2 position, object[] args);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Deactivate(global::Terraria.GameContent.Skies.PartySky self, object[] args);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(global::Terraria.GameContent.Skies.PartySky self, SpriteBatch spriteBatch, float minDepth, float maxDepth);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_GenerateBalloons(global::Terraria.GameContent.Skies.PartySky self, bool onlyMissing);
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -263,8 +241,6 @@ namespace On.Terraria.GameContent.Skies {
 		public delegate void orig_Reset(global::Terraria.GameContent.Skies.PartySky self);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ResetBalloon(global::Terraria.GameContent.Skies.PartySky self, int i);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::Terraria.GameContent.Skies.PartySky self, GameTime gameTime);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Skies.PartySky self);
 	}

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.Skies;
 /// <summary>
 /// Provides extension events for the <see cref="global::Terraria.GameContent.Skies.NebulaSky"/> type.
 /// </summary>
-public static class NebulaSky
+public static partial class NebulaSky
 {
     /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.NebulaSky"/> constructor.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -3,12 +3,12 @@ namespace On.Terraria.GameContent.Skies;
 /// <summary>
 /// Provides extension events for the <see cref="global::Terraria.GameContent.Skies.PartySky"/> type.
 /// </summary>
-public static class PartySky
+public static partial class PartySky
 {
     /// <summary>
     /// Provides extension events for the <see cref="global::Terraria.GameContent.Skies.PartySky.Balloon"/> type.
     /// </summary>
-    public static class Balloon
+    public static partial class Balloon
     {
         /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Balloon.GetSourceRectangle"/> method.</param>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -20,16 +20,6 @@ public static class PartySky
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetSourceRectangle(ref global::Terraria.GameContent.Skies.PartySky.Balloon self);
     }
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky"/> constructor.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Skies.PartySky self);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky"/> constructor.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.Skies.PartySky self);
 
     /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Activate"/> method.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -43,17 +33,6 @@ public static class PartySky
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Activate(global::Terraria.GameContent.Skies.PartySky self, global::Microsoft.Xna.Framework.Vector2 position, object[] args);
 
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Deactivate"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Deactivate(orig_Deactivate orig, global::Terraria.GameContent.Skies.PartySky self, object[] args);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.Deactivate"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    /// <param name="args">The <paramref name="args"/> parameter passed to the <see cref="global::Terraria.GameContent.Skies.PartySky.Deactivate"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Deactivate(global::Terraria.GameContent.Skies.PartySky self, object[] args);
-
     /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Draw"/> method.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Skies.PartySky self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth);
@@ -66,58 +45,6 @@ public static class PartySky
     /// <param name="maxDepth">The <paramref name="maxDepth"/> parameter passed to the <see cref="global::Terraria.GameContent.Skies.PartySky.Draw"/> method.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_Draw(global::Terraria.GameContent.Skies.PartySky self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth);
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.GenerateBalloons"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_GenerateBalloons(orig_GenerateBalloons orig, global::Terraria.GameContent.Skies.PartySky self, bool onlyMissing);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.GenerateBalloons"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    /// <param name="onlyMissing">The <paramref name="onlyMissing"/> parameter passed to the <see cref="global::Terraria.GameContent.Skies.PartySky.GenerateBalloons"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_GenerateBalloons(global::Terraria.GameContent.Skies.PartySky self, bool onlyMissing);
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.IsActive"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_IsActive(orig_IsActive orig, global::Terraria.GameContent.Skies.PartySky self);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.IsActive"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_IsActive(global::Terraria.GameContent.Skies.PartySky self);
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.OnLoad"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnLoad(orig_OnLoad orig, global::Terraria.GameContent.Skies.PartySky self);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.OnLoad"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnLoad(global::Terraria.GameContent.Skies.PartySky self);
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Reset"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameContent.Skies.PartySky self);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.Reset"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Reset(global::Terraria.GameContent.Skies.PartySky self);
-
-    /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.ResetBalloon"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ResetBalloon(orig_ResetBalloon orig, global::Terraria.GameContent.Skies.PartySky self, int i);
-    /// <summary>
-    /// Represents the method that will call the original behaviour of the <see cref="global::Terraria.GameContent.Skies.PartySky.ResetBalloon"/> method.
-    /// </summary>
-    /// <param name="self">The <see cref="global::Terraria.GameContent.Skies.PartySky"/> instance.</param>
-    /// <param name="i">The <paramref name="i"/> parameter passed to the <see cref="global::Terraria.GameContent.Skies.PartySky.ResetBalloon"/> method.</param>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ResetBalloon(global::Terraria.GameContent.Skies.PartySky self, int i);
 
     /// <param name="orig">A delegate which calls the original <see cref="global::Terraria.GameContent.Skies.PartySky.Update"/> method.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

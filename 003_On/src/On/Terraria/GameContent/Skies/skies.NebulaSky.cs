@@ -3,14 +3,8 @@ namespace On.Terraria.GameContent.Skies
     /// <summary>
     /// Contains every event, delegate, and original-method definition for <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.
     /// </summary>
-    public static class NebulaSky
+    public static partial class NebulaSky
     {
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Activate"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Activate(global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Vector2 position, object[] args);
         /// <summary>
         /// The detour is applied to the Activate method itself, so it affects every NebulaSky
         /// instance, and the handler learns which one through self. If a handler never calls orig,
@@ -44,20 +38,6 @@ typeof(object[])}, null), value);
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Activate"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Activate(NebulaSky.orig_Activate orig, global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Vector2 position, object[] args);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Deactivate"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Deactivate(global::Terraria.GameContent.Skies.NebulaSky self, object[] args);
-        /// <summary>
         /// The detour covers Deactivate on every instance. If a handler skips orig, the original
         /// deactivation body does not run for that call.
         /// </summary>
@@ -79,20 +59,6 @@ typeof(object[])}, null), value);
 typeof(object[])}, null), value);
             }
         }
-        /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Deactivate"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Deactivate(NebulaSky.orig_Deactivate orig, global::Terraria.GameContent.Skies.NebulaSky self, object[] args);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Draw"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth);
         /// <summary>
         /// The handler receives the same SpriteBatch the caller passed, and what it draws goes
         /// through that batch alongside whatever orig draws.
@@ -119,20 +85,6 @@ typeof(float)}, null), value);
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Draw"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(NebulaSky.orig_Draw orig, global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, float minDepth, float maxDepth);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.GetCloudAlpha"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_GetCloudAlpha(global::Terraria.GameContent.Skies.NebulaSky self);
-        /// <summary>
         /// The float a handler returns is what callers of GetCloudAlpha receive. Returning
         /// orig(self) keeps the original value, and scaling that result adjusts it, e.g. 0.5f *
         /// orig(self) halves it.
@@ -152,20 +104,6 @@ typeof(float)}, null), value);
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.GetCloudAlpha"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_GetCloudAlpha(NebulaSky.orig_GetCloudAlpha orig, global::Terraria.GameContent.Skies.NebulaSky self);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.IsActive"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsActive(global::Terraria.GameContent.Skies.NebulaSky self);
-        /// <summary>
         /// The bool a handler returns is the answer callers get from IsActive. Skipping orig means
         /// the original check is not evaluated at all.
         /// </summary>
@@ -183,20 +121,6 @@ typeof(float)}, null), value);
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.IsActive"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsActive(NebulaSky.orig_IsActive orig, global::Terraria.GameContent.Skies.NebulaSky self);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.OnLoad"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnLoad(global::Terraria.GameContent.Skies.NebulaSky self);
-        /// <summary>
         /// OnLoad takes no arguments and returns nothing, so a handler can run code before or after
         /// orig, or instead of it.
         /// </summary>
@@ -213,20 +137,6 @@ typeof(float)}, null), value);
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NebulaSky.hook_OnLoad>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Skies.NebulaSky).GetMethod("OnLoad", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.OnLoad"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnLoad(NebulaSky.orig_OnLoad orig, global::Terraria.GameContent.Skies.NebulaSky self);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.OnTileColor"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_OnTileColor(global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Color inColor);
         /// <summary>
         /// The handler gets the incoming Color, and its return value replaces the method's result.
         /// Color is a struct, so changing inColor inside the handler reaches the caller only if the
@@ -248,20 +158,6 @@ typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.OnTileColor"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color hook_OnTileColor(NebulaSky.orig_OnTileColor orig, global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.Color inColor);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Reset"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::Terraria.GameContent.Skies.NebulaSky self);
-        /// <summary>
         /// Reset is hooked like OnLoad. If a handler omits orig, whatever state Reset would clear
         /// is left as it was.
         /// </summary>
@@ -277,20 +173,6 @@ typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NebulaSky.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Skies.NebulaSky).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Reset"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Reset(NebulaSky.orig_Reset orig, global::Terraria.GameContent.Skies.NebulaSky self);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.SortMethod"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SortMethod(global::Terraria.GameContent.Skies.NebulaSky self, global::Terraria.GameContent.Skies.NebulaSky.LightPillar pillar1, global::Terraria.GameContent.Skies.NebulaSky.LightPillar pillar2);
         /// <summary>
         /// Whatever a handler returns replaces the int the original computes for the pair. If the
         /// result is used to order pillars, comparing the same pair in reverse should give the
@@ -314,20 +196,6 @@ typeof(global::Terraria.GameContent.Skies.NebulaSky.LightPillar)}, null), value)
             }
         }
         /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.SortMethod"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SortMethod(NebulaSky.orig_SortMethod orig, global::Terraria.GameContent.Skies.NebulaSky self, global::Terraria.GameContent.Skies.NebulaSky.LightPillar pillar1, global::Terraria.GameContent.Skies.NebulaSky.LightPillar pillar2);
-
-        /// <summary>
-        /// Represents a MonoMod hook for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Update"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.GameTime gameTime);
-        /// <summary>
         /// A handler here runs on every call to Update, so any work it adds is repeated each time
         /// the method is called.
         /// </summary>
@@ -346,20 +214,6 @@ typeof(global::Microsoft.Xna.Framework.GameTime)}, null), value);
 typeof(global::Microsoft.Xna.Framework.GameTime)}, null), value);
             }
         }
-        /// <summary>
-        /// Represents the hook manager for <see cref="global::Terraria.GameContent.Skies.NebulaSky.Update"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(NebulaSky.orig_Update orig, global::Terraria.GameContent.Skies.NebulaSky self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-        /// <summary>
-        /// Represents a MonoMod hook for the constructor of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Skies.NebulaSky self);
         /// <summary>
         /// Self is the object under construction when the handler runs. C# field initializers
         /// compile into the constructor body, so a handler that skips orig leaves every field at
@@ -380,13 +234,6 @@ typeof(global::Microsoft.Xna.Framework.GameTime)}, null), value);
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<NebulaSky.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Skies.NebulaSky).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// Represents the hook manager for the constructor of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameContent.Skies.NebulaSky"/>.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(NebulaSky.orig_ctor orig, global::Terraria.GameContent.Skies.NebulaSky self);
     }
 }
 namespace IL.Terraria.GameContent.Skies
