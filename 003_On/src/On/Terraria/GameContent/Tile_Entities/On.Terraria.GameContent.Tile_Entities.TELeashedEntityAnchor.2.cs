@@ -1,7 +1,7 @@
 namespace On.Terraria.GameContent.Tile_Entities;
 
 using System;
-using System.ComponentModel;
+using global::System.ComponentModel;
 
 /// <summary>
 /// Hooks for Terraria.GameContent.Tile_Entities.TELeashedEntityAnchor.

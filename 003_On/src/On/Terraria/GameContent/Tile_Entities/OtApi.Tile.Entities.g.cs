@@ -14,19 +14,13 @@ using OTAPI;
 #nullable enable
 namespace On.Terraria.GameContent.Tile_Entities
 {
-   public static class TECritterAnchor
+   public static partial class TECritterAnchor
    {
       [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void orig_cctor();
 
       [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_cctor(TECritterAnchor.orig_cctor orig);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
-
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_ctor(TECritterAnchor.orig_ctor orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
 
       public static event TECritterAnchor.hook_ctor ctor
       {
@@ -41,14 +35,6 @@ namespace On.Terraria.GameContent.Tile_Entities
       }
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.RegisterTileEntityID(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_RegisterTileEntityID(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 assignedID);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.RegisterTileEntityID(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_RegisterTileEntityID(TECritterAnchor.orig_RegisterTileEntityID orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 assignedID);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.RegisterTileEntityID(System.Int32)" />
       public static event TECritterAnchor.hook_RegisterTileEntityID RegisterTileEntityID
       {
          add
@@ -60,14 +46,6 @@ namespace On.Terraria.GameContent.Tile_Entities
             HookEndpointManager.Remove<TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
          }
       }
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.IsTileValidForEntity(System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Boolean orig_IsTileValidForEntity(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 x, System.Int32 y);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.IsTileValidForEntity(System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Boolean hook_IsTileValidForEntity(TECritterAnchor.orig_IsTileValidForEntity orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 x, System.Int32 y);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.IsTileValidForEntity(System.Int32,System.Int32)" />
       public static event TECritterAnchor.hook_IsTileValidForEntity IsTileValidForEntity
@@ -87,10 +65,6 @@ namespace On.Terraria.GameContent.Tile_Entities
       public delegate global::Terraria.DataStructures.TileEntity orig_GenerateInstance(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.GenerateInstance" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate global::Terraria.DataStructures.TileEntity hook_GenerateInstance(TECritterAnchor.orig_GenerateInstance orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.GenerateInstance" />
       public static event TECritterAnchor.hook_GenerateInstance GenerateInstance
       {
          add
@@ -102,14 +76,6 @@ namespace On.Terraria.GameContent.Tile_Entities
             HookEndpointManager.Remove<TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Kill(System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_Kill(System.Int32 x, System.Int32 y);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Kill(System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_Kill(TECritterAnchor.orig_Kill orig, System.Int32 x, System.Int32 y);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Kill(System.Int32,System.Int32)" />
       public static event TECritterAnchor.hook_Kill Kill
@@ -125,14 +91,6 @@ namespace On.Terraria.GameContent.Tile_Entities
       }
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Hook_AfterPlacement(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Int32 orig_Hook_AfterPlacement(System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.Int32 direction, System.Int32 alternate);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Hook_AfterPlacement(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Int32 hook_Hook_AfterPlacement(TECritterAnchor.orig_Hook_AfterPlacement orig, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.Int32 direction, System.Int32 alternate);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.Hook_AfterPlacement(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Int32)" />
       public static event TECritterAnchor.hook_Hook_AfterPlacement Hook_AfterPlacement
       {
          add
@@ -144,14 +102,6 @@ namespace On.Terraria.GameContent.Tile_Entities
             HookEndpointManager.Remove<TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
          }
       }
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.FitsItem(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Boolean orig_FitsItem(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 itemType);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.FitsItem(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate System.Boolean hook_FitsItem(TECritterAnchor.orig_FitsItem orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, System.Int32 itemType);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.FitsItem(System.Int32)" />
       public static event TECritterAnchor.hook_FitsItem FitsItem
@@ -171,10 +121,6 @@ namespace On.Terraria.GameContent.Tile_Entities
       public delegate global::Terraria.GameContent.LeashedEntity orig_CreateLeashedEntity(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.CreateLeashedEntity" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.LeashedEntity hook_CreateLeashedEntity(TECritterAnchor.orig_CreateLeashedEntity orig, global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.CreateLeashedEntity" />
       public static event TECritterAnchor.hook_CreateLeashedEntity CreateLeashedEntity
       {
          add
@@ -188,14 +134,6 @@ namespace On.Terraria.GameContent.Tile_Entities
       }
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.SetPrototypeCollection(global::Terraria.GameContent.LeashedEntities.LeashedCritter,System.Int32[])" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void orig_SetPrototypeCollection(global::Terraria.GameContent.LeashedEntities.LeashedCritter instance, System.Int32[] targetIds);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.SetPrototypeCollection(global::Terraria.GameContent.LeashedEntities.LeashedCritter,System.Int32[])" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate void hook_SetPrototypeCollection(TECritterAnchor.orig_SetPrototypeCollection orig, global::Terraria.GameContent.LeashedEntities.LeashedCritter instance, System.Int32[] targetIds);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.SetPrototypeCollection(global::Terraria.GameContent.LeashedEntities.LeashedCritter,System.Int32[])" />
       public static event TECritterAnchor.hook_SetPrototypeCollection SetPrototypeCollection
       {
          add
@@ -207,14 +145,6 @@ namespace On.Terraria.GameContent.Tile_Entities
             HookEndpointManager.Remove<TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(System.Int32[]) }, null), value);
          }
       }
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.GetLeashedCritterPrototype(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.LeashedEntities.LeashedCritter orig_GetLeashedCritterPrototype(System.Int32 itemType);
-
-      /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.GetLeashedCritterPrototype(System.Int32)" />
-      [EditorBrowsable(EditorBrowsableState.Never)]
-      public delegate global::Terraria.GameContent.LeashedEntities.LeashedCritter hook_GetLeashedCritterPrototype(TECritterAnchor.orig_GetLeashedCritterPrototype orig, System.Int32 itemType);
 
       /// <inheritdoc cref="global::Terraria.GameContent.Tile_Entities.TECritterAnchor.GetLeashedCritterPrototype(System.Int32)" />
       public static event TECritterAnchor.hook_GetLeashedCritterPrototype GetLeashedCritterPrototype

@@ -10,20 +10,6 @@ namespace On.Terraria.GameContent.Tile_Entities
         public delegate bool orig_IsTileValidForEntity(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self, int x, int y);
 
         /// <summary>
-        /// Original factory. It returns the base TileEntity type, not TECritterAnchor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.DataStructures.TileEntity orig_GenerateInstance(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
-
-        /// <summary>
-        /// Original creator of the LeashedEntity attached to this anchor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.LeashedEntity orig_CreateLeashedEntity(
-            global::Terraria.GameContent.Tile_Entities.TECritterAnchor self
-        );
-
-        /// <summary>
         /// Original registration. It receives the ID assigned to this tile entity type.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -62,19 +48,6 @@ namespace On.Terraria.GameContent.Tile_Entities
             global::Terraria.GameContent.LeashedEntities.LeashedCritter instance,
             int[] targetIds
         );
-
-        /// <summary>
-        /// Original static constructor. It runs once per type, so a hook attached after it has
-        /// already run is never called for it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// Original instance constructor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Tile_Entities.TECritterAnchor self);
 
         /// <summary>
         /// Returning false here marks the tile as invalid for the entity, whatever orig would say.
