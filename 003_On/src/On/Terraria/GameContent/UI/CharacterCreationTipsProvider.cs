@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.UI
 	/// <summary>
 	/// Provides On hooks for terraria.GameContent.UI.CharacterCreationTipsProvider
 	/// </summary>
-	public static class CharacterCreationTipsProvider
+	public static partial class CharacterCreationTipsProvider
 	{
         /// <ignore />
         [EditorBrowsable(EditorBrowsableState.Never)]

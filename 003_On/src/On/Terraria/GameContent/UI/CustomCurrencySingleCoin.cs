@@ -1,28 +1,28 @@
 namespace On.Terraria.GameContent.UI
 {
     using System;
-    using System.IO.Compression;
+    using global::System.IO.Compression;
     using System.Runtime;
-    using System.Runtime.Versioning;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.Versioning;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
     using System.Drawing;
-    using System.Reflection;
-    using System.Reflection.Emit;
-    using System.Threading.Channels;
-    using System.Text.Json;
-    using System.Text.Json.Nodes;
-    using System.Text.Json.Serialization;
-    using System.Extensions;
+    using global::System.Reflection;
+    using global::System.Reflection.Emit;
+    using global::System.Threading.Channels;
+    using global::System.Text.Json;
+    using global::System.Text.Json.Nodes;
+    using global::System.Text.Json.Serialization;
+    using global::System.Extensions;
     using Ionic.Zip;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Graphics;
     using MonoMod;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Utils;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Utils;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using OTAPI;
@@ -38,7 +38,7 @@ namespace On.Terraria.GameContent.UI
     /// whether to call orig, when to call it and with which values, so code can run before or after
     /// it or replace it. Only four members of CustomCurrencySingleCoin are exposed this way.
     /// </summary>
-    public static class CustomCurrencySingleCoin
+    public static partial class CustomCurrencySingleCoin
     {
         
         /// <summary>
@@ -158,14 +158,6 @@ namespace On.Terraria.GameContent.UI
         
         // The "orig" method type, which carries the original method's implementation.
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, int coinItemID, long currencyCap);
-        
-        // The "hook" method type, which optionally allows for modification before and / or after orig invocation.
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(CustomCurrencySingleCoin.orig_ctor orig, global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, int coinItemID, long currencyCap);
-        
-        // The "orig" method type, which carries the original method's implementation.
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_TryPurchasing(global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, long price, global::System.Collections.Generic.List<global::Terraria.Item[]> inv, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotCoins, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotsEmpty, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotEmptyBank, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotEmptyBank2, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotEmptyBank3, global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point> slotEmptyBank4);
         
         // The "hook" method type, which optionally allows for modification before and / or after orig invocation.
@@ -179,13 +171,5 @@ namespace On.Terraria.GameContent.UI
         // The "hook" method type, which optionally allows for modification before and / or after orig invocation.
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSavingsMoney(CustomCurrencySingleCoin.orig_DrawSavingsMoney orig, global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, string text, float shopx, float shopy, long totalCoins, bool horizontal);
-        
-        // The "orig" method type, which carries the original method's implementation.
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetPriceText(global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, string[] lines, ref int currentLine, long price);
-        
-        // The "hook" method type, which optionally allows for modification before and / or after orig invocation.
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetPriceText(CustomCurrencySingleCoin.orig_GetPriceText orig, global::Terraria.GameContent.UI.CustomCurrencySingleCoin self, string[] lines, ref int currentLine, long price);
     }
 }

@@ -16,7 +16,7 @@ namespace On.Terraria.GameContent.UI
     /// Hook signatures for the game's NPCChatPanel type. Every routine here is per instance and
     /// receives the panel as self.
     /// </summary>
-    public static class NPCChatPanel
+    public static partial class NPCChatPanel
     {
         #pragma warning disable CS0108 // Member hides inherited member; missing new keyword
         /// <summary>

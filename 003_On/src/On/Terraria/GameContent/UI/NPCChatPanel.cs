@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.UI
     /// <summary>
     /// Provides a hook manager for the game's <see cref="NPCChatPanel"/>.
     /// </summary>
-    public static class NPCChatPanel
+    public static partial class NPCChatPanel
     {
         /// <summary>
         /// Resolved once and reused by every add and remove below. Each lookup matches by name and
@@ -16,20 +16,6 @@ namespace On.Terraria.GameContent.UI
         /// GetMethod or GetConstructor returns null for that event.
         /// </summary>
         private static Type t_NPCChatPanel = typeof(global::Terraria.GameContent.UI.NPCChatPanel);
-
-        /// <summary>
-        /// Signature of the original constructor as handed to a hook. Calling it runs the
-        /// constructor or the next hook in the chain. A hook that never calls it skips the game's
-        /// own initialisation of the panel.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.NPCChatPanel self);
-        /// <summary>
-        /// A hook receives the original plus the instance and decides whether, when and how often
-        /// to call it. Hidden from IntelliSense so only the event is offered.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         /// <summary>
         /// Occurs when <see cref="NPCChatPanel"/> is instantiating.
         /// </summary>
@@ -48,11 +34,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_ctor>(t_NPCChatPanel.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         /// <summary>
         /// As with ctor, the method is looked up again on each add and remove. Both must resolve to
         /// the same MethodInfo for removal to find the hook.
@@ -70,11 +51,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_Draw>(t_NPCChatPanel.GetMethod("Draw", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawButtons(global::Terraria.GameContent.UI.NPCChatPanel self, Microsoft.Xna.Framework.Rectangle panelArea, Microsoft.Xna.Framework.Color chatColor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawButtons(orig_DrawButtons orig, global::Terraria.GameContent.UI.NPCChatPanel self, Microsoft.Xna.Framework.Rectangle panelArea, Microsoft.Xna.Framework.Color chatColor);
         public static event hook_DrawButtons DrawButtons
         {
             add
@@ -96,11 +72,6 @@ namespace On.Terraria.GameContent.UI
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PrepareInteractions(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PrepareInteractions(orig_PrepareInteractions orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_PrepareInteractions PrepareInteractions
         {
             add
@@ -112,11 +83,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_PrepareInteractions>(t_NPCChatPanel.GetMethod("PrepareInteractions", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PrepareVirtualKeyboard(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PrepareVirtualKeyboard(orig_PrepareVirtualKeyboard orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_PrepareVirtualKeyboard PrepareVirtualKeyboard
         {
             add
@@ -128,11 +94,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_PrepareVirtualKeyboard>(t_NPCChatPanel.GetMethod("PrepareVirtualKeyboard", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PrepareText(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PrepareText(orig_PrepareText orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_PrepareText PrepareText
         {
             add
@@ -144,11 +105,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_PrepareText>(t_NPCChatPanel.GetMethod("PrepareText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OverrideChatTextWithShenanigans(global::Terraria.GameContent.UI.NPCChatPanel self, ref string chatTextToShow);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OverrideChatTextWithShenanigans(orig_OverrideChatTextWithShenanigans orig, global::Terraria.GameContent.UI.NPCChatPanel self, ref string chatTextToShow);
         public static event hook_OverrideChatTextWithShenanigans OverrideChatTextWithShenanigans
         {
             add
@@ -169,11 +125,6 @@ namespace On.Terraria.GameContent.UI
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawText(global::Terraria.GameContent.UI.NPCChatPanel self, Microsoft.Xna.Framework.Color textColor, Microsoft.Xna.Framework.Rectangle textArea);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawText(orig_DrawText orig, global::Terraria.GameContent.UI.NPCChatPanel self, Microsoft.Xna.Framework.Color textColor, Microsoft.Xna.Framework.Rectangle textArea);
         public static event hook_DrawText DrawText
         {
             add
@@ -195,11 +146,6 @@ namespace On.Terraria.GameContent.UI
                 }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Close(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_Close Close
         {
             add
@@ -211,11 +157,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_Close>(t_NPCChatPanel.GetMethod("Close", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearNPCChatText(global::Terraria.GameContent.UI.NPCChatPanel self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearNPCChatText(orig_ClearNPCChatText orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_ClearNPCChatText ClearNPCChatText
         {
             add
@@ -227,15 +168,6 @@ namespace On.Terraria.GameContent.UI
                 HookEndpointManager.Remove<hook_ClearNPCChatText>(t_NPCChatPanel.GetMethod("ClearNPCChatText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanHoldConversation(global::Terraria.GameContent.UI.NPCChatPanel self);
-        /// <summary>
-        /// Whatever the hook returns is what callers of CanHoldConversation receive. It may pass
-        /// orig's result through, change it, or answer without calling orig at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanHoldConversation(orig_CanHoldConversation orig, global::Terraria.GameContent.UI.NPCChatPanel self);
         public static event hook_CanHoldConversation CanHoldConversation
         {
             add
