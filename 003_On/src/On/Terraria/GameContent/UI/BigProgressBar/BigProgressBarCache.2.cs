@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar {
     /// Hooks for a value type: self is passed by ref so the orig and the hook both write into the
     /// caller's copy rather than a local one.
     /// </summary>
-    public static class BigProgressBarCache {
+    public static partial class BigProgressBarCache {
         /// <summary>
         /// A hook that swaps self for a new value, or skips orig, decides what life values the
         /// caller keeps.

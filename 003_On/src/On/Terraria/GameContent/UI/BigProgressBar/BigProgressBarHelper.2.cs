@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar {
     /// Helper drawing calls are static, so their delegates carry no self argument, unlike the
     /// instance hooks elsewhere.
     /// </summary>
-    public static class BigProgressBarHelper {
+    public static partial class BigProgressBarHelper {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarHelper self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,24 +13,8 @@ namespace On.Terraria.GameContent.UI.BigProgressBar;
 /// wrapper receives the original as orig, and the original body runs only if the wrapper calls
 /// orig.
 /// </summary>
-public static class BigProgressBarHelper
+public static partial class BigProgressBarHelper
 {
-  /// <summary>
-  /// The orig delegates mirror the target's parameters exactly. They are hidden from editor
-  /// completion because they only appear as the first argument of the matching hook delegate.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_DrawBareBonesBar(SpriteBatch spriteBatch, float lifePercent);
-
-  /// <summary>
-  /// A hook gets orig first, then the caller's arguments. It may change them before forwarding, or
-  /// skip orig so the original body never runs.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_DrawBareBonesBar(
-    orig_DrawBareBonesBar orig,
-    SpriteBatch spriteBatch,
-    float lifePercent);
 
   public static event BigProgressBarHelper.hook_DrawBareBonesBar DrawBareBonesBar
   {
@@ -47,23 +31,6 @@ public static class BigProgressBarHelper
       typeof (float)
     }, (ParameterModifier[]) null), (Delegate) value);
   }
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle(
-    SpriteBatch spriteBatch,
-    float lifeAmount,
-    float lifeMax,
-    Texture2D barIconTexture,
-    Rectangle barIconFrame);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle(
-    BigProgressBarHelper.orig_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle orig,
-    SpriteBatch spriteBatch,
-    float lifeAmount,
-    float lifeMax,
-    Texture2D barIconTexture,
-    Rectangle barIconFrame);
 
   /// <summary>
   /// DrawFancyBar is overloaded and events cannot share a name, so the parameter types are spelled
@@ -89,21 +56,6 @@ public static class BigProgressBarHelper
     }, (ParameterModifier[]) null), (Delegate) value);
   }
 
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_DrawHealthText(
-    SpriteBatch spriteBatch,
-    Rectangle area,
-    float current,
-    float max);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_DrawHealthText(
-    orig_DrawHealthText orig,
-    SpriteBatch spriteBatch,
-    Rectangle area,
-    float current,
-    float max);
-
   public static event BigProgressBarHelper.hook_DrawHealthText DrawHealthText
   {
     // The Type array must list SpriteBatch, Rectangle, float, float in that order, or this
@@ -123,27 +75,6 @@ public static class BigProgressBarHelper
       typeof (float)
     }, (ParameterModifier[]) null), (Delegate) value);
   }
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle_float_float(
-    SpriteBatch spriteBatch,
-    float lifeAmount,
-    float lifeMax,
-    Texture2D barIconTexture,
-    Rectangle barIconFrame,
-    float shieldCurrent,
-    float shieldMax);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle_float_float(
-    BigProgressBarHelper.orig_DrawFancyBar_SpriteBatch_float_float_Texture2D_Rectangle_float_float orig,
-    SpriteBatch spriteBatch,
-    float lifeAmount,
-    float lifeMax,
-    Texture2D barIconTexture,
-    Rectangle barIconFrame,
-    float shieldCurrent,
-    float shieldMax);
 
   /// <summary>
   /// This overload adds shieldCurrent and shieldMax. The seven-entry Type array is what separates
@@ -172,16 +103,6 @@ public static class BigProgressBarHelper
       typeof (float)
     }, (ParameterModifier[]) null), (Delegate) value);
   }
-
-  /// <summary>
-  /// For the constructor, orig takes the instance being built as self. A hook that never calls orig
-  /// leaves the constructor body unrun for that instance.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarHelper self);
-
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_ctor(BigProgressBarHelper.orig_ctor orig, global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarHelper self);
 
   public static event BigProgressBarHelper.hook_ctor ctor
   {

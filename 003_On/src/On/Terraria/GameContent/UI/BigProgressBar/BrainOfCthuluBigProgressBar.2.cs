@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar {
     /// <summary>
     /// Hooks for this boss bar; Draw and validation share the BigProgressBarInfo passed by ref.
     /// </summary>
-    public static class BrainOfCthuluBigProgressBar {
+    public static partial class BrainOfCthuluBigProgressBar {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar;
 /// On-level hooks for this bar. Each handler wraps the game method and receives the original as a
 /// delegate, so it decides whether and when the original body runs.
 /// </summary>
-public static class BrainOfCthuluBigProgressBar
+public static partial class BrainOfCthuluBigProgressBar
 {
     public static event BrainOfCthuluBigProgressBar.hook_ctor ctor
     {
@@ -61,41 +61,4 @@ public static class BrainOfCthuluBigProgressBar
             }, null), (global::System.Delegate)value);
         }
     }
-
-    /// <summary>
-    /// Shape of the original call handed to handlers. Instance methods take the target object as an
-    /// explicit first parameter, self. EditorBrowsable Never keeps these delegates out of code
-    /// completion, but they stay public because handlers must name them.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Draw(global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-    /// <summary>
-    /// The bool is the original's own result. A handler that skips orig must supply a value itself.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_ValidateAndCollectNecessaryInfo(global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info);
-
-    /// <summary>
-    /// Hook delegates put orig first, then the original's parameters in the same order. Changing
-    /// this layout breaks the match with the game method.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(BrainOfCthuluBigProgressBar.orig_ctor orig, global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self);
-
-    /// <summary>
-    /// info is by ref, so a handler can change it before calling orig or after it returns, and the
-    /// caller sees the change.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Draw(BrainOfCthuluBigProgressBar.orig_Draw orig, global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-    /// <summary>
-    /// The handler's return value is what the caller receives, whether or not orig was invoked.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_ValidateAndCollectNecessaryInfo(BrainOfCthuluBigProgressBar.orig_ValidateAndCollectNecessaryInfo orig, global::Terraria.GameContent.UI.BigProgressBar.BrainOfCthuluBigProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info);
 }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar {
     /// <summary>
     /// Hooks for the head-tracking bar, which adds its own piece search beside Draw and validation.
     /// </summary>
-    public static class GolemHeadProgressBar {
+    public static partial class GolemHeadProgressBar {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.GolemHeadProgressBar self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
   /// Registration points for detours on the Moon Lord bar's constructor and instance methods. Each
   /// event looks up its target again by reflection on every add and every remove.
   /// </summary>
-  public static class MoonLordProgressBar
+  public static partial class MoonLordProgressBar
   {
     /// <summary>
     /// Only the parameterless instance constructor is targeted, public or not, because the lookup
@@ -129,21 +129,6 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
     public delegate void hook_ctor(MoonLordProgressBar.orig_ctor orig, global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ValidateAndCollectNecessaryInfo(
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info);
-
-    /// <summary>
-    /// Whatever the hook returns is what callers of the method receive, so a hook that skips orig
-    /// must produce the result itself. Because info is ref, writes to it reach the caller.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_ValidateAndCollectNecessaryInfo(
-      MoonLordProgressBar.orig_ValidateAndCollectNecessaryInfo orig,
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_IsInBadAI(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self, global::Terraria.NPC npc);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -151,36 +136,5 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
       MoonLordProgressBar.orig_IsInBadAI orig,
       global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
       global::Terraria.NPC npc);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Draw(
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info,
-      SpriteBatch spriteBatch);
-
-    /// <summary>
-    /// If the hook never calls orig, this bar's original drawing does not run.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Draw(
-      MoonLordProgressBar.orig_Draw orig,
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info,
-      SpriteBatch spriteBatch);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_TryFindingAnotherMoonLordPiece(
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info);
-
-    /// <summary>
-    /// This follows the same contract as the validate hook: the returned bool stands in for the
-    /// method's result, and info can be changed through the ref.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_TryFindingAnotherMoonLordPiece(
-      MoonLordProgressBar.orig_TryFindingAnotherMoonLordPiece orig,
-      global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self,
-      ref BigProgressBarInfo info);
   }
 }

@@ -12,7 +12,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
   /// Registration points for the bar that is never shown. They use the same reflection lookup and
   /// the same add/remove pairing as the other bars.
   /// </summary>
-  public static class NeverValidProgressBar
+  public static partial class NeverValidProgressBar
   {
     public static event NeverValidProgressBar.hook_ValidateAndCollectNecessaryInfo ValidateAndCollectNecessaryInfo
     {
@@ -76,37 +76,5 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
     public delegate void hook_ctor(
       NeverValidProgressBar.orig_ctor orig,
       global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ValidateAndCollectNecessaryInfo(
-      global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self,
-      ref BigProgressBarInfo info);
-
-    /// <summary>
-    /// While the hook is registered, the bool it returns becomes the method's result for every
-    /// caller. A hook that skips orig decides that result alone.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_ValidateAndCollectNecessaryInfo(
-      NeverValidProgressBar.orig_ValidateAndCollectNecessaryInfo orig,
-      global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self,
-      ref BigProgressBarInfo info);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Draw(
-      global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self,
-      ref BigProgressBarInfo info,
-      SpriteBatch spriteBatch);
-
-    /// <summary>
-    /// Skipping orig here leaves the original Draw body unrun. Writes to info through the ref still
-    /// reach the caller.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Draw(
-      NeverValidProgressBar.orig_Draw orig,
-      global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self,
-      ref BigProgressBarInfo info,
-      SpriteBatch spriteBatch);
   }
 }

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
     /// <remarks>
     /// This class defines delegates for hooking and calling original methods.
     /// </remarks>
-    public static class MoonLordProgressBar
+    public static partial class MoonLordProgressBar
     {
         #region Public delegates
         /// <summary>
@@ -34,25 +34,6 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
         /// <param name="spriteBatch">The sprite batch.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar MoonLordProgressBar IsInBadAI method.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="npc">The npc.</param>
-        /// <returns>The bool value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsInBadAI(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self, global::Terraria.NPC npc);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar MoonLordProgressBar IsInBadAI method.
-        /// </summary>
-        /// <param name="orig">The orig.</param>
-        /// <param name="self">The self.</param>
-        /// <param name="npc">The npc.</param>
-        /// <returns>The bool value.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsInBadAI(orig_IsInBadAI orig, global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self, global::Terraria.NPC npc);
 
         /// <summary>
         /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar MoonLordProgressBar TryFindingAnotherMoonLordPiece method.
@@ -91,21 +72,6 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
         /// <returns>The bool value.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ValidateAndCollectNecessaryInfo(orig_ValidateAndCollectNecessaryInfo orig, global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar MoonLordProgressBar#ctor method.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar MoonLordProgressBar#ctor method.
-        /// </summary>
-        /// <param name="orig">The orig.</param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.BigProgressBar.MoonLordProgressBar self);
         #endregion
     }
 }

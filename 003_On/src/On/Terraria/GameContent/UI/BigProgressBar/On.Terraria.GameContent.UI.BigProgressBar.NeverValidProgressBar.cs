@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
     /// <remarks>
     /// This class defines delegates for hooking and calling original methods.
     /// </remarks>
-    public static class NeverValidProgressBar
+    public static partial class NeverValidProgressBar
     {
         #region Public delegates
         /// <summary>
@@ -53,21 +53,6 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
         /// <returns>The bool value.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ValidateAndCollectNecessaryInfo(orig_ValidateAndCollectNecessaryInfo orig, global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self, ref global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarInfo info);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar NeverValidProgressBar#ctor method.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI BigProgressBar NeverValidProgressBar#ctor method.
-        /// </summary>
-        /// <param name="orig">The orig.</param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.BigProgressBar.NeverValidProgressBar self);
         #endregion
     }
 }
