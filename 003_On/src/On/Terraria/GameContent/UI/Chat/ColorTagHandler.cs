@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.Chat
     /// Wrapping hooks: a handler added to an event takes the place of the target method and
     /// receives orig. It must call orig for the original body to run.
     /// </summary>
-    public static class ColorTagHandler
+    public static partial class ColorTagHandler
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -35,24 +35,11 @@ namespace On.Terraria.GameContent.UI.Chat
         }
 
         /// <summary>
-        /// The hook gets orig first, then the instance as self, then Parse's own parameters in
-        /// order. The snippet it returns replaces what Parse would yield.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.ColorTagHandler self, string text, Color baseColor, string options);
-
-        /// <summary>
         /// The constructor hook runs on an already allocated self. The original body initialises it
         /// only when orig is called.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.ColorTagHandler self);
-
-        /// <summary>
-        /// EditorBrowsable(Never) keeps these delegate types out of IntelliSense listings.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.ColorTagHandler self, string text, Color baseColor, string options);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ColorTagHandler self);

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.UI.Chat
     /// On-side wrappers for ItemTagHandler and its ItemSnippet. GenerateTag is static, so it is
     /// found with StaticFlags and its hook gets no self.
     /// </summary>
-    public static class ItemTagHandler
+    public static partial class ItemTagHandler
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         private const BindingFlags StaticFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static;
@@ -53,7 +53,7 @@ namespace On.Terraria.GameContent.UI.Chat
         /// This nested class uses the outer InstanceFlags. Its own Target and hook_ctor hide the
         /// outer ones, so inside it hook_ctor is the snippet's constructor hook taking an Item.
         /// </summary>
-        public static class ItemSnippet
+        public static partial class ItemSnippet
         {
             private static Type Target => typeof(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet);
 
@@ -92,13 +92,6 @@ namespace On.Terraria.GameContent.UI.Chat
             public delegate void hook_OnHover(orig_OnHover orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self);
 
             /// <summary>
-            /// The hook must assign size on every path, since it is an out parameter, including
-            /// paths that never call orig. The bool it returns replaces the original's result.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_UniqueDraw(orig_UniqueDraw orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, bool justCheckingString, out Vector2 size, SpriteBatch spriteBatch, Vector2 position, Color color, float scale);
-
-            /// <summary>
             /// The hook gets the same Item the constructor was called with and may pass orig a
             /// different one.
             /// </summary>
@@ -107,9 +100,6 @@ namespace On.Terraria.GameContent.UI.Chat
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_OnHover(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_UniqueDraw(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, bool justCheckingString, out Vector2 size, SpriteBatch spriteBatch, Vector2 position, Color color, float scale);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, global::Terraria.Item item);
@@ -123,16 +113,10 @@ namespace On.Terraria.GameContent.UI.Chat
         public delegate string hook_GenerateTag(orig_GenerateTag orig, global::Terraria.Item I);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler self, string text, Color baseColor, string options);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GenerateTag(global::Terraria.Item I);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.ItemTagHandler self, string text, Color baseColor, string options);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ItemTagHandler self);

@@ -31,7 +31,7 @@ namespace On.Terraria.GameContent.UI.Chat
     /// step, and returning without calling it skips that step. With several wrappers attached, orig
     /// leads to the next wrapper rather than straight to the game's method.
     /// </summary>
-    public static class LegacyChatMonitor
+    public static partial class LegacyChatMonitor
     {
         /// <summary>
         /// Mirrors the target's signature with the instance first. Hidden from IntelliSense so
@@ -220,17 +220,6 @@ namespace On.Terraria.GameContent.UI.Chat
                 HookEndpointManager.Remove<hook_NewTextMultiline>(typeof(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor).GetMethod("NewTextMultiline", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
             }
         }
-
-
-        /// <summary>
-        /// Matches the NewText overload that takes a list of TextSnippet. The list reaches the
-        /// wrapper as the same reference orig will receive, so changes to it before calling orig
-        /// are seen by the game's method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_NewText_List1(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, List<global::Terraria.UI.Chat.TextSnippet> snippets);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_NewText_List1(orig_NewText_List1 orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, List<global::Terraria.UI.Chat.TextSnippet> snippets);
         public static event hook_NewText_List1 NewText_List1
         {
             add

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Chat
     /// <remarks>
     /// This class defines delegates for hooking and calling original methods.
     /// </remarks>
-    public static class ColorTagHandler
+    public static partial class ColorTagHandler
     {
         #region Public delegates
         /// <summary>
@@ -38,21 +38,6 @@ namespace On.Terraria.GameContent.UI.Chat
         /// <returns>The result.</returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.ColorTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI Chat ColorTagHandler#ctor method.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ColorTagHandler self);
-
-        /// <summary>
-        /// Applies a delegate type for hooking the Terraria GameContent UI Chat ColorTagHandler#ctor method.
-        /// </summary>
-        /// <param name="orig">The orig.</param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.ColorTagHandler self);
         #endregion
     }
 }

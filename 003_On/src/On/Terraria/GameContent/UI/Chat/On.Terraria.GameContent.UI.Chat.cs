@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.UI.Chat {
     // TypeDef Terraria.GameContent.UI.Chat.GlyphTagHandler+GlyphSnippet
     // TypeDef Terraria.GameContent.UI.Chat.GlyphTagHandler+GlyphSwitchTagHandler
     // TypeDef Terraria.GameContent.UI.Chat.GlyphTagHandler+GlyphXboxTagHandler
-    public static class GlyphTagHandler {
+    public static partial class GlyphTagHandler {
         /// <summary>
         /// Every hook delegate here has the orig delegate as its first parameter, followed by
         /// exactly the original method's parameters. The hook can call orig to run the original
@@ -74,7 +74,7 @@ namespace On.Terraria.GameContent.UI.Chat {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler self);
 
-        public static class GlyphPSTagHandler {
+        public static partial class GlyphPSTagHandler {
             /// <summary>
             /// Each handler type has its own hook delegate, so a hook on GlyphTagHandler.Parse does
             /// not cover this nested handler.
@@ -94,7 +94,7 @@ namespace On.Terraria.GameContent.UI.Chat {
         /// Nested static classes match the nesting of the game types, so each hook is found under
         /// the name of the type it wraps.
         /// </summary>
-        public static class GlyphSnippet {
+        public static partial class GlyphSnippet {
             /// <summary>
             /// This method takes no self, so it is static in the game type, and the hook receives
             /// only orig.
@@ -132,7 +132,7 @@ namespace On.Terraria.GameContent.UI.Chat {
             public delegate void orig_ctor_string(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, string keyName);
 
         }
-        public static class GlyphSwitchTagHandler {
+        public static partial class GlyphSwitchTagHandler {
             /// <summary>
             /// Same per-type rule as the other glyph handlers.
             /// </summary>
@@ -147,7 +147,7 @@ namespace On.Terraria.GameContent.UI.Chat {
             public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler self);
 
         }
-        public static class GlyphXboxTagHandler {
+        public static partial class GlyphXboxTagHandler {
             /// <summary>
             /// Same per-type rule as the other glyph handlers.
             /// </summary>
@@ -166,27 +166,14 @@ namespace On.Terraria.GameContent.UI.Chat {
 
     // TypeDef Terraria.GameContent.UI.Chat.ItemTagHandler
     // TypeDef Terraria.GameContent.UI.Chat.ItemTagHandler+ItemSnippet
-    public static class ItemTagHandler {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GenerateTag(orig_GenerateTag orig, global::Terraria.Item I);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GenerateTag(global::Terraria.Item I);
+    public static partial class ItemTagHandler {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.Chat.TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.ItemTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ItemTagHandler self);
-
-        public static class ItemSnippet {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_OnHover(orig_OnHover orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_OnHover(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self);
+        public static partial class ItemSnippet {
 
             /// <summary>
             /// As with the glyph snippet, size is an out parameter, so a hook that returns without
@@ -198,47 +185,11 @@ namespace On.Terraria.GameContent.UI.Chat {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_UniqueDraw(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, bool justCheckingString, out global::Microsoft.Xna.Framework.Vector2 size, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Color color, float scale);
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, global::Terraria.Item item);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.ItemTagHandler.ItemSnippet self, global::Terraria.Item item);
-
         }
     }
 
     // TypeDef Terraria.GameContent.UI.Chat.LegacyChatMonitor
-    public static class LegacyChatMonitor {
-        /// <summary>
-        /// The legacy and remade monitors have separate delegate types, so a hook on one monitor
-        /// does not run for the other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Clear(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawChat(orig_DrawChat orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, bool drawingPlayerChat);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawChat(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, bool drawingPlayerChat);
-
-        /// <summary>
-        /// force is passed unchanged to orig. Its meaning is set by the original method, so a hook
-        /// should forward it unless it replaces the whole body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_NewTextInternal(orig_NewTextInternal orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string newText, byte R, byte G, byte B, bool force);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_NewTextInternal(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string newText, byte R, byte G, byte B, bool force);
-
-        /// <summary>
-        /// WidthLimit is an int given in the original's own units. Forward it as is when calling
-        /// orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_NewTextMultiline(orig_NewTextMultiline orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_NewTextMultiline(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string text, bool force, global::Microsoft.Xna.Framework.Color c, int WidthLimit);
+    public static partial class LegacyChatMonitor {
 
         /// <summary>
         /// List1 names the generic List&lt;T&gt; overload, where the 1 is the generic arity. The
@@ -249,82 +200,18 @@ namespace On.Terraria.GameContent.UI.Chat {
         public delegate void hook_NewText_List1(orig_NewText_List1 orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, global::System.Collections.Generic.List<global::Terraria.UI.Chat.TextSnippet> snippets);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_NewText_List1(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, global::System.Collections.Generic.List<global::Terraria.UI.Chat.TextSnippet> snippets);
-
-        /// <summary>
-        /// The byte parameters R, G and B each cover 0 to 255, and every value in that range is
-        /// valid.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_NewText_string_byte_byte_byte(orig_NewText_string_byte_byte_byte orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string newText, byte R, byte G, byte B);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_NewText_string_byte_byte_byte(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, string newText, byte R, byte G, byte B);
-
-        /// <summary>
-        /// linesOffset is passed straight to orig. Its sign and range are handled by the original
-        /// method.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Offset(orig_Offset orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, int linesOffset);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Offset(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, int linesOffset);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ResetOffset(orig_ResetOffset orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ResetOffset(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-
-        /// <summary>
-        /// The string returned here becomes the original's result. A hook that skips orig must
-        /// build the full return value itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_TrimIntoMultipleLines(orig_TrimIntoMultipleLines orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, byte R, byte G, byte B, int maxTextSize, string oldText);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_TrimIntoMultipleLines(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self, byte R, byte G, byte B, int maxTextSize, string oldText);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.LegacyChatMonitor self);
-    }
-
-    // TypeDef Terraria.GameContent.UI.Chat.NameTagHandler
-    public static class NameTagHandler {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GenerateTag(orig_GenerateTag orig, string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GenerateTag(string name);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.NameTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.NameTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.NameTagHandler self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.NameTagHandler self);
     }
 
     // TypeDef Terraria.GameContent.UI.Chat.PlainTagHandler
     // TypeDef Terraria.GameContent.UI.Chat.PlainTagHandler+PlainSnippet
-    public static class PlainTagHandler {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Chat.TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.PlainTagHandler self, string text, global::Microsoft.Xna.Framework.Color baseColor, string options);
+    public static partial class PlainTagHandler {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.PlainTagHandler self);
 
-        public static class PlainSnippet {
+        public static partial class PlainSnippet {
             /// <summary>
             /// The Color value returned here becomes the result of the original call.
             /// </summary>
@@ -333,29 +220,11 @@ namespace On.Terraria.GameContent.UI.Chat {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Microsoft.Xna.Framework.Color orig_GetVisibleColor(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self);
 
-            /// <summary>
-            /// This constructor takes only text. Hooking it does not affect snippets built through
-            /// the Color overload.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_string(orig_ctor_string orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self, string text);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_string(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self, string text);
-
-            /// <summary>
-            /// The Color overload is separate from the string-only constructor, so a hook on one
-            /// does not run for the other.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_string_Color(orig_ctor_string_Color orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self, string text, global::Microsoft.Xna.Framework.Color color);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_string_Color(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self, string text, global::Microsoft.Xna.Framework.Color color);
-
         }
     }
 
     // TypeDef Terraria.GameContent.UI.Chat.RemadeChatMonitor
-    public static class RemadeChatMonitor {
+    public static partial class RemadeChatMonitor {
         /// <summary>
         /// widthLimitInPixels is forwarded to orig unchanged. A hook that alters it changes how the
         /// original handles the message width.

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.UI.Chat
 	/// <summary>
 	/// Hooks for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler"/>
 	/// </summary>
-	public static class PlainTagHandler
+	public static partial class PlainTagHandler
 	{
 		/// <summary>
 		/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.ITagHandler.Parse(System.String,Microsoft.Xna.Framework.Color,System.String)"/>
@@ -27,17 +27,6 @@ namespace On.Terraria.GameContent.UI.Chat
 		/// Add a hook for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.ITagHandler.Parse(System.String,Microsoft.Xna.Framework.Color,System.String)"/>
 		/// </summary>
 		public static event hook_Terraria_UI_Chat_ITagHandler_Parse Terraria_UI_Chat_ITagHandler_Parse { add => HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Chat.PlainTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::System.String)}, null), value); remove => HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Chat.PlainTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::System.String)}, null), value); }
-		
-		/// <summary>
-		/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.ctor()"/>
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.PlainTagHandler self);
-		/// <summary>
-		/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.ctor()"/>
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler self);
 		/// <summary>
 		/// Add a hook for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.ctor()"/>
 		/// </summary>
@@ -46,7 +35,7 @@ namespace On.Terraria.GameContent.UI.Chat
 		/// <summary>
 		/// Hooks for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet"/>
 		/// </summary>
-		public static class PlainSnippet
+		public static partial class PlainSnippet
 		{
 			/// <summary>
 			/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet.ctor(System.String)"/>
@@ -77,17 +66,6 @@ namespace On.Terraria.GameContent.UI.Chat
 			/// Add a hook for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet.ctor(System.String,Microsoft.Xna.Framework.Color)"/>
 			/// </summary>
 			public static event hook_ctor_string_Color ctor_string_Color { add => HookEndpointManager.Add((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::Microsoft.Xna.Framework.Color)}, null), value); remove => HookEndpointManager.Remove((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.String), typeof(global::Microsoft.Xna.Framework.Color)}, null), value); }
-			
-			/// <summary>
-			/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet.GetVisibleColor()"/>
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Microsoft.Xna.Framework.Color orig_GetVisibleColor(global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self);
-			/// <summary>
-			/// Delegate for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet.GetVisibleColor()"/>
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate global::Microsoft.Xna.Framework.Color hook_GetVisibleColor(orig_GetVisibleColor orig, global::Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet self);
 			/// <summary>
 			/// Add a hook for <see cref="Terraria.GameContent.UI.Chat.PlainTagHandler.PlainSnippet.GetVisibleColor()"/>
 			/// </summary>

@@ -1,9 +1,9 @@
 namespace On.Terraria.GameContent.UI.Chat
 {
-	using MonoMod.RuntimeDetour.HookGen;
+	using global::MonoMod.RuntimeDetour.HookGen;
 	using System;
-	using System.ComponentModel;
-	using System.Diagnostics.CodeAnalysis;
+	using global::System.ComponentModel;
+	using global::System.Diagnostics.CodeAnalysis;
 	using Microsoft.Xna.Framework;
 	using Microsoft.Xna.Framework.Graphics;
 	using global::Terraria.UI.Chat;
@@ -13,16 +13,8 @@ namespace On.Terraria.GameContent.UI.Chat
     /// nested type. Attaching to an event detours the matching game method for as long as the
     /// handler stays added.
     /// </summary>
-    public static class GlyphTagHandler
+    public static partial class GlyphTagHandler
     {
-	    /// <summary>
-	    /// EditorBrowsable Never only hides these delegate types from code completion. Lambdas
-	    /// assigned to the events are still converted to them.
-	    /// </summary>
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate TextSnippet hook_GetGlyph(orig_GetGlyph orig, string keyName);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate TextSnippet orig_GetGlyph(string keyName);
 	    public static event hook_GetGlyph GetGlyph
 	    {
 		    // Calling orig inside the hook runs the game's GetGlyph, along with any hooks attached
@@ -34,14 +26,6 @@ namespace On.Terraria.GameContent.UI.Chat
 		    // body is a different instance.
 		    remove => HookEndpointManager.Remove<hook_GetGlyph>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("GetGlyph", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 	    }
-	    /// <summary>
-	    /// Instance hooks take orig first, then self, then the original parameters in their
-	    /// original order. orig takes the same list without itself.
-	    /// </summary>
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler self, string text, Color baseColor, string options);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.GlyphTagHandler self, string text, Color baseColor, string options);
 	    public static event hook_Terraria_UI_Chat_ITagHandler_Parse Terraria_UI_Chat_ITagHandler_Parse
 	    {
 		    // An explicit interface implementation is a private instance method named after the
@@ -50,14 +34,6 @@ namespace On.Terraria.GameContent.UI.Chat
 		    add => HookEndpointManager.Add<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 		    remove => HookEndpointManager.Remove<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 	    }
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate void hook_cctor(orig_cctor orig);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate void orig_cctor();
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate string hook_GenerateTag_int(orig_GenerateTag_int orig, int index);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate string orig_GenerateTag_int(int index);
 	    /// <summary>
 	    /// Events cannot be overloaded, so the overloads are told apart by the suffixes _int and
 	    /// _string, which name the parameter type.
@@ -69,10 +45,6 @@ namespace On.Terraria.GameContent.UI.Chat
 		    add => HookEndpointManager.Add<hook_GenerateTag_int>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("GenerateTag", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 		    remove => HookEndpointManager.Remove<hook_GenerateTag_int>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("GenerateTag", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
 	    }
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate string hook_GenerateTag_string(orig_GenerateTag_string orig, string keyname);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate string orig_GenerateTag_string(string keyname);
 	    public static event hook_GenerateTag_string GenerateTag_string
 	    {
 		    // This lookup is the same as the int one except for the parameter type, which selects
@@ -80,10 +52,6 @@ namespace On.Terraria.GameContent.UI.Chat
 		    add => HookEndpointManager.Add<hook_GenerateTag_string>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("GenerateTag", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 		    remove => HookEndpointManager.Remove<hook_GenerateTag_string>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler).GetMethod("GenerateTag", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
 	    }
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler self);
-	    [EditorBrowsable(EditorBrowsableState.Never)]
-	    public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler self);
 	    public static event hook_ctor ctor
 	    {
 		    // An empty Type array selects the parameterless instance constructor. The hook
@@ -96,12 +64,8 @@ namespace On.Terraria.GameContent.UI.Chat
 	    /// GlyphTagHandler.Parse does not reach the Xbox, PlayStation or Switch handlers; each
 	    /// needs its own hook.
 	    /// </summary>
-	    public static class GlyphXboxTagHandler
+	    public static partial class GlyphXboxTagHandler
         {
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler self, string text, Color baseColor, string options);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler self, string text, Color baseColor, string options);
 		    /// <summary>
 		    /// Here self is the Xbox handler instance, and text and options arrive as the game
 		    /// passes them, unvalidated. The returned TextSnippet replaces what the handler would
@@ -112,22 +76,14 @@ namespace On.Terraria.GameContent.UI.Chat
 			    add => HookEndpointManager.Add<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 			    remove => HookEndpointManager.Remove<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 		    }
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler self);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler self);
 		    public static event hook_ctor ctor
 		    {
 			    add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphXboxTagHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		    }
         }
-	    public static class GlyphPSTagHandler
+	    public static partial class GlyphPSTagHandler
         {
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler self, string text, Color baseColor, string options);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler self, string text, Color baseColor, string options);
 		    /// <summary>
 		    /// This mirrors the Xbox hook, but the lookup is made on the PlayStation handler type,
 		    /// so it only intercepts that handler's Parse.
@@ -137,22 +93,14 @@ namespace On.Terraria.GameContent.UI.Chat
 			    add => HookEndpointManager.Add<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 			    remove => HookEndpointManager.Remove<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 		    }
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler self);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler self);
 		    public static event hook_ctor ctor
 		    {
 			    add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			    remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphPSTagHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		    }
         }
-	    public static class GlyphSwitchTagHandler
+	    public static partial class GlyphSwitchTagHandler
         {
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet hook_Terraria_UI_Chat_ITagHandler_Parse(orig_Terraria_UI_Chat_ITagHandler_Parse orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler self, string text, Color baseColor, string options);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate TextSnippet orig_Terraria_UI_Chat_ITagHandler_Parse(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler self, string text, Color baseColor, string options);
 		    /// <summary>
 		    /// This mirrors the Xbox hook, but the lookup is made on the Switch handler type, so it
 		    /// only intercepts that handler's Parse.
@@ -162,10 +110,6 @@ namespace On.Terraria.GameContent.UI.Chat
 			    add => HookEndpointManager.Add<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 			    remove => HookEndpointManager.Remove<hook_Terraria_UI_Chat_ITagHandler_Parse>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler).GetMethod("Terraria.UI.Chat.ITagHandler.Parse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(Color), typeof(string) }, null), value);
 		    }
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler self);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler self);
 		    public static event hook_ctor ctor
 		    {
 			    add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSwitchTagHandler).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -176,12 +120,8 @@ namespace On.Terraria.GameContent.UI.Chat
 	    /// GlyphSnippet hooks cover creating the icon snippet, choosing its row and drawing it.
 	    /// Drawing hooks run during rendering, so work done in them repeats on every draw call.
 	    /// </summary>
-	    public static class GlyphSnippet
+	    public static partial class GlyphSnippet
         {
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor_int(orig_ctor_int orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, int index);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor_int(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, int index);
 		    /// <summary>
 		    /// The GlyphSnippet constructor taking an int index is distinct from the one taking a
 		    /// key name string. Hooking one does not affect snippets built through the other.
@@ -191,22 +131,11 @@ namespace On.Terraria.GameContent.UI.Chat
 			    add => HookEndpointManager.Add<hook_ctor_int>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 			    remove => HookEndpointManager.Remove<hook_ctor_int>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 		    }
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void hook_ctor_string(orig_ctor_string orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, string keyName);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate void orig_ctor_string(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, string keyName);
 		    public static event hook_ctor_string ctor_string
 		    {
 			    add => HookEndpointManager.Add<hook_ctor_string>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
 			    remove => HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
 		    }
-		    /// <summary>
-		    /// orig takes no arguments here because the hooked method is static.
-		    /// </summary>
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate int hook_GetAutoRow(orig_GetAutoRow orig);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate int orig_GetAutoRow();
 		    public static event hook_GetAutoRow GetAutoRow
 		    {
 			    // GetAutoRow is static and takes no arguments, so its hook has no self. Whatever
@@ -214,15 +143,6 @@ namespace On.Terraria.GameContent.UI.Chat
 			    add => HookEndpointManager.Add<hook_GetAutoRow>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetMethod("GetAutoRow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
 			    remove => HookEndpointManager.Remove<hook_GetAutoRow>(typeof(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet).GetMethod("GetAutoRow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
 		    }
-		    /// <summary>
-		    /// A hook must assign size on every path before returning, whether or not it calls
-		    /// orig. The value orig writes can be passed straight through. The bool result and size
-		    /// are what callers use when justCheckingString is true and only measurement is wanted.
-		    /// </summary>
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate bool hook_UniqueDraw(orig_UniqueDraw orig, global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, bool justCheckingString, out Vector2 size, SpriteBatch spriteBatch, Vector2 position, Color color, float scale);
-		    [EditorBrowsable(EditorBrowsableState.Never)]
-		    public delegate bool orig_UniqueDraw(global::Terraria.GameContent.UI.Chat.GlyphTagHandler.GlyphSnippet self, bool justCheckingString, out Vector2 size, SpriteBatch spriteBatch, Vector2 position, Color color, float scale);
 		    public static event hook_UniqueDraw UniqueDraw
 		    {
 			    // The out parameter is the by-ref type Vector2&, so MakeByRefType is needed for
