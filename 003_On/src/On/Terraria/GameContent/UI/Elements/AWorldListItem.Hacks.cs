@@ -13,47 +13,10 @@ namespace On.Terraria.GameContent.UI.Elements;
 /// Hook events for AWorldListItem in the same pattern. Adding a handler detours the target, and
 /// removing the same delegate undoes it.
 /// </summary>
-public static class AWorldListItem
+public static partial class AWorldListItem
 {
-    /// <summary>
-    /// The out parameters carry into both delegates, so every hook must assign expertText and
-    /// gameModeColor before returning. It can do that by calling orig or by setting them itself.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_GetDifficulty(global::Terraria.GameContent.UI.Elements.AWorldListItem self, out string expertText, out Color gameModeColor);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Asset<Texture2D> orig_GetIcon(global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement orig_GetIconElement(global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    /// <summary>
-    /// For value-returning targets the hook's return value is the caller's result. It can pass
-    /// orig's value through, alter it, or return its own without calling orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate List<Asset<Texture2D>> orig_GetIcons(global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Asset<Texture2D> orig_GetSeedIcon(global::Terraria.GameContent.UI.Elements.AWorldListItem self, string seed, bool hardmodeVariants, bool evilVariants);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_UpdateGlitchAnimation(global::Terraria.GameContent.UI.Elements.AWorldListItem self, UIElement affectedElement);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-
-    /// <summary>
-    /// A hook that calls orig receives both out values from it and may overwrite them before
-    /// returning.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_GetDifficulty(orig_GetDifficulty orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self, out string expertText, out Color gameModeColor);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Asset<Texture2D> hook_GetIcon(orig_GetIcon orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate UIElement hook_GetIconElement(orig_GetIconElement orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate List<Asset<Texture2D>> hook_GetIcons(orig_GetIcons orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Asset<Texture2D> hook_GetSeedIcon(orig_GetSeedIcon orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self, string seed, bool hardmodeVariants, bool evilVariants);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_UpdateGlitchAnimation(orig_UpdateGlitchAnimation orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self, UIElement affectedElement);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self);
 

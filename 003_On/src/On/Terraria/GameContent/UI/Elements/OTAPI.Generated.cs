@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// hookable method: orig_X has the target's signature with the instance first as self, and
     /// hook_X takes an orig_X as its first parameter and then the same arguments.
     /// </summary>
-    public static class AWorldListItem {
+    public static partial class AWorldListItem {
         /// <summary>
         /// The attribute hides these delegates from IntelliSense, so they stay callable and usable
         /// by type name but do not show up in completion lists.
@@ -67,22 +67,12 @@ namespace On.Terraria.GameContent.UI.Elements {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateGlitchAnimation(orig_UpdateGlitchAnimation orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self, global::Terraria.UI.UIElement affectedElement);
-
-        /// <summary>
-        /// Constructor hooks take the object as self, and it already exists when the hook runs;
-        /// fields that orig sets up are only in place after the hook calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.AWorldListItem self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.AWorldListItem self);
     }
     /// <summary>
     /// Delegate pairs for the single emote button, covering drawing, frame selection, mouse input,
     /// per-tick update and construction.
     /// </summary>
-    public static class EmoteButton {
+    public static partial class EmoteButton {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
@@ -151,7 +141,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Delegate pairs for a titled group of emotes; the constructor receives the title, group
     /// index, row width and emote list.
     /// </summary>
-    public static class EmotesGroupListItem {
+    public static partial class EmotesGroupListItem {
         /// <summary>
         /// obj is typed as object, so a hook that answers on its own should allow for obj being of
         /// another type or null. The sign of the int it returns sets the sort order.
@@ -176,7 +166,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// The power strip only exposes its constructor. The buttons list is passed by reference, so a
     /// hook can add or drop elements before orig receives it.
     /// </summary>
-    public static class PowerStripUIElement {
+    public static partial class PowerStripUIElement {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.PowerStripUIElement self, string gamepadGroupName, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> buttons);
 
@@ -187,7 +177,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Delegate pairs for one achievement row, covering sort order, the drawing helpers, tracker
     /// values, hover and icon frame.
     /// </summary>
-    public static class UIAchievementListItem {
+    public static partial class UIAchievementListItem {
         /// <summary>
         /// Same contract as the emote group CompareTo: obj arrives as object and the sign of the
         /// returned int decides the order.
@@ -278,7 +268,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Delegate pairs for a bestiary entry button. Its mouse handlers also get listeningElement,
     /// the element the event was raised on.
     /// </summary>
-    public static class UIBestiaryEntryButton {
+    public static partial class UIBestiaryEntryButton {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 

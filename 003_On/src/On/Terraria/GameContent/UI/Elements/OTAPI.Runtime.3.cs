@@ -93,7 +93,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hooks for the bestiary filtering grid. The two out-heavy layout methods in this group need
     /// extra care when they are replaced.
     /// </summary>
-    public static class UIBestiaryFilteringOptionsGrid
+    public static partial class UIBestiaryFilteringOptionsGrid
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_AddOnHover(orig_AddOnHover orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter filter, global::Terraria.UI.UIElement button);
@@ -168,7 +168,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hooks for a single drop-item line in the bestiary, including its drawing, mouse events and
     /// ordering.
     /// </summary>
-    public static class UIBestiaryInfoItemLine
+    public static partial class UIBestiaryInfoItemLine
     {
         /// <summary>
         /// The returned int follows the usual CompareTo sign rule: negative, zero or positive. obj
@@ -229,7 +229,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// <summary>
     /// The portrait exposes only a constructor hook here.
     /// </summary>
-    public static class UIBestiaryNPCEntryPortrait
+    public static partial class UIBestiaryNPCEntryPortrait
     {
         /// <summary>
         /// Constructor hook for the portrait. The background asset, colour and overlay list all
@@ -243,35 +243,6 @@ namespace On.Terraria.GameContent.UI.Elements
 }
 namespace On.Terraria.GameContent.UI.Elements
 {
-    /// <summary>
-    /// Hooks for the bestiary sorting grid.
-    /// </summary>
-    public static class UIBestiarySortingOptionsGrid
-    {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BuildGrid(orig_BuildGrid orig, global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClickOption(orig_ClickOption orig, global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        /// <summary>
-        /// This hook has the same three out counts as the filtering grid, but it belongs to the
-        /// sorting grid. A hook here has no effect on the filtering grid's layout.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetEntriesToShow(orig_GetEntriesToShow orig, global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
-        /// <summary>
-        /// Constructor hook that receives the sorter the grid is built with.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, global::Terraria.DataStructures.EntrySorter<global::Terraria.GameContent.Bestiary.BestiaryEntry, global::Terraria.GameContent.Bestiary.IBestiarySortStep> sorter);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BuildGrid(global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClickOption(global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetEntriesToShow(global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIBestiarySortingOptionsGrid self, global::Terraria.DataStructures.EntrySorter<global::Terraria.GameContent.Bestiary.BestiaryEntry, global::Terraria.GameContent.Bestiary.IBestiarySortStep> sorter);
-    }
 }
 namespace On.Terraria.GameContent.UI.Elements
 {
@@ -279,7 +250,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hooks for the character preview, covering its drawing, pets, animation and both
     /// constructors.
     /// </summary>
-    public static class UICharacter
+    public static partial class UICharacter
     {
         /// <summary>
         /// Pet drawing has a separate hook, so it can be changed without replacing DrawSelf.

@@ -5,21 +5,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// an orig_ delegate, which runs the game's code, with a hook_ delegate, which is the handler's
     /// shape. Subscribing with += attaches the handler at runtime and -= detaches it.
     /// </summary>
-    public static class EmoteButton
+    public static partial class EmoteButton
     {
-        /// <summary>
-        /// self is already allocated when the constructor body runs, so this delegate takes the
-        /// instance and emoteIndex and returns nothing. EditorBrowsable only hides the type from
-        /// editor completion; it stays public and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.EmoteButton self, int emoteIndex);
-        /// <summary>
-        /// orig comes first. Calling orig(self, emoteIndex) runs the game's constructor body, and
-        /// leaving it out means none of that body's field setup happens.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, int emoteIndex);
         public static event hook_ctor ctor
         {
             add {
@@ -42,18 +29,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Int32)}, null), value);
             }
         }
-
-        /// <summary>
-        /// GetFrame returns a Rectangle, so orig returns one as well.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetFrame(global::Terraria.GameContent.UI.Elements.EmoteButton self);
-        /// <summary>
-        /// A handler must return a Rectangle of its own. Returning orig(self) keeps the game's
-        /// value, and any other value replaces it for every caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetFrame(orig_GetFrame orig, global::Terraria.GameContent.UI.Elements.EmoteButton self);
         public static event hook_GetFrame GetFrame
         {
             add {
@@ -69,18 +44,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("GetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// UpdateFrame takes nothing but the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateFrame(global::Terraria.GameContent.UI.Elements.EmoteButton self);
-        /// <summary>
-        /// A handler that never calls orig stops the game's frame update for every button while
-        /// attached.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateFrame(orig_UpdateFrame orig, global::Terraria.GameContent.UI.Elements.EmoteButton self);
         public static event hook_UpdateFrame UpdateFrame
         {
             add {
@@ -96,15 +59,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("UpdateFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-
-        /// <summary>
-        /// gameTime is handed to the handler as received, and a handler that calls orig should
-        /// forward it unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Microsoft.Xna.Framework.GameTime gameTime);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Microsoft.Xna.Framework.GameTime gameTime);
         public static event hook_Update Update
         {
             add {
@@ -121,16 +75,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.GameTime)}, null), value);
             }
         }
-
-        /// <summary>
-        /// The handler receives the SpriteBatch the game is drawing with. Work placed before orig
-        /// is drawn beneath the button's own drawing in the same batch, and work after it is drawn
-        /// above.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         public static event hook_DrawSelf DrawSelf
         {
             add {
@@ -146,14 +90,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
             }
         }
-
-        /// <summary>
-        /// MouseOver, MouseOut and LeftClick share one shape: instance plus UIMouseEvent.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MouseOver(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MouseOver(orig_MouseOver orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
         public static event hook_MouseOver MouseOver
         {
             add {
@@ -171,14 +107,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Called with the same UIMouseEvent shape as MouseOver.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MouseOut(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MouseOut(orig_MouseOut orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
         public static event hook_MouseOut MouseOut
         {
             add {
@@ -193,14 +121,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmoteButton).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
         }
-
-        /// <summary>
-        /// Skipping orig here suppresses the game's click handling for the button.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LeftClick(global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LeftClick(orig_LeftClick orig, global::Terraria.GameContent.UI.Elements.EmoteButton self, global::Terraria.UI.UIMouseEvent evt);
         public static event hook_LeftClick LeftClick
         {
             add {
@@ -368,20 +288,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// <summary>
     /// Hooks for EmotesGroupListItem, covering its four-argument constructor and CompareTo.
     /// </summary>
-    public static class EmotesGroupListItem
+    public static partial class EmotesGroupListItem
     {
-        /// <summary>
-        /// The constructor body receives self plus groupTitle, groupIndex, maxEmotesPerRow and
-        /// emotes, in that order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.EmotesGroupListItem self, global::Terraria.Localization.LocalizedText groupTitle, int groupIndex, int maxEmotesPerRow, int[] emotes);
-        /// <summary>
-        /// groupIndex and maxEmotesPerRow are both int, so a handler that passes them to orig in
-        /// swapped order still compiles and runs with the wrong values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.EmotesGroupListItem self, global::Terraria.Localization.LocalizedText groupTitle, int groupIndex, int maxEmotesPerRow, int[] emotes);
         /// <summary>
         /// Attaching resolves the constructor with exactly these four parameter types.
         /// </summary>
@@ -401,20 +309,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 >(typeof(global::Terraria.GameContent.UI.Elements.EmotesGroupListItem).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Localization.LocalizedText), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32[])}, null), value);
             }
         }
-
-        /// <summary>
-        /// The result follows the IComparable sign rule: negative sorts self first, zero means
-        /// equal, positive sorts obj first.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(global::Terraria.GameContent.UI.Elements.EmotesGroupListItem self, object obj);
-        /// <summary>
-        /// A handler that replaces the result must keep it consistent, so that if a compared to b
-        /// is negative then b compared to a is positive. Sorting that relies on this can misorder
-        /// or fail otherwise.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(orig_CompareTo orig, global::Terraria.GameContent.UI.Elements.EmotesGroupListItem self, object obj);
         /// <summary>
         /// A handler here changes how group items order against each other wherever they are sorted
         /// through CompareTo.
@@ -479,20 +373,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// <summary>
     /// Hooks for PowerStripUIElement, of which only the two-argument constructor is exposed.
     /// </summary>
-    public static class PowerStripUIElement
+    public static partial class PowerStripUIElement
     {
-        /// <summary>
-        /// The instance comes first, then gamepadGroupName and buttons in declaration order. The
-        /// list reference a handler passes to orig is the one the constructor receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.PowerStripUIElement self, string gamepadGroupName, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> buttons);
-        /// <summary>
-        /// A handler may pass a different list or name to orig to change what the strip is built
-        /// from, or skip orig so the constructor body never runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.PowerStripUIElement self, string gamepadGroupName, global::System.Collections.Generic.List<global::Terraria.UI.UIElement> buttons);
         public static event hook_ctor ctor
         {
             add {

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Allows manipulation of fields, properties, methods and events of <see cref="global::Terraria.GameContent.UI.Elements.UIImageWithBorder" />.
     /// Contains hook delegates and registration methods for manipulating with <see cref="HookEndpointManager" />.
     /// </summary>
-    public static class UIImageWithBorder {
+    public static partial class UIImageWithBorder {
 
         /// <summary>
         /// Matches the original constructor, with the instance passed explicitly as the first
@@ -22,12 +22,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Asset1_Asset1(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> borderTexture);
-        /// <summary>
-        /// A hook receives orig first and chooses whether, when and with which arguments to call
-        /// it. If it never calls orig, the original constructor body does not run.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Asset1_Asset1(orig_ctor_Asset1_Asset1 orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> borderTexture);
         /// <summary>
         /// Registers a detour on the constructor that takes two Asset&lt;Texture2D&gt; arguments.
         /// </summary>
@@ -48,8 +42,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor_Texture2D_Texture2D(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingBorderTexture);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Texture2D_Texture2D(orig_ctor_Texture2D_Texture2D orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingBorderTexture);
         /// <summary>
         /// Only the Texture2D parameter types in the lookup tell this constructor apart from the
         /// Asset overload above.
@@ -64,8 +56,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetBorder_Asset1(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetBorder_Asset1(orig_SetBorder_Asset1 orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture);
         /// <summary>
         /// SetBorder has two overloads, so its name alone is ambiguous. Without the type array,
         /// GetMethod would throw AmbiguousMatchException, which is why both accessors pass the
@@ -80,8 +70,6 @@ namespace On.Terraria.GameContent.UI.Elements {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetBorder_Texture2D(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetBorder_Texture2D(orig_SetBorder_Texture2D orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture);
         /// <summary>
         /// Selects the Texture2D overload of SetBorder. Hooks on it do not fire for calls to the
         /// Asset overload, which is a separate method.
@@ -97,8 +85,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         /// <summary>
         /// The lookup includes non-public instance members, so DrawSelf is found whether it is
         /// public or protected.

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Allows manipulation of fields, properties, methods and events of <see cref="global::Terraria.GameContent.UI.Elements.UIItemIcon" />.
     /// Contains hook delegates and registration methods for manipulating with <see cref="HookEndpointManager" />.
     /// </summary>
-    public static class UIItemIcon {
+    public static partial class UIItemIcon {
 
         /// <summary>
         /// Original constructor with self explicit. item and blackedOut reach the original
@@ -21,11 +21,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Terraria.Item item, bool blackedOut);
-        /// <summary>
-        /// Leaving out the call to orig skips the original constructor body for that instance.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Terraria.Item item, bool blackedOut);
         /// <summary>
         /// Matches only the constructor that takes an Item and then a bool, in that order.
         /// </summary>
@@ -38,8 +33,6 @@ namespace On.Terraria.GameContent.UI.Elements {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         /// <summary>
         /// The hook runs on each DrawSelf call, so any work it does before or after orig repeats
         /// with every draw.

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Allows manipulation of fields, properties, methods and events of <see cref="global::Terraria.GameContent.UI.Elements.UIItemSlot" />.
     /// Contains hook delegates and registration methods for manipulating with <see cref="HookEndpointManager" />.
     /// </summary>
-    public static class UIItemSlot {
+    public static partial class UIItemSlot {
 
         /// <summary>
         /// itemArray, itemIndex and itemSlotContext reach the original as given, unless the hook
@@ -21,11 +21,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Terraria.Item[] itemArray, int itemIndex, int itemSlotContext);
-        /// <summary>
-        /// Leaving out the call to orig skips the original constructor body.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Terraria.Item[] itemArray, int itemIndex, int itemSlotContext);
         public static event hook_ctor ctor {
             // Order matters in the type array: Item[] first, then two ints.
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
@@ -37,8 +32,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_HandleItemSlotLogic(global::Terraria.GameContent.UI.Elements.UIItemSlot self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleItemSlotLogic(orig_HandleItemSlotLogic orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self);
         /// <summary>
         /// Detours the parameterless HandleItemSlotLogic; the hook decides whether the original
         /// slot handling runs.
@@ -52,8 +45,6 @@ namespace On.Terraria.GameContent.UI.Elements {
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         /// <summary>
         /// Runs on every DrawSelf call of a UIItemSlot until it is removed with the same delegate
         /// instance.

@@ -18,7 +18,7 @@ using global::Terraria.UI;
 /// parameters, self first for instance members, and a hook_ delegate that takes that orig_ first so
 /// the hook can call it, skip it or change its arguments.
 /// </summary>
-public static class UIList
+public static partial class UIList
 {
     /// <summary>
     /// EditorBrowsable Never only hides these types from IntelliSense; they stay public so hook
@@ -65,7 +65,7 @@ public static class UIList
     /// ElementSearchMethod is a delegate type, so these signatures cover the members the runtime
     /// gives every delegate: the constructor, Invoke, BeginInvoke and EndInvoke.
     /// </summary>
-    public static class ElementSearchMethod
+    public static partial class ElementSearchMethod
     {
         /// <summary>
         /// Delegate constructors take a target object and a native method pointer (nint), not a
@@ -75,19 +75,6 @@ public static class UIList
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, Object @object, nint method);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, Object @object, nint method);
-        /// <summary>
-        /// BeginInvoke and EndInvoke form a pair: the IAsyncResult returned here is what EndInvoke
-        /// later receives, so a hook that replaces one must keep the result compatible with the
-        /// other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, global::Terraria.UI.UIElement element, AsyncCallback callback, Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, global::Terraria.UI.UIElement element, AsyncCallback callback, Object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_EndInvoke(global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, IAsyncResult result);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_Invoke(global::Terraria.GameContent.UI.Elements.UIList.ElementSearchMethod self, global::Terraria.UI.UIElement element);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,7 +85,7 @@ public static class UIList
     /// Nested hooks for the list's inner container, kept as a nested static class to mirror the
     /// nesting of the game type.
     /// </summary>
-    public static class UIInnerList
+    public static partial class UIInnerList
     {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIList.UIInnerList self);

@@ -18,7 +18,7 @@ using global::Terraria.UI;
 /// Hook signatures for UIResourcePack entries. Each hook_ delegate receives the orig_ delegate and
 /// may call it, skip it or change its arguments.
 /// </summary>
-public static class UIResourcePack
+public static partial class UIResourcePack
 {
     /// <summary>
     /// cctor is the static constructor; its delegates take no self, and it runs at most once per

@@ -5,13 +5,8 @@ namespace On.Terraria.GameContent.UI.Elements;
 /// <para>Represents a <see cref="global::MonoMod.RuntimeDetour.Hook"/> which can be applied by <see cref="global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/> at runtime.</para>
 /// <para>Each hook redirects all calls to the original method to the specified handler. Control is typically passed back to the original method using the orig() delegate.</para>
 /// </summary>
-public static class UICharacter
+public static partial class UICharacter
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
 
     /// <summary>
     /// Each subscription redirects calls to the constructor taking Player, bool, bool, float, bool.
@@ -29,26 +24,6 @@ public static class UICharacter
     }
 
     /// <summary>
-    /// The instance comes first as an explicit parameter, because a detoured instance member
-    /// receives its receiver as an ordinary argument. The rest mirror the constructor in order.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UICharacter self, global::Terraria.Player player, bool animated, bool hasBackPanel, float characterScale, bool useAClone);
-
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to the constructor of <see cref="global::Terraria.GameContent.UI.Elements.UICharacter"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UICharacter self, global::Terraria.Player player, bool animated, bool hasBackPanel, float characterScale, bool useAClone);
-
-    /// <summary>
-    /// Invoking orig with a different self runs the original on that instance, not on the one the
-    /// caller passed.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_PreparePetProjectiles(global::Terraria.GameContent.UI.Elements.UICharacter self);
-
-    /// <summary>
     /// A handler that never calls orig stops the original PreparePetProjectiles body from running
     /// for that call.
     /// </summary>
@@ -60,35 +35,12 @@ public static class UICharacter
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PreparePetProjectiles>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("PreparePetProjectiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
     }
 
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.PreparePetProjectiles"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_PreparePetProjectiles(orig_PreparePetProjectiles orig, global::Terraria.GameContent.UI.Elements.UICharacter self);
-
-    /// <summary>
-    /// orig returns the Projectile that the original builds for projectileId. A handler must return
-    /// a Projectile itself, and that value is what the caller gets, whether or not orig was
-    /// invoked.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Projectile orig_PreparePetProjectiles_CreatePetProjectileDummy(global::Terraria.GameContent.UI.Elements.UICharacter self, int projectileId);
-
     public static event hook_PreparePetProjectiles_CreatePetProjectileDummy PreparePetProjectiles_CreatePetProjectileDummy
     {
         // Apart from the name, the single int parameter is all this lookup checks.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PreparePetProjectiles_CreatePetProjectileDummy>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("PreparePetProjectiles_CreatePetProjectileDummy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PreparePetProjectiles_CreatePetProjectileDummy>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("PreparePetProjectiles_CreatePetProjectileDummy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
     }
-
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.PreparePetProjectiles_CreatePetProjectileDummy"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Projectile hook_PreparePetProjectiles_CreatePetProjectileDummy(orig_PreparePetProjectiles_CreatePetProjectileDummy orig, global::Terraria.GameContent.UI.Elements.UICharacter self, int projectileId);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
     public static event hook_Update Update
     {
@@ -99,15 +51,6 @@ public static class UICharacter
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
     }
 
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.Update"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.GameTime gameTime);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateAnim(global::Terraria.GameContent.UI.Elements.UICharacter self);
-
     public static event hook_UpdateAnim UpdateAnim
     {
         // The empty array means only the parameterless UpdateAnim matches.
@@ -115,34 +58,11 @@ public static class UICharacter
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateAnim>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("UpdateAnim", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
     }
 
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.UpdateAnim"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateAnim(orig_UpdateAnim orig, global::Terraria.GameContent.UI.Elements.UICharacter self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
     public static event hook_DrawSelf DrawSelf
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
     }
-
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.DrawSelf"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-    /// <summary>
-    /// dimensions is passed by reference, and ref must stay on both the orig and hook delegates. A
-    /// handler can then read or replace the caller's CalculatedStyle, and what it sets before
-    /// calling orig is what orig sees.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Microsoft.Xna.Framework.Vector2 orig_GetPlayerPosition(global::Terraria.GameContent.UI.Elements.UICharacter self, ref global::Terraria.UI.CalculatedStyle dimensions);
 
     public static event hook_GetPlayerPosition GetPlayerPosition
     {
@@ -154,15 +74,6 @@ public static class UICharacter
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerPosition>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("GetPlayerPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.UI.CalculatedStyle).MakeByRefType()], null), value);
     }
 
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.GetPlayerPosition"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetPlayerPosition(orig_GetPlayerPosition orig, global::Terraria.GameContent.UI.Elements.UICharacter self, ref global::Terraria.UI.CalculatedStyle dimensions);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_DrawPets(global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
     public static event hook_DrawPets DrawPets
     {
         // DrawPets and DrawSelf share the single SpriteBatch parameter, so the name string alone
@@ -170,15 +81,6 @@ public static class UICharacter
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawPets>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("DrawPets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawPets>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("DrawPets", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
     }
-
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.DrawPets"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_DrawPets(orig_DrawPets orig, global::Terraria.GameContent.UI.Elements.UICharacter self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetAnimated(global::Terraria.GameContent.UI.Elements.UICharacter self, bool animated);
 
     public static event hook_SetAnimated SetAnimated
     {
@@ -189,10 +91,4 @@ public static class UICharacter
         // handler was attached to.
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAnimated>(typeof(global::Terraria.GameContent.UI.Elements.UICharacter).GetMethod("SetAnimated", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null), value);
     }
-
-    /// <summary>
-    /// <para>Represents the event handler which redirects all calls to <see cref="global::Terraria.GameContent.UI.Elements.UICharacter.SetAnimated"/> using <see cref="global::MonoMod.RuntimeDetour.Hook"/>.</para>
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetAnimated(orig_SetAnimated orig, global::Terraria.GameContent.UI.Elements.UICharacter self, bool animated);
 }

@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// texture, selection and visibility members.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class UIColoredImageButton
+    public static partial class UIColoredImageButton
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIColoredImageButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hook delegate pairs for the coloured slider used in colour pickers.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public static class UIColoredSlider
+    public static partial class UIColoredSlider
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);

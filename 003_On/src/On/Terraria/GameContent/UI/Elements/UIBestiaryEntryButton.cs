@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// member, and a subscriber receives the original as a delegate and decides whether and when to
     /// call it.
     /// </summary>
-    public static class UIBestiaryEntryButton
+    public static partial class UIBestiaryEntryButton
     {
         public static event UIBestiaryEntryButton.hook_ctor ctor
         {
@@ -37,19 +37,6 @@ namespace On.Terraria.GameContent.UI.Elements
             }
         }
 
-        /// <summary>
-        /// The instance under construction comes first, followed by the constructor's own
-        /// arguments. The hook delegate below must keep this parameter order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry, bool isAPrettyPortrait);
-
-        /// <summary>
-        /// A hook that never invokes orig skips the original constructor body completely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry, bool isAPrettyPortrait);
-
         public static event UIBestiaryEntryButton.hook_TryGettingBackgroundImageProvider TryGettingBackgroundImageProvider
         {
             add
@@ -65,16 +52,6 @@ namespace On.Terraria.GameContent.UI.Elements
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<Texture2D> orig_TryGettingBackgroundImageProvider(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
-
-        /// <summary>
-        /// Whatever the hook returns replaces the original's result. A hook that skips orig must
-        /// supply the texture asset itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Content.Asset<Texture2D> hook_TryGettingBackgroundImageProvider(orig_TryGettingBackgroundImageProvider orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
-
         public static event UIBestiaryEntryButton.hook_TryGettingDisplayIndex TryGettingDisplayIndex
         {
             add
@@ -87,16 +64,6 @@ namespace On.Terraria.GameContent.UI.Elements
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int? orig_TryGettingDisplayIndex(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
-
-        /// <summary>
-        /// The result stays a nullable int?, so a hook may return null as well as a value, just
-        /// like the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int? hook_TryGettingDisplayIndex(orig_TryGettingDisplayIndex orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry);
-
         public static event UIBestiaryEntryButton.hook_DrawSelf DrawSelf
         {
             add
@@ -108,16 +75,6 @@ namespace On.Terraria.GameContent.UI.Elements
                 HookEndpointManager.Remove<UIBestiaryEntryButton.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, [typeof(SpriteBatch)]), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, SpriteBatch spriteBatch);
-
-        /// <summary>
-        /// This runs in place of DrawSelf on every draw of the button. Skipping orig skips the
-        /// original drawing code for that frame.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, SpriteBatch spriteBatch);
 
         public static event UIBestiaryEntryButton.hook_MouseOver MouseOver
         {
@@ -133,16 +90,6 @@ namespace On.Terraria.GameContent.UI.Elements
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MouseOver(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, UIMouseEvent evt, UIElement listeningElement);
-
-        /// <summary>
-        /// The wrapper receives the same event and listening element the original would, and passes
-        /// them on only if it calls orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MouseOver(orig_MouseOver orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, UIMouseEvent evt, UIElement listeningElement);
-
         public static event UIBestiaryEntryButton.hook_MouseOut MouseOut
         {
             add
@@ -156,11 +103,5 @@ namespace On.Terraria.GameContent.UI.Elements
                 HookEndpointManager.Remove<UIBestiaryEntryButton.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton).GetMethod("MouseOut", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, [typeof(UIMouseEvent), typeof(UIElement)]), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MouseOut(global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, UIMouseEvent evt, UIElement listeningElement);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MouseOut(orig_MouseOut orig, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton self, UIMouseEvent evt, UIElement listeningElement);
     }
 }

@@ -3,17 +3,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <para>Represents a hook manager for <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid" />.</para>
     /// <para><b>DANGER:</b> This class contains hook definitions. Modifying any code in this class may cause the game to crash!</para>
     /// </summary>
-    public static class UIBestiaryFilteringOptionsGrid {
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.AddOnHover" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_AddOnHover(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter filter, global::Terraria.UI.UIElement button);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.AddOnHover" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddOnHover(orig_AddOnHover orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter filter, global::Terraria.UI.UIElement button);
+    public static partial class UIBestiaryFilteringOptionsGrid {
 
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_AddOnHover AddOnHover {
@@ -37,17 +27,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.BuildContainer" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BuildContainer(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.BuildContainer" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BuildContainer(orig_BuildContainer orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_BuildContainer BuildContainer {
             // Each add and remove pair below resolves its target with the same arguments. Keep
@@ -65,17 +44,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.ClickOption" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClickOption(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.ClickOption" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClickOption(orig_ClickOption orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_ClickOption ClickOption {
             // Subscribers to ClickOption receive orig and may skip it, so the original click
@@ -91,17 +59,6 @@ namespace On.Terraria.GameContent.UI.Elements {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClickOption>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid).GetMethod("ClickOption", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetDisplaySettings" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetDisplaySettings(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, out int widthPerButton, out int heightPerButton, out int widthWithSpacing, out int heightWithSpacing, out int perRow, out float offsetLeft, out float offsetTop, out int howManyRows);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetDisplaySettings" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetDisplaySettings(orig_GetDisplaySettings orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, out int widthPerButton, out int heightPerButton, out int widthWithSpacing, out int heightWithSpacing, out int perRow, out float offsetLeft, out float offsetTop, out int howManyRows);
 
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_GetDisplaySettings GetDisplaySettings {
@@ -122,17 +79,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetEntriesToShow" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_GetEntriesToShow(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetEntriesToShow" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetEntriesToShow(orig_GetEntriesToShow orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_GetEntriesToShow GetEntriesToShow {
             // As with any out parameter, a hook on GetEntriesToShow must assign all three before
@@ -150,17 +96,6 @@ namespace On.Terraria.GameContent.UI.Elements {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEntriesToShow>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid).GetMethod("GetEntriesToShow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
             }
         }
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetIsFilterAvailableForEntries" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetIsFilterAvailableForEntries(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter filter, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.BestiaryEntry> entries);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.GetIsFilterAvailableForEntries" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetIsFilterAvailableForEntries(orig_GetIsFilterAvailableForEntries orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter filter, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.BestiaryEntry> entries);
 
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_GetIsFilterAvailableForEntries GetIsFilterAvailableForEntries {
@@ -181,17 +116,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.ShowButtonName" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ShowButtonName(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.UI.UIElement element, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter number);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.ShowButtonName" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ShowButtonName(orig_ShowButtonName orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.UI.UIElement element, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter number);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_ShowButtonName ShowButtonName {
             // The filter argument is named number in the delegates. It is typed
@@ -208,17 +132,6 @@ namespace On.Terraria.GameContent.UI.Elements {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShowButtonName>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid).GetMethod("ShowButtonName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.UI.UIElement), typeof(global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter) }, null), value);
             }
         }
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.SetupAvailabilityTest" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetupAvailabilityTest(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.BestiaryEntry> allAvailableEntries);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.SetupAvailabilityTest" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetupAvailabilityTest(orig_SetupAvailabilityTest orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.BestiaryEntry> allAvailableEntries);
 
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_SetupAvailabilityTest SetupAvailabilityTest {
@@ -237,17 +150,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.UpdateAvailability" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateAvailability(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.UpdateAvailability" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateAvailability(orig_UpdateAvailability orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_UpdateAvailability UpdateAvailability {
             // The lookup matches on parameter types, not on access level, because NonPublic is
@@ -264,17 +166,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             }
         }
 
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.UpdateButtonSelections" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateButtonSelections(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.UpdateButtonSelections" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_UpdateButtonSelections(orig_UpdateButtonSelections orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self);
-
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_UpdateButtonSelections UpdateButtonSelections {
             // The lookup matches on parameter types, not on access level, because NonPublic is
@@ -290,17 +181,6 @@ namespace On.Terraria.GameContent.UI.Elements {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateButtonSelections>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid).GetMethod("UpdateButtonSelections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided delegate to the constructor of <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid" />.</summary>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.GameContent.Bestiary.BestiaryEntry, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter> filterer);
-
-        /// <summary>Imports a <see href="https://github.com/tModLoader/tModLoader/wiki/Detours-Explained">detour</see> from the provided function to the constructor of <see cref="global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid" />.</summary>
-        /// <param name="orig">The function used as the hook's orig parameter, referencing the original method if not detoured.</param>
-        /// <param name="self">A reference to the current instance.</param>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.GameContent.Bestiary.BestiaryEntry, global::Terraria.GameContent.Bestiary.IBestiaryEntryFilter> filterer);
 
         /// <summary>Combines a provided hook with the provided method.</summary>
         public static event hook_ctor ctor {

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Detour hooks for the UIBestiaryNPCEntryPortrait constructor. A hook_ctor handler wraps the
     /// constructor call and receives orig to run the original body.
     /// </summary>
-    public static class UIBestiaryNPCEntryPortrait {
+    public static partial class UIBestiaryNPCEntryPortrait {
         public static event hook_ctor ctor {
             // Asset<Texture2D> and List<IBestiaryBackgroundOverlayAndColorProvider> are closed
             // generic types and must match exactly. Another collection type or an interface would
@@ -12,14 +12,5 @@ namespace On.Terraria.GameContent.UI.Elements {
             // Removal needs the same delegate instance that was passed to add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryNPCEntryPortrait).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.IBestiaryBackgroundOverlayAndColorProvider>)}, null), value);
         }
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIBestiaryNPCEntryPortrait self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> portraitBackgroundAsset, global::Microsoft.Xna.Framework.Color portraitColor, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.IBestiaryBackgroundOverlayAndColorProvider> overlays);
-        /// <summary>
-        /// The hook receives self already allocated. If it skips orig, the original constructor
-        /// body does not run for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIBestiaryNPCEntryPortrait self, global::Terraria.GameContent.Bestiary.BestiaryEntry entry, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> portraitBackgroundAsset, global::Microsoft.Xna.Framework.Color portraitColor, global::System.Collections.Generic.List<global::Terraria.GameContent.Bestiary.IBestiaryBackgroundOverlayAndColorProvider> overlays);
     }
 }

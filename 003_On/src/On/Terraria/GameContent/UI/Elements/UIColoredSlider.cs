@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hook events for the game's UIColoredSlider. The constructor, DrawSelf and DrawValueBar are
     /// each resolved by exact parameter types.
     /// </summary>
-    public static class UIColoredSlider
+    public static partial class UIColoredSlider
     {
         public static event hook_ctor ctor
         {
@@ -34,25 +34,5 @@ namespace On.Terraria.GameContent.UI.Elements
             add => HookEndpointManager.Add<hook_DrawValueBar>(typeof(global::Terraria.GameContent.UI.Elements.UIColoredSlider).GetMethod("DrawValueBar", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(int), typeof(bool).MakeByRefType(), typeof(Func<float, global::Microsoft.Xna.Framework.Color>) }, null), value);
             remove => HookEndpointManager.Remove<hook_DrawValueBar>(typeof(global::Terraria.GameContent.UI.Elements.UIColoredSlider).GetMethod("DrawValueBar", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(int), typeof(bool).MakeByRefType(), typeof(Func<float, global::Microsoft.Xna.Framework.Color>) }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        /// <summary>
-        /// A handler must return the float result. Under C# out rules it must also assign wasInBar
-        /// on every path, either by calling orig or by setting the value itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_DrawValueBar(orig_DrawValueBar orig, global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, global::Microsoft.Xna.Framework.Vector2 drawPosition, float drawScale, float sliderPosition, int lockMode, out bool wasInBar, Func<float, global::Microsoft.Xna.Framework.Color> blipColorFunc);
-        /// <summary>
-        /// After orig and self, the parameters follow the same order as the Type array in the ctor
-        /// event. Both must change together.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Terraria.Localization.LocalizedText textKey, Func<float> getStatus, Action<float> setStatusKeyboard, Action setStatusGamepad, Func<float, global::Microsoft.Xna.Framework.Color> blipColorFunction, global::Microsoft.Xna.Framework.Color color);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_DrawValueBar(global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, global::Microsoft.Xna.Framework.Vector2 drawPosition, float drawScale, float sliderPosition, int lockMode, out bool wasInBar, Func<float, global::Microsoft.Xna.Framework.Color> blipColorFunc);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIColoredSlider self, global::Terraria.Localization.LocalizedText textKey, Func<float> getStatus, Action<float> setStatusKeyboard, Action setStatusGamepad, Func<float, global::Microsoft.Xna.Framework.Color> blipColorFunction, global::Microsoft.Xna.Framework.Color color);
     }
 }

@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.UI.Elements;
 /// Hook delegates for the coloured slider. Each hook_ type receives the orig_ delegate first and
 /// decides whether and when to call it, so skipping orig replaces the game method entirely.
 /// </summary>
-public static class UIColoredSliderSimple {
+public static partial class UIColoredSliderSimple {
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self);
 

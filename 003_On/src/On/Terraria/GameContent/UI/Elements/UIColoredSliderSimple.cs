@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.Elements
     /// Hook events for the game's UIColoredSliderSimple. This class has no six-argument
     /// constructor; only the parameterless one is exposed.
     /// </summary>
-    public static class UIColoredSliderSimple
+    public static partial class UIColoredSliderSimple
     {
         public static event hook_DrawSelf DrawSelf
         {
@@ -33,17 +33,5 @@ namespace On.Terraria.GameContent.UI.Elements
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawValueBarDynamicWidth(orig_DrawValueBarDynamicWidth orig, global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawValueBarDynamicWidth(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIColoredSliderSimple self);
     }
 }

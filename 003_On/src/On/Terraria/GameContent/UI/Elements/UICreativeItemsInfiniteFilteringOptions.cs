@@ -4,51 +4,22 @@ namespace On.Terraria.GameContent.UI.Elements;
 /// Hook delegates for the filter button strip. The constructor takes the filterer, snap point name
 /// and colour theme, so a ctor hook must forward all three to orig for the object to be set up.
 /// </summary>
-public static class UICreativeItemsInfiniteFilteringOptions {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.Item, global::Terraria.GameContent.Creative.IItemEntryFilter> filterer, string snapPointsName, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.ColorTheme theme);
+public static partial class UICreativeItemsInfiniteFilteringOptions {
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_ctor orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.Item, global::Terraria.GameContent.Creative.IItemEntryFilter> filterer, string snapPointsName, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.ColorTheme theme);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_singleFilterButtonClick(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_singleFilterButtonClick(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_singleFilterButtonClick orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-    /// <summary>
-    /// indexOfFilter identifies the button's filter within the filterer's list; hooks passing it on
-    /// should not change it, or the visuals go to the wrong filter.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_UpdateVisuals(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.UI.Elements.UIImageFramed button, int indexOfFilter);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_UpdateVisuals(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_UpdateVisuals orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.UI.Elements.UIImageFramed button, int indexOfFilter);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_button_OnMouseOver(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_button_OnMouseOver(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_button_OnMouseOver orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-    /// <summary>
-    /// Registers hover behaviour for one button and its filter; filter, button and indexOfFilter
-    /// belong together.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_AddOnHover(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.Creative.IItemEntryFilter filter, global::Terraria.UI.UIElement button, int indexOfFilter);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_AddOnHover(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_AddOnHover orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.Creative.IItemEntryFilter filter, global::Terraria.UI.UIElement button, int indexOfFilter);
-
-    /// <summary>
-    /// The filter parameter is named number although its type is IItemEntryFilter; hooks bind by
-    /// position and type, not name.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ShowButtonName(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIElement element, global::Terraria.GameContent.Creative.IItemEntryFilter number, int indexOfFilter);
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ShowButtonName(global::On.Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.orig_ShowButtonName orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIElement element, global::Terraria.GameContent.Creative.IItemEntryFilter number, int indexOfFilter);

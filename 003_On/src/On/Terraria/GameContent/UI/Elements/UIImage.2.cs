@@ -20,7 +20,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// matching orig_ delegate first, then the instance as self, then the method's own parameters.
     /// A hook that never invokes orig skips the game's own body entirely.
     /// </summary>
-    public static class UIImage {
+    public static partial class UIImage {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIImage.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImage self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// Hooks for UIImageButton; same ordering rule, orig first and self second, and skipping orig
     /// suppresses the game's behaviour for that call.
     /// </summary>
-    public static class UIImageButton {
+    public static partial class UIImageButton {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIImageButton.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -35,17 +35,11 @@ namespace On.Terraria.GameContent.UI.Elements {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetHoverImage(global::On.Terraria.GameContent.UI.Elements.UIImageButton.orig_SetHoverImage orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetHoverImage(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetImage(global::On.Terraria.GameContent.UI.Elements.UIImageButton.orig_SetImage orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetImage(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetVisibility(global::On.Terraria.GameContent.UI.Elements.UIImageButton.orig_SetVisibility orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, float whenActive, float whenInactive);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetVisibility(global::Terraria.GameContent.UI.Elements.UIImageButton self, float whenActive, float whenInactive);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.UI.Elements.UIImageButton.orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::Microsoft.Xna.Framework.Rectangle? frame);
 }}

@@ -6,7 +6,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// event resolves the member by reflection and registers or removes a hook delegate through
     /// HookEndpointManager.
     /// </summary>
-    public static class UIImageButton
+    public static partial class UIImageButton
     {
         /// <summary>
         /// The frame argument is a Nullable&lt;Rectangle&gt; and may be null. A hook should forward
@@ -14,8 +14,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
         public static event hook_ctor ctor
         {
             // The Type array must list Nullable<Rectangle>, not Rectangle, so that it matches the
@@ -32,8 +30,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetHoverImage(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetHoverImage(orig_SetHoverImage orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
         public static event hook_SetHoverImage SetHoverImage
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetHoverImage>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("SetHoverImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
@@ -48,8 +44,6 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SetImage(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetImage(orig_SetImage orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame);
         public static event hook_SetImage SetImage
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetImage>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
@@ -57,15 +51,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetImage>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>)}, null), value);
         }
-
-        /// <summary>
-        /// This event resolves DrawSelf on UIImageButton. It is a separate detour from the UIImage
-        /// DrawSelf event, and hooking one does not wrap the other.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         public static event hook_DrawSelf DrawSelf
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawSelf>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
@@ -73,15 +58,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawSelf>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
-
-        /// <summary>
-        /// MouseOver receives the UIMouseEvent for the pointer entering. A hook that skips orig
-        /// stops the button's own handling of that event.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MouseOver(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Terraria.UI.UIMouseEvent evt);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MouseOver(orig_MouseOver orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Terraria.UI.UIMouseEvent evt);
         public static event hook_MouseOver MouseOver
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MouseOver>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
@@ -89,15 +65,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MouseOver>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
         }
-
-        /// <summary>
-        /// MouseOut is a separate detour from MouseOver. Any change a MouseOver hook makes that
-        /// should end when the pointer leaves needs its own MouseOut hook to undo it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MouseOut(global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Terraria.UI.UIMouseEvent evt);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MouseOut(orig_MouseOut orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, global::Terraria.UI.UIMouseEvent evt);
         public static event hook_MouseOut MouseOut
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MouseOut>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
@@ -105,16 +72,6 @@ namespace On.Terraria.GameContent.UI.Elements {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MouseOut>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImageButton).GetMethod("MouseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
         }
-
-        /// <summary>
-        /// whenActive comes before whenInactive in both delegates and in the target. Both are
-        /// float, so swapping them still compiles and still resolves the method, and only the names
-        /// show the mistake.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetVisibility(global::Terraria.GameContent.UI.Elements.UIImageButton self, float whenActive, float whenInactive);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetVisibility(orig_SetVisibility orig, global::Terraria.GameContent.UI.Elements.UIImageButton self, float whenActive, float whenInactive);
         public static event hook_SetVisibility SetVisibility
         {
             // The two typeof(float) entries can only check the parameter count and types. They

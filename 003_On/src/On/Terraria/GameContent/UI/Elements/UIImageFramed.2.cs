@@ -18,7 +18,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIImageFramed, an image drawn through a source rectangle.
     /// </summary>
-    public static class UIImageFramed {
+    public static partial class UIImageFramed {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIImageFramed.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,20 +13,7 @@ namespace On.Terraria.GameContent.UI.Elements {
 	/// target, with the instance first. A hook_ delegate adds orig in front of that. An event
 	/// attaches or detaches a hook_ through HookEndpointManager.Add and Remove.
 	/// </summary>
-	public static class UIImageFramed {
-		/// <summary>
-		/// Hidden from IntelliSense. Callers meet this type only as the first argument a hook
-		/// receives.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIImageFramed self, Asset<Texture2D> texture, Rectangle frame);
-
-		/// <summary>
-		/// A hook stands in for the constructor body. The original runs only if the hook calls orig
-		/// with self, texture and frame.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, Asset<Texture2D> texture, Rectangle frame);
+	public static partial class UIImageFramed {
 
 		public static event hook_ctor ctor {
 			// Here the frame is a plain Rectangle, unlike the UIImageButton constructor, which
@@ -37,42 +24,15 @@ namespace On.Terraria.GameContent.UI.Elements {
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, new global::System.Type[]{typeof(ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Rectangle)}), value);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetImage(global::Terraria.GameContent.UI.Elements.UIImageFramed self, Asset<Texture2D> texture, Rectangle frame);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetImage(orig_SetImage orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, Asset<Texture2D> texture, Rectangle frame);
-
 		public static event hook_SetImage SetImage {
 			add => HookEndpointManager.Add<hook_SetImage>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
 			remove => HookEndpointManager.Remove<hook_SetImage>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
 		}
 
-		/// <summary>
-		/// SetFrame is overloaded. Each event name therefore carries its parameter types as a
-		/// suffix, and each lookup passes the full type list, since a name-only lookup would be
-		/// ambiguous.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetFrame_Rectangle(global::Terraria.GameContent.UI.Elements.UIImageFramed self, Rectangle frame);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetFrame_Rectangle(orig_SetFrame_Rectangle orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, Rectangle frame);
-
 		public static event hook_SetFrame_Rectangle SetFrame_Rectangle {
 			add => HookEndpointManager.Add<hook_SetFrame_Rectangle>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
 			remove => HookEndpointManager.Remove<hook_SetFrame_Rectangle>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
 		}
-
-		/// <summary>
-		/// All six arguments are int, so a hook that passes them on to orig in the wrong order
-		/// still compiles. Keep the order of the signature.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetFrame_int_int_int_int_int_int(global::Terraria.GameContent.UI.Elements.UIImageFramed self, int frameCountHorizontal, int frameCountVertical, int frameX, int frameY, int sizeOffsetX, int sizeOffsetY);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetFrame_int_int_int_int_int_int(orig_SetFrame_int_int_int_int_int_int orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, int frameCountHorizontal, int frameCountVertical, int frameX, int frameY, int sizeOffsetX, int sizeOffsetY);
 
 		public static event hook_SetFrame_int_int_int_int_int_int SetFrame_int_int_int_int_int_int {
 			// The six-int type array is what separates this overload from SetFrame(Rectangle).
@@ -80,15 +40,6 @@ namespace On.Terraria.GameContent.UI.Elements {
 			add => HookEndpointManager.Add<hook_SetFrame_int_int_int_int_int_int>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
 			remove => HookEndpointManager.Remove<hook_SetFrame_int_int_int_int_int_int>(typeof(global::Terraria.GameContent.UI.Elements.UIImageFramed).GetMethod("SetFrame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIImageFramed self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-		/// <summary>
-		/// If a hook returns without calling orig, the original drawing is skipped for that call.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageFramed self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
 		public static event hook_DrawSelf DrawSelf {
 			// Public, NonPublic and Instance are all set, so the method is found whatever its

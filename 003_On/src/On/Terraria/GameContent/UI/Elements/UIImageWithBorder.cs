@@ -18,25 +18,15 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIImageWithBorder, which carries a second texture for its border.
     /// </summary>
-    public static class UIImageWithBorder {
+    public static partial class UIImageWithBorder {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIImageWithBorder.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBorder_Asset1(global::On.Terraria.GameContent.UI.Elements.UIImageWithBorder.orig_SetBorder_Asset1 orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBorder_Asset1(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetBorder_Texture2D(global::On.Terraria.GameContent.UI.Elements.UIImageWithBorder.orig_SetBorder_Texture2D orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBorder_Texture2D(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_Asset1_Asset1(global::On.Terraria.GameContent.UI.Elements.UIImageWithBorder.orig_ctor_Asset1_Asset1 orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> borderTexture);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Asset1_Asset1(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> texture, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> borderTexture);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor_Texture2D_Texture2D(global::On.Terraria.GameContent.UI.Elements.UIImageWithBorder.orig_ctor_Texture2D_Texture2D orig, global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingBorderTexture);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Texture2D_Texture2D(global::Terraria.GameContent.UI.Elements.UIImageWithBorder self, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingTexture, global::Microsoft.Xna.Framework.Graphics.Texture2D nonReloadingBorderTexture);
 }}

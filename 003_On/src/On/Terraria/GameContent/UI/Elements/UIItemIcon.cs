@@ -18,13 +18,9 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIItemIcon.
     /// </summary>
-    public static class UIItemIcon {
+    public static partial class UIItemIcon {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIItemIcon.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.UI.Elements.UIItemIcon.orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Terraria.Item item, bool blackedOut);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIItemIcon self, global::Terraria.Item item, bool blackedOut);
 }}

@@ -18,17 +18,11 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIItemSlot, which views one entry of an Item array.
     /// </summary>
-    public static class UIItemSlot {
+    public static partial class UIItemSlot {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIItemSlot.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_HandleItemSlotLogic(global::On.Terraria.GameContent.UI.Elements.UIItemSlot.orig_HandleItemSlotLogic orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_HandleItemSlotLogic(global::Terraria.GameContent.UI.Elements.UIItemSlot self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.Terraria.GameContent.UI.Elements.UIItemSlot.orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Terraria.Item[] itemArray, int itemIndex, int itemSlotContext);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Terraria.Item[] itemArray, int itemIndex, int itemSlotContext);
 }}

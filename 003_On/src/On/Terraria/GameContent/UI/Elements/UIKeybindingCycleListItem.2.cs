@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIKeybindingCycleListItem.
     /// </summary>
-    public static class UIKeybindingCycleListItem {
+    public static partial class UIKeybindingCycleListItem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -12,21 +12,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// On-hooks for UIKeybindingCycleListItem. Its constructor takes two string callbacks and a
     /// colour instead of a bind name.
     /// </summary>
-    public static class UIKeybindingCycleListItem
+    public static partial class UIKeybindingCycleListItem
     {
-        /// <summary>
-        /// A hook can wrap getTitle or getValue in new delegates before passing them to orig, and
-        /// the item then receives those delegates instead.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::System.Func<string> getTitle, global::System.Func<string> getValue, global::Microsoft.Xna.Framework.Color color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::System.Func<string> getTitle, global::System.Func<string> getValue, global::Microsoft.Xna.Framework.Color color);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingCycleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         public static event hook_ctor ctor
         {

@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIKeybindingListItem, a row bound to a binding name and an input mode.
     /// </summary>
-    public static class UIKeybindingListItem {
+    public static partial class UIKeybindingListItem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIKeybindingListItem.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,49 +13,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// inside this namespace a bare "Terraria" resolves to On.Terraria, and the bare class name
     /// resolves to this static class.
     /// </summary>
-    public static class UIKeybindingListItem
+    public static partial class UIKeybindingListItem
     {
-        /// <summary>
-        /// Shape of the original constructor as a hook sees it: self first, then the constructor's
-        /// own parameters in the same order. Hidden from IntelliSense because hook code only
-        /// receives it and never builds it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, string bind, global::Terraria.GameInput.InputMode mode, global::Microsoft.Xna.Framework.Color color);
-        /// <summary>
-        /// The hook gets orig as its first argument. If it never calls orig, the game's constructor
-        /// body does not run and the item's fields keep their default values.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, string bind, global::Terraria.GameInput.InputMode mode, global::Microsoft.Xna.Framework.Color color);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnClickMethod(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        /// <summary>
-        /// Calling orig runs the game's click handling, or the next hook in the chain. A hook that
-        /// leaves orig out replaces the handling.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnClickMethod(orig_OnClickMethod orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        
-        /// <summary>
-        /// GenInput turns a list of strings into one string. A hook that does not forward to orig
-        /// must build and return that string itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GenInput(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::System.Collections.Generic.List<string> list);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GenInput(orig_GenInput orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self, global::System.Collections.Generic.List<string> list);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendlyName(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendlyName(orig_GetFriendlyName orig, global::Terraria.GameContent.UI.Elements.UIKeybindingListItem self);
 
         /// <summary>
         /// The target is matched by its exact parameter types (string, InputMode, Color), whether

@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIKeybindingSimpleListItem.
     /// </summary>
-    public static class UIKeybindingSimpleListItem {
+    public static partial class UIKeybindingSimpleListItem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

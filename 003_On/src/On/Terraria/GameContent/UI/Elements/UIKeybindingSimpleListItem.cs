@@ -12,21 +12,8 @@ namespace On.Terraria.GameContent.UI.Elements
     /// On-hooks for UIKeybindingSimpleListItem. Its constructor takes one text callback and a
     /// colour.
     /// </summary>
-    public static class UIKeybindingSimpleListItem
+    public static partial class UIKeybindingSimpleListItem
     {
-        /// <summary>
-        /// getText is a callback. A hook can pass a different Func&lt;string&gt; to orig and so
-        /// change the text the item gets.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::System.Func<string> getText, global::Microsoft.Xna.Framework.Color color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::System.Func<string> getText, global::Microsoft.Xna.Framework.Color color);
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSimpleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         public static event hook_ctor ctor
         {

@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIKeybindingSliderItem.
     /// </summary>
-    public static class UIKeybindingSliderItem {
+    public static partial class UIKeybindingSliderItem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIKeybindingSliderItem.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingSliderItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

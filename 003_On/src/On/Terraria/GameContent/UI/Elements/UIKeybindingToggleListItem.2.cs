@@ -19,7 +19,7 @@ namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>
     /// Hooks for UIKeybindingToggleListItem.
     /// </summary>
-    public static class UIKeybindingToggleListItem {
+    public static partial class UIKeybindingToggleListItem {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(global::On.Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem.orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

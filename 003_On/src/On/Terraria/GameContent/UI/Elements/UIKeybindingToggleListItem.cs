@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.UI.Elements;
 /// Hook events for the keybinding toggle list item. They follow the same pattern as the slider item
 /// but target a constructor with three parameters.
 /// </summary>
-public static class UIKeybindingToggleListItem {
+public static partial class UIKeybindingToggleListItem {
 	/// <summary>
 	/// The lookup matches only the constructor taking Func&lt;string&gt;, Func&lt;bool&gt; and
 	/// Color. The add and remove lookups must stay identical.
@@ -25,21 +25,4 @@ public static class UIKeybindingToggleListItem {
 		add => HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(SpriteBatch)], null), value);
 		remove => HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem).GetMethod("DrawSelf", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(SpriteBatch)], null), value);
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem self, SpriteBatch spriteBatch);
-	/// <summary>
-	/// A constructor hook that never calls orig leaves the item's constructor body unrun for that
-	/// instance.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem self, Func<string> getText, Func<bool> getStatus, Color color);
-	/// <summary>
-	/// orig_ delegates have the hook's signature minus orig. A hook invokes one to run the original
-	/// member.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem self, SpriteBatch spriteBatch);
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIKeybindingToggleListItem self, Func<string> getText, Func<bool> getStatus, Color color);
 }

@@ -7,7 +7,7 @@ using System.ComponentModel;
 
 namespace On.Terraria.GameContent.UI.Elements {
     /// <summary>Provides access to events that are raised as part of the lifecycle of the type <see cref="Terraria.GameContent.UI.Elements.UIWrappedSearchBar"/>.</summary>
-    public static class UIWrappedSearchBar {
+    public static partial class UIWrappedSearchBar {
         /// <param name="self">A reference to the current instance of the type.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddSearchBar(global::Terraria.GameContent.UI.Elements.UIWrappedSearchBar self);
