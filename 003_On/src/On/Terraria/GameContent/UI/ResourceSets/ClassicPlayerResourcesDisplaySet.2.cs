@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets
 	/// Provides methods to customize logic from <see cref="ClassicPlayerResourcesDisplaySet"/> in the Terraria.GameContent.UI.ResourceSets namespace.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public static class ClassicPlayerResourcesDisplaySet
+	public static partial class ClassicPlayerResourcesDisplaySet
 	{
 		/// <summary>
 		/// The hook receives nameKey and configKey before the original constructor stores them. A

@@ -24,7 +24,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
     /// <see cref="FancyClassicPlayerResourcesDisplaySet.orig_StarPanelDrawer"/><br /><see cref="FancyClassicPlayerResourcesDisplaySet.hook_StarPanelDrawer"/><br />
     /// <see cref="FancyClassicPlayerResourcesDisplaySet.orig_TryToHover"/><br /><see cref="FancyClassicPlayerResourcesDisplaySet.hook_TryToHover"/><br />
     /// </returns>
-    public static class FancyClassicPlayerResourcesDisplaySet {
+    public static partial class FancyClassicPlayerResourcesDisplaySet {
         /// <summary>
         /// EditorBrowsable Never only hides this delegate type from code completion. It stays
         /// public and can still be named and used.
@@ -70,17 +70,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
                 ), value);
             }
         }
-
-        /// <summary>
-        /// Draw takes no arguments, so orig_Draw carries only the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet self);
-        /// <summary>
-        /// A handler that returns without calling orig replaces the whole draw for that instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet self);
 
         /// <summary>
         /// Represents a detour for changes to <c>Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet.Draw</c>.
@@ -438,17 +427,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
                 ), value);
             }
         }
-
-        /// <summary>
-        /// TryToHover takes no arguments, so orig_TryToHover carries only the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryToHover(global::Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet self);
-        /// <summary>
-        /// Skipping orig here means the original hover handling never runs for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryToHover(orig_TryToHover orig, global::Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet self);
 
         /// <summary>
         /// Represents a detour for changes to <c>Terraria.GameContent.UI.ResourceSets.FancyClassicPlayerResourcesDisplaySet.TryToHover</c>.

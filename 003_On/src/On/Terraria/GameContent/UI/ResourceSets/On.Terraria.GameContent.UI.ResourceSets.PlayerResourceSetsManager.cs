@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets
     /// arguments, or not call it at all. Each add and remove repeats the reflection lookup on every
     /// call.
     /// </summary>
-    public static class PlayerResourceSetsManager
+    public static partial class PlayerResourceSetsManager
     {
         /// <summary>
         /// EditorBrowsable(Never) only hides this type from code completion. It stays public and is
@@ -114,12 +114,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetActiveFromLoadedConfigKey(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetActiveFromLoadedConfigKey(orig_SetActiveFromLoadedConfigKey orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
         /// <summary>
         /// The empty type array makes this match only the parameterless overload of
         /// SetActiveFromLoadedConfigKey.
@@ -137,16 +131,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetActive(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, string name);
-
-        /// <summary>
-        /// A handler may pass a different name string to orig, which changes which set the original
-        /// method acts on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetActive(orig_SetActive orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, string name);
-
         public static event hook_SetActive SetActive
         {
             add
@@ -160,16 +144,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetActive>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActive", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(string)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetActiveFrame(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet set);
-
-        /// <summary>
-        /// The set is typed as the interface, so handlers get whatever implementation the caller
-        /// passed and cannot assume a concrete class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetActiveFrame(orig_SetActiveFrame orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self, global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet set);
 
         public static event hook_SetActiveFrame SetActiveFrame
         {
@@ -185,12 +159,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetActiveFrame>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("SetActiveFrame", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.GameContent.UI.ResourceSets.IPlayerResourcesDisplaySet)}, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryToHoverOverResources(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryToHoverOverResources(orig_TryToHoverOverResources orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
 
         /// <summary>
         /// There are no arguments besides the instance, so a handler can only run extra code around
@@ -209,12 +177,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
         /// <summary>
         /// Whatever a handler does runs on every call of the original Draw, in addition to the
         /// original's own work.
@@ -232,12 +194,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CycleResourceSet(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CycleResourceSet(orig_CycleResourceSet orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
         /// <summary>
         /// If a handler skips orig, the call to CycleResourceSet changes nothing unless the handler
         /// does the work itself.
@@ -254,17 +210,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CycleResourceSet>((System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager).GetMethod("CycleResourceSet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
             }
         }
-
-        /// <summary>
-        /// self is already allocated when this runs. C# field initializers are compiled into the
-        /// constructor body, so skipping orig also skips them and leaves the fields at their
-        /// default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager self);
 
         public static event hook_ctor ctor
         {

@@ -1,7 +1,7 @@
 namespace On.Terraria.GameContent.UI.ResourceSets;
 
 using System;
-using System.Reflection;
+using global::System.Reflection;
 using Terraria.GameContent.UI.ResourceSets;
 using Terraria;
 
@@ -11,7 +11,7 @@ using Terraria;
 /// reaches the original only through orig. Methods are resolved by name, the Instance flag and
 /// exact parameter types.
 /// </summary>
-public static class PlayerResourceSetsManager2
+public static partial class PlayerResourceSetsManager2
 {
     /// <summary>
     /// The orig delegates take the manager as self, ahead of the method's own parameters, because
@@ -55,36 +55,17 @@ public static class PlayerResourceSetsManager2
         add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PopulateOptionsAndLoadContent>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("PopulateOptionsAndLoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetRequestMode) }, null), value); }
         remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PopulateOptionsAndLoadContent>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("PopulateOptionsAndLoadContent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetRequestMode) }, null), value); }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_TryToHoverOverResources(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_TryToHoverOverResources(orig_TryToHoverOverResources orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
     public static event hook_TryToHoverOverResources TryToHoverOverResources
     {
         // The empty array matches only the parameterless TryToHoverOverResources.
         add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryToHoverOverResources>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("TryToHoverOverResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryToHoverOverResources>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("TryToHoverOverResources", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Draw(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
     public static event hook_Draw Draw
     {
         add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
     }
-
-    /// <summary>
-    /// When a constructor detour runs, self has already been allocated. Its fields keep default
-    /// values until orig runs the constructor body.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.ResourceSets.PlayerResourceSetsManager2 self);
     public static event hook_ctor ctor
     {
         // The empty Type array selects the parameterless constructor. GetConstructor throws if

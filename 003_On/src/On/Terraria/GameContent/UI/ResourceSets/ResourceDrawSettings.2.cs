@@ -5,13 +5,13 @@ namespace On.Terraria.GameContent.UI.ResourceSets;
 /// target method's signature with the instance as the first parameter, and each hook_ type takes
 /// that orig_ delegate first, so a hook decides whether and when the original runs.
 /// </summary>
-public static class ResourceDrawSettings
+public static partial class ResourceDrawSettings
 {
     /// <summary>
     /// TextureGetter is itself a delegate type, so its hookable members are the compiler-provided
     /// constructor, Invoke, BeginInvoke and EndInvoke rather than game logic.
     /// </summary>
-    public static class TextureGetter
+    public static partial class TextureGetter
     {
         /// <summary>
         /// The constructor receives the bound target object and a native method pointer, matching

@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
 	/// <summary>
 	/// Defines events that can be hooked to tweak the behaviour of <see cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings" />.
 	/// </summary>
-	public static class ResourceDrawSettings
+	public static partial class ResourceDrawSettings
 	{
 		/// <summary>
 		/// Allows tweaking the behaviour of <see cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch,System.Boolean@)" />.
@@ -34,7 +34,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
 		/// <summary>
 		/// Provides delegate wrapper for <see cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter" />.
 		/// </summary>
-		public static class TextureGetter
+		public static partial class TextureGetter
 		{
 			/// <summary>
 			/// Allows tweaking the behaviour of <see cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter..ctor(object,nint)" />.
@@ -115,46 +115,6 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
 					HookEndpointManager.Remove<hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[5] { typeof(Asset<Texture2D>).MakeByRefType(), typeof(Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>).MakeByRefType(), typeof(IAsyncResult) }, null), (Delegate)value);
 				}
 			}
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter..ctor(object,nint)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, object @object, IntPtr method);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.Invoke(System.Int32,System.Int32,System.Int32,ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, int elementIndex, int firstElementIndex, int lastElementIndex, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.BeginInvoke(System.Int32,System.Int32,System.Int32,ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@,System.AsyncCallback,System.Object)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, int elementIndex, int firstElementIndex, int lastElementIndex, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect, AsyncCallback callback, object @object);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.EndInvoke(ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@,System.IAsyncResult)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect, IAsyncResult result);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter..ctor(object,nint)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, object @object, IntPtr method);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.Invoke(System.Int32,System.Int32,System.Int32,ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, int elementIndex, int firstElementIndex, int lastElementIndex, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.BeginInvoke(System.Int32,System.Int32,System.Int32,ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@,System.AsyncCallback,System.Object)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, int elementIndex, int firstElementIndex, int lastElementIndex, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect, AsyncCallback callback, object @object);
-
-			/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.EndInvoke(ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}@,Microsoft.Xna.Framework.Vector2@,System.Single@,System.Nullable{Microsoft.Xna.Framework.Rectangle}@,System.IAsyncResult)" />
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter self, out Asset<Texture2D> texture, out Vector2 drawOffset, out float drawScale, out Rectangle? sourceRect, IAsyncResult result);
 		}
-
-		/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch,System.Boolean@)" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, ref global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, ref bool isHovered);
-
-		/// <inheritdoc cref="global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.Draw(global::Microsoft.Xna.Framework.Graphics.SpriteBatch,System.Boolean@)" />
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(ref global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, ref bool isHovered);
 	}
 }

@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
     /// before or after calling orig, or skip orig to replace the step. The two delegates and the
     /// reflection lookup in each region must describe the same signature.
     /// </summary>
-    public static class HorizontalBarsPlayerResourcesDisplaySet {
+    public static partial class HorizontalBarsPlayerResourcesDisplaySet {
 
         #region ctor
 
@@ -34,18 +34,8 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
             // passed here should be the same delegate that was given to add.
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.String), typeof(global::System.String), typeof(global::System.String), typeof(global::ReLogic.Content.AssetRequestMode)], null), value); }
         }
-
-        #endregion
-
-        #region Draw
-
-        /// <summary>Contains methods to dynamically manipulate <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.Draw"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet self);
-    
-        /// <summary>Contains methods to dynamically manipulate <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.Draw"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet self);
+#endregion
+#region Draw
 
         /// <summary>Manually dynamically add new modifications to <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.Draw"/>.</summary>
         public static event hook_Draw Draw {
@@ -242,18 +232,8 @@ namespace On.Terraria.GameContent.UI.ResourceSets {
             // This mirrors the by-ref lookup in add for ManaFillingDrawer.
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ManaFillingDrawer>(typeof(global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet).GetMethod("ManaFillingDrawer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::System.Single).MakeByRefType(), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>).MakeByRefType()], null), value); }
         }
-
-        #endregion
-
-        #region TryToHover
-
-        /// <summary>Contains methods to dynamically manipulate <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.TryToHover"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_TryToHover(global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet self);
-    
-        /// <summary>Contains methods to dynamically manipulate <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.TryToHover"/>.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_TryToHover(orig_TryToHover orig, global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet self);
+#endregion
+#region TryToHover
 
         /// <summary>Manually dynamically add new modifications to <see cref="global::Terraria.GameContent.UI.ResourceSets.HorizontalBarsPlayerResourcesDisplaySet.TryToHover"/>.</summary>
         public static event hook_TryToHover TryToHover {
