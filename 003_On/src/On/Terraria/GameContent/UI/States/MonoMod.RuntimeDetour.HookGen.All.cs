@@ -4,7 +4,7 @@ namespace On.Terraria.GameContent.UI.States {
     /// <summary>
     /// Detour helper class for <see cref="global::Terraria.GameContent.UI.States.UIVirtualKeyboard"/>.
     /// </summary>
-    public static class UIVirtualKeyboard {
+    public static partial class UIVirtualKeyboard {
         /// <summary>
         /// Represents the method that will be invoked by the On.Terraria.GameContent.UI.States.UIVirtualKeyboard.ctor.
         /// </summary>

@@ -67,7 +67,7 @@ namespace On.Terraria.GameContent.UI.States
     /// holds: hook_ takes the orig_ delegate first, followed by the target's own parameters in
     /// order.
     /// </summary>
-    public static class UICreativePowersMenu
+    public static partial class UICreativePowersMenu
     {
         /// <summary>
         /// Hidden from completion lists like every delegate in these classes.
@@ -193,7 +193,7 @@ namespace On.Terraria.GameContent.UI.States
     /// Signatures for detouring members of the character selection screen, following the same
     /// orig_/hook_ pairing.
     /// </summary>
-    public static class UICharacterSelect
+    public static partial class UICharacterSelect
     {
         /// <summary>
         /// Hidden from completion lists like the other delegates here.

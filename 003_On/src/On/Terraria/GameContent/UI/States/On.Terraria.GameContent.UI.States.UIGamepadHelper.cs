@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.UI.States;
 /// type names cannot be overloaded. EditorBrowsable(Never) only hides these types from
 /// IntelliSense; they stay public and usable.
 /// </summary>
-public static class UIGamepadHelper
+public static partial class UIGamepadHelper
 {
 	/// <inheritdoc cref="global::Terraria.GameContent.UI.States.UIGamepadHelper.CreateUILinkPointGrid(ref int, global::System.Collections.Generic.List{global::Terraria.UI.SnapPoint}, int, global::Terraria.UI.Gamepad.UILinkPoint, global::Terraria.UI.Gamepad.UILinkPoint, global::Terraria.UI.Gamepad.UILinkPoint, global::Terraria.UI.Gamepad.UILinkPoint)"/>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

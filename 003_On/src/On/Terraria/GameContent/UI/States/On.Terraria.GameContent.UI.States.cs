@@ -5,7 +5,7 @@ namespace On.Terraria.GameContent.UI.States
     /// the method it stands for, and each hook_ delegate takes that orig_ first, followed by the
     /// same parameters.
     /// </summary>
-    public static class UIResourcePackInfoMenu
+    public static partial class UIResourcePackInfoMenu
     {
         /// <summary>
         /// Hides these delegates from IntelliSense listings; they stay public so that detour code
@@ -66,7 +66,7 @@ namespace On.Terraria.GameContent.UI.States
     /// Mirrors the resource pack selection menu. Static and instance targets are told apart by
     /// whether self is the first parameter.
     /// </summary>
-    public static class UIResourcePackSelectionMenu
+    public static partial class UIResourcePackSelectionMenu
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddBackAndFolderButtons(global::Terraria.GameContent.UI.States.UIResourcePackSelectionMenu self, global::Terraria.UI.UIElement outerContainer);
@@ -200,7 +200,7 @@ namespace On.Terraria.GameContent.UI.States
     /// <summary>
     /// Mirrors the sortable list element.
     /// </summary>
-    public static class UISortableElement
+    public static partial class UISortableElement
     {
         /// <summary>
         /// CompareTo follows the usual IComparable contract: a negative, zero or positive result
@@ -225,7 +225,7 @@ namespace On.Terraria.GameContent.UI.States
     /// Mirrors the text-wrapping test screen, including its static constructor and a nested element
     /// type.
     /// </summary>
-    public static class UITextWrappingTest
+    public static partial class UITextWrappingTest
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CycleMode(global::Terraria.GameContent.UI.States.UITextWrappingTest self, int offset);
@@ -280,7 +280,7 @@ namespace On.Terraria.GameContent.UI.States
         /// A nested static class mirrors the nested TestElement type, so its delegates are reached
         /// through UITextWrappingTest.TestElement.
         /// </summary>
-        public static class TestElement
+        public static partial class TestElement
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_DrawSelf(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);

@@ -28,7 +28,7 @@ namespace On.Terraria.GameContent.UI.States
     /// the target's exact parameter list, including ref and out modifiers, or the detour cannot
     /// bind.
     /// </summary>
-    public static class UIBestiaryTest
+    public static partial class UIBestiaryTest
     {
         /// <summary>
         /// EditorBrowsable Never hides these delegate types from IntelliSense. They remain public

@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.UI.States
     using On.Terraria.GameContent;
     using global::System;
     using global::System.Text.RegularExpressions;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
     using global::System.IO;
     using global::System.Runtime.CompilerServices;
     using global::System.ComponentModel;
@@ -27,21 +27,8 @@ namespace On.Terraria.GameContent.UI.States
     /// here would name this static class. A bare Terraria inside namespace On.Terraria... would
     /// resolve to On.Terraria first.
     /// </summary>
-    public static class UIBestiaryTest
+    public static partial class UIBestiaryTest
     {
-        /// <summary>
-        /// Never hides the delegate types from editor completion so that only the events are
-        /// offered. The types stay public and usable, because handlers must match them.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnOpenPage(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        /// <summary>
-        /// A handler that never calls orig replaces the original method outright. Calling orig runs
-        /// the rest of the chain. Code placed before or after that call runs before or after the
-        /// original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnOpenPage(orig_OnOpenPage orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
 
         /// <summary>
         /// Adding to this event puts a detour around OnOpenPage on every instance of the screen,
@@ -66,11 +53,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BuildPage(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BuildPage(orig_BuildPage orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_BuildPage BuildPage
         {
             add
@@ -82,11 +64,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_BuildPage>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("BuildPage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FillProgressBottomBar(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement container);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FillProgressBottomBar(orig_FillProgressBottomBar orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement container);
 
         public static event hook_FillProgressBottomBar FillProgressBottomBar
         {
@@ -102,11 +79,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ShowStats_Completion(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement element);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ShowStats_Completion(orig_ShowStats_Completion orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement element);
-
         public static event hook_ShowStats_Completion ShowStats_Completion
         {
             add
@@ -118,15 +90,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_ShowStats_Completion>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("ShowStats_Completion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The handler returns string. Whatever it returns is what callers of
-        /// GetCompletionPercentText get, whether or not it used orig's result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetCompletionPercentText(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetCompletionPercentText(orig_GetCompletionPercentText orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
 
         public static event hook_GetCompletionPercentText GetCompletionPercentText
         {
@@ -140,15 +103,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        /// <summary>
-        /// The handler returns float. The value it returns replaces the original percent for the
-        /// caller, so a hook that changes it must return the changed value, not orig's.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float orig_GetProgressPercent(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_GetProgressPercent(orig_GetProgressPercent orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_GetProgressPercent GetProgressPercent
         {
             add
@@ -160,15 +114,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_GetProgressPercent>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("GetProgressPercent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        /// <summary>
-        /// EmptyInteraction takes a float and EmptyInteraction2 takes none. They are separate
-        /// names, each with its own Type array, not overloads of one name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EmptyInteraction(global::Terraria.GameContent.UI.States.UIBestiaryTest self, float input);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EmptyInteraction(orig_EmptyInteraction orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, float input);
 
         public static event hook_EmptyInteraction EmptyInteraction
         {
@@ -182,14 +127,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        /// <summary>
-        /// Parameterless, so it is matched with an empty Type array.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EmptyInteraction2(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EmptyInteraction2(orig_EmptyInteraction2 orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_EmptyInteraction2 EmptyInteraction2
         {
             add
@@ -201,15 +138,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_EmptyInteraction2>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("EmptyInteraction2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        /// <summary>
-        /// Matched only with a single float parameter. The returned Color replaces the original for
-        /// the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_GetColorAtBlip(global::Terraria.GameContent.UI.States.UIBestiaryTest self, float percentile);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color hook_GetColorAtBlip(orig_GetColorAtBlip orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, float percentile);
 
         public static event hook_GetColorAtBlip GetColorAtBlip
         {
@@ -223,11 +151,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddBackAndForwardButtons(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement innerTopContainer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddBackAndForwardButtons(orig_AddBackAndForwardButtons orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement innerTopContainer);
-
         public static event hook_AddBackAndForwardButtons AddBackAndForwardButtons
         {
             add
@@ -239,11 +162,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_AddBackAndForwardButtons>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("AddBackAndForwardButtons", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_AddSortAndFilterButtons(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement innerTopContainer, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryInfoPage infoSpace);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddSortAndFilterButtons(orig_AddSortAndFilterButtons orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement innerTopContainer, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryInfoPage infoSpace);
 
         public static event hook_AddSortAndFilterButtons AddSortAndFilterButtons
         {
@@ -259,11 +177,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GoBackFromVirtualKeyboard(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GoBackFromVirtualKeyboard(orig_GoBackFromVirtualKeyboard orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_GoBackFromVirtualKeyboard GoBackFromVirtualKeyboard
         {
             add
@@ -275,11 +188,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_GoBackFromVirtualKeyboard>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("GoBackFromVirtualKeyboard", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSearchContentsChanged(global::Terraria.GameContent.UI.States.UIBestiaryTest self, string contents);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSearchContentsChanged(orig_OnSearchContentsChanged orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, string contents);
 
         public static event hook_OnSearchContentsChanged OnSearchContentsChanged
         {
@@ -295,11 +203,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FilterEntries(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FilterEntries(orig_FilterEntries orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_FilterEntries FilterEntries
         {
             add
@@ -311,11 +214,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_FilterEntries>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("FilterEntries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SortEntries(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SortEntries(orig_SortEntries orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
 
         public static event hook_SortEntries SortEntries
         {
@@ -329,11 +227,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FillBestiarySpaceWithEntries(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FillBestiarySpaceWithEntries(orig_FillBestiarySpaceWithEntries orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_FillBestiarySpaceWithEntries FillBestiarySpaceWithEntries
         {
             add
@@ -345,11 +238,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_FillBestiarySpaceWithEntries>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("FillBestiarySpaceWithEntries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateBestiaryGridRange(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateBestiaryGridRange(orig_UpdateBestiaryGridRange orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
 
         public static event hook_UpdateBestiaryGridRange UpdateBestiaryGridRange
         {
@@ -363,11 +251,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Recalculate(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Recalculate(orig_Recalculate orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_Recalculate Recalculate
         {
             add
@@ -379,16 +262,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Recalculate>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Recalculate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        /// <summary>
-        /// All three counts are out parameters. A hook must assign each of them before it returns,
-        /// either by calling orig with the same out arguments or by setting them itself. The C#
-        /// compiler enforces this.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetEntriesToShow(global::Terraria.GameContent.UI.States.UIBestiaryTest self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetEntriesToShow(orig_GetEntriesToShow orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, out int maxEntriesWidth, out int maxEntriesHeight, out int maxEntriesToHave);
 
         public static event hook_GetEntriesToShow GetEntriesToShow
         {
@@ -405,11 +278,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MakeExitButton(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement outerContainer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MakeExitButton(orig_MakeExitButton orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIElement outerContainer);
-
         public static event hook_MakeExitButton MakeExitButton
         {
             add
@@ -421,15 +289,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_MakeExitButton>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("MakeExitButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Click_GoBack and the other mouse handlers below share the (UIMouseEvent, UIElement)
-        /// signature. Their lookups differ only by method name.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Click_GoBack(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Click_GoBack(orig_Click_GoBack orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
         public static event hook_Click_GoBack Click_GoBack
         {
@@ -445,11 +304,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenOrCloseSortingOptions(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenOrCloseSortingOptions(orig_OpenOrCloseSortingOptions orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
         public static event hook_OpenOrCloseSortingOptions OpenOrCloseSortingOptions
         {
             add
@@ -461,11 +315,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_OpenOrCloseSortingOptions>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("OpenOrCloseSortingOptions", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenOrCloseFilteringGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenOrCloseFilteringGrid(orig_OpenOrCloseFilteringGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
         public static event hook_OpenOrCloseFilteringGrid OpenOrCloseFilteringGrid
         {
@@ -479,11 +328,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Click_CloseFilteringGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Click_CloseFilteringGrid(orig_Click_CloseFilteringGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
         public static event hook_Click_CloseFilteringGrid Click_CloseFilteringGrid
         {
             add
@@ -495,11 +339,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Click_CloseFilteringGrid>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Click_CloseFilteringGrid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CloseFilteringGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CloseFilteringGrid(orig_CloseFilteringGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
 
         public static event hook_CloseFilteringGrid CloseFilteringGrid
         {
@@ -513,11 +352,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateBestiaryContents(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateBestiaryContents(orig_UpdateBestiaryContents orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_UpdateBestiaryContents UpdateBestiaryContents
         {
             add
@@ -529,11 +363,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_UpdateBestiaryContents>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("UpdateBestiaryContents", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Click_CloseSortingGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Click_CloseSortingGrid(orig_Click_CloseSortingGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
         public static event hook_Click_CloseSortingGrid Click_CloseSortingGrid
         {
@@ -547,11 +376,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CloseSortingGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CloseSortingGrid(orig_CloseSortingGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_CloseSortingGrid CloseSortingGrid
         {
             add
@@ -563,11 +387,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_CloseSortingGrid>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("CloseSortingGrid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadedMouseOver(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadedMouseOver(orig_FadedMouseOver orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
         public static event hook_FadedMouseOver FadedMouseOver
         {
@@ -581,11 +400,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadedMouseOut(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadedMouseOut(orig_FadedMouseOut orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
         public static event hook_FadedMouseOut FadedMouseOut
         {
             add
@@ -598,11 +412,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Click_SelectEntryButton(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Click_SelectEntryButton(orig_Click_SelectEntryButton orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
         public static event hook_Click_SelectEntryButton Click_SelectEntryButton
         {
             add
@@ -614,11 +423,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Click_SelectEntryButton>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Click_SelectEntryButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SelectEntryButton(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton button);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SelectEntryButton(orig_SelectEntryButton orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.GameContent.UI.Elements.UIBestiaryEntryButton button);
 
         /// <summary>
         /// Matched on UIBestiaryEntryButton exactly. The button passed to orig is what the original
@@ -636,11 +440,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DeselectEntryButton(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DeselectEntryButton(orig_DeselectEntryButton orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_DeselectEntryButton DeselectEntryButton
         {
             add
@@ -653,15 +452,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        /// <summary>
-        /// The report returned by the handler is what the screen receives. Returning orig's result
-        /// unchanged leaves behaviour as it was.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport orig_GetUnlockProgress(global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Bestiary.BestiaryUnlockProgressReport hook_GetUnlockProgress(orig_GetUnlockProgress orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self);
-
         public static event hook_GetUnlockProgress GetUnlockProgress
         {
             add
@@ -673,16 +463,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_GetUnlockProgress>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("GetUnlockProgress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<Type>(), null), value);
             }
         }
-
-        /// <summary>
-        /// In a constructor hook, self is already allocated when the hook runs. The constructor
-        /// body runs only when the hook calls orig, so a hook that skips orig leaves the object
-        /// unbuilt.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.GameContent.Bestiary.BestiaryDatabase database);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.GameContent.Bestiary.BestiaryDatabase database);
 
         /// <summary>
         /// The event is named ctor after the constructor it detours, not after any method called
@@ -702,11 +482,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.States.UIBestiaryTest self, SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, SpriteBatch spriteBatch);
-
         public static event hook_Draw Draw
         {
             add
@@ -720,11 +495,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupGamepadPoints(global::Terraria.GameContent.UI.States.UIBestiaryTest self, SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupGamepadPoints(orig_SetupGamepadPoints orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, SpriteBatch spriteBatch);
 
         public static event hook_SetupGamepadPoints SetupGamepadPoints
         {
@@ -740,11 +510,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveToVisuallyClosestPoint(global::Terraria.GameContent.UI.States.UIBestiaryTest self, List<global::Terraria.UI.Gamepad.UILinkPoint> lostrefpoints);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveToVisuallyClosestPoint(orig_MoveToVisuallyClosestPoint orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, List<global::Terraria.UI.Gamepad.UILinkPoint> lostrefpoints);
-
         public static event hook_MoveToVisuallyClosestPoint MoveToVisuallyClosestPoint
         {
             add
@@ -758,16 +523,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_MoveToVisuallyClosestPoint>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("MoveToVisuallyClosestPoint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(List<global::Terraria.UI.Gamepad.UILinkPoint>) }, null), value);
             }
         }
-
-        /// <summary>
-        /// currentID is ref, so a hook sees the caller's running value and can change what the
-        /// caller continues from. gridWidth, gridHeight and gridPoints are out and must be assigned
-        /// on every path out of the hook.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupPointsForEntryGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupPointsForEntryGrid(orig_SetupPointsForEntryGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
 
         public static event hook_SetupPointsForEntryGrid SetupPointsForEntryGrid
         {
@@ -785,11 +540,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupPointsForFilterGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupPointsForFilterGrid(orig_SetupPointsForFilterGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
-
         public static event hook_SetupPointsForFilterGrid SetupPointsForFilterGrid
         {
             add
@@ -804,11 +554,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupPointsForSortingGrid(global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupPointsForSortingGrid(orig_SetupPointsForSortingGrid orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, ref int currentID, List<global::Terraria.UI.SnapPoint> pts, out int gridWidth, out int gridHeight, out global::Terraria.UI.Gamepad.UILinkPoint[,] gridPoints);
-
         public static event hook_SetupPointsForSortingGrid SetupPointsForSortingGrid
         {
             add
@@ -822,15 +567,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_SetupPointsForSortingGrid>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("SetupPointsForSortingGrid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(List<global::Terraria.UI.SnapPoint>), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::Terraria.UI.Gamepad.UILinkPoint[,]).MakeByRefType() }, null), value);
             }
         }
-
-        /// <summary>
-        /// Static target, so neither delegate has a self parameter. A hook gets only the point list
-        /// and the name. Whatever list the hook returns is what the caller receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<global::Terraria.UI.SnapPoint> orig_GetOrderedPointsByCategoryName(List<global::Terraria.UI.SnapPoint> pts, string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate List<global::Terraria.UI.SnapPoint> hook_GetOrderedPointsByCategoryName(orig_GetOrderedPointsByCategoryName orig, List<global::Terraria.UI.SnapPoint> pts, string name);
 
         public static event hook_GetOrderedPointsByCategoryName GetOrderedPointsByCategoryName
         {
@@ -847,11 +583,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PairLeftRight(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.Gamepad.UILinkPoint leftSide, global::Terraria.UI.Gamepad.UILinkPoint rightSide);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PairLeftRight(orig_PairLeftRight orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.Gamepad.UILinkPoint leftSide, global::Terraria.UI.Gamepad.UILinkPoint rightSide);
-
         public static event hook_PairLeftRight PairLeftRight
         {
             add
@@ -866,11 +597,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PairUpDown(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.Gamepad.UILinkPoint upSide, global::Terraria.UI.Gamepad.UILinkPoint downSide);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PairUpDown(orig_PairUpDown orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.Gamepad.UILinkPoint upSide, global::Terraria.UI.Gamepad.UILinkPoint downSide);
-
         public static event hook_PairUpDown PairUpDown
         {
             add
@@ -882,15 +608,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_PairUpDown>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("PairUpDown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Gamepad.UILinkPoint), typeof(global::Terraria.UI.Gamepad.UILinkPoint) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Parameter order in the lookup, int then SnapPoint, must match the target's declaration
-        /// order. The returned UILinkPoint is what the caller uses.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Gamepad.UILinkPoint orig_MakeLinkPointFromSnapPoint(global::Terraria.GameContent.UI.States.UIBestiaryTest self, int id, global::Terraria.UI.SnapPoint snap);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.Gamepad.UILinkPoint hook_MakeLinkPointFromSnapPoint(orig_MakeLinkPointFromSnapPoint orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, int id, global::Terraria.UI.SnapPoint snap);
 
         public static event hook_MakeLinkPointFromSnapPoint MakeLinkPointFromSnapPoint
         {
@@ -904,11 +621,6 @@ namespace On.Terraria.GameContent.UI.States
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ScrollWheel(global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIScrollWheelEvent evt);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ScrollWheel(orig_ScrollWheel orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, global::Terraria.UI.UIScrollWheelEvent evt);
-
         public static event hook_ScrollWheel ScrollWheel
         {
             add
@@ -921,15 +633,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_ScrollWheel>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("ScrollWheel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIScrollWheelEvent) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The int direction is passed through as given. A hook that changes it before calling orig
-        /// changes the paging the original performs.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TryMovingPages(global::Terraria.GameContent.UI.States.UIBestiaryTest self, int direction);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TryMovingPages(orig_TryMovingPages orig, global::Terraria.GameContent.UI.States.UIBestiaryTest self, int direction);
 
         public static event hook_TryMovingPages TryMovingPages
         {

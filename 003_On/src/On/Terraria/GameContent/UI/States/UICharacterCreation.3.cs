@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent.UI.States {
     /// means this static class and not the game's. Likewise Terraria resolves to On.Terraria here.
     /// That is why every game, XNA and System type below is written with global::.
     /// </summary>
-    public static class UICharacterCreation {
+    public static partial class UICharacterCreation {
         #region Hooks
         /// <summary>
         /// EditorBrowsableState.Never only hides these types from completion lists. They stay
@@ -484,31 +484,6 @@ namespace On.Terraria.GameContent.UI.States {
         public delegate void hook_voiceNumber_OnUpdate(orig_voiceNumber_OnUpdate orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIElement affectedElement);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPendingColor(orig_ApplyPendingColor orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Microsoft.Xna.Framework.Color pendingColor);
-
-        /// <summary>
-        /// BuildPage takes only self. A hook that skips orig leaves the page unbuilt unless the
-        /// hook builds it itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BuildPage(orig_BuildPage orig, global::Terraria.GameContent.UI.States.UICharacterCreation self);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Click_CharClothStyle(orig_Click_CharClothStyle orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Click_CharInfo(orig_Click_CharInfo orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Click_ClothStyles(orig_Click_ClothStyles orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Click_ColorPicker(orig_Click_ColorPicker orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Click_CopyHex(orig_Click_CopyHex orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Click_CopyPlayerTemplate(orig_Click_CopyPlayerTemplate orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -819,34 +794,6 @@ namespace On.Terraria.GameContent.UI.States {
         public delegate void fp(global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color fr(global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        /// <summary>
-        /// Each delegate from here down takes one of the delegates above as its first parameter,
-        /// followed by that delegate's own parameters. fc pairs with fb, fe with fd, fg with ff, fi
-        /// with fh, fk with fj, fm with fl, fo with fn, fq with fp, and fs with fr. This follows
-        /// the same orig-first rule as the hook_ types.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float fc(fb orig, global::Terraria.GameContent.UI.States.UICharacterCreation self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void fe(fd orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color fg(ff orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float fi(fh orig, global::Terraria.GameContent.UI.States.UICharacterCreation self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void fk(fj orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color fm(fl orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float fo(fn orig, global::Terraria.GameContent.UI.States.UICharacterCreation self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void fq(fp orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
-        /// <summary>
-        /// fs must return a Color on every path, just as fr does. Its remaining parameters are the
-        /// same self and float that fr takes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color fs(fr orig, global::Terraria.GameContent.UI.States.UICharacterCreation self, float x);
         #endregion
     }
 }

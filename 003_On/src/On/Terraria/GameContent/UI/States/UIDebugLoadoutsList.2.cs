@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent.UI.States
     /// <para />
     /// This class was auto-generated.
     /// </summary>
-    public static class UIDebugLoadoutsList
+    public static partial class UIDebugLoadoutsList
     {
         /// <summary>
         /// BuildPage is an instance method. Its orig_ delegate is what a hook calls to run the

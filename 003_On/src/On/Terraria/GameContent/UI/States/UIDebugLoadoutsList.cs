@@ -9,7 +9,7 @@ namespace On.Terraria.GameContent.UI.States;
 /// original as an orig delegate and decides whether and when to call it. Both accessors look the
 /// target up by reflection each time they run.
 /// </summary>
-public static class UIDebugLoadoutsList
+public static partial class UIDebugLoadoutsList
 {
     public static event hook_ctor ctor
     {
@@ -20,34 +20,18 @@ public static class UIDebugLoadoutsList
         // delegate instance that was added.
         remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
     }
-    /// <summary>
-    /// Hidden from editor completion but kept public, because the public events below are typed by
-    /// these delegates.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
 
     public static event hook_OnDeactivate OnDeactivate
     {
         add => HookEndpointManager.Add<hook_OnDeactivate>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("OnDeactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_OnDeactivate>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("OnDeactivate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OnDeactivate(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OnDeactivate(orig_OnDeactivate orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
 
     public static event hook_BuildPage BuildPage
     {
         add => HookEndpointManager.Add<hook_BuildPage>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("BuildPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_BuildPage>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("BuildPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_BuildPage(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_BuildPage(orig_BuildPage orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
 
     public static event hook_BuildPage_Lambda0 BuildPage_Lambda0
     {
@@ -69,10 +53,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_searchbar_OnSearchContentsChanged>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("searchbar_OnSearchContentsChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
         remove => HookEndpointManager.Remove<hook_searchbar_OnSearchContentsChanged>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("searchbar_OnSearchContentsChanged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_searchbar_OnSearchContentsChanged(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self, string searchContents);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_searchbar_OnSearchContentsChanged(orig_searchbar_OnSearchContentsChanged orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self, string searchContents);
 
     public static event hook_DoesCommandMatchSearch DoesCommandMatchSearch
     {
@@ -82,10 +62,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_DoesCommandMatchSearch>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("DoesCommandMatchSearch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(global::Terraria.GameContent.UI.Elements.UIDebugLoadoutItem)}, null), value);
         remove => HookEndpointManager.Remove<hook_DoesCommandMatchSearch>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("DoesCommandMatchSearch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(string), typeof(global::Terraria.GameContent.UI.Elements.UIDebugLoadoutItem)}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_DoesCommandMatchSearch(string lowerContents, global::Terraria.GameContent.UI.Elements.UIDebugLoadoutItem command);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_DoesCommandMatchSearch(orig_DoesCommandMatchSearch orig, string lowerContents, global::Terraria.GameContent.UI.Elements.UIDebugLoadoutItem command);
 
     public static event hook_GoBackClick GoBackClick
     {
@@ -93,10 +69,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_GoBackClick>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("GoBackClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
         remove => HookEndpointManager.Remove<hook_GoBackClick>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("GoBackClick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_GoBackClick(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_GoBackClick(orig_GoBackClick orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
     public static event hook_FadedMouseOver FadedMouseOver
     {
@@ -105,10 +77,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_FadedMouseOver>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("FadedMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
         remove => HookEndpointManager.Remove<hook_FadedMouseOver>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("FadedMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FadedMouseOver(global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FadedMouseOver(orig_FadedMouseOver orig, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
     public static event hook_FadedMouseOut FadedMouseOut
     {
@@ -117,10 +85,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_FadedMouseOut>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("FadedMouseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
         remove => HookEndpointManager.Remove<hook_FadedMouseOut>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("FadedMouseOut", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FadedMouseOut(global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FadedMouseOut(orig_FadedMouseOut orig, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
     /// <summary>
     /// PopulateLoadouts takes no arguments, so hooks see only the screen instance. Calling orig
@@ -131,10 +95,6 @@ public static class UIDebugLoadoutsList
         add => HookEndpointManager.Add<hook_PopulateLoadouts>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("PopulateLoadouts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         remove => HookEndpointManager.Remove<hook_PopulateLoadouts>(typeof(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList).GetMethod("PopulateLoadouts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
     }
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_PopulateLoadouts(global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_PopulateLoadouts(orig_PopulateLoadouts orig, global::Terraria.GameContent.UI.States.UIDebugLoadoutsList self);
 }
 
 #pragma warning restore format

@@ -46,69 +46,8 @@ namespace On.Terraria.GameContent.UI.States;
 /// HookEndpointManager.Add and detaches it through Remove. A handler is given the orig delegate and
 /// decides whether, when and with which arguments the original runs.
 /// </summary>
-public static class UIResourcePackInfoMenu
+public static partial class UIResourcePackInfoMenu
 {
-	/// <summary>
-	/// An orig_ delegate mirrors its target's signature, with the instance passed first as self.
-	/// The matching hook_ delegate puts orig in front of those same parameters. A delegate that
-	/// drifts from the real member's signature cannot be bound to it. EditorBrowsable Never only
-	/// hides these types from editor listings; they stay public.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Terraria.GameContent.UI.States.UIResourcePackSelectionMenu parent, global::Terraria.IO.ResourcePack pack);
-
-	/// <summary>
-	/// A hook_ctor handler that never calls orig skips the original constructor body for that
-	/// instance, so the object's own setup does not run.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Terraria.GameContent.UI.States.UIResourcePackSelectionMenu parent, global::Terraria.IO.ResourcePack pack);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_BuildPage(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_BuildPage(orig_BuildPage orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Recalculate(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Recalculate(orig_Recalculate orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_GoBackClick(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_GoBackClick(orig_GoBackClick orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	/// <summary>
-	/// FadedMouseOver and FadedMouseOut are static, so their delegates carry no self parameter,
-	/// only evt and listeningElement.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_FadedMouseOver(global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_FadedMouseOver(orig_FadedMouseOver orig, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_FadedMouseOut(global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_FadedMouseOut(orig_FadedMouseOut orig, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Draw(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_SetupGamepadPoints(global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_SetupGamepadPoints(orig_SetupGamepadPoints orig, global::Terraria.GameContent.UI.States.UIResourcePackInfoMenu self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
 	public static event hook_ctor ctor
 	{

@@ -8,7 +8,7 @@ namespace On.Terraria.GameContent.UI.States {
 	/// orig and decides whether and when to call it. It stays attached until it is removed with the
 	/// same delegate.
 	/// </summary>
-	public static class UISortableElement {
+	public static partial class UISortableElement {
 		public static event UISortableElement.hook_ctor ctor {
 			add {
 				// Only the constructor that takes a single int is wrapped.
@@ -24,15 +24,6 @@ namespace On.Terraria.GameContent.UI.States {
 				}, null), value);
 			}
 		}
-		/// <summary>
-		/// The orig_ delegates take the instance explicitly as self, ahead of the original
-		/// parameters. EditorBrowsable Never keeps them out of editor completion.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameContent.UI.States.UISortableElement self, int index);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(On.Terraria.GameContent.UI.States.UISortableElement.orig_ctor orig, global::Terraria.GameContent.UI.States.UISortableElement self, int index);
 
 		public static event UISortableElement.hook_CompareTo CompareTo {
 			add {
@@ -51,10 +42,5 @@ namespace On.Terraria.GameContent.UI.States {
 				}, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int orig_CompareTo(global::Terraria.GameContent.UI.States.UISortableElement self, object obj);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate int hook_CompareTo(On.Terraria.GameContent.UI.States.UISortableElement.orig_CompareTo orig, global::Terraria.GameContent.UI.States.UISortableElement self, object obj);
 	}
 }

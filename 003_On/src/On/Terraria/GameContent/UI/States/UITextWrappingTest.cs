@@ -14,7 +14,7 @@ namespace On.Terraria.GameContent.UI.States;
 /// Each event wraps one method of the text-wrapping test screen. The handler gets the original as
 /// its first argument and decides whether and when to call it.
 /// </summary>
-public static class UITextWrappingTest
+public static partial class UITextWrappingTest
 {
 	public static event UITextWrappingTest.hook_ctor ctor
 	{
@@ -139,7 +139,7 @@ public static class UITextWrappingTest
 	/// This follows the same pattern for the nested TestElement type. Its events are reached as
 	/// UITextWrappingTest.TestElement.
 	/// </summary>
-	public static class TestElement
+	public static partial class TestElement
 	{
 		public static event UITextWrappingTest.TestElement.hook_ctor ctor
 		{
@@ -166,21 +166,6 @@ public static class UITextWrappingTest
 				HookEndpointManager.Remove<UITextWrappingTest.TestElement.hook_DrawSelf>(typeof(TextWrappingTestElement).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
 			}
 		}
-
-		/// <summary>
-		/// This is hidden from editor completion lists, but code can still reference it.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_DrawSelf(UITextWrappingTest.TestElement.orig_DrawSelf orig, TextWrappingTestElement self, SpriteBatch spriteBatch);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(UITextWrappingTest.TestElement.orig_ctor orig, TextWrappingTestElement self, string text, float scale, TextWrappingTest.Mode mode);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_DrawSelf(TextWrappingTestElement self, SpriteBatch spriteBatch);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(TextWrappingTestElement self, string text, float scale, TextWrappingTest.Mode mode);
 	}
 
 	/// <summary>
@@ -193,33 +178,6 @@ public static class UITextWrappingTest
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_CtorLambda1(UITextWrappingTest.orig_CtorLambda1 orig, TextWrappingTest self, UIMouseEvent e, UIElement sender);
 
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_CycleMode(UITextWrappingTest.orig_CycleMode orig, TextWrappingTest self, int offset);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Draw(UITextWrappingTest.orig_Draw orig, TextWrappingTest self, SpriteBatch spriteBatch);
-
-	/// <summary>
-	/// A MakeElement hook must return an element, either orig's result or a replacement.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate UIElement hook_MakeElement(UITextWrappingTest.orig_MakeElement orig, TextWrappingTest self, string value);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate UIElement hook_NewSeparator(UITextWrappingTest.orig_NewSeparator orig, TextWrappingTest self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ResetList(UITextWrappingTest.orig_ResetList orig, TextWrappingTest self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_Update(UITextWrappingTest.orig_Update orig, TextWrappingTest self, GameTime gameTime);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_cctor(UITextWrappingTest.orig_cctor orig);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(UITextWrappingTest.orig_ctor orig, TextWrappingTest self);
-
 	/// <summary>
 	/// orig delegates mirror the target signature with the instance prepended as self, so they
 	/// match the hook signatures minus their first argument.
@@ -229,28 +187,4 @@ public static class UITextWrappingTest
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_CtorLambda1(TextWrappingTest self, UIMouseEvent e, UIElement sender);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_CycleMode(TextWrappingTest self, int offset);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Draw(TextWrappingTest self, SpriteBatch spriteBatch);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate UIElement orig_MakeElement(TextWrappingTest self, string value);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate UIElement orig_NewSeparator(TextWrappingTest self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ResetList(TextWrappingTest self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_Update(TextWrappingTest self, GameTime gameTime);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_cctor();
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(TextWrappingTest self);
 }

@@ -3,7 +3,7 @@ namespace On.Terraria.GameContent.UI.States {
 	/// Hook delegates for the world selection screen. Some targets are static and take no self;
 	/// instance targets take the screen as self after orig.
 	/// </summary>
-	public static class UIWorldSelect {
+	public static partial class UIWorldSelect {
 		/// <summary>
 		/// Static target: no self parameter, only the world file being checked. The bool the hook
 		/// returns decides the answer, whether or not orig was called.

@@ -21,21 +21,8 @@ namespace On.Terraria.GameContent.UI.States
     /// game's. Every reference to the real type is therefore written with global::. Without it,
     /// Terraria would resolve to On.Terraria and UIWorldSelect to this static class.
     /// </summary>
-    public static class UIWorldSelect
+    public static partial class UIWorldSelect
     {
-        /// <summary>
-        /// EditorBrowsable Never hides the orig_ and hook_ delegate types from code completion.
-        /// They stay public because the events expose them in their signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnInitialize(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        /// <summary>
-        /// Every hook delegate takes the original as its first argument, followed by the target's
-        /// own parameters. A hook that never calls orig skips the original method and any hooks
-        /// further down the chain.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnInitialize(orig_OnInitialize orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         /// <summary>
         /// Each add and remove repeats the reflection lookup, so both subscribing and unsubscribing
         /// pay its cost. The event has no backing field and stores nothing in this class.
@@ -59,10 +46,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_OnInitialize>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("OnInitialize", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Recalculate(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Recalculate(orig_Recalculate orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_Recalculate Recalculate
         {
             add
@@ -74,10 +57,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Recalculate>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("Recalculate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_NewWorldClick(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_NewWorldClick(orig_NewWorldClick orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_NewWorldClick NewWorldClick
         {
             add
@@ -92,10 +71,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_NewWorldClick>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("NewWorldClick", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GoBackClick(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GoBackClick(orig_GoBackClick orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_GoBackClick GoBackClick
         {
             add
@@ -107,10 +82,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_GoBackClick>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("GoBackClick", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadedMouseOver(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadedMouseOver(orig_FadedMouseOver orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_FadedMouseOver FadedMouseOver
         {
             add
@@ -122,10 +93,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_FadedMouseOver>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("FadedMouseOver", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FadedMouseOut(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FadedMouseOut(orig_FadedMouseOut orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_FadedMouseOut FadedMouseOut
         {
             add
@@ -137,10 +104,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_FadedMouseOut>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("FadedMouseOut", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnActivate(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnActivate(orig_OnActivate orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_OnActivate OnActivate
         {
             add
@@ -152,10 +115,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_OnActivate>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("OnActivate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDeactivate(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDeactivate(orig_OnDeactivate orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_OnDeactivate OnDeactivate
         {
             add
@@ -167,10 +126,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_OnDeactivate>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("OnDeactivate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateWorldsList(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateWorldsList(orig_UpdateWorldsList orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_UpdateWorldsList UpdateWorldsList
         {
             add
@@ -182,14 +137,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_UpdateWorldsList>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("UpdateWorldsList", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// Static target: orig takes only the WorldFileData. A hook's return value becomes the
-        /// answer the game sees for that world.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsNewlyGenerated(global::Terraria.IO.WorldFileData file);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsNewlyGenerated(orig_IsNewlyGenerated orig, global::Terraria.IO.WorldFileData file);
         public static event hook_IsNewlyGenerated IsNewlyGenerated
         {
             add
@@ -205,10 +152,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_IsNewlyGenerated>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("IsNewlyGenerated", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.IO.WorldFileData), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanWorldBeJoinedByActivePlayer(global::Terraria.IO.WorldFileData file);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanWorldBeJoinedByActivePlayer(orig_CanWorldBeJoinedByActivePlayer orig, global::Terraria.IO.WorldFileData file);
         public static event hook_CanWorldBeJoinedByActivePlayer CanWorldBeJoinedByActivePlayer
         {
             add
@@ -220,10 +163,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_CanWorldBeJoinedByActivePlayer>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("CanWorldBeJoinedByActivePlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.IO.WorldFileData), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasWorldBeenPlayedByActivePlayer(global::Terraria.IO.WorldFileData file);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasWorldBeenPlayedByActivePlayer(orig_HasWorldBeenPlayedByActivePlayer orig, global::Terraria.IO.WorldFileData file);
         public static event hook_HasWorldBeenPlayedByActivePlayer HasWorldBeenPlayedByActivePlayer
         {
             add
@@ -235,10 +174,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_HasWorldBeenPlayedByActivePlayer>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("HasWorldBeenPlayedByActivePlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.IO.WorldFileData), }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         public static event hook_Draw Draw
         {
             add
@@ -252,14 +187,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), }, null), value);
             }
         }
-        /// <summary>
-        /// The original returns a bool, so a hook on this event must return one too. Whatever it
-        /// returns replaces the original's result for the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_UpdateFavoritesCache(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_UpdateFavoritesCache(orig_UpdateFavoritesCache orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_UpdateFavoritesCache UpdateFavoritesCache
         {
             add
@@ -271,10 +198,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_UpdateFavoritesCache>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("UpdateFavoritesCache", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetupGamepadPoints(global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetupGamepadPoints(orig_SetupGamepadPoints orig, global::Terraria.GameContent.UI.States.UIWorldSelect self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         public static event hook_SetupGamepadPoints SetupGamepadPoints
         {
             add
@@ -286,14 +209,6 @@ namespace On.Terraria.GameContent.UI.States
                 HookEndpointManager.Remove<hook_SetupGamepadPoints>(typeof(global::Terraria.GameContent.UI.States.UIWorldSelect).GetMethod("SetupGamepadPoints", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), }, null), value);
             }
         }
-        /// <summary>
-        /// orig_ctor returns void because a constructor yields no value; the new object is reached
-        /// through self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.States.UIWorldSelect self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.States.UIWorldSelect self);
         public static event hook_ctor ctor
         {
             add

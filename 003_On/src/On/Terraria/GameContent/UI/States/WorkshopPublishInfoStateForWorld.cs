@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.States;
 /// Hooks for WorkshopPublishInfoStateForWorld. Every target is an instance member, so each hook
 /// delegate takes orig, then self, then the original parameters.
 /// </summary>
-public static class WorkshopPublishInfoStateForWorld
+public static partial class WorkshopPublishInfoStateForWorld
 {
     /// <summary>
     /// stateToGoBackTo and world are passed through to orig. A handler can substitute either one
@@ -65,13 +65,6 @@ public static class WorkshopPublishInfoStateForWorld
             }, null), (global::System.Delegate)value);
     }
 
-    /// <summary>
-    /// The returned list is what the caller receives. A handler can filter the result of orig(self)
-    /// or return a list of its own.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate List<global::Terraria.Social.Base.WorkshopTagOption> hook_GetTagsToShow(global::On.Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld.orig_GetTagsToShow orig, global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self);
-
     public static event global::On.Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld.hook_GetTagsToShow GetTagsToShow
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld.hook_GetTagsToShow>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld).GetMethod(@"GetTagsToShow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0] {
@@ -98,25 +91,4 @@ public static class WorkshopPublishInfoStateForWorld
                 typeof(global::Terraria.Social.Base.FoundWorkshopEntryInfo).MakeByRefType()
             }, null), (global::System.Delegate)value);
     }
-
-    /// <summary>
-    /// Runs the original constructor body on an already allocated self.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self, global::Terraria.UI.UIState stateToGoBackTo, global::Terraria.IO.WorldFileData world);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_GetPublishedObjectDisplayName(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_GoToPublishConfirmation(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate List<global::Terraria.Social.Base.WorkshopTagOption> orig_GetTagsToShow(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self);
-
-    /// <summary>
-    /// info is also an out parameter here, so calling orig assigns info for the handler.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_TryFindingTags(global::Terraria.GameContent.UI.States.WorkshopPublishInfoStateForWorld self, out global::Terraria.Social.Base.FoundWorkshopEntryInfo info);
 }
