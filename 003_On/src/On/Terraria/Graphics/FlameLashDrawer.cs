@@ -11,7 +11,7 @@ namespace On.Terraria.Graphics
 	/// These detours wrap FlameLashDrawer's Draw, StripColors and StripWidth. A hook decides
 	/// whether and when to call orig.
 	/// </summary>
-	public static class FlameLashDrawer
+	public static partial class FlameLashDrawer
 	{
 		public static event hook_Draw Draw
 		{
@@ -53,15 +53,6 @@ namespace On.Terraria.Graphics
 		}
 
 		/// <summary>
-		/// The ref self lets a hook change the drawer's state before handing it on to orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, ref global::Terraria.Graphics.FlameLashDrawer self, Projectile proj);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
-
-		/// <summary>
 		/// A hook that skips orig must supply the complete width value for that progressOnStrip
 		/// itself.
 		/// </summary>
@@ -70,15 +61,6 @@ namespace On.Terraria.Graphics
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
-
-		/// <summary>
-		/// The orig delegates carry the same ref self and arguments, minus the orig parameter.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(ref global::Terraria.Graphics.FlameLashDrawer self, Projectile proj);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color orig_StripColors(ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_StripWidth(ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);

@@ -9,15 +9,7 @@ namespace On.Terraria.Graphics {
     /// class. Its remove undoes the detour only when passed the same delegate instance that was
     /// added.
     /// </summary>
-    public static class GraphicsUtils {
-        /// <summary>
-        /// This is the original method as a hook receives it. Calling it runs the next hook in the
-        /// chain or the original body.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_PendingDrawCallCount(SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_PendingDrawCallCount(orig_PendingDrawCallCount orig, SpriteBatch spriteBatch);
+    public static partial class GraphicsUtils {
 
         /// <summary>
         /// GetMethod searches public and non-public static methods and needs an exact
@@ -32,10 +24,6 @@ namespace On.Terraria.Graphics {
                 HookEndpointManager.Remove<hook_PendingDrawCallCount>(typeof(global::Terraria.Graphics.GraphicsUtils).GetMethod("PendingDrawCallCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(SpriteBatch)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_DrawCallCount(Texture[] textures, int n);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_DrawCallCount(orig_DrawCallCount orig, Texture[] textures, int n);
 
         /// <summary>
         /// A hook may return its own count without calling orig. The textures and n values reach
@@ -49,9 +37,9 @@ namespace On.Terraria.Graphics {
                 HookEndpointManager.Remove<hook_DrawCallCount>(typeof(global::Terraria.Graphics.GraphicsUtils).GetMethod("DrawCallCount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {typeof(Texture[]), typeof(int)}, null), value);
             }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_DrawCallCountXNA(int count, ref int vbPos);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_DrawCallCountXNA(orig_DrawCallCountXNA orig, int count, ref int vbPos);
 
         /// <summary>

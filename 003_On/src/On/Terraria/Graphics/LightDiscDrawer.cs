@@ -11,7 +11,7 @@ namespace On.Terraria.Graphics
 	/// Detour hooks: a subscriber wraps the game method and receives orig plus the original
 	/// arguments. Not calling orig replaces the routine outright.
 	/// </summary>
-	public static class LightDiscDrawer
+	public static partial class LightDiscDrawer
 	{
 		public static event hook_Draw Draw
 		{
@@ -51,34 +51,11 @@ namespace On.Terraria.Graphics
 			}
 		}
 
-		/// <summary>
-		/// self is passed by ref, so field changes a hook makes are seen by orig and by the caller.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, ref global::Terraria.Graphics.LightDiscDrawer self, Projectile proj);
-
-		/// <summary>
-		/// A hook must return a Color. Calling orig with the same self and progressOnStrip yields
-		/// the game's own value to adjust or replace.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_StripWidth(orig_StripWidth orig, ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
-
-		/// <summary>
-		/// The orig delegates mirror the target signature without the orig parameter. They are what
-		/// a hook calls to run the game's own code.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(ref global::Terraria.Graphics.LightDiscDrawer self, Projectile proj);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color orig_StripColors(ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_StripWidth(ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);

@@ -11,7 +11,7 @@ namespace On.Terraria.Graphics
 	/// Detour events for StormLightningDrawer. Unlike the projectile drawers, its Draw takes bolt
 	/// data directly rather than a Projectile.
 	/// </summary>
-	public static class StormLightningDrawer
+	public static partial class StormLightningDrawer
 	{
 		public static event hook_Draw Draw
 		{
@@ -68,16 +68,6 @@ namespace On.Terraria.Graphics
 			}
 		}
 
-		/// <summary>
-		/// A hook receives every Draw argument and may pass changed values, such as width, color or
-		/// offset, on to orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, ref global::Terraria.Graphics.StormLightningDrawer self, Vector2[] positions, float[] rotations, float width, Color color, float progress, bool isMainBolt, FloatRange progressRange, float intensity, global::Terraria.Graphics.StormLightningDrawer.AnimParams animParams, Vector2 offset);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float hook_StripWidth(orig_StripWidth orig, ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
 
@@ -90,12 +80,6 @@ namespace On.Terraria.Graphics
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(ref global::Terraria.Graphics.StormLightningDrawer self, Vector2[] positions, float[] rotations, float width, Color color, float progress, bool isMainBolt, FloatRange progressRange, float intensity, global::Terraria.Graphics.StormLightningDrawer.AnimParams animParams, Vector2 offset);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Color orig_StripColors(ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate float orig_StripWidth(ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);

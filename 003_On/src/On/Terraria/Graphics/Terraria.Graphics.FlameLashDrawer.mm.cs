@@ -3,7 +3,7 @@ namespace On.Terraria.Graphics {
     /// Hook and orig delegate pairs for FlameLashDrawer members. Each hook_X receives orig_X first,
     /// then the original arguments. A hook that never calls orig skips the original body entirely.
     /// </summary>
-    public static class FlameLashDrawer {
+    public static partial class FlameLashDrawer {
         /// <summary>
         /// self is passed by ref. Fields a hook changes before calling orig are seen by the
         /// original, and changes left after it returns stay in the caller's variable.
@@ -17,19 +17,5 @@ namespace On.Terraria.Graphics {
         public delegate global::Microsoft.Xna.Framework.Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color orig_StripColors(ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_StripWidth(orig_StripWidth orig, ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_StripWidth(ref global::Terraria.Graphics.FlameLashDrawer self, float progressOnStrip);
-
-        /// <summary>
-        /// hook_cctor wraps the static constructor. Skipping orig leaves the static fields at their
-        /// default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }

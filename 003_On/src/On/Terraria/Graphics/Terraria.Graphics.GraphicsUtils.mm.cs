@@ -2,7 +2,7 @@ namespace On.Terraria.Graphics {
     /// <summary>
     /// These hooks target static methods, so none of the delegates here takes a self argument.
     /// </summary>
-    public static class GraphicsUtils {
+    public static partial class GraphicsUtils {
         /// <summary>
         /// The int a hook returns replaces orig's result, even when orig was never called.
         /// </summary>
@@ -10,15 +10,6 @@ namespace On.Terraria.Graphics {
         public delegate int hook_DrawCallCount(orig_DrawCallCount orig, global::Microsoft.Xna.Framework.Graphics.Texture[] textures, int n);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_DrawCallCount(global::Microsoft.Xna.Framework.Graphics.Texture[] textures, int n);
-
-        /// <summary>
-        /// vbPos is by ref. A value written before calling orig is what orig starts from, and
-        /// whatever it holds when the hook returns is what the caller sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_DrawCallCountXNA(orig_DrawCallCountXNA orig, int count, ref int vbPos);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_DrawCallCountXNA(int count, ref int vbPos);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_PendingDrawCallCount(orig_PendingDrawCallCount orig, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);

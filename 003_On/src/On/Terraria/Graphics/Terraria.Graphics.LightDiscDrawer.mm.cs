@@ -3,7 +3,7 @@ namespace On.Terraria.Graphics {
     /// Hook and orig pairs for LightDiscDrawer. Every hook receives orig first, and the original
     /// body runs only if the hook calls it.
     /// </summary>
-    public static class LightDiscDrawer {
+    public static partial class LightDiscDrawer {
         /// <summary>
         /// self is by ref. Writes to it before orig reach the original, and writes after orig stay
         /// in the caller's variable.
@@ -17,19 +17,5 @@ namespace On.Terraria.Graphics {
         public delegate global::Microsoft.Xna.Framework.Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color orig_StripColors(ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
-
-        /// <summary>
-        /// A StripWidth hook must return a float on every path. When it returns without calling
-        /// orig, its value is the width used at that progressOnStrip.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_StripWidth(orig_StripWidth orig, ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_StripWidth(ref global::Terraria.Graphics.LightDiscDrawer self, float progressOnStrip);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }

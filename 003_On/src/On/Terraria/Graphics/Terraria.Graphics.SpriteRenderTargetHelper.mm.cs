@@ -2,7 +2,7 @@ namespace On.Terraria.Graphics {
     /// <summary>
     /// Hooks for static helper methods, so no delegate here takes a self argument.
     /// </summary>
-    public static class SpriteRenderTargetHelper {
+    public static partial class SpriteRenderTargetHelper {
         /// <summary>
         /// cdd, pos and origin are by ref, so a hook can alter them before orig reads them, and the
         /// caller sees the final values. corner is by value and reaches orig only as passed.

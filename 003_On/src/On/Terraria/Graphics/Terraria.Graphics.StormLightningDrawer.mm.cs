@@ -3,7 +3,7 @@ namespace On.Terraria.Graphics {
     /// Hook and orig pairs for StormLightningDrawer. WaveTransition is the only one with no self
     /// parameter.
     /// </summary>
-    public static class StormLightningDrawer {
+    public static partial class StormLightningDrawer {
         /// <summary>
         /// positions and rotations are arrays, so a hook and orig share the same array objects.
         /// Element writes made before orig are seen by it. Other arguments are by value and change
@@ -18,28 +18,5 @@ namespace On.Terraria.Graphics {
         public delegate global::Microsoft.Xna.Framework.Color hook_StripColors(orig_StripColors orig, ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Color orig_StripColors(ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_StripWidth(orig_StripWidth orig, ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_StripWidth(ref global::Terraria.Graphics.StormLightningDrawer self, float progressOnStrip);
-
-        /// <summary>
-        /// All five floats arrive by value. The float a hook returns replaces orig's result for
-        /// that single call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float hook_WaveTransition(orig_WaveTransition orig, float progressOnStrip, float waveProgress, float transitionLength, float from, float to);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate float orig_WaveTransition(float progressOnStrip, float waveProgress, float transitionLength, float from, float to);
-
-        /// <summary>
-        /// hook_cctor wraps the static constructor. Static fields stay at their defaults unless
-        /// orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }

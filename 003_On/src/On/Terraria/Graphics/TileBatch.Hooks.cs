@@ -263,7 +263,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
+        public delegate void orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -272,7 +272,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
+        public delegate void hook_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -302,7 +302,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -311,7 +311,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -328,7 +328,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -337,7 +337,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void hook_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
