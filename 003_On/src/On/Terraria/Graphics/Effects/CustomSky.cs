@@ -7,7 +7,7 @@ namespace On.Terraria.Graphics.Effects
     /// Hook delegates for custom skies. Each hook_ receives the matching orig_ as its first
     /// argument and must return the same type as orig.
     /// </summary>
-    public static class CustomSky
+    public static partial class CustomSky
     {
     	/// <summary>
     	/// A hook on a float or bool method that skips orig has to produce the value itself.

@@ -8,46 +8,19 @@ namespace On.Terraria.Graphics.Effects {
 	/// orig plus the instance as self, since a static event cannot otherwise know which sky object
 	/// is running.
 	/// </summary>
-	public static class CustomSky {
-		/// <summary>
-		/// orig_ mirrors the target with the instance moved into the first parameter, and calling
-		/// it runs the original method or the next hook in the chain. EditorBrowsable Never hides
-		/// these delegate types from code completion; they stay public because the event signatures
-		/// expose them.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate Color orig_OnTileColor(global::Terraria.Graphics.Effects.CustomSky self, Color inColor);
-		/// <summary>
-		/// The handler's return value is what the caller gets. A handler that never calls orig
-		/// replaces the method outright; one that does can adjust inColor before the call or the
-		/// result after it.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate Color hook_OnTileColor(orig_OnTileColor orig, global::Terraria.Graphics.Effects.CustomSky self, Color inColor);
+	public static partial class CustomSky {
 		public static event hook_OnTileColor OnTileColor {
 			add => HookEndpointManager.Add<hook_OnTileColor>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("OnTileColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(Color)], null)!, value);
 			remove => HookEndpointManager.Remove<hook_OnTileColor>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("OnTileColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(Color)], null)!, value);
 		}
-		/// <summary>
-		/// Same shape with no arguments: orig takes only self and returns the alpha the original
-		/// would produce.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate float orig_GetCloudAlpha(global::Terraria.Graphics.Effects.CustomSky self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate float hook_GetCloudAlpha(orig_GetCloudAlpha orig, global::Terraria.Graphics.Effects.CustomSky self);
 		public static event hook_GetCloudAlpha GetCloudAlpha {
 			add => HookEndpointManager.Add<hook_GetCloudAlpha>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("GetCloudAlpha", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			remove => HookEndpointManager.Remove<hook_GetCloudAlpha>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("GetCloudAlpha", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate bool orig_IsVisible(global::Terraria.Graphics.Effects.CustomSky self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_IsVisible(orig_IsVisible orig, global::Terraria.Graphics.Effects.CustomSky self);
 		public static event hook_IsVisible IsVisible {
 			add => HookEndpointManager.Add<hook_IsVisible>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("IsVisible", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			remove => HookEndpointManager.Remove<hook_IsVisible>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetMethod("IsVisible", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 		}
-		/// <summary>
-		/// Work placed before orig sees fields still at their defaults; work placed after it sees
-		/// the constructed instance.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::Terraria.Graphics.Effects.CustomSky self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Effects.CustomSky self);
 		public static event hook_ctor ctor {
 			add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.CustomSky).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null)!, value);

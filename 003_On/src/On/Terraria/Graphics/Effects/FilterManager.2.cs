@@ -9,7 +9,7 @@ namespace On.Terraria.Graphics.Effects
     /// Hook delegates for the filter manager. Each hook_ wraps the matching orig_, which it
     /// receives as its first argument.
     /// </summary>
-    public static class FilterManager
+    public static partial class FilterManager
     {
     	/// <summary>
     	/// Wraps the start of a capture. Skipping orig here while still calling the EndCapture orig

@@ -2,10 +2,10 @@ namespace On.Terraria.Graphics.Effects;
 
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
-using System.ComponentModel;
-using System.Reflection;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 /// <summary>
 /// Each event here stands for one instance method or constructor of the game's FilterManager.
@@ -13,16 +13,8 @@ using System.Reflection;
 /// detour out again. A handler gets the original as its first argument, and the game's own body
 /// runs only if the handler calls it.
 /// </summary>
-public static class FilterManager
+public static partial class FilterManager
 {
-    /// <summary>
-    /// Hidden from IntelliSense because these delegate types only serve as handler parameter types.
-    /// The parameter list must match the target's, with the instance first as self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.Graphics.Effects.FilterManager self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Effects.FilterManager self);
     /// <summary>
     /// GetConstructor with an empty type array selects the parameterless instance constructor. A
     /// handler that never calls orig leaves the constructor body unrun on that instance.
@@ -45,11 +37,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BindTo(global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BindTo(orig_BindTo orig, global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
     /// <summary>
     /// The Preferences argument goes to orig as given, so a handler can inspect it before or after
     /// the game's binding runs.
@@ -65,11 +52,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_BindTo>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BindTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.IO.Preferences)], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Configuration_OnSave(global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Configuration_OnSave(orig_Configuration_OnSave orig, global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
     public static event hook_Configuration_OnSave Configuration_OnSave
     {
         add
@@ -81,11 +63,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_Configuration_OnSave>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Configuration_OnSave", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.IO.Preferences)], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Configuration_OnLoad(global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Configuration_OnLoad(orig_Configuration_OnLoad orig, global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.IO.Preferences preferences);
     public static event hook_Configuration_OnLoad Configuration_OnLoad
     {
         add
@@ -97,15 +74,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_Configuration_OnLoad>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Configuration_OnLoad", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.IO.Preferences)], null), value);
         }
     }
-
-    /// <summary>
-    /// position is a Vector2 passed by value. A handler can pass a changed position to orig without
-    /// touching the caller's copy.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_OnActivate(global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.Graphics.Effects.Filter effect, Vector2 position);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_OnActivate(orig_OnActivate orig, global::Terraria.Graphics.Effects.FilterManager self, global::Terraria.Graphics.Effects.Filter effect, Vector2 position);
     public static event hook_OnActivate OnActivate
     {
         add
@@ -117,14 +85,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Graphics.Effects.Filter), typeof(Vector2)], null), value);
         }
     }
-
-    /// <summary>
-    /// A handler may pass orig a different RenderTarget2D than the one it received.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BeginCapture(global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D screenTarget1);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BeginCapture(orig_BeginCapture orig, global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D screenTarget1);
     public static event hook_BeginCapture BeginCapture
     {
         add
@@ -136,14 +96,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D)], null), value);
         }
     }
-
-    /// <summary>
-    /// Frame updates go through this method, so a handler here runs on each update call.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Terraria.Graphics.Effects.FilterManager self, GameTime gameTime);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::Terraria.Graphics.Effects.FilterManager self, GameTime gameTime);
     public static event hook_Update Update
     {
         add
@@ -155,11 +107,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(GameTime)], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D(global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D finalTexture, RenderTarget2D screenTarget1, RenderTarget2D screenTarget2);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D(orig_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D orig, global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D finalTexture, RenderTarget2D screenTarget1, RenderTarget2D screenTarget2);
     /// <summary>
     /// The event name spells out the parameter types because events cannot be overloaded and
     /// FilterManager has more than one EndCapture. The type array in the lookup is what actually
@@ -176,11 +123,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D)], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2(global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D finalTexture, RenderTarget2D screenTarget1, RenderTarget2D screenTarget2, Vector2 screenSize, Vector2 sceneSize, Vector2 sceneOffset);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2(orig_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2 orig, global::Terraria.Graphics.Effects.FilterManager self, RenderTarget2D finalTexture, RenderTarget2D screenTarget1, RenderTarget2D screenTarget2, Vector2 screenSize, Vector2 sceneSize, Vector2 sceneOffset);
     /// <summary>
     /// This handles the six-parameter EndCapture overload. Hooking only the three-parameter event
     /// does not intercept calls made directly to this one, and the reverse is also true.
@@ -198,15 +140,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(Vector2), typeof(Vector2), typeof(Vector2)], null), value);
         }
     }
-
-    /// <summary>
-    /// Whatever the handler returns becomes the result seen by the caller. Returning without
-    /// calling orig overrides the game's own answer.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_HasActiveFilter(global::Terraria.Graphics.Effects.FilterManager self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_HasActiveFilter(orig_HasActiveFilter orig, global::Terraria.Graphics.Effects.FilterManager self);
     public static event hook_HasActiveFilter HasActiveFilter
     {
         add
@@ -218,15 +151,6 @@ public static class FilterManager
             HookEndpointManager.Remove<hook_HasActiveFilter>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("HasActiveFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         }
     }
-
-    /// <summary>
-    /// As with HasActiveFilter, the handler's bool replaces the method's result. Call orig to keep
-    /// the game's check and then adjust what it returns.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_CanCapture(global::Terraria.Graphics.Effects.FilterManager self);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanCapture(orig_CanCapture orig, global::Terraria.Graphics.Effects.FilterManager self);
     public static event hook_CanCapture CanCapture
     {
         add

@@ -1,7 +1,7 @@
 namespace On.Terraria.Graphics.Effects
 {
-    using MonoMod.RuntimeDetour.HookGen;
-    using System.ComponentModel;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::System.ComponentModel;
     using global::Terraria.Graphics.Effects;
 
     /// <summary>
