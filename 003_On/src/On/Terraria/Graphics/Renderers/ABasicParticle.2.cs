@@ -4,7 +4,7 @@ namespace On.Terraria.Graphics.Renderers
     /// Hooks on the shared base particle apply to subclasses that reach these base methods;
     /// overrides shown in the other classes have their own hooks.
     /// </summary>
-    public static class ABasicParticle {
+    public static partial class ABasicParticle {
 		/// <summary>
 		/// FetchFromPool and RestInPool run as a particle is taken from and handed back to its
 		/// pool, so state a hook sets on an instance can carry over to its next use.

@@ -30,19 +30,7 @@ namespace On.Terraria.Graphics.Renderers {
     /// so the handler runs in its place. The handler receives an orig delegate, and the original
     /// body runs only if the handler calls it.
     /// </summary>
-    public static class ABasicParticle {
-        /// <summary>
-        /// Signature of the original constructor as handed to hooks. It is hidden from code
-        /// completion but stays public, because hook_ctor names it in its own signature.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Graphics.Renderers.ABasicParticle self);
-        /// <summary>
-        /// Handler shape for the constructor: orig plus the instance being built. A handler that
-        /// skips orig leaves the instance without whatever the original constructor does.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(global::On.Terraria.Graphics.Renderers.ABasicParticle.orig_ctor orig, global::Terraria.Graphics.Renderers.ABasicParticle self);
+    public static partial class ABasicParticle {
         /// <summary>
         /// += installs the detour and -= takes it out again. Removal needs the same delegate
         /// instance that was added.
@@ -61,14 +49,6 @@ namespace On.Terraria.Graphics.Renderers {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Graphics.Renderers.ABasicParticle.hook_ctor>(typeof(global::Terraria.Graphics.Renderers.ABasicParticle).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        /// <summary>
-        /// frame is a nullable Rectangle. A hook can pass null on to orig, and the lookup has to
-        /// name Nullable&lt;Rectangle&gt; rather than Rectangle.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetBasicInfo(global::Terraria.Graphics.Renderers.ABasicParticle self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> textureAsset, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame, global::Microsoft.Xna.Framework.Vector2 initialVelocity, global::Microsoft.Xna.Framework.Vector2 initialLocalPosition);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetBasicInfo(global::On.Terraria.Graphics.Renderers.ABasicParticle.orig_SetBasicInfo orig, global::Terraria.Graphics.Renderers.ABasicParticle self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D> textureAsset, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> frame, global::Microsoft.Xna.Framework.Vector2 initialVelocity, global::Microsoft.Xna.Framework.Vector2 initialLocalPosition);
         public static event global::On.Terraria.Graphics.Renderers.ABasicParticle.hook_SetBasicInfo SetBasicInfo {
             add
             {
@@ -82,14 +62,6 @@ namespace On.Terraria.Graphics.Renderers {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Graphics.Renderers.ABasicParticle.hook_SetBasicInfo>(typeof(global::Terraria.Graphics.Renderers.ABasicParticle).GetMethod("SetBasicInfo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)}, null), value);
             }
         }
-        /// <summary>
-        /// settings arrives by reference. A hook must forward it to orig with ref so the caller,
-        /// the hook and orig all work on the same value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.Graphics.Renderers.ABasicParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(global::On.Terraria.Graphics.Renderers.ABasicParticle.orig_Update orig, global::Terraria.Graphics.Renderers.ABasicParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
         /// <summary>
         /// Detours the Update body declared on ABasicParticle. A subclass that overrides Update
         /// without calling base never passes through this hook.
@@ -106,10 +78,6 @@ namespace On.Terraria.Graphics.Renderers {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Graphics.Renderers.ABasicParticle.hook_Update>(typeof(global::Terraria.Graphics.Renderers.ABasicParticle).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Graphics.Renderers.ParticleRendererSettings).MakeByRefType()}, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RestInPool(global::Terraria.Graphics.Renderers.ABasicParticle self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RestInPool(global::On.Terraria.Graphics.Renderers.ABasicParticle.orig_RestInPool orig, global::Terraria.Graphics.Renderers.ABasicParticle self);
         /// <summary>
         /// Takes no arguments, so the lookup passes an empty type array to pick the parameterless
         /// RestInPool.
@@ -124,10 +92,6 @@ namespace On.Terraria.Graphics.Renderers {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Graphics.Renderers.ABasicParticle.hook_RestInPool>(typeof(global::Terraria.Graphics.Renderers.ABasicParticle).GetMethod("RestInPool", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FetchFromPool(global::Terraria.Graphics.Renderers.ABasicParticle self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FetchFromPool(global::On.Terraria.Graphics.Renderers.ABasicParticle.orig_FetchFromPool orig, global::Terraria.Graphics.Renderers.ABasicParticle self);
         /// <summary>
         /// Same pattern as RestInPool: an instance method with no parameters, located by name with
         /// an empty type array.

@@ -3,7 +3,7 @@ namespace On.Terraria.Graphics.Renderers
     /// <summary>
     /// These hooks intercept only this subclass's own Draw, FetchFromPool, Update and constructor.
     /// </summary>
-    public static class BloodyExplosionParticle {
+    public static partial class BloodyExplosionParticle {
 		/// <summary>
 		/// The SpriteBatch is supplied by the caller; a hook drawing through it must not begin or
 		/// end the batch unless it also restores the caller's state.

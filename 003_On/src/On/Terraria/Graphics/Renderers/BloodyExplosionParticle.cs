@@ -12,19 +12,8 @@ namespace On.Terraria.Graphics.Renderers;
 /// the target, with the instance as its first parameter, and a hook delegate that also receives
 /// orig.
 /// </summary>
-public static class BloodyExplosionParticle
+public static partial class BloodyExplosionParticle
 {
-    /// <summary>
-    /// Hidden from IntelliSense but public, because the hook signature below exposes it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FetchFromPool(global::Terraria.Graphics.Renderers.BloodyExplosionParticle self);
-
-    /// <summary>
-    /// A handler that never calls orig skips the original FetchFromPool body.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FetchFromPool(orig_FetchFromPool orig, global::Terraria.Graphics.Renderers.BloodyExplosionParticle self);
 
     public static event hook_FetchFromPool FetchFromPool
     {
@@ -37,16 +26,6 @@ public static class BloodyExplosionParticle
             HookEndpointManager.Remove<hook_FetchFromPool>(typeof(global::Terraria.Graphics.Renderers.BloodyExplosionParticle).GetMethod("FetchFromPool", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Terraria.Graphics.Renderers.BloodyExplosionParticle self, ref ParticleRendererSettings settings);
-
-    /// <summary>
-    /// settings is passed by ref, so a hook can replace the value that orig and the caller then
-    /// see.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Update(orig_Update orig, global::Terraria.Graphics.Renderers.BloodyExplosionParticle self, ref ParticleRendererSettings settings);
 
     public static event hook_Update Update
     {
@@ -61,16 +40,6 @@ public static class BloodyExplosionParticle
             HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.Graphics.Renderers.BloodyExplosionParticle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(ParticleRendererSettings).MakeByRefType() }, null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Draw(global::Terraria.Graphics.Renderers.BloodyExplosionParticle self, ref ParticleRendererSettings settings, SpriteBatch spritebatch);
-
-    /// <summary>
-    /// Parameter order must match the reflection lookup in the Draw event: settings by ref, then
-    /// the SpriteBatch.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Draw(orig_Draw orig, global::Terraria.Graphics.Renderers.BloodyExplosionParticle self, ref ParticleRendererSettings settings, SpriteBatch spritebatch);
 
     public static event hook_Draw Draw
     {
@@ -91,16 +60,6 @@ public static class BloodyExplosionParticle
             }, null), value);
         }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.Graphics.Renderers.BloodyExplosionParticle self);
-
-    /// <summary>
-    /// self is the object under construction. Code that runs before calling orig sees it before the
-    /// constructor body has run.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Renderers.BloodyExplosionParticle self);
 
     public static event hook_ctor ctor
     {

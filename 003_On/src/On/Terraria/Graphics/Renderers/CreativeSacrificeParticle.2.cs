@@ -4,7 +4,7 @@ namespace On.Terraria.Graphics.Renderers
     /// Unlike the pooled particles, this type's constructor takes the texture, frame, velocity and
     /// position directly, and no pool hook is listed for it.
     /// </summary>
-    public static class CreativeSacrificeParticle {
+    public static partial class CreativeSacrificeParticle {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public unsafe delegate void orig_Draw(global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -13,29 +13,8 @@ namespace On.Terraria.Graphics.Renderers
 	/// same rule applies: add and remove must resolve the same member and receive the same
 	/// delegate.
 	/// </summary>
-	public static class CreativeSacrificeParticle
+	public static partial class CreativeSacrificeParticle
 	{
-		/// <summary>
-		/// The constructor takes four arguments. orig_ctor lists the instance first, so it has five
-		/// parameters against the four types in the lookup below.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, Asset<Texture2D> textureAsset, Rectangle? frame, Vector2 initialVelocity, Vector2 initialLocalPosition);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, Asset<Texture2D> textureAsset, Rectangle? frame, Vector2 initialVelocity, Vector2 initialLocalPosition);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, SpriteBatch spritebatch);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, global::Terraria.Graphics.Renderers.CreativeSacrificeParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, SpriteBatch spritebatch);
 
 		public static event hook_ctor ctor
 		{

@@ -3,7 +3,7 @@ namespace On.Terraria.Graphics.Renderers
 	/// <summary>
 	/// Hook signatures for the gas particle: draw, pool fetch, update and constructor only.
 	/// </summary>
-	public static class GasParticle
+	public static partial class GasParticle
 	{
 		/// <summary>
 		/// Same shape as the other particles' Draw: settings by ref and a shared sprite batch.

@@ -4,7 +4,7 @@ namespace On.Terraria.Graphics.Renderers
 	/// Hook signatures for the item transfer particle, which, unlike flame and gas, also has a
 	/// RestInPool hook for when it goes back to the pool.
 	/// </summary>
-	public static class ItemTransferParticle
+	public static partial class ItemTransferParticle
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Draw(global::Terraria.Graphics.Renderers.ItemTransferParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch);

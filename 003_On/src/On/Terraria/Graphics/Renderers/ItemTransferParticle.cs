@@ -13,57 +13,8 @@ namespace On.Terraria.Graphics.Renderers
 	/// the same member and parameter types, or the remove aims at a different target than the add
 	/// did.
 	/// </summary>
-	public static class ItemTransferParticle
+	public static partial class ItemTransferParticle
 	{
-		/// <summary>
-		/// orig_ delegates mirror the target's signature with the instance first. hook_ delegates
-		/// put orig in front of that, so a handler can run code before or after calling orig, or
-		/// skip the call to replace the member. The attribute keeps these types out of code
-		/// completion.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Graphics.Renderers.ItemTransferParticle self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self);
-
-		/// <summary>
-		/// The ref must stay, because it matches Update's by-ref parameter. It also lets a handler
-		/// change the settings that the caller then sees.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Update(global::Terraria.Graphics.Renderers.ItemTransferParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Update(orig_Update orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings);
-
-		/// <summary>
-		/// The order here must follow Prepare exactly, because the Prepare event lists the
-		/// parameter types in this same order.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Prepare(global::Terraria.Graphics.Renderers.ItemTransferParticle self, int itemType, int lifeTimeTotal, Vector2 startPosition, Vector2 endPosition, Vector2 offsetStart, Vector2 offsetEnd, bool transitionIn, bool fullbright, bool inInventory, int stack);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Prepare(orig_Prepare orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self, int itemType, int lifeTimeTotal, Vector2 startPosition, Vector2 endPosition, Vector2 offsetStart, Vector2 offsetEnd, bool transitionIn, bool fullbright, bool inInventory, int stack);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Draw(global::Terraria.Graphics.Renderers.ItemTransferParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, SpriteBatch spritebatch);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Draw(orig_Draw orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self, ref global::Terraria.Graphics.Renderers.ParticleRendererSettings settings, SpriteBatch spritebatch);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RestInPool(global::Terraria.Graphics.Renderers.ItemTransferParticle self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RestInPool(orig_RestInPool orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_FetchFromPool(global::Terraria.Graphics.Renderers.ItemTransferParticle self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_FetchFromPool(orig_FetchFromPool orig, global::Terraria.Graphics.Renderers.ItemTransferParticle self);
 
 		/// <summary>
 		/// An empty type array selects the parameterless instance constructor. NonPublic lets it

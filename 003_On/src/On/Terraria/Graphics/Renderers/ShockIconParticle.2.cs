@@ -9,7 +9,7 @@ namespace On.Terraria.Graphics.Renderers
     /// <summary>
     /// Hook signatures for ShockIconParticle. Each hook receives the original method first.
     /// </summary>
-    public static class ShockIconParticle
+    public static partial class ShockIconParticle
     {
         /// <summary>
         /// settings is passed by ref. Pass the same reference to orig.
