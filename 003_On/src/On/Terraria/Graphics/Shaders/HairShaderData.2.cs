@@ -13,33 +13,11 @@ namespace On.Terraria.Graphics.Shaders
     /// Hook and original-call signatures for hair shader data. The Use methods mirror the armor
     /// ones but return HairShaderData, so the two sets of delegates can't be swapped.
     /// </summary>
-    public static class HairShaderData
+    public static partial class HairShaderData
     {
-        /// <summary>
-        /// Apply here takes a Player rather than any entity; drawData may be null.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply(orig_Apply orig, global::Terraria.Graphics.Shaders.HairShaderData self, global::Terraria.Player player, DrawData? drawData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckCachedParameters(orig_CheckCachedParameters orig, global::Terraria.Graphics.Shaders.HairShaderData self);
-
-        /// <summary>
-        /// GetColor returns the final colour from the player and light colour; a handler can change
-        /// the result after calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_GetColor(orig_GetColor orig, global::Terraria.Graphics.Shaders.HairShaderData self, global::Terraria.Player player, Color lightColor);
-
-        /// <summary>
-        /// Each UseColor overload has its own hook pair; hook all three to catch every colour
-        /// change.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseColor_Color(orig_UseColor_Color orig, global::Terraria.Graphics.Shaders.HairShaderData self, Color color);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseColor_Vector3(orig_UseColor_Vector3 orig, global::Terraria.Graphics.Shaders.HairShaderData self, Vector3 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseColor_float_float_float(orig_UseColor_float_float_float orig, global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
@@ -53,20 +31,8 @@ namespace On.Terraria.Graphics.Shaders
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSaturation(orig_UseSaturation orig, global::Terraria.Graphics.Shaders.HairShaderData self, float saturation);
 
-        /// <summary>
-        /// Secondary colour overloads are hooked apart from the primary ones.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSecondaryColor_Color(orig_UseSecondaryColor_Color orig, global::Terraria.Graphics.Shaders.HairShaderData self, Color color);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSecondaryColor_Vector3(orig_UseSecondaryColor_Vector3 orig, global::Terraria.Graphics.Shaders.HairShaderData self, Vector3 color);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSecondaryColor_float_float_float(orig_UseSecondaryColor_float_float_float orig, global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseTargetPosition(orig_UseTargetPosition orig, global::Terraria.Graphics.Shaders.HairShaderData self, Vector2 position);
 
         /// <summary>
         /// The constructor receives the effect asset and pass name; changing them before orig
@@ -75,23 +41,8 @@ namespace On.Terraria.Graphics.Shaders
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Shaders.HairShaderData self, Asset<Effect> shader, string passName);
 
-        /// <summary>
-        /// Same parameters as hook_Apply minus orig; used to invoke the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply(global::Terraria.Graphics.Shaders.HairShaderData self, global::Terraria.Player player, DrawData? drawData);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CheckCachedParameters(global::Terraria.Graphics.Shaders.HairShaderData self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_GetColor(global::Terraria.Graphics.Shaders.HairShaderData self, global::Terraria.Player player, Color lightColor);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseColor_Color(global::Terraria.Graphics.Shaders.HairShaderData self, Color color);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseColor_Vector3(global::Terraria.Graphics.Shaders.HairShaderData self, Vector3 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseColor_float_float_float(global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
@@ -106,16 +57,7 @@ namespace On.Terraria.Graphics.Shaders
         public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSaturation(global::Terraria.Graphics.Shaders.HairShaderData self, float saturation);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSecondaryColor_Color(global::Terraria.Graphics.Shaders.HairShaderData self, Color color);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSecondaryColor_Vector3(global::Terraria.Graphics.Shaders.HairShaderData self, Vector3 color);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSecondaryColor_float_float_float(global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseTargetPosition(global::Terraria.Graphics.Shaders.HairShaderData self, Vector2 position);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Graphics.Shaders.HairShaderData self, Asset<Effect> shader, string passName);

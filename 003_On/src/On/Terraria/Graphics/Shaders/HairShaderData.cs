@@ -10,7 +10,7 @@ namespace On.Terraria.Graphics.Shaders {
     /// global:: because inside this namespace the bare names Terraria and HairShaderData would
     /// resolve to this class and its enclosing namespaces, not to the game's types.
     /// </summary>
-    public static class HairShaderData {
+    public static partial class HairShaderData {
         /// <summary>
         /// Constructor hook. If a handler never calls orig, the game's constructor body does not
         /// run for that instance, so any setup it does is skipped.
@@ -28,20 +28,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>), typeof(String) }, null), value);
             }
         }
-
-        /// <summary>
-        /// Hidden from editor completion. This is the constructor's signature with the instance
-        /// made the explicit first parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Graphics.Shaders.HairShaderData self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect> shader, System.String passName);
-        /// <summary>
-        /// The handler receives orig first. Calling orig(self, shader, passName) runs the game's
-        /// constructor with whatever arguments the handler passes on, which may differ from the
-        /// ones it received.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.Shaders.HairShaderData self, global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect> shader, System.String passName);
         /// <summary>
         /// The empty Type array selects only the parameterless instance CheckCachedParameters.
         /// </summary>
@@ -55,11 +41,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckCachedParameters>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("CheckCachedParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckCachedParameters(global::Terraria.Graphics.Shaders.HairShaderData self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckCachedParameters(orig_CheckCachedParameters orig, global::Terraria.Graphics.Shaders.HairShaderData self);
         /// <summary>
         /// Apply hook. Its second parameter is looked up as Nullable&lt;DrawData&gt;.
         /// </summary>
@@ -119,16 +100,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseColor_float_float_float(global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
-        /// <summary>
-        /// Every Use* setter returns a HairShaderData. The caller receives whatever the handler
-        /// returns. A handler that returns neither orig's result nor self changes the object any
-        /// chained call continues on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseColor_float_float_float(orig_UseColor_float_float_float orig, global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
         /// <summary>
         /// The Color overload of UseColor, matched by a single Color parameter.
         /// </summary>
@@ -176,11 +147,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseImage(global::Terraria.Graphics.Shaders.HairShaderData self, System.String path);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseImage(orig_UseImage orig, global::Terraria.Graphics.Shaders.HairShaderData self, System.String path);
         /// <summary>
         /// UseOpacity hook. This class applies no range check to alpha. The value reaches the
         /// game's method only as the handler forwards it.
@@ -193,11 +159,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseOpacity>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseOpacity(global::Terraria.Graphics.Shaders.HairShaderData self, float alpha);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseOpacity(orig_UseOpacity orig, global::Terraria.Graphics.Shaders.HairShaderData self, float alpha);
         /// <summary>
         /// UseSecondaryColor follows the same three-overload layout as UseColor, with one event per
         /// parameter list. This event covers the three-float overload only.
@@ -210,11 +171,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSecondaryColor_float_float_float(global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSecondaryColor_float_float_float(orig_UseSecondaryColor_float_float_float orig, global::Terraria.Graphics.Shaders.HairShaderData self, float r, float g, float b);
         /// <summary>
         /// The Color overload of UseSecondaryColor, selected by its single Color parameter.
         /// </summary>
@@ -260,11 +216,6 @@ namespace On.Terraria.Graphics.Shaders {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSaturation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData orig_UseSaturation(global::Terraria.Graphics.Shaders.HairShaderData self, float saturation);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Graphics.Shaders.HairShaderData hook_UseSaturation(orig_UseSaturation orig, global::Terraria.Graphics.Shaders.HairShaderData self, float saturation);
         /// <summary>
         /// UseTargetPosition is matched by one Vector2 parameter. The position is a struct copied
         /// into the call, so a handler may change its copy before passing it to orig.

@@ -7,7 +7,7 @@ namespace On.Terraria.Graphics.Shaders;
 /// the target type is always written with its global:: path. An unqualified ArmorShaderData inside
 /// this class means this static class, as in ArmorShaderData.orig_ctor.
 /// </summary>
-public static class ArmorShaderData
+public static partial class ArmorShaderData
 {
 	/// <summary>
 	/// EditorBrowsable only hides this type from IntelliSense; it is still public and can be named
@@ -56,12 +56,6 @@ public static class ArmorShaderData
 		}
 	}
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void orig_CheckCachedParameters(global::Terraria.Graphics.Shaders.ArmorShaderData self);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_CheckCachedParameters(ArmorShaderData.orig_CheckCachedParameters orig, global::Terraria.Graphics.Shaders.ArmorShaderData self);
-
 	public static event ArmorShaderData.hook_CheckCachedParameters CheckCachedParameters
 	{
 		add
@@ -107,17 +101,6 @@ public static class ArmorShaderData
 			}, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_UseColor_float_float_float(global::Terraria.Graphics.Shaders.ArmorShaderData self, float r, float g, float b);
-
-	/// <summary>
-	/// Whatever the handler returns is what the caller of UseColor receives in place of the
-	/// original's result. A handler that skips orig must therefore still produce an
-	/// ArmorShaderData, and returning orig's result keeps the caller's outcome unchanged.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_UseColor_float_float_float(ArmorShaderData.orig_UseColor_float_float_float orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, float r, float g, float b);
 
 	/// <summary>
 	/// Three events bind UseColor by the same name and differ only in their type arrays. That array
@@ -185,16 +168,6 @@ public static class ArmorShaderData
 		}
 	}
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_UseImage(global::Terraria.Graphics.Shaders.ArmorShaderData self, string path);
-
-	/// <summary>
-	/// The handler can pass a different path to orig or return without loading anything. This layer
-	/// does no checking of path.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_UseImage(ArmorShaderData.orig_UseImage orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, string path);
-
 	public static event ArmorShaderData.hook_UseImage UseImage
 	{
 		add
@@ -206,15 +179,6 @@ public static class ArmorShaderData
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ArmorShaderData.hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.ArmorShaderData).GetMethod("UseImage", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(string) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_UseOpacity(global::Terraria.Graphics.Shaders.ArmorShaderData self, float alpha);
-
-	/// <summary>
-	/// alpha reaches the handler exactly as the caller gave it; this layer imposes no range on it.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_UseOpacity(ArmorShaderData.orig_UseOpacity orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, float alpha);
 
 	public static event ArmorShaderData.hook_UseOpacity UseOpacity
 	{
@@ -249,12 +213,6 @@ public static class ArmorShaderData
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ArmorShaderData.hook_UseTargetPosition>(typeof(global::Terraria.Graphics.Shaders.ArmorShaderData).GetMethod("UseTargetPosition", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(global::Microsoft.Xna.Framework.Vector2) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_UseSecondaryColor_float_float_float(global::Terraria.Graphics.Shaders.ArmorShaderData self, float r, float g, float b);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_UseSecondaryColor_float_float_float(ArmorShaderData.orig_UseSecondaryColor_float_float_float orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, float r, float g, float b);
 
 	/// <summary>
 	/// UseSecondaryColor repeats the UseColor overload pattern. The three events share one method
@@ -319,16 +277,6 @@ public static class ArmorShaderData
 		}
 	}
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_UseSaturation(global::Terraria.Graphics.Shaders.ArmorShaderData self, float saturation);
-
-	/// <summary>
-	/// saturation is passed through unchecked, and the handler's return value replaces the
-	/// original's result.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_UseSaturation(ArmorShaderData.orig_UseSaturation orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, float saturation);
-
 	public static event ArmorShaderData.hook_UseSaturation UseSaturation
 	{
 		add
@@ -340,16 +288,6 @@ public static class ArmorShaderData
 			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ArmorShaderData.hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.ArmorShaderData).GetMethod("UseSaturation", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder)null, new global::System.Type[1] { typeof(float) }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
 		}
 	}
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData orig_GetSecondaryShader(global::Terraria.Graphics.Shaders.ArmorShaderData self, global::Terraria.Entity entity);
-
-	/// <summary>
-	/// Unlike the Use* hooks, this one takes an Entity, so a handler can return a different
-	/// ArmorShaderData per entity. Whatever it returns is what the caller receives.
-	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::Terraria.Graphics.Shaders.ArmorShaderData hook_GetSecondaryShader(ArmorShaderData.orig_GetSecondaryShader orig, global::Terraria.Graphics.Shaders.ArmorShaderData self, global::Terraria.Entity entity);
 
 	public static event ArmorShaderData.hook_GetSecondaryShader GetSecondaryShader
 	{
