@@ -17,12 +17,12 @@ namespace On.Terraria.ID {
                 }
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.ID.ArmorIDs.RocketBoots self);
             /// <summary>
             /// The original constructor body runs only when the handler calls orig(self).
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ArmorIDs.RocketBoots self);
         }
     }

@@ -19,7 +19,7 @@ namespace On.Terraria.ID
         /// and the power level returns float, so a handler has to keep those types when it changes
         /// the ordering.
         /// </summary>
-        public static class BestiaryHelper
+        public static partial class BestiaryHelper
         {
             /// <summary>
             /// A signature for hooking the <see cref="global::Terraria.ID.ContentSamples.BestiaryHelper.GetBestiaryBossPriority"/> method.

@@ -17,14 +17,14 @@ namespace On.Terraria.ID
         /// targets the static constructor, which the runtime runs at most once per type, so a
         /// handler has to be attached before CreativeHelper is first touched or it never runs.
         /// </summary>
-        public static class CreativeHelper
+        public static partial class CreativeHelper
         {
             /// <summary>
             /// The constructor delegates take self by ref because ItemGroupAndOrderInGroup is
             /// passed as a value here. Only writes made through that ref reach the caller; changes
             /// to a copy are lost.
             /// </summary>
-            public static class ItemGroupAndOrderInGroup
+            public static partial class ItemGroupAndOrderInGroup
             {
                 /// <summary>
                 /// A signature for hooking a <see cref="global::Terraria.ID.ContentSamples.CreativeHelper.ItemGroupAndOrderInGroup"/> constructor.

@@ -15,7 +15,7 @@ namespace On.Terraria.ID
         /// called, but hook_cctor only has an effect if it is attached before DyeShaderIDs is first
         /// initialized, since a static constructor runs at most once.
         /// </summary>
-        public static class DyeShaderIDs
+        public static partial class DyeShaderIDs
         {
             /// <summary>
             /// A signature for hooking the <see cref="global::Terraria.ID.ContentSamples.DyeShaderIDs.Initialize"/> method.

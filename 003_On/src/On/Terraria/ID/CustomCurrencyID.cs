@@ -2,17 +2,17 @@ namespace On.Terraria.ID;
 
 public static class CustomCurrencyID
 {
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_cctor();
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.ID.CustomCurrencyID self);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
     /// <summary>
     /// The handler runs in place of the constructor body. Calling orig with self runs the original
     /// body, and not calling it skips that body.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.CustomCurrencyID self);
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace On.Terraria.ID
     /// Only the instance constructor is exposed here. self is passed by reference to the class
     /// instance, not by ref.
     /// </summary>
-    public static class GameEventClearedID
+    public static partial class GameEventClearedID
     {
         /// <summary>
         /// A signature for hooking a <see cref="global::Terraria.ID.GameEventClearedID"/> constructor.

@@ -11,16 +11,8 @@ namespace On.Terraria.ID
     /// hook_IsValid receives the raw int gameMode and returns bool. A handler that skips orig
     /// decides validity on its own for every value passed, including out-of-range ones.
     /// </summary>
-    public static class GameModeID
+    public static partial class GameModeID
     {
-        /// <summary>
-        /// A signature for hooking the <see cref="global::Terraria.ID.GameModeID.IsValid"/> method.
-        /// </summary>
-        /// <param name="orig">The original method.</param>
-        /// <param name="gameMode">An instance of <see cref="int"/>.</param>
-        /// <returns>An instance of <see cref="bool"/> produced by the original method.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsValid(orig_IsValid orig, int gameMode);
 
         /// <summary>
         /// A signature for hooking a <see cref="global::Terraria.ID.GameModeID"/> constructor.
@@ -29,14 +21,6 @@ namespace On.Terraria.ID
         /// <param name="self">The <see cref="global::Terraria.ID.GameModeID"/> instance.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.GameModeID self);
-
-        /// <summary>
-        /// A signature for the original <see cref="global::Terraria.ID.GameModeID.IsValid"/> method.
-        /// </summary>
-        /// <param name="gameMode">An instance of <see cref="int"/>.</param>
-        /// <returns>An instance of <see cref="bool"/>.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsValid(int gameMode);
 
         /// <summary>
         /// A signature for the original <see cref="global::Terraria.ID.GameModeID"/> constructor.

@@ -11,7 +11,7 @@ namespace On.Terraria.ID
     /// Only the instance constructor is exposed. self is a class reference, so it is not passed by
     /// ref.
     /// </summary>
-    public static class HousingCategoryID
+    public static partial class HousingCategoryID
     {
         /// <summary>
         /// A signature for hooking a <see cref="global::Terraria.ID.HousingCategoryID"/> constructor.

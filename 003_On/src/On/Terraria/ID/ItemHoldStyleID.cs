@@ -2,13 +2,13 @@ namespace On.Terraria.ID;
 
 public static class ItemHoldStyleID
 {
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.ID.ItemHoldStyleID self);
     /// <summary>
     /// self is the object under construction. Code that runs before orig is called sees it before
     /// the original constructor body has run.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemHoldStyleID self);
 
     /// <summary>

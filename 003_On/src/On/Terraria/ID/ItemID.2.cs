@@ -13,14 +13,14 @@ namespace On.Terraria.ID
     /// in that range. hook_GenerateLegacyItemDictionary returns the Dictionary&lt;string, short&gt;
     /// that the caller gets.
     /// </summary>
-    public static class ItemID
+    public static partial class ItemID
     {
         /// <summary>
         /// Both BannerEffect constructor overloads take self by ref, since the value must be
         /// written in place. The suffixes _LinearCurve_LinearCurve and _float tell the overloads
         /// apart, so each needs its own delegate pair.
         /// </summary>
-        public static class BannerEffect
+        public static partial class BannerEffect
         {
             /// <summary>
             /// A signature for hooking a static class constructor.
@@ -76,7 +76,7 @@ namespace On.Terraria.ID
         /// PostSetupContent, the static constructor and the instance constructor of ItemID.Sets
         /// each have a separate pair. Hooking the outer ItemID does not cover these.
         /// </summary>
-        public static class Sets
+        public static partial class Sets
         {
             /// <summary>
             /// A signature for hooking the <see cref="global::Terraria.ID.ItemID.Sets.PostSetupContent"/> method.

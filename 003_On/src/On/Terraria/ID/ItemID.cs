@@ -11,7 +11,7 @@ namespace On.Terraria.ID
 	/// Detours for ItemID's static lookups and constructors. Every target is found by reflection
 	/// whenever a handler is attached or detached.
 	/// </summary>
-	public static class ItemID
+	public static partial class ItemID
 	{
 		private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 		/// <summary>
@@ -68,7 +68,7 @@ namespace On.Terraria.ID
 		/// The two constructors differ only in parameter types. Each gets its own event and
 		/// delegate pair, named with those types as a suffix.
 		/// </summary>
-		public static class BannerEffect
+		public static partial class BannerEffect
 		{
 			private static MethodBase FloatConstructor => typeof(global::Terraria.ID.ItemID.BannerEffect).GetConstructor(InstanceFlags, null, new Type[] { typeof(float) }, null);
 			/// <summary>
@@ -88,35 +88,13 @@ namespace On.Terraria.ID
 				add { HookEndpointManager.Add<hook_ctor_LinearCurve_LinearCurve>(CurveConstructor, value); }
 				remove { HookEndpointManager.Remove<hook_ctor_LinearCurve_LinearCurve>(CurveConstructor, value); }
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_cctor(orig_cctor orig);
-
-			/// <summary>
-			/// self is passed by ref, so writes through it land on the instance being built.
-			/// Editing a copy changes nothing.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor_LinearCurve_LinearCurve(orig_ctor_LinearCurve_LinearCurve orig, ref global::Terraria.ID.ItemID.BannerEffect self, global::Terraria.DataStructures.GameDifficultyData.LinearCurve damageDealt, global::Terraria.DataStructures.GameDifficultyData.LinearCurve damageReceived);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor_float(orig_ctor_float orig, ref global::Terraria.ID.ItemID.BannerEffect self, float strength);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_cctor();
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor_LinearCurve_LinearCurve(ref global::Terraria.ID.ItemID.BannerEffect self, global::Terraria.DataStructures.GameDifficultyData.LinearCurve damageDealt, global::Terraria.DataStructures.GameDifficultyData.LinearCurve damageReceived);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor_float(ref global::Terraria.ID.ItemID.BannerEffect self, float strength);
 		}
 
 		/// <summary>
 		/// Events for the Sets nested type: its static PostSetupContent and its parameterless
 		/// constructor.
 		/// </summary>
-		public static class Sets
+		public static partial class Sets
 		{
 			/// <summary>
 			/// Uses the outer class's StaticFlags. Matches only the overload with no parameters.
@@ -135,59 +113,7 @@ namespace On.Terraria.ID
 				add { HookEndpointManager.Add<hook_ctor>(Constructor, value); }
 				remove { HookEndpointManager.Remove<hook_ctor>(Constructor, value); }
 			}
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_PostSetupContent(orig_PostSetupContent orig);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_cctor(orig_cctor orig);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemID.Sets self);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_PostSetupContent();
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_cctor();
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.ID.ItemID.Sets self);
 		}
-
-		/// <summary>
-		/// A handler that skips orig must still produce an id, because its return value replaces
-		/// the original result.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate short hook_FromLegacyName(orig_FromLegacyName orig, string name, int release);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate short hook_FromNetId(orig_FromNetId orig, short id);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Dictionary<string, short> hook_GenerateLegacyItemDictionary(orig_GenerateLegacyItemDictionary orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemID self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate short orig_FromLegacyName(string name, int release);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate short orig_FromNetId(short id);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Dictionary<string, short> orig_GenerateLegacyItemDictionary();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.ID.ItemID self);
 	}
 }
 

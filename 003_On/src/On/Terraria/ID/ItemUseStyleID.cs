@@ -2,13 +2,13 @@ namespace On.Terraria.ID;
 
 public static class ItemUseStyleID
 {
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.ID.ItemUseStyleID self);
     /// <summary>
     /// Handlers may run code before and after orig. orig must be called with self for the original
     /// constructor body to run.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.ItemUseStyleID self);
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Static and instance constructor pairs for NPCHeadID, separate from those of the nested Sets.
     /// </summary>
-    public static class NPCHeadID
+    public static partial class NPCHeadID
     {
         /// <summary>
         /// Hooks the initializer of NPCHeadID.Sets only. It runs at most once.

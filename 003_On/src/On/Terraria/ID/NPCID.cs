@@ -14,7 +14,7 @@ namespace On.Terraria.ID;
 /// that name means this class, not the game type, so the game type is reached only through the
 /// global-rooted GameNPCID alias.
 /// </summary>
-public static class NPCID
+public static partial class NPCID
 {
     public static event hook_FromLegacyName FromLegacyName
     {
@@ -56,7 +56,7 @@ public static class NPCID
     /// ones. An unqualified hook_ctor inside a nested class therefore means that class's delegate,
     /// and moving a delegate out would rebind the event to a different type.
     /// </summary>
-    public static class Sets
+    public static partial class Sets
     {
         public static event hook_PrioritizedPortrait PrioritizedPortrait
         {
@@ -122,7 +122,7 @@ public static class NPCID
                 typeof(GameNPCID.Sets).GetMethod("GetElrotoEntries", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, Type.EmptyTypes, null), value);
         }
 
-        public static class NPCBestiaryDrawModifiers
+        public static partial class NPCBestiaryDrawModifiers
         {
             public static event hook_ctor ctor
             {
@@ -133,19 +133,9 @@ public static class NPCID
                 remove => HookEndpointManager.Remove<hook_ctor>(
                     typeof(GameNPCID.Sets.NPCBestiaryDrawModifiers).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
-
-            /// <summary>
-            /// Self is taken by ref so that a detour writing to it changes the value being
-            /// constructed rather than a copy of it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref GameNPCID.Sets.NPCBestiaryDrawModifiers self, int seriouslyWhyCantStructsHaveParameterlessConstructors);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref GameNPCID.Sets.NPCBestiaryDrawModifiers self, int seriouslyWhyCantStructsHaveParameterlessConstructors);
         }
 
-        public static class BasicNPCPortrait
+        public static partial class BasicNPCPortrait
         {
             /// <summary>
             /// Matched on the single string constructor. The texturePath in hook_ctor is that
@@ -170,26 +160,9 @@ public static class NPCID
                     typeof(GameNPCID.Sets.BasicNPCPortrait).GetMethod("GetDrawData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                         new Type[] { typeof(Texture2D).MakeByRefType(), typeof(Rectangle).MakeByRefType() }, null), value);
             }
-
-            /// <summary>
-            /// Both out parameters must be assigned before the detour returns, either by calling
-            /// orig or by setting them directly. Returning without doing one of these does not
-            /// compile.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetDrawData(orig_GetDrawData orig, GameNPCID.Sets.BasicNPCPortrait self, out Texture2D texture, out Rectangle drawFrame);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameNPCID.Sets.BasicNPCPortrait self, string texturePath);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetDrawData(GameNPCID.Sets.BasicNPCPortrait self, out Texture2D texture, out Rectangle drawFrame);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameNPCID.Sets.BasicNPCPortrait self, string texturePath);
         }
 
-        public static class NPCPortraitSelector
+        public static partial class NPCPortraitSelector
         {
             public static event hook_With With
             {
@@ -244,7 +217,7 @@ public static class NPCID
             /// and EndInvoke, which is the shape of a delegate type. Each member is hooked
             /// separately, so detouring Invoke does not affect BeginInvoke or EndInvoke.
             /// </summary>
-            public static class SelectionCondition
+            public static partial class SelectionCondition
             {
                 public static event hook_ctor ctor
                 {
@@ -285,79 +258,10 @@ public static class NPCID
                         typeof(GameNPCID.Sets.NPCPortraitSelector.SelectionCondition).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                             new Type[] { typeof(IAsyncResult) }, null), value);
                 }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self);
-
-                /// <summary>
-                /// In the delegate constructor shape the object is the target instance and the nint
-                /// is the method pointer. A detour that alters either changes what the condition
-                /// calls.
-                /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, object @object, nint method);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, AsyncCallback callback, object @object);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, IAsyncResult result);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self);
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(GameNPCID.Sets.NPCPortraitSelector.SelectionCondition self, object @object, nint method);
             }
-
-            /// <summary>
-            /// Default and With are instance methods that return a selector. A detour that skips
-            /// orig must still return a selector instance for the caller to use.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitSelector hook_Default(orig_Default orig, GameNPCID.Sets.NPCPortraitSelector self, GameNPCID.Sets.NPCPortraitProvider portrait);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_GetDrawData(orig_GetDrawData orig, GameNPCID.Sets.NPCPortraitSelector self, out Texture2D texture, out Rectangle drawFrame);
-
-            /// <summary>
-            /// The provider returned here is what the caller receives. A detour can pick a
-            /// different entry or pass orig's choice through.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitProvider hook_GetFirstValidatedEntry(orig_GetFirstValidatedEntry orig, GameNPCID.Sets.NPCPortraitSelector self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitSelector hook_With(orig_With orig, GameNPCID.Sets.NPCPortraitSelector self,
-                                                                         GameNPCID.Sets.NPCPortraitSelector.SelectionCondition condition, GameNPCID.Sets.NPCPortraitProvider portrait);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameNPCID.Sets.NPCPortraitSelector self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitSelector orig_Default(GameNPCID.Sets.NPCPortraitSelector self, GameNPCID.Sets.NPCPortraitProvider portrait);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_GetDrawData(GameNPCID.Sets.NPCPortraitSelector self, out Texture2D texture, out Rectangle drawFrame);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitProvider orig_GetFirstValidatedEntry(GameNPCID.Sets.NPCPortraitSelector self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate GameNPCID.Sets.NPCPortraitSelector orig_With(GameNPCID.Sets.NPCPortraitSelector self,
-                                                                         GameNPCID.Sets.NPCPortraitSelector.SelectionCondition condition, GameNPCID.Sets.NPCPortraitProvider portrait);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameNPCID.Sets.NPCPortraitSelector self);
         }
 
-        public static class NPCVariantChecker
+        public static partial class NPCVariantChecker
         {
             public static event hook_ctor ctor
             {
@@ -375,30 +279,7 @@ public static class NPCID
                 remove => HookEndpointManager.Remove<hook_Fits>(
                     typeof(GameNPCID.Sets.NPCVariantChecker).GetMethod("Fits", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
-
-            /// <summary>
-            /// Fits takes no arguments, so any input it uses comes from the instance passed as
-            /// self.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Fits(orig_Fits orig, GameNPCID.Sets.NPCVariantChecker self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, GameNPCID.Sets.NPCVariantChecker self, int variantToCheck);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Fits(GameNPCID.Sets.NPCVariantChecker self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(GameNPCID.Sets.NPCVariantChecker self, int variantToCheck);
         }
-
-        /// <summary>
-        /// The detour gets the texture path and must return a portrait. Passing a different path to
-        /// orig changes which texture the returned portrait is built from.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.BasicNPCPortrait hook_BasicPortrait(orig_BasicPortrait orig, string texturePath);
 
         /// <summary>
         /// The dictionary the detour returns is what the caller receives. Calling orig and editing
@@ -414,30 +295,14 @@ public static class NPCID
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Dictionary<int, GameNPCID.Sets.NPCBestiaryDrawModifiers> hook_GetIxvinixEntries(orig_GetIxvinixEntries orig);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<int, GameNPCID.Sets.NPCBestiaryDrawModifiers> hook_NPCBestiaryDrawOffsetCreation(orig_NPCBestiaryDrawOffsetCreation orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.NPCPortraitSelector hook_PrioritizedPortrait(orig_PrioritizedPortrait orig);
-
         /// <summary>
         /// Takes no arguments and returns bool. A detour that skips orig decides the answer alone.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ShimmeredPortraitCondition(orig_ShimmeredPortraitCondition orig);
 
-        /// <summary>
-        /// variantIndex reaches orig only as the detour forwards it. Substituting another value
-        /// changes which variant the returned condition is built for.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.NPCPortraitSelector.SelectionCondition hook_VariantPortraitCondition(orig_VariantPortraitCondition orig, int variantIndex);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.BasicNPCPortrait orig_BasicPortrait(string texturePath);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Dictionary<int, GameNPCID.Sets.NPCBestiaryDrawModifiers> orig_GetJalsaliaEntries();
@@ -449,16 +314,7 @@ public static class NPCID
         public delegate Dictionary<int, GameNPCID.Sets.NPCBestiaryDrawModifiers> orig_GetIxvinixEntries();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Dictionary<int, GameNPCID.Sets.NPCBestiaryDrawModifiers> orig_NPCBestiaryDrawOffsetCreation();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.NPCPortraitSelector orig_PrioritizedPortrait();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ShimmeredPortraitCondition();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate GameNPCID.Sets.NPCPortraitSelector.SelectionCondition orig_VariantPortraitCondition(int variantIndex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();

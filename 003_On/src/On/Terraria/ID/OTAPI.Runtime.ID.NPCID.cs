@@ -15,49 +15,14 @@ namespace On.Terraria.ID
     /// orig_ delegate matches the detoured method's parameters; each hook_ delegate takes that
     /// orig_ first so a replacement can call through to the original or skip it.
     /// </summary>
-    public static class NPCID
+    public static partial class NPCID
     {
-        /// <summary>
-        /// The Never attribute only hides these delegates from editor completion; they stay public
-        /// and usable from code.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FromLegacyName(string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FromLegacyName(orig_FromLegacyName orig, string name);
-
-        /// <summary>
-        /// Takes and returns int ids, so a replacement hook should map one id to another rather
-        /// than return a sentinel the caller cannot expect.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_FromNetId(int id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_FromNetId(orig_FromNetId orig, int id);
-
-        /// <summary>
-        /// Static constructor signature: the runtime runs it once per type, so a hook on it only
-        /// fires if attached before the type is first touched.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        /// <summary>
-        /// Instance constructor hooks receive the already-allocated object as self; skipping orig
-        /// leaves its fields at their defaults.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.NPCID self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.NPCID self);
 
         /// <summary>
         /// Hook signatures for the nested Sets type, mirrored one level down so the nesting matches
         /// the hooked type.
         /// </summary>
-        public static class Sets
+        public static partial class Sets
         {
             /// <summary>
             /// Factory taking a texture path; a hook can swap the path before passing it to orig or
@@ -102,15 +67,6 @@ namespace On.Terraria.ID
             public delegate global::Terraria.ID.NPCID.Sets.NPCPortraitSelector hook_PrioritizedPortrait(orig_PrioritizedPortrait orig);
 
             /// <summary>
-            /// Parameterless condition; returning false from a hook without calling orig overrides
-            /// the original check for every caller.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_ShimmeredPortraitCondition();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_ShimmeredPortraitCondition(orig_ShimmeredPortraitCondition orig);
-
-            /// <summary>
             /// Returns a condition delegate built from the variant index rather than a bool, so a
             /// hook changes which test is produced, not a single result.
             /// </summary>
@@ -119,16 +75,7 @@ namespace On.Terraria.ID
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Terraria.ID.NPCID.Sets.NPCPortraitSelector.SelectionCondition hook_VariantPortraitCondition(orig_VariantPortraitCondition orig, int variantIndex);
 
-            /// <summary>
-            /// Separate static constructor for Sets; it runs independently of the outer NPCID
-            /// static constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-
-            public static class BasicNPCPortrait
+            public static partial class BasicNPCPortrait
             {
                 /// <summary>
                 /// The out parameters must be assigned on every path of a hook, even one that never
@@ -145,7 +92,7 @@ namespace On.Terraria.ID
                 public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.NPCID.Sets.BasicNPCPortrait self, string texturePath);
             }
 
-            public static class NPCBestiaryDrawModifiers
+            public static partial class NPCBestiaryDrawModifiers
             {
                 /// <summary>
                 /// The struct is passed by ref so the constructor can write into the caller's copy;
@@ -157,13 +104,13 @@ namespace On.Terraria.ID
                 public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.ID.NPCID.Sets.NPCBestiaryDrawModifiers self, int seriouslyWhyCantStructsHaveParameterlessConstructors);
             }
 
-            public static class NPCPortraitSelector
+            public static partial class NPCPortraitSelector
             {
                 /// <summary>
                 /// Hooks for the members of a delegate type: Invoke, the (object, nint)
                 /// constructor, and the async Begin/End pair that every delegate type carries.
                 /// </summary>
-                public static class SelectionCondition
+                public static partial class SelectionCondition
                 {
                     [EditorBrowsable(EditorBrowsableState.Never)]
                     public delegate bool orig_Invoke(global::Terraria.ID.NPCID.Sets.NPCPortraitSelector.SelectionCondition self);
@@ -232,7 +179,7 @@ namespace On.Terraria.ID
                 public delegate global::Terraria.ID.NPCID.Sets.NPCPortraitSelector hook_With(orig_With orig, global::Terraria.ID.NPCID.Sets.NPCPortraitSelector self, global::Terraria.ID.NPCID.Sets.NPCPortraitSelector.SelectionCondition condition, global::Terraria.ID.NPCID.Sets.NPCPortraitProvider portrait);
             }
 
-            public static class NPCVariantChecker
+            public static partial class NPCVariantChecker
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::Terraria.ID.NPCID.Sets.NPCVariantChecker self, int variantToCheck);

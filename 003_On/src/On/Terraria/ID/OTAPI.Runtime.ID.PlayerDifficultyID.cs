@@ -11,7 +11,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Only the instance constructor of this type can be hooked here.
     /// </summary>
-    public static class PlayerDifficultyID
+    public static partial class PlayerDifficultyID
     {
         /// <summary>
         /// Skipping orig leaves the new object without its constructor's work.

@@ -11,14 +11,10 @@ namespace On.Terraria.ID
     /// <summary>
     /// Hook signatures for PlayerVariantID and its nested Sets type.
     /// </summary>
-    public static class PlayerVariantID
+    public static partial class PlayerVariantID
     {
-        public static class Sets
+        public static partial class Sets
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.ID.PlayerVariantID.Sets self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.PlayerVariantID.Sets self);
 
             /// <summary>
             /// Separate static constructor for Sets, run independently of the outer type's.

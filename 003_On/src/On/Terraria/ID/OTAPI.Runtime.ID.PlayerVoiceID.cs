@@ -11,7 +11,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Hooks for PlayerVoiceID constructors and those of its nested Sets type.
     /// </summary>
-    public static class PlayerVoiceID
+    public static partial class PlayerVoiceID
     {
         /// <summary>
         /// Static constructor runs only once, so a hook must be in place before first use.

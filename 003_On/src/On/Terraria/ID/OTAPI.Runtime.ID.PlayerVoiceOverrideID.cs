@@ -11,7 +11,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Only the instance constructor is exposed here.
     /// </summary>
-    public static class PlayerVoiceOverrideID
+    public static partial class PlayerVoiceOverrideID
     {
         /// <summary>
         /// Skipping orig leaves the new instance as bare default field values.

@@ -4,7 +4,7 @@ namespace On.Terraria.ID
     /// Hooks for the GameEventClearedID constructor. Each class in this namespace carries the name
     /// of the game type it targets, and its twin in the IL namespace manipulates the same members.
     /// </summary>
-    public static class GameEventClearedID
+    public static partial class GameEventClearedID
     {
         /// <summary>
         /// Each handler attached here detours every later run of the constructor. Handlers stack,
@@ -37,22 +37,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        /// <summary>
-        /// Hidden from editor completion, but still public and usable as the handler's parameter
-        /// type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.GameEventClearedID self);
-        /// <summary>
-        /// The hook receives the newly allocated self and the original constructor as orig. The
-        /// original body runs on self only if the hook calls orig(self). Code placed after that
-        /// call sees whatever the body set.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.GameEventClearedID.orig_ctor orig,
-            global::Terraria.ID.GameEventClearedID self
-        );
     }
 }
 
@@ -94,7 +78,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Covers the static IsValid(Int32) and the parameterless constructor of GameModeID.
     /// </summary>
-    public static class GameModeID
+    public static partial class GameModeID
     {
         public static event On.Terraria.ID.GameModeID.hook_IsValid IsValid
         {
@@ -141,19 +125,12 @@ namespace On.Terraria.ID
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.GameModeID self);
         /// <summary>
         /// gameMode is the single Int32 that the IsValid lookup asks for. Changing the signature
         /// here without changing that Type[] leaves the two out of step.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_IsValid(global::System.Int32 gameMode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.GameModeID.orig_ctor orig,
-            global::Terraria.ID.GameModeID self
-        );
         /// <summary>
         /// The bool the hook returns is what callers of IsValid receive. orig(gameMode) gives the
         /// original answer, which the hook may pass on, change or ignore.
@@ -221,7 +198,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Hooks for the parameterless HousingCategoryID constructor only.
     /// </summary>
-    public static class HousingCategoryID
+    public static partial class HousingCategoryID
     {
         public static event On.Terraria.ID.HousingCategoryID.hook_ctor ctor
         {
@@ -242,13 +219,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.HousingCategoryID self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.HousingCategoryID.orig_ctor orig,
-            global::Terraria.ID.HousingCategoryID self
-        );
     }
 }
 
@@ -283,23 +253,8 @@ namespace On.Terraria.ID
     /// NPCHeadID hooks for the parameterless constructor, plus delegate shapes for this type's
     /// static constructor and for that of Sets.
     /// </summary>
-    public static class NPCHeadID
+    public static partial class NPCHeadID
     {
-        /// <summary>
-        /// Holds only delegate shapes for the static constructor of the nested Sets type.
-        /// </summary>
-        public static class Sets
-        {
-            /// <summary>
-            /// A static constructor has no instance and no parameters, so orig takes nothing and
-            /// the hook takes only orig.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(
-                On.Terraria.ID.NPCHeadID.Sets.orig_cctor orig);
-        }
 
         public static event On.Terraria.ID.NPCHeadID.hook_ctor ctor
         {
@@ -320,22 +275,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        /// <summary>
-        /// Delegate shapes for NPCHeadID's own static constructor, separate from the ones in Sets.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.NPCHeadID self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(
-            On.Terraria.ID.NPCHeadID.orig_cctor orig
-        );
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.NPCHeadID.orig_ctor orig,
-            global::Terraria.ID.NPCHeadID self
-        );
     }
 }
 
@@ -369,7 +308,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Hooks for the parameterless PlayerDifficultyID constructor only.
     /// </summary>
-    public static class PlayerDifficultyID
+    public static partial class PlayerDifficultyID
     {
         public static event On.Terraria.ID.PlayerDifficultyID.hook_ctor ctor
         {
@@ -390,13 +329,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.PlayerDifficultyID self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.PlayerDifficultyID.orig_ctor orig,
-            global::Terraria.ID.PlayerDifficultyID self
-        );
     }
 }
 
@@ -427,7 +359,7 @@ namespace IL.Terraria.ID
 }
 namespace On.Terraria.ID
 {
-    public static class PlayerItemSlotID
+    public static partial class PlayerItemSlotID
     {
         /// <summary>
         /// Hook points for SlotReference: its (Player, Int32) constructor and its instance
@@ -514,17 +446,11 @@ namespace On.Terraria.ID
                 }
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
         /// <summary>
         /// amount and canNetRelay line up with the Int32 and Boolean in the AllocateSlots lookup.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_AllocateSlots(global::System.Int32 amount, global::System.Boolean canNetRelay);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(
-            On.Terraria.ID.PlayerItemSlotID.orig_cctor orig
-        );
         /// <summary>
         /// The int the hook returns is what callers of AllocateSlots receive. To keep the original
         /// allocation, call orig with amount and canNetRelay and return its result, possibly
@@ -642,19 +568,8 @@ namespace On.Terraria.ID
     /// PlayerVoiceID hooks for the parameterless constructor, plus delegate shapes for this type's
     /// static constructor and for that of Sets.
     /// </summary>
-    public static class PlayerVoiceID
+    public static partial class PlayerVoiceID
     {
-        /// <summary>
-        /// Only delegate shapes for the static constructor of the nested Sets type.
-        /// </summary>
-        public static class Sets
-        {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_cctor(
-                On.Terraria.ID.PlayerVoiceID.Sets.orig_cctor orig);
-        }
 
         public static event On.Terraria.ID.PlayerVoiceID.hook_ctor ctor
         {
@@ -675,22 +590,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        /// <summary>
-        /// Static constructor shape: orig has no parameters because a type initializer takes none.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.PlayerVoiceID self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(
-            On.Terraria.ID.PlayerVoiceID.orig_cctor orig
-        );
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.PlayerVoiceID.orig_ctor orig,
-            global::Terraria.ID.PlayerVoiceID self
-        );
     }
 }
 
@@ -724,7 +623,7 @@ namespace On.Terraria.ID
     /// <summary>
     /// Hooks for the parameterless PlayerVoiceOverrideID constructor only.
     /// </summary>
-    public static class PlayerVoiceOverrideID
+    public static partial class PlayerVoiceOverrideID
     {
         public static event On.Terraria.ID.PlayerVoiceOverrideID.hook_ctor ctor
         {
@@ -745,13 +644,6 @@ namespace On.Terraria.ID
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.ID.PlayerVoiceOverrideID self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            On.Terraria.ID.PlayerVoiceOverrideID.orig_ctor orig,
-            global::Terraria.ID.PlayerVoiceOverrideID self
-        );
     }
 }
 

@@ -2,13 +2,13 @@ namespace On.Terraria.ID;
 
 public static class RecipeGroups
 {
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.ID.RecipeGroups self);
     /// <summary>
     /// The hook replaces the constructor body. The original body runs only when the handler calls
     /// orig with self.
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.RecipeGroups self);
 
     /// <summary>

@@ -6,9 +6,9 @@ namespace On.Terraria.ID;
 /// Hook and original-method delegate pairs for the sound identifier table. Each hook_X takes the
 /// matching orig_X first, then the target's own parameters in the same order.
 /// </summary>
-public static class SoundID
+public static partial class SoundID
 {
-    public static class SoundStyleDefaults
+    public static partial class SoundStyleDefaults
     {
         /// <summary>
         /// The struct receiver is passed by ref so that a hook which runs orig sees the fields the

@@ -1,20 +1,12 @@
 namespace On.Terraria.ID;
 
-public static class SoundID
+public static partial class SoundID
 {
     /// <summary>
     /// Hooks the three-argument constructor of the nested SoundStyleDefaults type.
     /// </summary>
-    public static class SoundStyleDefaults
+    public static partial class SoundStyleDefaults
     {
-        /// <summary>
-        /// self is passed by ref, so changes made to it by a handler or by orig reach the value
-        /// being built. The parameter order volume, pitchVariance, type matches the lookup below.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Terraria.ID.SoundID.SoundStyleDefaults self, float volume, float pitchVariance, global::Terraria.Audio.SoundType type);
-        [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.ID.SoundID.SoundStyleDefaults self, float volume, float pitchVariance, global::Terraria.Audio.SoundType type);
 
         public static event hook_ctor ctor
         {
@@ -30,53 +22,6 @@ public static class SoundID
             }
         }
     }
-
-    /// <summary>
-    /// Four CreateTrackable overloads share one name, so each delegate name spells out its
-    /// parameter list to keep them apart.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_SoundStyleDefaults_int(string name, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_SoundType_int(string name, global::Terraria.Audio.SoundType type, int maxInstances);
-    /// <summary>
-    /// Here variations comes before defaults, matching that overload's parameter order.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_int_SoundStyleDefaults_int(string name, int variations, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle orig_CreateTrackable_string_int_SoundType_int(string name, int variations, global::Terraria.Audio.SoundType type, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FillAccessMap();
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string orig_GetTrackableLegacySoundPath(int id);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_cctor();
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.ID.SoundID self);
-    /// <summary>
-    /// The LegacySoundStyle the hook returns is what the caller gets. If the hook returns without
-    /// calling orig, the original factory does not run for that call.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_SoundStyleDefaults_int(orig_CreateTrackable_string_SoundStyleDefaults_int orig, string name, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_SoundType_int(orig_CreateTrackable_string_SoundType_int orig, string name, global::Terraria.Audio.SoundType type, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_int_SoundStyleDefaults_int(orig_CreateTrackable_string_int_SoundStyleDefaults_int orig, string name, int variations, global::Terraria.ID.SoundID.SoundStyleDefaults defaults, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.Audio.LegacySoundStyle hook_CreateTrackable_string_int_SoundType_int(orig_CreateTrackable_string_int_SoundType_int orig, string name, int variations, global::Terraria.Audio.SoundType type, int maxInstances);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FillAccessMap(orig_FillAccessMap orig);
-    /// <summary>
-    /// The caller receives the string the hook returns, whether or not it came from orig.
-    /// </summary>
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate string hook_GetTrackableLegacySoundPath(orig_GetTrackableLegacySoundPath orig, int id);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_cctor(orig_cctor orig);
-    [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ID.SoundID self);
 
     /// <summary>
     /// The lookup asks for a static method with one int parameter, so an instance method of the
