@@ -4,7 +4,7 @@ namespace On.Terraria.IO
     /// This class holds only delegate types and no state, so attaching hooks through it shares
     /// nothing between them.
     /// </summary>
-    public static class WorldFile
+    public static partial class WorldFile
     {
         /// <summary>
         /// Each target method has a hook_ delegate and an orig_ delegate. The hook_ delegate takes

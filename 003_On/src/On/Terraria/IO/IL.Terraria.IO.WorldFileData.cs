@@ -14,7 +14,7 @@ namespace On.Terraria.IO;
 /// Terraria.IO.WorldFileData. The member is looked up by reflection from its name, flags and exact
 /// parameter types.
 /// </summary>
-public static class WorldFileData {
+public static partial class WorldFileData {
     /// <summary>
     /// NonPublic is included so that private members resolve too. Instance members must be looked
     /// up with these flags, or GetMethod finds nothing.
@@ -233,12 +233,6 @@ public static class WorldFileData {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_TryApplyingCopiedSeed(orig_TryApplyingCopiedSeed orig, string input, bool playSound, out string processedSeed, out string seedTextIncludingSecrets, out List<string> secretSeedTexts);
     /// <summary>
-    /// processedSeed is passed by reference, so a hook can rewrite it, and the caller sees the
-    /// change. Both out values must still be assigned before returning.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_TryParseSecretSeed(orig_TryParseSecretSeed orig, ref string processedSeed, out string secretSeedText, out SecretSeed secretSeed);
-    /// <summary>
     /// As with TryParseSecretSeed, changes to processedSeed flow back to the caller, and value must
     /// be assigned on every path.
     /// </summary>
@@ -297,8 +291,6 @@ public static class WorldFileData {
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_TryApplyingCopiedSeed(string input, bool playSound, out string processedSeed, out string seedTextIncludingSecrets, out List<string> secretSeedTexts);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_TryParseSecretSeed(ref string processedSeed, out string secretSeedText, out SecretSeed secretSeed);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool orig_TryParseSeedOptionValue(ref string processedSeed, out int value);
     [EditorBrowsable(EditorBrowsableState.Never)]

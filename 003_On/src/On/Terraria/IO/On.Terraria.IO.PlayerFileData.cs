@@ -4,7 +4,7 @@ namespace On.Terraria.IO;
 /// with the instance first as self, and hook_X takes that orig_X first and then the same
 /// parameters. A hook that never calls orig skips the original method entirely.
 /// </summary>
-public static class PlayerFileData
+public static partial class PlayerFileData
 {
 	/// <summary>
 	/// EditorBrowsable Never hides these types from IntelliSense. They can still be used in code,

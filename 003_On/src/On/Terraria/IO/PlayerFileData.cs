@@ -10,7 +10,7 @@ namespace On.Terraria.IO {
     /// written as global::Terraria.IO.PlayerFileData because a bare PlayerFileData here means this
     /// static class.
     /// </summary>
-    public static class PlayerFileData {
+    public static partial class PlayerFileData {
         /// <summary>
         /// Hooks the parameterless constructor. The empty Type array excludes the (string, bool)
         /// overload, which has its own event below.
@@ -223,101 +223,5 @@ namespace On.Terraria.IO {
                 }, null), value);
             }
         }
-        /// <summary>
-        /// Delegates are hidden from IntelliSense, but they stay public because handlers must name
-        /// these types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.IO.PlayerFileData self);
-        /// <summary>
-        /// An orig delegate calls the next hook in the chain, or the original when none is left.
-        /// Instance targets take the object as self in first position.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(PlayerFileData.orig_ctor orig, global::Terraria.IO.PlayerFileData self);
-        /// <summary>
-        /// Handler signatures are orig followed by exactly the target's parameters. A mismatch
-        /// between the hook and orig types and the reflected member makes the detour unusable.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_bool(global::Terraria.IO.PlayerFileData self, string path, bool cloudSave);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_bool(PlayerFileData.orig_ctor_string_bool orig, global::Terraria.IO.PlayerFileData self, string path, bool cloudSave);
-        /// <summary>
-        /// Static form: no self argument, and the created PlayerFileData is returned.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.PlayerFileData orig_CreateAndSave(global::Terraria.Player player);
-        /// <summary>
-        /// A handler must return a PlayerFileData. The one it returns replaces the original's
-        /// result for the caller.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.PlayerFileData hook_CreateAndSave(PlayerFileData.orig_CreateAndSave orig, global::Terraria.Player player);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetAsActive(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetAsActive(PlayerFileData.orig_SetAsActive orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MarkAsServerSide(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MarkAsServerSide(PlayerFileData.orig_MarkAsServerSide orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveToCloud(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveToCloud(PlayerFileData.orig_MoveToCloud orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MoveToLocal(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MoveToLocal(PlayerFileData.orig_MoveToLocal orig, global::Terraria.IO.PlayerFileData self);
-        /// <summary>
-        /// mapPath comes before filePath, matching the target's parameter order.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_MapBelongsToPath(global::Terraria.IO.PlayerFileData self, string mapPath, string filePath);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_MapBelongsToPath(PlayerFileData.orig_MapBelongsToPath orig, global::Terraria.IO.PlayerFileData self, string mapPath, string filePath);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdatePlayTimer(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdatePlayTimer(PlayerFileData.orig_UpdatePlayTimer orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StartPlayTimer(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StartPlayTimer(PlayerFileData.orig_StartPlayTimer orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PausePlayTimer(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PausePlayTimer(PlayerFileData.orig_PausePlayTimer orig, global::Terraria.IO.PlayerFileData self);
-        /// <summary>
-        /// GetPlayTime returns TimeSpan, so handlers cannot be void even when they only observe.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TimeSpan orig_GetPlayTime(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate TimeSpan hook_GetPlayTime(PlayerFileData.orig_GetPlayTime orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdatePlayTimerAndKeepState(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdatePlayTimerAndKeepState(PlayerFileData.orig_UpdatePlayTimerAndKeepState orig, global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StopPlayTimer(global::Terraria.IO.PlayerFileData self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StopPlayTimer(PlayerFileData.orig_StopPlayTimer orig, global::Terraria.IO.PlayerFileData self);
-        /// <summary>
-        /// The time parameter must stay TimeSpan to match the typeof(TimeSpan) used in the lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetPlayTime(global::Terraria.IO.PlayerFileData self, TimeSpan time);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetPlayTime(PlayerFileData.orig_SetPlayTime orig, global::Terraria.IO.PlayerFileData self, TimeSpan time);
-        /// <summary>
-        /// newName is the only argument besides self, matching the single string in the Rename
-        /// lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Rename(global::Terraria.IO.PlayerFileData self, string newName);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Rename(PlayerFileData.orig_Rename orig, global::Terraria.IO.PlayerFileData self, string newName);
     }
 }

@@ -11,23 +11,7 @@ namespace On.Terraria.IO {
     /// inside it continues to the next registered hook and finally to the target body, while not
     /// calling orig replaces the step entirely.
     /// </summary>
-    public static class WorldFile {
-        
-        /// <summary>
-        /// Every orig_ delegate keeps the same parameter list and return type as the target it
-        /// stands for. EditorBrowsable(Never) only hides it from completion lists; it stays public
-        /// and callable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetOngoingToTemps();
-
-        /// <summary>
-        /// Every hook_ delegate takes orig first and then the target's own arguments in declaration
-        /// order. The handler decides whether orig runs, when it runs and which arguments it
-        /// receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetOngoingToTemps(On.Terraria.IO.WorldFile.orig_SetOngoingToTemps orig);
+    public static partial class WorldFile {
 
         /// <summary>
         /// A handler added here stays active for all callers until it is removed. The target has no
@@ -50,16 +34,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetOngoingToTemps>(typeof(global::Terraria.IO.WorldFile).GetMethod("SetOngoingToTemps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        /// <summary>
-        /// The bool result of orig is only a value the hook sees; the caller receives whatever the
-        /// hook returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_IsValidWorld(string file, bool cloudSave);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_IsValidWorld(On.Terraria.IO.WorldFile.orig_IsValidWorld orig, string file, bool cloudSave);
 
         /// <summary>
         /// Whatever bool the hook returns is what every caller of IsValidWorld receives. A handler
@@ -80,12 +54,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData orig_GetAllMetadata(string file, bool cloudSave);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData hook_GetAllMetadata(On.Terraria.IO.WorldFile.orig_GetAllMetadata orig, string file, bool cloudSave);
 
         /// <summary>
         /// The WorldFileData the hook returns is what the caller gets. A handler that skips orig
@@ -105,16 +73,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData orig_CreateMetadata(string name, bool cloudSave, int GameMode);
-
-        /// <summary>
-        /// GameMode keeps its capitalised name from the target signature. It is an int, and orig
-        /// receives only the value the handler passes on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData hook_CreateMetadata(On.Terraria.IO.WorldFile.orig_CreateMetadata orig, string name, bool cloudSave, int GameMode);
 
         /// <summary>
         /// A handler may alter name, cloudSave or GameMode before calling orig. The WorldFileData
@@ -135,12 +93,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetTemps();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetTemps(On.Terraria.IO.WorldFile.orig_ResetTemps orig);
 
         /// <summary>
         /// This is a parameterless static target. Skipping orig means none of its body runs for
@@ -154,12 +106,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetTemps>(typeof(global::Terraria.IO.WorldFile).GetMethod("ResetTemps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ClearTempTiles();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ClearTempTiles(On.Terraria.IO.WorldFile.orig_ClearTempTiles orig);
 
         /// <summary>
         /// As with the other parameterless targets, a hook can only wrap or suppress the call,
@@ -173,12 +119,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearTempTiles>(typeof(global::Terraria.IO.WorldFile).GetMethod("ClearTempTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadWorld();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadWorld(On.Terraria.IO.WorldFile.orig_LoadWorld orig);
 
         /// <summary>
         /// A hook here wraps the whole call with no arguments. Any exception thrown by orig passes
@@ -192,12 +132,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadWorld>(typeof(global::Terraria.IO.WorldFile).GetMethod("LoadWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CheckSavedOreTiers();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CheckSavedOreTiers(On.Terraria.IO.WorldFile.orig_CheckSavedOreTiers orig);
 
         /// <summary>
         /// No arguments and no result, so before, after or instead of orig are the only choices a
@@ -211,12 +145,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckSavedOreTiers>(typeof(global::Terraria.IO.WorldFile).GetMethod("CheckSavedOreTiers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveNewWorld();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveNewWorld(On.Terraria.IO.WorldFile.orig_SaveNewWorld orig);
 
         /// <summary>
         /// A hook that returns without calling orig leaves the target body unrun. Nothing in this
@@ -230,16 +158,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SaveNewWorld>(typeof(global::Terraria.IO.WorldFile).GetMethod("SaveNewWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveWorld(bool resetTime, bool useTemps, bool canBeSkipped);
-
-        /// <summary>
-        /// The three bool parameters reach orig only as the handler forwards them. Passing them in
-        /// a different order still compiles, because all three share one type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveWorld(On.Terraria.IO.WorldFile.orig_SaveWorld orig, bool resetTime, bool useTemps, bool canBeSkipped);
 
         /// <summary>
         /// resetTime, useTemps and canBeSkipped are all plain bools, so the handler has to keep
@@ -261,16 +179,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig__SaveWorld(bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
-
-        /// <summary>
-        /// The added leading parameter is useCloudSaving, which comes before the three bools that
-        /// SaveWorld takes.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__SaveWorld(On.Terraria.IO.WorldFile.orig__SaveWorld orig, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
 
         /// <summary>
         /// The leading underscore is part of the target name and must stay in both lookup strings.
@@ -293,16 +201,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InternalSaveWorld(bool useCloudSaving, bool resetTime, bool useTemps);
-
-        /// <summary>
-        /// This delegate takes useCloudSaving, resetTime and useTemps, and has no canBeSkipped
-        /// parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InternalSaveWorld(On.Terraria.IO.WorldFile.orig_InternalSaveWorld orig, bool useCloudSaving, bool resetTime, bool useTemps);
 
         /// <summary>
         /// The name string is the only thing telling this target apart from SaveWorld, since both
@@ -322,16 +220,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DoRollingBackups(string backupWorldWritePath);
-
-        /// <summary>
-        /// backupWorldWritePath is forwarded to orig as the handler passes it. Substituting another
-        /// path changes only what orig receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DoRollingBackups(On.Terraria.IO.WorldFile.orig_DoRollingBackups orig, string backupWorldWritePath);
 
         /// <summary>
         /// A handler returning without orig leaves this step unperformed for the given path.
@@ -346,12 +234,6 @@ namespace On.Terraria.IO {
                             typeof(string)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ResetTempsToDayTime();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ResetTempsToDayTime(On.Terraria.IO.WorldFile.orig_ResetTempsToDayTime orig);
 
         /// <summary>
         /// Parameterless, like ResetTemps; the two targets are told apart only by name.
@@ -364,12 +246,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetTempsToDayTime>(typeof(global::Terraria.IO.WorldFile).GetMethod("ResetTempsToDayTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetTempToOngoing();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetTempToOngoing(On.Terraria.IO.WorldFile.orig_SetTempToOngoing orig);
 
         /// <summary>
         /// Note the singular Temp in this name against SetOngoingToTemps; the lookup string must
@@ -383,12 +259,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTempToOngoing>(typeof(global::Terraria.IO.WorldFile).GetMethod("SetTempToOngoing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConvertOldTileEntities();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConvertOldTileEntities(On.Terraria.IO.WorldFile.orig_ConvertOldTileEntities orig);
 
         /// <summary>
         /// A parameterless target, so a hook can only wrap or suppress it.
@@ -401,16 +271,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConvertOldTileEntities>(typeof(global::Terraria.IO.WorldFile).GetMethod("ConvertOldTileEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveWorld_Version2(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// The writer is the caller's object and not a copy. Anything the handler writes lands in
-        /// the same stream, before or after orig's output depending on when orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveWorld_Version2(On.Terraria.IO.WorldFile.orig_SaveWorld_Version2 orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Because the target returns void, a handler skipping orig gives the caller no signal that
@@ -426,16 +286,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveFileFormatHeader(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// The int returned by the hook is what the caller receives. A handler that writes its own
-        /// bytes instead of calling orig must also produce that int itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveFileFormatHeader(On.Terraria.IO.WorldFile.orig_SaveFileFormatHeader orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Bytes the handler writes before calling orig come before orig's output in the stream.
@@ -450,16 +300,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveHeaderPointers(global::System.IO.BinaryWriter writer, int[] pointers);
-
-        /// <summary>
-        /// pointers is the caller's array and is passed by reference value, not copied. Elements
-        /// the handler changes are seen by orig and by the caller afterwards.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveHeaderPointers(On.Terraria.IO.WorldFile.orig_SaveHeaderPointers orig, global::System.IO.BinaryWriter writer, int[] pointers);
 
         /// <summary>
         /// The lookup needs BinaryWriter then int[], in that order.
@@ -476,16 +316,6 @@ namespace On.Terraria.IO {
                             typeof(int[])}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveWorldHeader(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// This returns an int from the writer, like SaveFileFormatHeader; the hook's value
-        /// replaces orig's for the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveWorldHeader(On.Terraria.IO.WorldFile.orig_SaveWorldHeader orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Writes the handler makes outside orig shift everything orig writes after them.
@@ -500,16 +330,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SaveWorldFlags(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// Unlike most of the writer targets, this one returns nothing, so a hook has no result to
-        /// adjust.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SaveWorldFlags(On.Terraria.IO.WorldFile.orig_SaveWorldFlags orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// A writer-only signature; the only effects a hook can have are extra or omitted writes.
@@ -524,15 +344,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveWorldTiles(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// The int reaching the caller is whatever the hook returns, whether or not orig ran.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveWorldTiles(On.Terraria.IO.WorldFile.orig_SaveWorldTiles orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// The writer is shared with orig, so interleaved writes appear in call order.
@@ -547,15 +358,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveChests(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// Same shape as SaveWorldTiles: BinaryWriter in, int out.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveChests(On.Terraria.IO.WorldFile.orig_SaveChests orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// A handler that skips orig must still return an int for the caller.
@@ -570,15 +372,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveSigns(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// BinaryWriter in, int out; orig's int can be read and replaced before returning.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveSigns(On.Terraria.IO.WorldFile.orig_SaveSigns orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Extra bytes written here end up in the caller's stream alongside orig's.
@@ -593,15 +386,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveNPCs(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// The hook's return value, not orig's, is what the caller sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveNPCs(On.Terraria.IO.WorldFile.orig_SaveNPCs orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Lookup by name with a single BinaryWriter parameter.
@@ -616,15 +400,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveFooter(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// BinaryWriter in, int out, like the other writer targets that return a value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveFooter(On.Terraria.IO.WorldFile.orig_SaveFooter orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Writes made after orig returns come after orig's output in the stream.
@@ -639,16 +414,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_LoadWorld_Version2(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// Reads the handler makes before calling orig advance the shared reader, so orig starts
-        /// after them. The int the hook returns is what the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_LoadWorld_Version2(On.Terraria.IO.WorldFile.orig_LoadWorld_Version2 orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// The reader is the caller's object. Its position after the hook is wherever the last
@@ -664,15 +429,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadWorld_LastMinuteFixes();
-
-        /// <summary>
-        /// Parameterless; a hook can only run code around orig or omit it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadWorld_LastMinuteFixes(On.Terraria.IO.WorldFile.orig_LoadWorld_LastMinuteFixes orig);
 
         public static event hook_LoadWorld_LastMinuteFixes LoadWorld_LastMinuteFixes {
             add {
@@ -682,15 +438,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadWorld_LastMinuteFixes>(typeof(global::Terraria.IO.WorldFile).GetMethod("LoadWorld_LastMinuteFixes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixAgainstExploits();
-
-        /// <summary>
-        /// A parameterless target, so skipping orig skips its whole body for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixAgainstExploits(On.Terraria.IO.WorldFile.orig_FixAgainstExploits orig);
 
         /// <summary>
         /// Wrapping without calling orig removes this step for every caller until the hook is
@@ -704,18 +451,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixAgainstExploits>(typeof(global::Terraria.IO.WorldFile).GetMethod("FixAgainstExploits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_LoadFileFormatHeader(global::System.IO.BinaryReader reader, out bool[] importance, out int[] positions);
-
-        /// <summary>
-        /// A hook must assign both importance and positions before it returns, even on a path that
-        /// never calls orig, because C# requires every out parameter to be set. Calling orig with
-        /// the hook's own out arguments is the simplest way to get them filled, after which the
-        /// hook can inspect or replace the arrays.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_LoadFileFormatHeader(On.Terraria.IO.WorldFile.orig_LoadFileFormatHeader orig, global::System.IO.BinaryReader reader, out bool[] importance, out int[] positions);
 
         /// <summary>
         /// The bool result the caller sees is the hook's, and the out arrays it sees are whatever
@@ -740,16 +475,6 @@ namespace On.Terraria.IO {
                             typeof(int[]).MakeByRefType()}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadHeader(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// The reader is shared with orig. Anything the handler reads first is no longer available
-        /// to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadHeader(On.Terraria.IO.WorldFile.orig_LoadHeader orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Single BinaryReader parameter, void result.
@@ -764,16 +489,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadWorldFlags(global::System.IO.BinaryReader reader, int version);
-
-        /// <summary>
-        /// version is a plain int forwarded to orig as the handler gives it. The handler can also
-        /// read it to choose whether to call orig at all.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadWorldFlags(On.Terraria.IO.WorldFile.orig_LoadWorldFlags orig, global::System.IO.BinaryReader reader, int version);
 
         /// <summary>
         /// The lookup needs BinaryReader then int.
@@ -790,16 +505,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadWorldTiles(global::System.IO.BinaryReader reader, bool[] importance);
-
-        /// <summary>
-        /// importance is the caller's array and is not copied. Element changes made by the handler
-        /// are visible to orig and to the caller.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadWorldTiles(On.Terraria.IO.WorldFile.orig_LoadWorldTiles orig, global::System.IO.BinaryReader reader, bool[] importance);
 
         /// <summary>
         /// The lookup needs BinaryReader then bool[], without a by-ref marker, because this
@@ -817,15 +522,6 @@ namespace On.Terraria.IO {
                             typeof(bool[])}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadChests(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// BinaryReader in, nothing returned; reads by the handler move the shared position.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadChests(On.Terraria.IO.WorldFile.orig_LoadChests orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Lookup by name with one BinaryReader parameter.
@@ -840,15 +536,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ConvertIlluminantPaintToNewField();
-
-        /// <summary>
-        /// A parameterless target; the lookup string must keep this long name exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ConvertIlluminantPaintToNewField(On.Terraria.IO.WorldFile.orig_ConvertIlluminantPaintToNewField orig);
 
         /// <summary>
         /// Only wrapping or suppression is possible here.
@@ -861,15 +548,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ConvertIlluminantPaintToNewField>(typeof(global::Terraria.IO.WorldFile).GetMethod("ConvertIlluminantPaintToNewField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadSigns(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// The reader position orig starts from is wherever the handler's own reads left it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadSigns(On.Terraria.IO.WorldFile.orig_LoadSigns orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Single BinaryReader, void result.
@@ -884,15 +562,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadDummies(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// Same reader-only shape as LoadSigns; only the name string distinguishes them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadDummies(On.Terraria.IO.WorldFile.orig_LoadDummies orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Reads by the handler before orig shift where orig begins.
@@ -907,15 +576,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadNPCs(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// BinaryReader in, void out.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadNPCs(On.Terraria.IO.WorldFile.orig_LoadNPCs orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// A handler skipping orig leaves unread whatever orig would have consumed.
@@ -930,16 +590,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ValidateLoadNPCs(global::System.IO.BinaryReader fileIO);
-
-        /// <summary>
-        /// The parameter is named fileIO here but is still a BinaryReader, so the lookup type is
-        /// unchanged.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ValidateLoadNPCs(On.Terraria.IO.WorldFile.orig_ValidateLoadNPCs orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// Distinct from LoadNPCs only by name; both take one BinaryReader.
@@ -954,15 +604,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_LoadFooter(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// The int from the reader reaches the caller as the hook returns it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_LoadFooter(On.Terraria.IO.WorldFile.orig_LoadFooter orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Reads made by the handler after orig continue from where orig stopped.
@@ -977,15 +618,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ValidateWorld(global::System.IO.BinaryReader fileIO);
-
-        /// <summary>
-        /// The hook's bool is the caller's answer, whether it came from orig or from the handler.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ValidateWorld(On.Terraria.IO.WorldFile.orig_ValidateWorld orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// The reader parameter is named fileIO, and the lookup type is BinaryReader.
@@ -1000,16 +632,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.FileMetadata orig_GetFileMetadata(string file, bool cloudSave);
-
-        /// <summary>
-        /// The return type is FileMetadata, unlike GetAllMetadata, which returns WorldFileData from
-        /// the same arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.FileMetadata hook_GetFileMetadata(On.Terraria.IO.WorldFile.orig_GetFileMetadata orig, string file, bool cloudSave);
 
         /// <summary>
         /// The string-then-bool lookup is shared with IsValidWorld and GetAllMetadata; the name
@@ -1027,15 +649,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixDresserChests();
-
-        /// <summary>
-        /// Parameterless; a hook can only wrap or suppress it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixDresserChests(On.Terraria.IO.WorldFile.orig_FixDresserChests orig);
 
         /// <summary>
         /// Skipping orig removes this step for all callers while the hook is registered.
@@ -1048,15 +661,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixDresserChests>(typeof(global::Terraria.IO.WorldFile).GetMethod("FixDresserChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_FixEndlessRainWorlds();
-
-        /// <summary>
-        /// No arguments and no result.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_FixEndlessRainWorlds(On.Terraria.IO.WorldFile.orig_FixEndlessRainWorlds orig);
 
         /// <summary>
         /// The lookup string must match this name exactly.
@@ -1069,15 +673,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FixEndlessRainWorlds>(typeof(global::Terraria.IO.WorldFile).GetMethod("FixEndlessRainWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveTileEntities(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// BinaryWriter in, int out; the hook's int is what the caller receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveTileEntities(On.Terraria.IO.WorldFile.orig_SaveTileEntities orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// The writer is shared with orig, so any handler writes interleave with orig's by call
@@ -1093,15 +688,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadTileEntities(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// BinaryReader in, void out.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadTileEntities(On.Terraria.IO.WorldFile.orig_LoadTileEntities orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Handler reads before orig change where orig starts reading.
@@ -1116,15 +702,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveWeightedPressurePlates(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// A handler replacing orig must return an int itself.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveWeightedPressurePlates(On.Terraria.IO.WorldFile.orig_SaveWeightedPressurePlates orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Lookup by name with one BinaryWriter.
@@ -1139,15 +716,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadWeightedPressurePlates(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// Reader-only shape; the position after the hook depends on every read made during it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadWeightedPressurePlates(On.Terraria.IO.WorldFile.orig_LoadWeightedPressurePlates orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Single BinaryReader lookup.
@@ -1162,15 +730,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveTownManager(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// BinaryWriter in, int out.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveTownManager(On.Terraria.IO.WorldFile.orig_SaveTownManager orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// The caller receives the hook's int, not necessarily orig's.
@@ -1185,15 +744,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadTownManager(global::System.IO.BinaryReader reader);
-
-        /// <summary>
-        /// BinaryReader in, nothing returned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadTownManager(On.Terraria.IO.WorldFile.orig_LoadTownManager orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// Reads by the handler advance the shared reader.
@@ -1208,15 +758,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveBestiary(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// The int reaching the caller is the hook's return value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveBestiary(On.Terraria.IO.WorldFile.orig_SaveBestiary orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// Writer-only lookup by name.
@@ -1231,15 +772,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadBestiary(global::System.IO.BinaryReader reader, int loadVersionNumber);
-
-        /// <summary>
-        /// loadVersionNumber is forwarded to orig as the handler passes it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadBestiary(On.Terraria.IO.WorldFile.orig_LoadBestiary orig, global::System.IO.BinaryReader reader, int loadVersionNumber);
 
         /// <summary>
         /// The lookup needs BinaryReader then int.
@@ -1256,15 +788,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadBestiaryForVersionsBefore210();
-
-        /// <summary>
-        /// The digits are part of the target name and must be kept exactly in both lookup strings.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadBestiaryForVersionsBefore210(On.Terraria.IO.WorldFile.orig_LoadBestiaryForVersionsBefore210 orig);
 
         /// <summary>
         /// Parameterless; only wrapping or suppression is possible.
@@ -1277,15 +800,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LoadBestiaryForVersionsBefore210>(typeof(global::Terraria.IO.WorldFile).GetMethod("LoadBestiaryForVersionsBefore210", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_SaveCreativePowers(global::System.IO.BinaryWriter writer);
-
-        /// <summary>
-        /// BinaryWriter in, int out, like SaveBestiary.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_SaveCreativePowers(On.Terraria.IO.WorldFile.orig_SaveCreativePowers orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// A handler skipping orig still owes the caller an int.
@@ -1300,15 +814,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LoadCreativePowers(global::System.IO.BinaryReader reader, int loadVersionNumber);
-
-        /// <summary>
-        /// loadVersionNumber reaches orig only as the handler forwards it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadCreativePowers(On.Terraria.IO.WorldFile.orig_LoadCreativePowers orig, global::System.IO.BinaryReader reader, int loadVersionNumber);
 
         /// <summary>
         /// The lookup needs BinaryReader then int, in that order.
@@ -1325,16 +830,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_LoadWorld_Version1_Old_BeforeRelease88(global::System.IO.BinaryReader fileIO);
-
-        /// <summary>
-        /// The reader is named fileIO and the result is an int, which the caller receives from the
-        /// hook.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_LoadWorld_Version1_Old_BeforeRelease88(On.Terraria.IO.WorldFile.orig_LoadWorld_Version1_Old_BeforeRelease88 orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// The full name, digits included, must appear unchanged in both lookup strings.
@@ -1349,20 +844,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-
-        /// <summary>
-        /// The orig for an instance constructor takes the instance being initialised as its only
-        /// argument, because the target itself has no parameters.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.IO.WorldFile self);
-
-        /// <summary>
-        /// The object in self is already allocated when the hook runs. orig(self) runs the
-        /// constructor body, so a hook that skips it leaves that body unrun for this instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(On.Terraria.IO.WorldFile.orig_ctor orig, global::Terraria.IO.WorldFile self);
 
         /// <summary>
         /// The event is named ctor and binds through GetConstructor rather than GetMethod, so no
@@ -1382,23 +863,6 @@ namespace On.Terraria.IO {
             }
         }
 
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(On.Terraria.IO.WorldFile.orig_cctor orig);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetOngoingToTemps();
-
-        /// <summary>
-        /// hook_mfwh_ delegates have the same shape as their plain counterparts but are distinct
-        /// delegate types. A stored hook_SetOngoingToTemps instance cannot be added here, although
-        /// the same method group converts to either type.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SetOngoingToTemps(On.Terraria.IO.WorldFile.orig_mfwh_SetOngoingToTemps orig);
-
         /// <summary>
         /// The mfwh_ events bind to separately named methods on the target type. Each lookup uses
         /// the exact name, so a hook added to SetOngoingToTemps is not attached to
@@ -1412,12 +876,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_SetOngoingToTemps>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_SetOngoingToTemps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_mfwh_IsValidWorld(string file, bool cloudSave);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_IsValidWorld(On.Terraria.IO.WorldFile.orig_mfwh_IsValidWorld orig, string file, bool cloudSave);
 
         /// <summary>
         /// This binds to mfwh_IsValidWorld. It has the same string-then-bool arguments as
@@ -1435,12 +893,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData orig_mfwh_GetAllMetadata(string file, bool cloudSave);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData hook_mfwh_GetAllMetadata(On.Terraria.IO.WorldFile.orig_mfwh_GetAllMetadata orig, string file, bool cloudSave);
 
         /// <summary>
         /// This binds to mfwh_GetAllMetadata; a hook here does not see calls to GetAllMetadata.
@@ -1457,12 +909,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData orig_mfwh_CreateMetadata(string name, bool cloudSave, int GameMode);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.WorldFileData hook_mfwh_CreateMetadata(On.Terraria.IO.WorldFile.orig_mfwh_CreateMetadata orig, string name, bool cloudSave, int GameMode);
 
         /// <summary>
         /// This binds to mfwh_CreateMetadata with string, bool and int, in the same order as
@@ -1482,12 +928,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ResetTemps();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ResetTemps(On.Terraria.IO.WorldFile.orig_mfwh_ResetTemps orig);
 
         /// <summary>
         /// This binds to mfwh_ResetTemps, a parameterless target separate from ResetTemps.
@@ -1500,12 +940,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ResetTemps>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_ResetTemps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ClearTempTiles();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ClearTempTiles(On.Terraria.IO.WorldFile.orig_mfwh_ClearTempTiles orig);
 
         /// <summary>
         /// This binds to mfwh_ClearTempTiles only.
@@ -1518,12 +952,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ClearTempTiles>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_ClearTempTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadWorld();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWorld(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorld orig);
 
         /// <summary>
         /// This binds to mfwh_LoadWorld; hooks on LoadWorld are not involved.
@@ -1536,12 +964,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_LoadWorld>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_LoadWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_CheckSavedOreTiers();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_CheckSavedOreTiers(On.Terraria.IO.WorldFile.orig_mfwh_CheckSavedOreTiers orig);
 
         /// <summary>
         /// This binds to mfwh_CheckSavedOreTiers; it is parameterless.
@@ -1554,12 +976,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_CheckSavedOreTiers>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_CheckSavedOreTiers", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SaveNewWorld();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SaveNewWorld(On.Terraria.IO.WorldFile.orig_mfwh_SaveNewWorld orig);
 
         /// <summary>
         /// This binds to mfwh_SaveNewWorld only.
@@ -1572,12 +988,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_SaveNewWorld>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_SaveNewWorld", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SaveWorld(bool resetTime, bool useTemps, bool canBeSkipped);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SaveWorld(On.Terraria.IO.WorldFile.orig_mfwh_SaveWorld orig, bool resetTime, bool useTemps, bool canBeSkipped);
 
         /// <summary>
         /// This binds to mfwh_SaveWorld with three bools. As with SaveWorld, the name string
@@ -1597,12 +1007,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh__SaveWorld(bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh__SaveWorld(On.Terraria.IO.WorldFile.orig_mfwh__SaveWorld orig, bool useCloudSaving, bool resetTime, bool useTemps, bool canBeSkipped);
 
         /// <summary>
         /// This binds to mfwh__SaveWorld, where the double underscore is part of the name, with
@@ -1624,12 +1028,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_InternalSaveWorld(bool useCloudSaving, bool resetTime, bool useTemps);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_InternalSaveWorld(On.Terraria.IO.WorldFile.orig_mfwh_InternalSaveWorld orig, bool useCloudSaving, bool resetTime, bool useTemps);
 
         /// <summary>
         /// This binds to mfwh_InternalSaveWorld with three bools and no canBeSkipped.
@@ -1648,12 +1046,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_DoRollingBackups(string backupWorldWritePath);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_DoRollingBackups(On.Terraria.IO.WorldFile.orig_mfwh_DoRollingBackups orig, string backupWorldWritePath);
 
         /// <summary>
         /// This binds to mfwh_DoRollingBackups; the path string is forwarded to orig as given.
@@ -1668,12 +1060,6 @@ namespace On.Terraria.IO {
                             typeof(string)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ResetTempsToDayTime();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ResetTempsToDayTime(On.Terraria.IO.WorldFile.orig_mfwh_ResetTempsToDayTime orig);
 
         /// <summary>
         /// This binds to mfwh_ResetTempsToDayTime only.
@@ -1686,12 +1072,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ResetTempsToDayTime>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_ResetTempsToDayTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SetTempToOngoing();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SetTempToOngoing(On.Terraria.IO.WorldFile.orig_mfwh_SetTempToOngoing orig);
 
         /// <summary>
         /// This binds to mfwh_SetTempToOngoing, keeping the singular Temp.
@@ -1704,12 +1084,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_SetTempToOngoing>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_SetTempToOngoing", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ConvertOldTileEntities();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ConvertOldTileEntities(On.Terraria.IO.WorldFile.orig_mfwh_ConvertOldTileEntities orig);
 
         /// <summary>
         /// This binds to mfwh_ConvertOldTileEntities only.
@@ -1722,12 +1096,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ConvertOldTileEntities>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_ConvertOldTileEntities", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SaveWorld_Version2(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SaveWorld_Version2(On.Terraria.IO.WorldFile.orig_mfwh_SaveWorld_Version2 orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveWorld_Version2; the writer is the caller's, shared with orig.
@@ -1742,12 +1110,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveFileFormatHeader(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveFileFormatHeader(On.Terraria.IO.WorldFile.orig_mfwh_SaveFileFormatHeader orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveFileFormatHeader; the hook's int is the caller's result.
@@ -1762,12 +1124,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveHeaderPointers(global::System.IO.BinaryWriter writer, int[] pointers);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveHeaderPointers(On.Terraria.IO.WorldFile.orig_mfwh_SaveHeaderPointers orig, global::System.IO.BinaryWriter writer, int[] pointers);
 
         /// <summary>
         /// This binds to mfwh_SaveHeaderPointers. pointers is the caller's array, shared with orig.
@@ -1784,12 +1140,6 @@ namespace On.Terraria.IO {
                             typeof(int[])}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveWorldHeader(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveWorldHeader(On.Terraria.IO.WorldFile.orig_mfwh_SaveWorldHeader orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveWorldHeader; BinaryWriter in, int out.
@@ -1804,12 +1154,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_SaveWorldFlags(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_SaveWorldFlags(On.Terraria.IO.WorldFile.orig_mfwh_SaveWorldFlags orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveWorldFlags, which returns nothing.
@@ -1824,12 +1168,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveWorldTiles(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveWorldTiles(On.Terraria.IO.WorldFile.orig_mfwh_SaveWorldTiles orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveWorldTiles; a replacement must return an int itself.
@@ -1844,12 +1182,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveChests(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveChests(On.Terraria.IO.WorldFile.orig_mfwh_SaveChests orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveChests only.
@@ -1864,12 +1196,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveSigns(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveSigns(On.Terraria.IO.WorldFile.orig_mfwh_SaveSigns orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveSigns only.
@@ -1884,12 +1210,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveNPCs(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveNPCs(On.Terraria.IO.WorldFile.orig_mfwh_SaveNPCs orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveNPCs only.
@@ -1904,12 +1224,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveFooter(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveFooter(On.Terraria.IO.WorldFile.orig_mfwh_SaveFooter orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveFooter only.
@@ -1924,12 +1238,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_LoadWorld_Version2(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_LoadWorld_Version2(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorld_Version2 orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadWorld_Version2. Reads by the handler advance the shared reader
@@ -1945,12 +1253,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadWorld_LastMinuteFixes();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWorld_LastMinuteFixes(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorld_LastMinuteFixes orig);
 
         /// <summary>
         /// This binds to mfwh_LoadWorld_LastMinuteFixes; it is parameterless.
@@ -1963,12 +1265,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_LoadWorld_LastMinuteFixes>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_LoadWorld_LastMinuteFixes", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_FixAgainstExploits();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_FixAgainstExploits(On.Terraria.IO.WorldFile.orig_mfwh_FixAgainstExploits orig);
 
         /// <summary>
         /// This binds to mfwh_FixAgainstExploits; skipping orig skips its body.
@@ -1981,16 +1277,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_FixAgainstExploits>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_FixAgainstExploits", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_mfwh_LoadFileFormatHeader(global::System.IO.BinaryReader reader, out bool[] importance, out int[] positions);
-
-        /// <summary>
-        /// As with LoadFileFormatHeader, both out arrays must be assigned on every return path,
-        /// whether or not orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_LoadFileFormatHeader(On.Terraria.IO.WorldFile.orig_mfwh_LoadFileFormatHeader orig, global::System.IO.BinaryReader reader, out bool[] importance, out int[] positions);
 
         public static event hook_mfwh_LoadFileFormatHeader mfwh_LoadFileFormatHeader {
             add {
@@ -2008,12 +1294,6 @@ namespace On.Terraria.IO {
                             typeof(int[]).MakeByRefType()}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadHeader(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadHeader(On.Terraria.IO.WorldFile.orig_mfwh_LoadHeader orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadHeader; the reader is shared with orig.
@@ -2028,12 +1308,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadWorldFlags(global::System.IO.BinaryReader reader, int version);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWorldFlags(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorldFlags orig, global::System.IO.BinaryReader reader, int version);
 
         /// <summary>
         /// This binds to mfwh_LoadWorldFlags; version is forwarded to orig as the handler passes
@@ -2051,12 +1325,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadWorldTiles(global::System.IO.BinaryReader reader, bool[] importance);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWorldTiles(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorldTiles orig, global::System.IO.BinaryReader reader, bool[] importance);
 
         /// <summary>
         /// This binds to mfwh_LoadWorldTiles. importance is the caller's array, not a copy.
@@ -2073,12 +1341,6 @@ namespace On.Terraria.IO {
                             typeof(bool[])}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadChests(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadChests(On.Terraria.IO.WorldFile.orig_mfwh_LoadChests orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadChests only.
@@ -2093,12 +1355,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ConvertIlluminantPaintToNewField();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ConvertIlluminantPaintToNewField(On.Terraria.IO.WorldFile.orig_mfwh_ConvertIlluminantPaintToNewField orig);
 
         /// <summary>
         /// This binds to mfwh_ConvertIlluminantPaintToNewField; it is parameterless.
@@ -2111,12 +1367,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_ConvertIlluminantPaintToNewField>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_ConvertIlluminantPaintToNewField", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadSigns(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadSigns(On.Terraria.IO.WorldFile.orig_mfwh_LoadSigns orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadSigns only.
@@ -2131,12 +1381,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadDummies(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadDummies(On.Terraria.IO.WorldFile.orig_mfwh_LoadDummies orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadDummies only.
@@ -2151,12 +1395,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadNPCs(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadNPCs(On.Terraria.IO.WorldFile.orig_mfwh_LoadNPCs orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadNPCs only.
@@ -2171,12 +1409,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_ValidateLoadNPCs(global::System.IO.BinaryReader fileIO);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_ValidateLoadNPCs(On.Terraria.IO.WorldFile.orig_mfwh_ValidateLoadNPCs orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// This binds to mfwh_ValidateLoadNPCs, whose reader parameter is named fileIO.
@@ -2191,12 +1423,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_LoadFooter(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_LoadFooter(On.Terraria.IO.WorldFile.orig_mfwh_LoadFooter orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadFooter; the hook's int reaches the caller.
@@ -2211,12 +1437,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_mfwh_ValidateWorld(global::System.IO.BinaryReader fileIO);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_mfwh_ValidateWorld(On.Terraria.IO.WorldFile.orig_mfwh_ValidateWorld orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// This binds to mfwh_ValidateWorld; the hook's bool is the caller's answer.
@@ -2231,12 +1451,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.FileMetadata orig_mfwh_GetFileMetadata(string file, bool cloudSave);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.IO.FileMetadata hook_mfwh_GetFileMetadata(On.Terraria.IO.WorldFile.orig_mfwh_GetFileMetadata orig, string file, bool cloudSave);
 
         /// <summary>
         /// This binds to mfwh_GetFileMetadata, which returns FileMetadata.
@@ -2253,12 +1467,6 @@ namespace On.Terraria.IO {
                             typeof(bool)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_FixDresserChests();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_FixDresserChests(On.Terraria.IO.WorldFile.orig_mfwh_FixDresserChests orig);
 
         /// <summary>
         /// This binds to mfwh_FixDresserChests only.
@@ -2271,12 +1479,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_FixDresserChests>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_FixDresserChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_FixEndlessRainWorlds();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_FixEndlessRainWorlds(On.Terraria.IO.WorldFile.orig_mfwh_FixEndlessRainWorlds orig);
 
         /// <summary>
         /// This binds to mfwh_FixEndlessRainWorlds only.
@@ -2289,12 +1491,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_FixEndlessRainWorlds>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_FixEndlessRainWorlds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveTileEntities(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveTileEntities(On.Terraria.IO.WorldFile.orig_mfwh_SaveTileEntities orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveTileEntities; BinaryWriter in, int out.
@@ -2309,12 +1505,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadTileEntities(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadTileEntities(On.Terraria.IO.WorldFile.orig_mfwh_LoadTileEntities orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadTileEntities only.
@@ -2329,12 +1519,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveWeightedPressurePlates(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveWeightedPressurePlates(On.Terraria.IO.WorldFile.orig_mfwh_SaveWeightedPressurePlates orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveWeightedPressurePlates only.
@@ -2349,12 +1533,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadWeightedPressurePlates(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadWeightedPressurePlates(On.Terraria.IO.WorldFile.orig_mfwh_LoadWeightedPressurePlates orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadWeightedPressurePlates only.
@@ -2369,12 +1547,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveTownManager(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveTownManager(On.Terraria.IO.WorldFile.orig_mfwh_SaveTownManager orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveTownManager only.
@@ -2389,12 +1561,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadTownManager(global::System.IO.BinaryReader reader);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadTownManager(On.Terraria.IO.WorldFile.orig_mfwh_LoadTownManager orig, global::System.IO.BinaryReader reader);
 
         /// <summary>
         /// This binds to mfwh_LoadTownManager only.
@@ -2409,12 +1575,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryReader)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveBestiary(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveBestiary(On.Terraria.IO.WorldFile.orig_mfwh_SaveBestiary orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveBestiary only.
@@ -2429,12 +1589,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadBestiary(global::System.IO.BinaryReader reader, int loadVersionNumber);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadBestiary(On.Terraria.IO.WorldFile.orig_mfwh_LoadBestiary orig, global::System.IO.BinaryReader reader, int loadVersionNumber);
 
         /// <summary>
         /// This binds to mfwh_LoadBestiary with a BinaryReader and an int, in that order.
@@ -2451,12 +1605,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadBestiaryForVersionsBefore210();
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadBestiaryForVersionsBefore210(On.Terraria.IO.WorldFile.orig_mfwh_LoadBestiaryForVersionsBefore210 orig);
 
         /// <summary>
         /// This binds to mfwh_LoadBestiaryForVersionsBefore210; the digits must be kept exactly.
@@ -2469,12 +1617,6 @@ namespace On.Terraria.IO {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_mfwh_LoadBestiaryForVersionsBefore210>(typeof(global::Terraria.IO.WorldFile).GetMethod("mfwh_LoadBestiaryForVersionsBefore210", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_SaveCreativePowers(global::System.IO.BinaryWriter writer);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_SaveCreativePowers(On.Terraria.IO.WorldFile.orig_mfwh_SaveCreativePowers orig, global::System.IO.BinaryWriter writer);
 
         /// <summary>
         /// This binds to mfwh_SaveCreativePowers only.
@@ -2489,12 +1631,6 @@ namespace On.Terraria.IO {
                             typeof(global::System.IO.BinaryWriter)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_mfwh_LoadCreativePowers(global::System.IO.BinaryReader reader, int loadVersionNumber);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_mfwh_LoadCreativePowers(On.Terraria.IO.WorldFile.orig_mfwh_LoadCreativePowers orig, global::System.IO.BinaryReader reader, int loadVersionNumber);
 
         /// <summary>
         /// This binds to mfwh_LoadCreativePowers with a BinaryReader and an int.
@@ -2511,12 +1647,6 @@ namespace On.Terraria.IO {
                             typeof(int)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_mfwh_LoadWorld_Version1_Old_BeforeRelease88(global::System.IO.BinaryReader fileIO);
-
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_mfwh_LoadWorld_Version1_Old_BeforeRelease88(On.Terraria.IO.WorldFile.orig_mfwh_LoadWorld_Version1_Old_BeforeRelease88 orig, global::System.IO.BinaryReader fileIO);
 
         /// <summary>
         /// This binds to mfwh_LoadWorld_Version1_Old_BeforeRelease88. The full name must match in
