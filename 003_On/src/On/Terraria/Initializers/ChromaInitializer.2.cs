@@ -5,7 +5,7 @@ namespace On.Terraria.Initializers
     /// <summary>
     /// Besides loading, this covers saving preferences and updating events for lighting effects.
     /// </summary>
-    public static class ChromaInitializer
+    public static partial class ChromaInitializer
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
