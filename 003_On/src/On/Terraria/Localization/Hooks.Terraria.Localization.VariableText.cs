@@ -10,7 +10,7 @@ namespace On.Terraria.Localization;
 /// Hook signatures for VariableText. The lookup function maps a variable name to its value and is
 /// passed through unchanged to orig.
 /// </summary>
-public static class VariableText
+public static partial class VariableText
 {
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool hook_CheckConditionsAndLoadArgs(orig_CheckConditionsAndLoadArgs orig, global::Terraria.Localization.VariableText self, Func<string, object> lookup);

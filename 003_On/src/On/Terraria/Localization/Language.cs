@@ -74,14 +74,14 @@ namespace On.Terraria.Localization
         public delegate LocalizedText[] hook_FindAll_Regex(orig_FindAll_Regex orig, Regex regex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] orig_FindAll_LanguageSearchFilter(LanguageSearchFilter filter);
+        public delegate LocalizedText[] orig_FindAll_LanguageSearchFilter(global::Terraria.Localization.LanguageSearchFilter filter);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] hook_FindAll_LanguageSearchFilter(orig_FindAll_LanguageSearchFilter orig, LanguageSearchFilter filter);
+        public delegate LocalizedText[] hook_FindAll_LanguageSearchFilter(orig_FindAll_LanguageSearchFilter orig, global::Terraria.Localization.LanguageSearchFilter filter);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText orig_SelectRandom(LanguageSearchFilter filter, UnifiedRandom random);
+        public delegate LocalizedText orig_SelectRandom(global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText hook_SelectRandom(orig_SelectRandom orig, LanguageSearchFilter filter, UnifiedRandom random);
+        public delegate LocalizedText hook_SelectRandom(orig_SelectRandom orig, global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate LocalizedText orig_RandomFromCategory(string categoryName, UnifiedRandom random);

@@ -6,21 +6,8 @@ namespace On.Terraria.Localization;
 /// are the constructor (target object, method pointer), Invoke, BeginInvoke and EndInvoke, which
 /// are the members a delegate type carries.
 /// </summary>
-public static class LanguageChangeCallback
+public static partial class LanguageChangeCallback
 {
-    /// <summary>
-    /// Each orig_ delegate mirrors the hooked member and takes the instance first as self.
-    /// EditorBrowsable only hides these types from editor completion; they stay public and
-    /// callable.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.Localization.LanguageChangeCallback self, object @object, nint method);
-    /// <summary>
-    /// A handler gets orig and chooses whether and when to run the original. If it never calls
-    /// orig, the original body is skipped.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.Localization.LanguageChangeCallback self, object @object, nint method);
     public static event hook_ctor ctor {
         add {
             // Public, NonPublic and Instance let the lookup find the constructor whatever its

@@ -6,7 +6,7 @@ namespace On.Terraria.Localization {
     /// reflection. Inside this namespace the bare name Terraria binds to On.Terraria, so the target
     /// type is always written with global:: to reach the game class rather than this one.
     /// </summary>
-    public static class LocalizedText {
+    public static partial class LocalizedText {
         /// <summary>
         /// The hook gets an instance that is already allocated. If it never calls orig, the
         /// original constructor body does not run for that instance.
@@ -154,121 +154,58 @@ namespace On.Terraria.Localization {
         /// own parameters in order. EditorBrowsable Never hides these delegates from IntelliSense,
         /// but they stay public and usable.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// The key and text passed to orig are what the original constructor sees. A hook may pass
-        /// other values to change the constructed text.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Localization.LocalizedText self, string key, string text);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetValue(orig_SetValue orig, global::Terraria.Localization.LocalizedText self, string value);
-        /// <summary>
-        /// C# requires the hook to assign formatted on every return path, even when it skips orig.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetValueIfConditionsMet(orig_GetValueIfConditionsMet orig, global::Terraria.Localization.LocalizedText self, out string formatted);
-        /// <summary>
-        /// The bool returned and the formatted string set by the hook are what callers of
-        /// TryFormatWith receive.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryFormatWith_object_refString(orig_TryFormatWith_object_refString orig, global::Terraria.Localization.LocalizedText self, object obj, out string formatted);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryFormatWith_Func2_refString(orig_TryFormatWith_Func2_refString orig, global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup, out string formatted);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_object(orig_FormatWith_object orig, global::Terraria.Localization.LocalizedText self, object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_FormatWith_Func2(orig_FormatWith_Func2 orig, global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ConditionsMetWith_object(orig_ConditionsMetWith_object orig, global::Terraria.Localization.LocalizedText self, object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ConditionsMetWith_Func2(orig_ConditionsMetWith_Func2 orig, global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.NetworkText hook_ToNetworkText(orig_ToNetworkText orig, global::Terraria.Localization.LocalizedText self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Localization.NetworkText hook_ToNetworkText_ObjectArray(orig_ToNetworkText_ObjectArray orig, global::Terraria.Localization.LocalizedText self, object[] substitutions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_Format_object(orig_Format_object orig, global::Terraria.Localization.LocalizedText self, object arg0);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_Format_object_object(orig_Format_object_object orig, global::Terraria.Localization.LocalizedText self, object arg0, object arg1);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_Format_object_object_object(orig_Format_object_object_object orig, global::Terraria.Localization.LocalizedText self, object arg0, object arg1, object arg2);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_Format_ObjectArray(orig_Format_ObjectArray orig, global::Terraria.Localization.LocalizedText self, object[] args);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_ToString(orig_ToString orig, global::Terraria.Localization.LocalizedText self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EqualsCommand(orig_EqualsCommand orig, global::Terraria.Localization.LocalizedText self, string text);
-        /// <summary>
-        /// remainder is an out parameter. A hook that does not call orig must still assign it
-        /// before returning.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ParseCommandPrefix(orig_ParseCommandPrefix orig, global::Terraria.Localization.LocalizedText self, string text, out string remainder);
-        /// <summary>
-        /// Static target: orig takes only inst, with no self, matching the static lookup above.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Func<string, object> hook_GetPropertyLookupFunc(orig_GetPropertyLookupFunc orig, object inst);
         /// <summary>
         /// Each orig delegate invokes the next hook in the chain or the original member. Its
         /// parameters mirror the target, with self first for instance members.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         /// <summary>
         /// orig_ctor runs the original constructor on an instance that already exists. It does not
         /// create a new one.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Localization.LocalizedText self, string key, string text);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetValue(global::Terraria.Localization.LocalizedText self, string value);
         /// <summary>
         /// After orig returns, formatted holds whatever the original or an inner hook assigned.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_GetValueIfConditionsMet(global::Terraria.Localization.LocalizedText self, out string formatted);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_TryFormatWith_object_refString(global::Terraria.Localization.LocalizedText self, object obj, out string formatted);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryFormatWith_Func2_refString(global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup, out string formatted);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_FormatWith_object(global::Terraria.Localization.LocalizedText self, object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_FormatWith_Func2(global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ConditionsMetWith_object(global::Terraria.Localization.LocalizedText self, object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ConditionsMetWith_Func2(global::Terraria.Localization.LocalizedText self, System.Func<string, object> lookup);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.NetworkText orig_ToNetworkText(global::Terraria.Localization.LocalizedText self);
         /// <summary>
         /// substitutions is passed through as the same array reference. A hook that changes its
         /// elements before calling orig affects what orig sees.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.NetworkText orig_ToNetworkText_ObjectArray(global::Terraria.Localization.LocalizedText self, object[] substitutions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_Format_object(global::Terraria.Localization.LocalizedText self, object arg0);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_Format_object_object(global::Terraria.Localization.LocalizedText self, object arg0, object arg1);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_Format_object_object_object(global::Terraria.Localization.LocalizedText self, object arg0, object arg1, object arg2);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_Format_ObjectArray(global::Terraria.Localization.LocalizedText self, object[] args);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_ToString(global::Terraria.Localization.LocalizedText self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_EqualsCommand(global::Terraria.Localization.LocalizedText self, string text);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ParseCommandPrefix(global::Terraria.Localization.LocalizedText self, string text, out string remainder);
-        /// <summary>
-        /// No self here, since the member is static.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Func<string, object> orig_GetPropertyLookupFunc(object inst);
     }
 }

@@ -6,7 +6,7 @@ namespace On.Terraria.Localization {
     /// self. Each hook_ delegate puts orig in front, so a handler can call through, change the
     /// arguments or the result, or skip the original body by never calling orig.
     /// </summary>
-    public static class LanguageManager {
+    public static partial class LanguageManager {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -45,8 +45,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetCategorySize(global::Terraria.Localization.LanguageManager self, string name);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetCategorySize(orig_GetCategorySize orig, global::Terraria.Localization.LanguageManager self, string name);
         public static event hook_GetCategorySize GetCategorySize {
             // GetMethod matches on the name and the exact parameter type list. Only an instance
             // method named GetCategorySize taking one string binds here. If none matches,
@@ -68,8 +66,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLanguage_int(global::Terraria.Localization.LanguageManager self, int legacyId);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLanguage_int(orig_SetLanguage_int orig, global::Terraria.Localization.LanguageManager self, int legacyId);
         public static event hook_SetLanguage_int SetLanguage_int {
             // typeof(int) is the only thing separating this lookup from the other two SetLanguage
             // lookups. Changing it rebinds the event to a different overload, or to none, with no
@@ -88,8 +84,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLanguage_string(global::Terraria.Localization.LanguageManager self, string cultureName);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetLanguage_string(orig_SetLanguage_string orig, global::Terraria.Localization.LanguageManager self, string cultureName);
         public static event hook_SetLanguage_string SetLanguage_string {
             // Same name as the int and GameCulture lookups; the single typeof(string) picks this
             // overload.
@@ -129,16 +123,6 @@ namespace On.Terraria.Localization {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetAllTextValuesToKeys>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("SetAllTextValuesToKeys", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     }, null), value);
         }
-
-        /// <summary>
-        /// Callers receive the array the handler returns, which need not be orig's. Returning a
-        /// different array, or changing the one orig returned, changes which files the caller goes
-        /// on to use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] orig_GetLanguageFilesForCulture(global::Terraria.Localization.LanguageManager self, global::Terraria.Localization.GameCulture culture);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string[] hook_GetLanguageFilesForCulture(orig_GetLanguageFilesForCulture orig, global::Terraria.Localization.LanguageManager self, global::Terraria.Localization.GameCulture culture);
         public static event hook_GetLanguageFilesForCulture GetLanguageFilesForCulture {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetLanguageFilesForCulture>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetLanguageFilesForCulture", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(global::Terraria.Localization.GameCulture)
@@ -304,8 +288,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadLanguageFromFileTextCsv(global::Terraria.Localization.LanguageManager self, string fileText);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadLanguageFromFileTextCsv(orig_LoadLanguageFromFileTextCsv orig, global::Terraria.Localization.LanguageManager self, string fileText);
         public static event hook_LoadLanguageFromFileTextCsv LoadLanguageFromFileTextCsv {
             // One string parameter. A Csv method taking a stream or a different signature does not
             // bind.
@@ -323,8 +305,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LoadLanguageFromFileTextJson(global::Terraria.Localization.LanguageManager self, string fileText, bool canCreateCategories);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadLanguageFromFileTextJson(orig_LoadLanguageFromFileTextJson orig, global::Terraria.Localization.LanguageManager self, string fileText, bool canCreateCategories);
         public static event hook_LoadLanguageFromFileTextJson LoadLanguageFromFileTextJson {
             // Entries in the type array follow the declared parameter order, string then bool.
             // Reversing them matches nothing.
@@ -345,8 +325,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_UpdateTextValue(global::Terraria.Localization.LanguageManager self, string key, string value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_UpdateTextValue(orig_UpdateTextValue orig, global::Terraria.Localization.LanguageManager self, string key, string value);
         public static event hook_UpdateTextValue UpdateTextValue {
             // Two strings in order, so only the (string, string) UpdateTextValue binds.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateTextValue>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("UpdateTextValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -366,8 +344,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_HotReloadContentFile(global::Terraria.Localization.LanguageManager self, global::ReLogic.Content.Sources.IContentSource contentSource, string path, string fullPath);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HotReloadContentFile(orig_HotReloadContentFile orig, global::Terraria.Localization.LanguageManager self, global::ReLogic.Content.Sources.IContentSource contentSource, string path, string fullPath);
         public static event hook_HotReloadContentFile HotReloadContentFile {
             // The three type entries must stay in declared order: IContentSource, string, string.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HotReloadContentFile>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("HotReloadContentFile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -461,8 +437,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.LocalizedText orig_RandomFromCategory(global::Terraria.Localization.LanguageManager self, string categoryName, global::Terraria.Utilities.UnifiedRandom random);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Localization.LocalizedText hook_RandomFromCategory(orig_RandomFromCategory orig, global::Terraria.Localization.LanguageManager self, string categoryName, global::Terraria.Utilities.UnifiedRandom random);
         public static event hook_RandomFromCategory RandomFromCategory {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RandomFromCategory>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("RandomFromCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string),
@@ -480,8 +454,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.LocalizedText orig_IndexedFromCategory(global::Terraria.Localization.LanguageManager self, string categoryName, int index);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Localization.LocalizedText hook_IndexedFromCategory(orig_IndexedFromCategory orig, global::Terraria.Localization.LanguageManager self, string categoryName, int index);
         public static event hook_IndexedFromCategory IndexedFromCategory {
             // (string, int) distinguishes this from RandomFromCategory's (string, UnifiedRandom).
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IndexedFromCategory>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("IndexedFromCategory", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -500,8 +472,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_Exists(global::Terraria.Localization.LanguageManager self, string key);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Exists(orig_Exists orig, global::Terraria.Localization.LanguageManager self, string key);
         public static event hook_Exists Exists {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Exists>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("Exists", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string)
@@ -517,8 +487,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Localization.LocalizedText orig_GetText(global::Terraria.Localization.LanguageManager self, string key);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Localization.LocalizedText hook_GetText(orig_GetText orig, global::Terraria.Localization.LanguageManager self, string key);
         public static event hook_GetText GetText {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetText>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetText", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string)
@@ -535,8 +503,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string(global::Terraria.Localization.LanguageManager self, string key);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetTextValue_string(orig_GetTextValue_string orig, global::Terraria.Localization.LanguageManager self, string key);
         public static event hook_GetTextValue_string GetTextValue_string {
             // A single typeof(string) selects the key-only overload.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTextValue_string>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetTextValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -553,8 +519,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string_object(global::Terraria.Localization.LanguageManager self, string key, object arg0);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetTextValue_string_object(orig_GetTextValue_string_object orig, global::Terraria.Localization.LanguageManager self, string key, object arg0);
         public static event hook_GetTextValue_string_object GetTextValue_string_object {
             // typeof(object) here is distinct from typeof(object[]) in the array lookup. Confusing
             // the two binds the wrong overload.
@@ -573,8 +537,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string_object_object(global::Terraria.Localization.LanguageManager self, string key, object arg0, object arg1);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetTextValue_string_object_object(orig_GetTextValue_string_object_object orig, global::Terraria.Localization.LanguageManager self, string key, object arg0, object arg1);
         public static event hook_GetTextValue_string_object_object GetTextValue_string_object_object {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTextValue_string_object_object>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetTextValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string),
@@ -594,8 +556,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string_object_object_object(global::Terraria.Localization.LanguageManager self, string key, object arg0, object arg1, object arg2);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetTextValue_string_object_object_object(orig_GetTextValue_string_object_object_object orig, global::Terraria.Localization.LanguageManager self, string key, object arg0, object arg1, object arg2);
         public static event hook_GetTextValue_string_object_object_object GetTextValue_string_object_object_object {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTextValue_string_object_object_object>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetTextValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
                     typeof(string),
@@ -617,8 +577,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string_ObjectArray(global::Terraria.Localization.LanguageManager self, string key, object[] args);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetTextValue_string_ObjectArray(orig_GetTextValue_string_ObjectArray orig, global::Terraria.Localization.LanguageManager self, string key, object[] args);
         public static event hook_GetTextValue_string_ObjectArray GetTextValue_string_ObjectArray {
             // typeof(object[]) matches only the array-taking GetTextValue.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTextValue_string_ObjectArray>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("GetTextValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -637,8 +595,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AddVariant(global::Terraria.Localization.LanguageManager self, string key, string variant, string value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_AddVariant(orig_AddVariant orig, global::Terraria.Localization.LanguageManager self, string key, string variant, string value);
         public static event hook_AddVariant AddVariant {
             // Three string entries, so only an AddVariant taking exactly three strings binds.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddVariant>(typeof(global::Terraria.Localization.LanguageManager).GetMethod("AddVariant", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {
@@ -660,8 +616,6 @@ namespace On.Terraria.Localization {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_TryGetVariation(global::Terraria.Localization.LanguageManager self, string key, string variant, out string value);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetVariation(orig_TryGetVariation orig, global::Terraria.Localization.LanguageManager self, string key, string variant, out string value);
         public static event hook_TryGetVariation TryGetVariation {
             // The third entry uses MakeByRefType because an out string parameter has type string&.
             // Plain typeof(string) would match no TryGetVariation, and GetMethod would return

@@ -17,55 +17,9 @@ namespace On.Terraria.Localization
 	/// The game's own code runs only if the hook calls orig, and whatever the hook returns replaces
 	/// the result.
 	/// </summary>
-	public static class VariableText
+	public static partial class VariableText
 	{
-		#region Delegates
-		
-		/// <summary>
-		/// Parameter order mirrors the constructor exactly: original, format, conditions,
-		/// variables. The orig delegate must be invoked with arguments in that order.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.Localization.VariableText self, System.String original, System.String format, global::Terraria.Localization.VariableText.Condition[] conditions, System.String[] variables);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.Localization.VariableText self, System.String original, System.String format, global::Terraria.Localization.VariableText.Condition[] conditions, System.String[] variables);
-		
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-		/// <summary>
-		/// TryCreate is static, so neither delegate has a self parameter. A hook must assign the
-		/// out text on every return path, either by calling orig or by setting it directly.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean orig_TryCreate(System.String s, [System.Runtime.InteropServices.OutAttribute()] out global::Terraria.Localization.VariableText text);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean hook_TryCreate(orig_TryCreate orig, System.String s, [System.Runtime.InteropServices.OutAttribute()] out global::Terraria.Localization.VariableText text);
-		/// <summary>
-		/// CheckConditionsAndLoadArgs and ConditionsMet share one signature. Each event still
-		/// accepts only its own delegate type, so a delegate built for one cannot be attached to
-		/// the other.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean orig_CheckConditionsAndLoadArgs(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean hook_CheckConditionsAndLoadArgs(orig_CheckConditionsAndLoadArgs orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean orig_ConditionsMet(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean hook_ConditionsMet(orig_ConditionsMet orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup);
-		/// <summary>
-		/// As with TryCreate, a hook must assign formatted before returning, whatever it returns.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean orig_TryFormat(global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup, [System.Runtime.InteropServices.OutAttribute()] out System.String formatted);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.Boolean hook_TryFormat(orig_TryFormat orig, global::Terraria.Localization.VariableText self, System.Func<System.String, System.Object> lookup, [System.Runtime.InteropServices.OutAttribute()] out System.String formatted);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.String orig_ToString(global::Terraria.Localization.VariableText self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate System.String hook_ToString(orig_ToString orig, global::Terraria.Localization.VariableText self);
+#region Delegates
 		
 		#endregion Delegates
 		
