@@ -15,12 +15,10 @@ namespace On.Terraria.Map;
 /// Hook signatures for MapHelper's static methods, which build, colour, save and load world map
 /// tiles. Each hook_ takes its orig_ first.
 /// </summary>
-public static class MapHelper
+public static partial class MapHelper
 {
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int hook_CalcSkyGradient(orig_CalcSkyGradient orig, ushort skyPosition, int maxSkyGradients, int j);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_CaptureSceneState(orig_CaptureSceneState orig, SceneMetrics metrics);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate MapTile hook_CreateMapTile(orig_CreateMapTile orig, int i, int j, byte Light, int backgroundOverride);
   /// <summary>
@@ -35,21 +33,6 @@ public static class MapHelper
   /// </summary>
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int hook_GetBackgroundType(orig_GetBackgroundType orig, int i, int j, ref int newLight);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Color hook_GetMapTileXnaColor(orig_GetMapTileXnaColor orig, MapTile tile, int i, int j);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_GetTileBaseOption(orig_GetTileBaseOption orig, int x, int y, int tileType, ITile tileCache, ref int baseOption);
-  /// <summary>
-  /// The four ref ints are results. A handler that skips orig must set each one itself, because the
-  /// caller reads all of them after the call.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_GetTileType(orig_GetTileType orig, int i, int j, ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
-  /// <summary>
-  /// Same output contract as GetTileType, but for walls.
-  /// </summary>
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void hook_GetWallType(orig_GetWallType orig, int i, int j, ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool hook_HasOption(orig_HasOption orig, int tileType, int option);
   [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,21 +81,11 @@ public static class MapHelper
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int orig_CalcSkyGradient(ushort skyPosition, int maxSkyGradients, int j);
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_CaptureSceneState(SceneMetrics metrics);
-  [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate MapTile orig_CreateMapTile(int i, int j, byte Light, int backgroundOverride);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void orig_DecompressChunk(byte[] srcData, long srcLength, byte[] dstData, long dstLength, out long resultLength);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int orig_GetBackgroundType(int i, int j, ref int newLight);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate Color orig_GetMapTileXnaColor(MapTile tile, int i, int j);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_GetTileBaseOption(int x, int y, int tileType, ITile tileCache, ref int baseOption);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_GetTileType(int i, int j, ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
-  [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate void orig_GetWallType(int i, int j, ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate bool orig_HasOption(int tileType, int option);
   [EditorBrowsable(EditorBrowsableState.Never)]
@@ -143,7 +116,7 @@ public static class MapHelper
   /// <summary>
   /// Hook signatures for the members of the nested OldMapHelper type.
   /// </summary>
-  public static class OldMapHelper
+  public static partial class OldMapHelper
   {
     /// <summary>
     /// Self is passed by ref because OldMapHelper is taken by reference here, so it is not copied

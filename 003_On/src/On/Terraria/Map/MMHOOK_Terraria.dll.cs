@@ -6,15 +6,7 @@ namespace On.Terraria.Map {
     /// hook delegate that receives orig first. A handler that never calls orig stops that body, and
     /// any handlers further down the chain, from running.
     /// </summary>
-    public static class MapTile {
-        /// <summary>
-        /// self is passed by ref, so assigning through it in a hook changes the caller's tile.
-        /// Changes made to a local copy inside the hook are lost.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Terraria.Map.MapTile self, global::System.UInt16 type, global::System.Byte light, global::System.Byte extraData);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.Map.MapTile self, global::System.UInt16 type, global::System.Byte light, global::System.Byte extraData);
+    public static partial class MapTile {
         /// <summary>
         /// Subscribing and unsubscribing must resolve the same constructor, so the lookups in both
         /// accessors have to stay identical. If the parameter types stop matching the game's
@@ -36,11 +28,6 @@ namespace On.Terraria.Map {
                 );
             }
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Boolean orig_Equals(ref global::Terraria.Map.MapTile self, global::Terraria.Map.MapTile other);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Boolean hook_Equals(orig_Equals orig, ref global::Terraria.Map.MapTile self, global::Terraria.Map.MapTile other);
         /// <summary>
         /// This event hides the static Equals every class inherits from object, which is why the
         /// hiding warning is turned off for the file.
@@ -61,11 +48,6 @@ namespace On.Terraria.Map {
                 );
             }
         }
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Boolean orig_EqualsWithoutLight(ref global::Terraria.Map.MapTile self, global::Terraria.Map.MapTile other);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Boolean hook_EqualsWithoutLight(orig_EqualsWithoutLight orig, ref global::Terraria.Map.MapTile self, global::Terraria.Map.MapTile other);
         /// <summary>
         /// This needs its own hook; handlers on Equals do not run when the game calls
         /// EqualsWithoutLight directly.
@@ -85,9 +67,9 @@ namespace On.Terraria.Map {
             }
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Clear(ref global::Terraria.Map.MapTile self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Clear(orig_Clear orig, ref global::Terraria.Map.MapTile self);
         public static event hook_Clear Clear {
             add {
@@ -105,15 +87,6 @@ namespace On.Terraria.Map {
                 );
             }
         }
-
-        /// <summary>
-        /// WithLight returns a MapTile, so a hook can replace the returned value as well as read or
-        /// change self.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile orig_WithLight(ref global::Terraria.Map.MapTile self, global::System.Byte light);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile hook_WithLight(orig_WithLight orig, ref global::Terraria.Map.MapTile self, global::System.Byte light);
         public static event hook_WithLight WithLight {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithLight>(
@@ -128,15 +101,6 @@ namespace On.Terraria.Map {
                 );
             }
         }
-
-        /// <summary>
-        /// Create is static, so its delegates carry no self, and its lookup uses Static instead of
-        /// Instance. Searching with Instance would not find it.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile orig_Create(global::System.UInt16 type, global::System.Byte light, global::System.Byte color);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile hook_Create(orig_Create orig, global::System.UInt16 type, global::System.Byte light, global::System.Byte color);
         public static event hook_Create Create {
             add {
                 // The three parameter types must match Create's signature in this order: UInt16,

@@ -17,7 +17,7 @@ namespace On.Terraria.Map
     /// map helper. Because they are static, a hook applies to every caller in the process until it
     /// is removed.
     /// </summary>
-    public static class MapHelper
+    public static partial class MapHelper
     {
         /// <summary>
         /// Each add and remove looks the target up by name with an exact parameter type list, and
@@ -72,7 +72,7 @@ namespace On.Terraria.Map
         /// Mirrors the nested type of the same name, so that its instance members can be hooked
         /// separately from the static routines in the outer class.
         /// </summary>
-        public static class OldMapHelper
+        public static partial class OldMapHelper
         {
             /// <summary>
             /// These lookups use Instance rather than Static because the members of OldMapHelper
@@ -86,108 +86,13 @@ namespace On.Terraria.Map
             public static event hook_wall wall { add => HookEndpointManager.Add<hook_wall>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("wall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_wall>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("wall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             public static event hook_option option { add => HookEndpointManager.Add<hook_option>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("option", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_option>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("option", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             public static event hook_color color { add => HookEndpointManager.Add<hook_color>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("color", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); remove => HookEndpointManager.Remove<hook_color>(typeof(global::Terraria.Map.MapHelper.OldMapHelper).GetMethod("color", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
-
-            /// <summary>
-            /// self is passed by ref, so a hook or orig that writes through it changes the caller's
-            /// instance and not a local copy. Each orig_ delegate here has the same shape as the
-            /// instance method it stands for, with the receiver as the first argument.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_active(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_water(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_lava(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_honey(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_changed(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_wall(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            /// <summary>
-            /// option and color return a byte, while the other OldMapHelper members return bool. A
-            /// hook must keep the return type of the delegate it replaces.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate byte orig_option(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate byte orig_color(ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_active(orig_active orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_water(orig_water orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_lava(orig_lava orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_honey(orig_honey orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_changed(orig_changed orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_wall(orig_wall orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate byte hook_option(orig_option orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate byte hook_color(orig_color orig, ref global::Terraria.Map.MapHelper.OldMapHelper self);
         }
-
-        /// <summary>
-        /// Signature for the static constructor of the map helper, which takes no arguments and
-        /// returns nothing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-
-        /// <summary>
-        /// Each orig_ delegate has the parameter list and return type of the routine it stands for.
-        /// The exact-type lookup in the matching event relies on that match.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_MultiplyMapColor(Microsoft.Xna.Framework.Color color, float multiplier);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_HasOption(int tileType, int option);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_TileToLookup(int tileType, int option);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_LookupCount();
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_CaptureSceneState(global::Terraria.SceneMetrics metrics);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_MapColor(System.UInt16 type, ref Microsoft.Xna.Framework.Color oldColor, System.Byte colorType);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Microsoft.Xna.Framework.Color orig_GetMapTileXnaColor(global::Terraria.Map.MapTile tile, int i, int j);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsBackground(int mapType);
-
-        /// <summary>
-        /// Light is a byte, so any light level given to a hook falls in 0 to 255.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile orig_CreateMapTile(int i, int j, System.Byte Light, int backgroundOverride);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetTileType(int i, int j, global::Terraria.ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
@@ -195,91 +100,14 @@ namespace On.Terraria.Map
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetWallType(int i, int j, global::Terraria.ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
 
-        /// <summary>
-        /// newLight is by reference, so the routine can both return a background type and adjust
-        /// the caller's light value in one call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetBackgroundType(int i, int j, ref int newLight);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_CalcSkyGradient(System.UInt16 skyPosition, int maxSkyGradients, int j);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetTileBaseOption(int x, int y, int tileType, global::Terraria.ITile tileCache, ref int baseOption);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SaveMap();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InternalSaveMap();
-
-        /// <summary>
-        /// srcLength and dstLength are passed separately from the arrays, so the lengths the caller
-        /// supplies, and not the array sizes, are what reach the routine.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DecompressChunk(byte[] srcData, long srcLength, byte[] dstData, long dstLength, out long resultLength);
-
-        /// <summary>
-        /// release is passed along with the reader so that one loader can be handed files from more
-        /// than one release.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadMapVersionCompressed(System.IO.BinaryReader fileIO, int release);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadMapVersion1(System.IO.BinaryReader fileIO, int release);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LoadMapVersion2(System.IO.BinaryReader fileIO, int release);
-
-        /// <summary>
-        /// Every hook_ delegate takes the matching orig_ delegate first, then the original
-        /// arguments. Calling orig runs the next hook or the game routine. Not calling it replaces
-        /// that routine for this call. The return value of the hook is what the game receives.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color hook_MultiplyMapColor(orig_MultiplyMapColor orig, Microsoft.Xna.Framework.Color color, float multiplier);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasOption(orig_HasOption orig, int tileType, int option);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_TileToLookup(orig_TileToLookup orig, int tileType, int option);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_LookupCount(orig_LookupCount orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CaptureSceneState(orig_CaptureSceneState orig, global::Terraria.SceneMetrics metrics);
-
-        /// <summary>
-        /// oldColor is shared by reference with the caller. A hook can change it before calling
-        /// orig, so orig sees the new input, or after, so the caller sees the new result. If orig
-        /// is skipped, the caller keeps whatever the hook leaves in it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_MapColor(orig_MapColor orig, System.UInt16 type, ref Microsoft.Xna.Framework.Color oldColor, System.Byte colorType);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Microsoft.Xna.Framework.Color hook_GetMapTileXnaColor(orig_GetMapTileXnaColor orig, global::Terraria.Map.MapTile tile, int i, int j);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsBackground(orig_IsBackground orig, int mapType);
-
-        /// <summary>
-        /// MapTile is returned by value from the hook. Changing the tile that orig returned has no
-        /// effect unless the hook returns the changed value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Map.MapTile hook_CreateMapTile(orig_CreateMapTile orig, int i, int j, System.Byte Light, int backgroundOverride);
 
         /// <summary>
         /// All four ref ints belong to the caller. If a hook skips orig, they keep the values they
@@ -292,52 +120,11 @@ namespace On.Terraria.Map
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GetWallType(orig_GetWallType orig, int i, int j, global::Terraria.ITile tileCache, ref int newColor, ref int newLight, ref int baseType, ref int baseOption);
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetBackgroundType(orig_GetBackgroundType orig, int i, int j, ref int newLight);
-
-        /// <summary>
-        /// The value returned is what the caller uses, whether orig ran or not.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_CalcSkyGradient(orig_CalcSkyGradient orig, System.UInt16 skyPosition, int maxSkyGradients, int j);
-
         /// <summary>
         /// baseOption is by reference, and the routine returns nothing, so a hook delivers its
         /// result only by assigning baseOption.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_GetTileBaseOption(orig_GetTileBaseOption orig, int x, int y, int tileType, global::Terraria.ITile tileCache, ref int baseOption);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SaveMap(orig_SaveMap orig);
-
-        /// <summary>
-        /// Shape is the same as hook_SaveMap but attaches to a different routine, so a delegate
-        /// written for one can be added to the other only through its own event.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InternalSaveMap(orig_InternalSaveMap orig);
-
-        /// <summary>
-        /// Because resultLength is out, a hook that returns without calling orig must assign it
-        /// itself before returning, or it will not compile. When orig is called, its result stays
-        /// in resultLength unless the hook overwrites it afterwards.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DecompressChunk(orig_DecompressChunk orig, byte[] srcData, long srcLength, byte[] dstData, long dstLength, out long resultLength);
-
-        /// <summary>
-        /// The reader and its stream position are shared with the caller. Any bytes a hook reads
-        /// before calling orig are gone for orig. If orig is skipped, the stream is left wherever
-        /// the hook stops reading.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadMapVersionCompressed(orig_LoadMapVersionCompressed orig, System.IO.BinaryReader fileIO, int release);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadMapVersion1(orig_LoadMapVersion1 orig, System.IO.BinaryReader fileIO, int release);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LoadMapVersion2(orig_LoadMapVersion2 orig, System.IO.BinaryReader fileIO, int release);
     }
 }

@@ -1,7 +1,7 @@
 namespace On.Terraria.Map {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Terraria.Map.TeleportPylonsMapLayer.

@@ -1,13 +1,7 @@
 namespace On.Terraria.Map {
     
     /// <summary>Provides hooks for working with map tiles.</summary>
-    public static class MapTile {
-        
-        /// <summary>Represents a hook that can be used to change the behavior of <see cref="Terraria.Map.MapTile.Clear" />.</summary>
-        /// <param name="orig">A delegate to the original method.</param>
-        /// <param name="self">The tile.</param>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Clear(orig_Clear orig, ref global::Terraria.Map.MapTile self);
+    public static partial class MapTile {
         /// <summary>Represents a hook that can be used to change the behavior of <see cref="Terraria.Map.MapTile.Create" />.</summary>
         /// <param name="orig">A delegate to the original method.</param>
         /// <param name="type">The map tile type.</param>
@@ -45,12 +39,6 @@ namespace On.Terraria.Map {
         /// <param name="extraData">The color (paint) index of the tile.</param>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.Map.MapTile self, ushort type, byte light, byte extraData);
-        
-        /// <summary>Represents a delegate for the original method called by the hook.</summary>
-        /// <param name="self">The tile.</param>
-        /// <seealso cref="Terraria.Map.MapTile.hook_Clear" />
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Clear(ref global::Terraria.Map.MapTile self);
         /// <summary>Represents a delegate for the original method called by the hook.</summary>
         /// <param name="type">The map tile type.</param>
         /// <param name="light">The light level, from 0 (completely unlit) to 255 (completely lit).</param>
