@@ -3,9 +3,9 @@ namespace On.Terraria.Net;
 /// <summary>
 /// Join-info hooks; each nested class wraps one provider's members.
 /// </summary>
-public static class NetGroupInfo
+public static partial class NetGroupInfo
 {
-    public static class IPAddressInfoProvider
+    public static partial class IPAddressInfoProvider
     {
         /// <summary>
         /// The returned string becomes the provider's join info, so a hook's return value replaces
@@ -20,7 +20,7 @@ public static class NetGroupInfo
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.NetGroupInfo.IPAddressInfoProvider self);
     }
-    public static class SteamLobbyInfoProvider
+    public static partial class SteamLobbyInfoProvider
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_ProvideInfoNeededToJoin(global::Terraria.Net.NetGroupInfo.SteamLobbyInfoProvider self);

@@ -9,56 +9,6 @@ namespace On.Terraria.Net;
 
 public static partial class NetGroupInfo
 {
-    /// <summary>
-    /// Shape of the original constructor as a hook sees it: the instance arrives as an explicit
-    /// first argument. Like every delegate type here, it is hidden from editor completion.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.Net.NetGroupInfo self);
-    /// <summary>
-    /// A constructor hook receives orig and the instance. If it returns without calling orig, the
-    /// original constructor body does not run for that instance.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.NetGroupInfo self);
-    /// <summary>
-    /// Invoking this runs the original ComposeInfo on self.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_ComposeInfo(global::Terraria.Net.NetGroupInfo self);
-    /// <summary>
-    /// The string the hook returns is what the caller of ComposeInfo receives, whether or not orig
-    /// was called.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_ComposeInfo(orig_ComposeInfo orig, global::Terraria.Net.NetGroupInfo self);
-    /// <summary>
-    /// Returns a dictionary keyed by InfoProviderId. The original sees whatever info string the
-    /// hook passes to it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Dictionary<global::Terraria.Net.NetGroupInfo.InfoProviderId, string> orig_DecomposeInfo(global::Terraria.Net.NetGroupInfo self, string info);
-    /// <summary>
-    /// A hook may pass a different info string to orig, or build and return its own dictionary
-    /// without calling orig at all.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Dictionary<global::Terraria.Net.NetGroupInfo.InfoProviderId, string> hook_DecomposeInfo(orig_DecomposeInfo orig, global::Terraria.Net.NetGroupInfo self, string info);
-    /// <summary>
-    /// The parameter order must stay self, then text, to match the instance method it stands for.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_ConvertToSafeInfo(global::Terraria.Net.NetGroupInfo self, string text);
-    /// <summary>
-    /// ConvertToSafeInfo and ConvertFromSafeInfo have the same shape. Each event only accepts its
-    /// own delegate type, which keeps hooks from being attached to the wrong conversion.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_ConvertToSafeInfo(orig_ConvertToSafeInfo orig, global::Terraria.Net.NetGroupInfo self, string text);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_ConvertFromSafeInfo(global::Terraria.Net.NetGroupInfo self, string text);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_ConvertFromSafeInfo(orig_ConvertFromSafeInfo orig, global::Terraria.Net.NetGroupInfo self, string text);
 
     /// <summary>
     /// Adding a hook wraps the parameterless NetGroupInfo constructor rather than rewriting its
@@ -107,26 +57,8 @@ public static partial class NetGroupInfo
     /// Delegates and events for NetGroupInfo.IPAddressInfoProvider. Here self is the provider
     /// instance, not the outer NetGroupInfo.
     /// </summary>
-    public static class IPAddressInfoProvider
+    public static partial class IPAddressInfoProvider
     {
-        /// <summary>
-        /// The provider's constructor seen as a delegate, with the provider instance passed
-        /// explicitly.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.NetGroupInfo.IPAddressInfoProvider self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.NetGroupInfo.IPAddressInfoProvider self);
-        /// <summary>
-        /// Invoking this returns the join info string the original provider produces.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ProvideInfoNeededToJoin(global::Terraria.Net.NetGroupInfo.IPAddressInfoProvider self);
-        /// <summary>
-        /// A hook that returns without calling orig replaces the join info with its own string.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ProvideInfoNeededToJoin(orig_ProvideInfoNeededToJoin orig, global::Terraria.Net.NetGroupInfo.IPAddressInfoProvider self);
 
         /// <summary>
         /// The lookup runs on the nested type with no parameters. A static or parameterized
@@ -151,16 +83,8 @@ public static partial class NetGroupInfo
     /// Same layout for SteamLobbyInfoProvider. Its hooks receive that provider type as self, so a
     /// hook written for the IP provider has a different delegate type and cannot be attached here.
     /// </summary>
-    public static class SteamLobbyInfoProvider
+    public static partial class SteamLobbyInfoProvider
     {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.NetGroupInfo.SteamLobbyInfoProvider self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.NetGroupInfo.SteamLobbyInfoProvider self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ProvideInfoNeededToJoin(global::Terraria.Net.NetGroupInfo.SteamLobbyInfoProvider self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ProvideInfoNeededToJoin(orig_ProvideInfoNeededToJoin orig, global::Terraria.Net.NetGroupInfo.SteamLobbyInfoProvider self);
 
         /// <summary>
         /// This is a separate endpoint from the IP provider's ProvideInfoNeededToJoin. Hooking one

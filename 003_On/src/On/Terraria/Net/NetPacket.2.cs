@@ -11,7 +11,7 @@ namespace On.Terraria.Net {
 /// hook_X has the same shape with the orig delegate added in front. A hook runs the wrapped body
 /// only if it calls orig, and whatever the hook returns is what the caller gets.
 /// </summary>
-public static class NetPacket {
+public static partial class NetPacket {
     /// <summary>
     /// EditorBrowsable(Never) only hides these types from editor completion lists. It has no effect
     /// on compiling or running.
@@ -41,7 +41,7 @@ public static class NetPacket {
 /// PingRecieved, Reset and Update have no self parameter. Their hooks therefore wrap static members
 /// and apply to every call, not to one object.
 /// </summary>
-public static class Ping {
+public static partial class Ping {
     /// <summary>
     /// The runtime runs a static constructor at most once per type. A cctor hook has an effect only
     /// if it is in place before the type is first initialised, and if it skips orig, that static
@@ -68,7 +68,7 @@ public static class Ping {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Update(orig_Update orig);
 }
-public static class RemoteAddress {
+public static partial class RemoteAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor( global::Terraria.Net.RemoteAddress self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -78,7 +78,7 @@ public static class RemoteAddress {
 /// Each address class has its own set of pairs. A hook on SteamAddress.GetIdentifier does not touch
 /// the TcpAddress or WeGameAddress method of the same name.
 /// </summary>
-public static class SteamAddress {
+public static partial class SteamAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor( global::Terraria.Net.SteamAddress self,  CSteamID steamId);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -105,11 +105,7 @@ public static class SteamAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_ToString(orig_ToString orig,  global::Terraria.Net.SteamAddress self);
 }
-public static class TcpAddress {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor( global::Terraria.Net.TcpAddress self,  IPAddress address,  int port);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig,  global::Terraria.Net.TcpAddress self,  IPAddress address,  int port);
+public static partial class TcpAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string orig_GetFriendlyName( global::Terraria.Net.TcpAddress self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -127,7 +123,7 @@ public static class TcpAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_ToString(orig_ToString orig,  global::Terraria.Net.TcpAddress self);
 }
-public static class WeGameAddress {
+public static partial class WeGameAddress {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor( global::Terraria.Net.WeGameAddress self,  RailID id,  string name);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -155,7 +151,7 @@ namespace On.Terraria.Net.Sockets {
 /// These pairs cover DebugNetworkStream's instance members plus its static constructor and its
 /// stream-taking constructor. The nested types below have their own classes.
 /// </summary>
-public static class DebugNetworkStream {
+public static partial class DebugNetworkStream {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_BeginBufferedRead( global::Terraria.Net.Sockets.DebugNetworkStream self,  byte[] buffer);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -164,41 +160,10 @@ public static class DebugNetworkStream {
     public delegate void orig_BeginBufferedWrite( global::Terraria.Net.Sockets.DebugNetworkStream self,  global::Terraria.Net.Sockets.DebugNetworkStream.Packet packet);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_BeginBufferedWrite(orig_BeginBufferedWrite orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  global::Terraria.Net.Sockets.DebugNetworkStream.Packet packet);
-    /// <summary>
-    /// This signature returns void. The callback and state arguments are the only things a hook can
-    /// pass along to reach the caller's completion.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BeginRead( global::Terraria.Net.Sockets.DebugNetworkStream self,  byte[] buffer,  int offset,  int count,  AsyncCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BeginRead(orig_BeginRead orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  byte[] buffer,  int offset,  int count,  AsyncCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BeginWrite( global::Terraria.Net.Sockets.DebugNetworkStream self,  byte[] buffer,  int offset,  int count,  AsyncCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BeginWrite(orig_BeginWrite orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  byte[] buffer,  int offset,  int count,  AsyncCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BufferedReadCallback( global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BufferedReadCallback(orig_BufferedReadCallback orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_BufferedWriteCallback( global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_BufferedWriteCallback(orig_BufferedWriteCallback orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Close( global::Terraria.Net.Sockets.DebugNetworkStream self);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Close(orig_Close orig,  global::Terraria.Net.Sockets.DebugNetworkStream self);
-    /// <summary>
-    /// The int a hook returns goes to the caller of EndRead in place of orig's result.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int orig_EndRead( global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_EndRead(orig_EndRead orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndWrite( global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndWrite(orig_EndWrite orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  IAsyncResult result);
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Run( global::Terraria.Net.Sockets.DebugNetworkStream self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -210,21 +175,17 @@ public static class DebugNetworkStream {
     public delegate void orig_cctor();
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_cctor(orig_cctor orig);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor( global::Terraria.Net.Sockets.DebugNetworkStream self,  NetworkStream stream);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig,  global::Terraria.Net.Sockets.DebugNetworkStream self,  NetworkStream stream);
     /// <summary>
     /// A nested type gets a nested class of the same name. To hook CompletedAsyncResult or Packet,
     /// use the delegates inside these classes, not the ones on DebugNetworkStream.
     /// </summary>
-    public static class CompletedAsyncResult {
+    public static partial class CompletedAsyncResult {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor( global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig,  global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult self);
     }
-    public static class Packet {
+    public static partial class Packet {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.Sockets.DebugNetworkStream.Packet orig_CopyOfSlice( byte[] buffer,  int offset,  int count);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -243,19 +204,7 @@ public static class DebugNetworkStream {
 /// The long names below stand for SocialSocket's ISocket members. Carrying the interface name in
 /// the delegate name keeps each one apart from any member of the same short name.
 /// </summary>
-public static class SocialSocket {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ReadCallback( global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ReadCallback(orig_ReadCallback orig,  global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_AsyncReceive( global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_AsyncReceive(orig_Terraria_Net_Sockets_ISocket_AsyncReceive orig,  global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_AsyncSend( global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketSendCallback callback,  object state);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_AsyncSend(orig_Terraria_Net_Sockets_ISocket_AsyncSend orig,  global::Terraria.Net.Sockets.SocialSocket self,  byte[] data,  int offset,  int size,  SocketSendCallback callback,  object state);
+public static partial class SocialSocket {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Terraria_Net_Sockets_ISocket_Close( global::Terraria.Net.Sockets.SocialSocket self);
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -300,19 +249,7 @@ public static class SocialSocket {
     /// InternalReadCallback is a delegate type. Its pairs cover the delegate's own constructor,
     /// Invoke, BeginInvoke and EndInvoke.
     /// </summary>
-    public static class InternalReadCallback {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult orig_BeginInvoke( global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state,  AsyncCallback __callback,  object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,  global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state,  AsyncCallback __callback,  object @object);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke( global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig,  global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  IAsyncResult result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Invoke( global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig,  global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self,  byte[] data,  int offset,  int size,  SocketReceiveCallback callback,  object state);
+    public static partial class InternalReadCallback {
         /// <summary>
         /// A delegate constructor takes the target object and a pointer to the method it will call.
         /// The target is null when that method is static.
@@ -326,23 +263,7 @@ public static class SocialSocket {
 /// <summary>
 /// SocketConnectionAccepted is also a delegate type, laid out the same way as InternalReadCallback.
 /// </summary>
-public static class SocketConnectionAccepted {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult orig_BeginInvoke( global::Terraria.Net.Sockets.SocketConnectionAccepted self,  ISocket client,  AsyncCallback callback,  object @object);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig,  global::Terraria.Net.Sockets.SocketConnectionAccepted self,  ISocket client,  AsyncCallback callback,  object @object);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke( global::Terraria.Net.Sockets.SocketConnectionAccepted self,  IAsyncResult result);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig,  global::Terraria.Net.Sockets.SocketConnectionAccepted self,  IAsyncResult result);
-    /// <summary>
-    /// Invoke is the call made whenever the delegate itself is called, so a hook here sees every
-    /// accepted client passed through it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke( global::Terraria.Net.Sockets.SocketConnectionAccepted self,  ISocket client);
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig,  global::Terraria.Net.Sockets.SocketConnectionAccepted self,  ISocket client);
+public static partial class SocketConnectionAccepted {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_ctor( global::Terraria.Net.Sockets.SocketConnectionAccepted self,  object @object,  IntPtr method);
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,7 +8,7 @@ using Terraria.Net;
 
 namespace On.Terraria.Net
 {
-    public static class SteamAddress
+    public static partial class SteamAddress
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -47,30 +47,5 @@ namespace On.Terraria.Net
             add => HookEndpointManager.Add<hook_GetFriendlyName>(FindMethod("GetFriendlyName"), value);
             remove => HookEndpointManager.Remove<hook_GetFriendlyName>(FindMethod("GetFriendlyName"), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.SteamAddress self, CSteamID steamId);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.SteamAddress self, CSteamID steamId);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetIdentifier(global::Terraria.Net.SteamAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetIdentifier(orig_GetIdentifier orig, global::Terraria.Net.SteamAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsLocalHost(global::Terraria.Net.SteamAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsLocalHost(orig_IsLocalHost orig, global::Terraria.Net.SteamAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::Terraria.Net.SteamAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::Terraria.Net.SteamAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendlyName(global::Terraria.Net.SteamAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendlyName(orig_GetFriendlyName orig, global::Terraria.Net.SteamAddress self);
     }
 }

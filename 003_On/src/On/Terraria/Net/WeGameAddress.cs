@@ -7,7 +7,7 @@ using Terraria.Net;
 
 namespace On.Terraria.Net
 {
-    public static class WeGameAddress
+    public static partial class WeGameAddress
     {
         private const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -46,30 +46,5 @@ namespace On.Terraria.Net
             add => HookEndpointManager.Add<hook_GetFriendlyName>(FindMethod("GetFriendlyName"), value);
             remove => HookEndpointManager.Remove<hook_GetFriendlyName>(FindMethod("GetFriendlyName"), value);
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.WeGameAddress self, rail.RailID id, string name);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.WeGameAddress self, rail.RailID id, string name);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetIdentifier(global::Terraria.Net.WeGameAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetIdentifier(orig_GetIdentifier orig, global::Terraria.Net.WeGameAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsLocalHost(global::Terraria.Net.WeGameAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsLocalHost(orig_IsLocalHost orig, global::Terraria.Net.WeGameAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_ToString(global::Terraria.Net.WeGameAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_ToString(orig_ToString orig, global::Terraria.Net.WeGameAddress self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetFriendlyName(global::Terraria.Net.WeGameAddress self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetFriendlyName(orig_GetFriendlyName orig, global::Terraria.Net.WeGameAddress self);
     }
 }
