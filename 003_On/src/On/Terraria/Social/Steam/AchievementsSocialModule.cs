@@ -1,14 +1,14 @@
 namespace On.Terraria.Social.Steam {
     using global::Steamworks;
     using global::Terraria.Social.Steam;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Hook signatures for the platform achievements and stats module. Each hook_X receives orig_X
     /// and the same arguments; a hook that never calls orig keeps the game's own method from
     /// running, and a non-void hook's return value is what the caller gets.
     /// </summary>
-    public static class AchievementsSocialModule {
+    public static partial class AchievementsSocialModule {
         #region Delegates
 
         /// <summary>

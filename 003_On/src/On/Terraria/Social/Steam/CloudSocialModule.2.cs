@@ -1,14 +1,14 @@
 namespace On.Terraria.Social.Steam {
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.IO;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.IO;
     using global::Terraria.Social.Steam;
 
     /// <summary>
     /// Hook signatures for the cloud file storage module, all taking a path string as the file key
     /// except listing, setup and shutdown.
     /// </summary>
-    public static class CloudSocialModule {
+    public static partial class CloudSocialModule {
         #region Delegates
 
         /// <summary>
@@ -37,15 +37,6 @@ namespace On.Terraria.Social.Steam {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_GetFileSize(global::Terraria.Social.Steam.CloudSocialModule self, string path);
 
-        /// <summary>
-        /// The sequence may be lazy; a hook that wraps it should not assume orig has already done
-        /// its work when it returns.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate IEnumerable<string> hook_GetFiles(CloudSocialModule.orig_GetFiles orig, global::Terraria.Social.Steam.CloudSocialModule self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
-        public delegate IEnumerable<string> orig_GetFiles(global::Terraria.Social.Steam.CloudSocialModule self);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_HasFile(CloudSocialModule.orig_HasFile orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
@@ -55,15 +46,6 @@ namespace On.Terraria.Social.Steam {
         public delegate void hook_Initialize(CloudSocialModule.orig_Initialize orig, global::Terraria.Social.Steam.CloudSocialModule self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
         public delegate void orig_Initialize(global::Terraria.Social.Steam.CloudSocialModule self);
-
-        /// <summary>
-        /// The caller owns the returned stream; a replacing hook must hand back a fresh readable
-        /// stream.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Stream hook_OpenRead(CloudSocialModule.orig_OpenRead orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
-        public delegate Stream orig_OpenRead(global::Terraria.Social.Steam.CloudSocialModule self, string path);
 
         /// <summary>
         /// Fills the caller's buffer up to size bytes; a hook that replaces it must not write past

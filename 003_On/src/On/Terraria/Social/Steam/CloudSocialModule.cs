@@ -8,40 +8,7 @@ namespace On.Terraria.Social.Steam {
     /// the IL one and the game's own), and an unqualified name would bind to the nearest enclosing
     /// one.
     /// </summary>
-    public static class CloudSocialModule {
-        /// <summary>
-        /// EditorBrowsable Never only hides the type from code completion. It stays public, and
-        /// handlers are still declared against it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Delete(global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        /// <summary>
-        /// The handler's bool is what the caller receives. When the handler does not call orig, the
-        /// original deletion does not run for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Delete(orig_Delete orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Forget(global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        /// <summary>
-        /// Forget has the same shape as Delete, a string path in and a bool out, but it is a
-        /// separate method with its own hook. Handling one does not affect the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Forget(orig_Forget orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetFileSize(global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        /// <summary>
-        /// The int a handler returns replaces the size the caller sees. Callers that size a buffer
-        /// from it are affected by any change.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetFileSize(orig_GetFileSize orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
+    public static partial class CloudSocialModule {
 
         /// <summary>
         /// The result is an IEnumerable&lt;string&gt;. A handler that filters or appends with
@@ -55,18 +22,6 @@ namespace On.Terraria.Social.Steam {
         public delegate global::System.Collections.Generic.IEnumerable<string> hook_GetFiles(orig_GetFiles orig, global::Terraria.Social.Steam.CloudSocialModule self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_HasFile(global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasFile(orig_HasFile orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.Steam.CloudSocialModule self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.Steam.CloudSocialModule self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IO.Stream orig_OpenRead(global::Terraria.Social.Steam.CloudSocialModule self, string path);
 
         /// <summary>
@@ -75,42 +30,6 @@ namespace On.Terraria.Social.Steam {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IO.Stream hook_OpenRead(orig_OpenRead orig, global::Terraria.Social.Steam.CloudSocialModule self, string path);
-
-        /// <summary>
-        /// Read returns nothing and delivers its result through buffer. A handler that skips orig
-        /// must fill the caller's array itself, or the caller sees whatever the array held before.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Read(global::Terraria.Social.Steam.CloudSocialModule self, string path, byte[] buffer, int size);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Read(orig_Read orig, global::Terraria.Social.Steam.CloudSocialModule self, string path, byte[] buffer, int size);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Shutdown(global::Terraria.Social.Steam.CloudSocialModule self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Shutdown(orig_Shutdown orig, global::Terraria.Social.Steam.CloudSocialModule self);
-
-        /// <summary>
-        /// length travels separately from data. A handler that substitutes a different array when
-        /// calling orig has to pass a length that fits the new array.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Write(global::Terraria.Social.Steam.CloudSocialModule self, string path, byte[] data, int length);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Write(orig_Write orig, global::Terraria.Social.Steam.CloudSocialModule self, string path, byte[] data, int length);
-
-        /// <summary>
-        /// self is the object being constructed. Fields assigned in the constructor body are only
-        /// in place after orig returns, so a handler that reads them must do so after the call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.Steam.CloudSocialModule self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.CloudSocialModule self);
 
         /// <summary>
         /// The event is static and the hook applies to the method, not to one object. A handler

@@ -1,12 +1,12 @@
 namespace On.Terraria.Social.Steam {
     using global::Steamworks;
     using global::Terraria.Social.Steam;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Hook signatures for the core platform module, which drives callbacks and ticks.
     /// </summary>
-    public static class CoreSocialModule {
+    public static partial class CoreSocialModule {
         #region Delegates
 
         /// <summary>

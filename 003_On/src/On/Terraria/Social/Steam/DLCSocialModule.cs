@@ -1,21 +1,13 @@
 namespace On.Terraria.Social.Steam {
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using global::Terraria.Social.Base;
     using global::Terraria.Social.Steam;
 
     /// <summary>
     /// Hook signatures for the add-on content ownership module.
     /// </summary>
-    public static class DLCSocialModule {
-        #region Delegates
-
-        /// <summary>
-        /// The returned bool replaces the ownership answer for the given DLCName.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_HasDLC(DLCSocialModule.orig_HasDLC orig, global::Terraria.Social.Steam.DLCSocialModule self, DLCName dlc);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] 
-        public delegate bool orig_HasDLC(global::Terraria.Social.Steam.DLCSocialModule self, DLCName dlc);
+    public static partial class DLCSocialModule {
+#region Delegates
 
         /// <summary>
         /// Skipping orig leaves the module without its own setup.

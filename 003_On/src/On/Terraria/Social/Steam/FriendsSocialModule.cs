@@ -1,11 +1,11 @@
 namespace On.Terraria.Social.Steam {
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using global::Terraria.Social.Steam;
 
     /// <summary>
     /// Hook signatures for the friends module.
     /// </summary>
-    public static class FriendsSocialModule {
+    public static partial class FriendsSocialModule {
         #region Delegates
 
         /// <summary>

@@ -27,18 +27,9 @@ namespace On.Terraria.Social.Steam
     /// - <see cref="hook_OnOverlayActivated"/> <i>(also available in <see cref="IL.Terraria.Social.Steam.CoreSocialModule"/>)</i><br/>
     /// - <see cref="hook_ctor"/> <i>(also available in <see cref="IL.Terraria.Social.Steam.CoreSocialModule"/>)</i><br/>
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static class CoreSocialModule
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static partial class CoreSocialModule
     {
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.Steam.CoreSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.Steam.CoreSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.Initialize()"/>.</summary>
         public static event hook_Initialize Initialize
@@ -61,16 +52,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PulseSteamTick(global::Terraria.Social.Steam.CoreSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PulseSteamTick(orig_PulseSteamTick orig, global::Terraria.Social.Steam.CoreSocialModule self);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.PulseSteamTick()"/>.</summary>
         public static event hook_PulseSteamTick PulseSteamTick
         {
@@ -87,16 +68,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_PulseSteamTick>(typeof(global::Terraria.Social.Steam.CoreSocialModule).GetMethod("PulseSteamTick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PulseSteamCallback(global::Terraria.Social.Steam.CoreSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PulseSteamCallback(orig_PulseSteamCallback orig, global::Terraria.Social.Steam.CoreSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.PulseSteamCallback()"/>.</summary>
         public static event hook_PulseSteamCallback PulseSteamCallback
@@ -115,14 +86,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Pulse();
-
-        /// <summary>Delegate type for the following hook</summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Pulse(orig_Pulse orig);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.Pulse()"/>.</summary>
         public static event hook_Pulse Pulse
         {
@@ -139,16 +102,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_Pulse>(typeof(global::Terraria.Social.Steam.CoreSocialModule).GetMethod("Pulse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SteamTickLoop(global::Terraria.Social.Steam.CoreSocialModule self, object context);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SteamTickLoop(orig_SteamTickLoop orig, global::Terraria.Social.Steam.CoreSocialModule self, object context);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.SteamTickLoop(object)"/>.</summary>
         public static event hook_SteamTickLoop SteamTickLoop
@@ -167,16 +120,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_SteamTickLoop>(typeof(global::Terraria.Social.Steam.CoreSocialModule).GetMethod("SteamTickLoop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SteamCallbackLoop(global::Terraria.Social.Steam.CoreSocialModule self, object context);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SteamCallbackLoop(orig_SteamCallbackLoop orig, global::Terraria.Social.Steam.CoreSocialModule self, object context);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.SteamCallbackLoop(object)"/>.</summary>
         public static event hook_SteamCallbackLoop SteamCallbackLoop
@@ -197,16 +140,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Shutdown(global::Terraria.Social.Steam.CoreSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Shutdown(orig_Shutdown orig, global::Terraria.Social.Steam.CoreSocialModule self);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.Shutdown()"/>.</summary>
         public static event hook_Shutdown Shutdown
         {
@@ -225,16 +158,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnOverlayActivated(global::Terraria.Social.Steam.CoreSocialModule self, GameOverlayActivated_t result);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnOverlayActivated(orig_OnOverlayActivated orig, global::Terraria.Social.Steam.CoreSocialModule self, GameOverlayActivated_t result);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.OnOverlayActivated(GameOverlayActivated_t)"/>.</summary>
         public static event hook_OnOverlayActivated OnOverlayActivated
         {
@@ -252,16 +175,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_OnOverlayActivated>(typeof(global::Terraria.Social.Steam.CoreSocialModule).GetMethod("OnOverlayActivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(GameOverlayActivated_t) }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.Steam.CoreSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.CoreSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.CoreSocialModule.ctor()"/>.</summary>
         public static event hook_ctor ctor

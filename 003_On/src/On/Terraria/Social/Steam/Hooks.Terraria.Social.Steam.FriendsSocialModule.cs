@@ -22,18 +22,9 @@ namespace On.Terraria.Social.Steam
     /// - <see cref="hook_OpenJoinInterface"/><br/>
     /// - <see cref="hook_ctor"/><br/>
     /// </summary>
-    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public static class FriendsSocialModule
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static partial class FriendsSocialModule
     {
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.Steam.FriendsSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.Steam.FriendsSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.FriendsSocialModule.Initialize()"/>.</summary>
         public static event hook_Initialize Initialize
@@ -53,16 +44,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Shutdown(global::Terraria.Social.Steam.FriendsSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Shutdown(orig_Shutdown orig, global::Terraria.Social.Steam.FriendsSocialModule self);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.FriendsSocialModule.Shutdown()"/>.</summary>
         public static event hook_Shutdown Shutdown
         {
@@ -77,16 +58,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("Shutdown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetUsername(global::Terraria.Social.Steam.FriendsSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetUsername(orig_GetUsername orig, global::Terraria.Social.Steam.FriendsSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.FriendsSocialModule.GetUsername()"/>.</summary>
         public static event hook_GetUsername GetUsername
@@ -106,16 +77,6 @@ namespace On.Terraria.Social.Steam
             }
         }
 
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OpenJoinInterface(global::Terraria.Social.Steam.FriendsSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OpenJoinInterface(orig_OpenJoinInterface orig, global::Terraria.Social.Steam.FriendsSocialModule self);
-
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.FriendsSocialModule.OpenJoinInterface()"/>.</summary>
         public static event hook_OpenJoinInterface OpenJoinInterface
         {
@@ -130,16 +91,6 @@ namespace On.Terraria.Social.Steam
                 HookEndpointManager.Remove<hook_OpenJoinInterface>(typeof(global::Terraria.Social.Steam.FriendsSocialModule).GetMethod("OpenJoinInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.Steam.FriendsSocialModule self);
-
-        /// <summary>Delegate type for the following hook</summary>
-        /// <remarks><b>NOTE</b>: <paramref name="self"/> (the parameter at index 0) is always the object from which the member is being accessed.</remarks>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.FriendsSocialModule self);
 
         /// <summary>Hook definition for <see cref="global::Terraria.Social.Steam.FriendsSocialModule.ctor()"/>.</summary>
         public static event hook_ctor ctor

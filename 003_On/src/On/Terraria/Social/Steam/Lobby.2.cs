@@ -2,13 +2,13 @@ namespace On.Terraria.Social.Steam {
     using System;
     using global::Steamworks;
     using global::Terraria.Social.Steam;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Hook signatures for the multiplayer lobby type; the class here is named Lobby, matching the
     /// hooked type rather than the file.
     /// </summary>
-    public static class Lobby {
+    public static partial class Lobby {
         #region Delegates
 
         /// <summary>

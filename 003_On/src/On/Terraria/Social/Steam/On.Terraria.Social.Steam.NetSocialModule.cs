@@ -6,7 +6,7 @@ namespace On.Terraria.Social.Steam {
     /// written with global:: because inside the On.Terraria namespace a bare Terraria would resolve
     /// to On.Terraria, not to the game's own namespace.
     /// </summary>
-    public static class NetSocialModule {
+    public static partial class NetSocialModule {
         /// <summary>
         /// EditorBrowsable Never only hides these delegates from editor completion. They stay
         /// public and can still be named in hook signatures.
@@ -122,8 +122,6 @@ namespace On.Terraria.Social.Steam {
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnLobbyChatMessage(global::Terraria.Social.Steam.NetSocialModule self, Steamworks.LobbyChatMsg_t result);
 
         /// <summary>
         /// LobbyChatMsg_t is a struct passed by value. A hook may alter its own copy of result
@@ -146,15 +144,6 @@ namespace On.Terraria.Social.Steam {
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Steamworks.P2PSessionState_t orig_GetSessionState(global::Terraria.Social.Steam.NetSocialModule self, Steamworks.CSteamID userId);
-
-        /// <summary>
-        /// P2PSessionState_t is returned by value. A hook that skips orig has no fallback and must
-        /// build and return a state of its own.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Steamworks.P2PSessionState_t hook_GetSessionState(global::On.Terraria.Social.Steam.NetSocialModule.orig_GetSessionState orig, global::Terraria.Social.Steam.NetSocialModule self, Steamworks.CSteamID userId);
         public static event hook_GetSessionState GetSessionState {
             add {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSessionState>(
@@ -170,8 +159,6 @@ namespace On.Terraria.Social.Steam {
                 );
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Steamworks.CSteamID orig_RemoteAddressToSteamId(global::Terraria.Social.Steam.NetSocialModule self, global::Terraria.Net.RemoteAddress address);
 
         /// <summary>
         /// A hook that does not call orig must produce a CSteamID itself; the returned id goes
@@ -277,7 +264,7 @@ namespace On.Terraria.Social.Steam {
         /// live in their own nested static class, so its ctor and Invoke events do not clash with
         /// the outer class's ctor event.
         /// </summary>
-        public static class AsyncHandshake {
+        public static partial class AsyncHandshake {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.Social.Steam.NetSocialModule.AsyncHandshake self, object @object, nint method);
 
@@ -303,8 +290,6 @@ namespace On.Terraria.Social.Steam {
                     );
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.Social.Steam.NetSocialModule.AsyncHandshake self, Steamworks.CSteamID client);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(global::On.Terraria.Social.Steam.NetSocialModule.AsyncHandshake.orig_Invoke orig, global::Terraria.Social.Steam.NetSocialModule.AsyncHandshake self, Steamworks.CSteamID client);
@@ -327,8 +312,6 @@ namespace On.Terraria.Social.Steam {
                     );
                 }
             }
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Social.Steam.NetSocialModule.AsyncHandshake self, Steamworks.CSteamID client, global::System.AsyncCallback callback, object @object);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.Terraria.Social.Steam.NetSocialModule.AsyncHandshake.orig_BeginInvoke orig, global::Terraria.Social.Steam.NetSocialModule.AsyncHandshake self, Steamworks.CSteamID client, global::System.AsyncCallback callback, object @object);

@@ -25,58 +25,58 @@ namespace On.Terraria.Social.Steam {
         /// The disposing flag follows the standard Stream pattern: true for an explicit Dispose,
         /// false when reached from a finalizer.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(global::Terraria.Social.Steam.SteamFileReadStream self, bool disposing);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Dispose(orig_Dispose orig, global::Terraria.Social.Steam.SteamFileReadStream self, bool disposing);
 
         /// <summary>
         /// Hooks for every Stream override are declared here, including those a read stream may not
         /// use, so that each method can be intercepted.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Flush(global::Terraria.Social.Steam.SteamFileReadStream self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Flush(orig_Flush orig, global::Terraria.Social.Steam.SteamFileReadStream self);
 
         /// <summary>
         /// Read returns how many bytes were copied into buffer, starting at offset and never more
         /// than count; a hook that replaces it has to keep to that contract.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_Read(global::Terraria.Social.Steam.SteamFileReadStream self, byte[] buffer, int offset, int count);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_Read(orig_Read orig, global::Terraria.Social.Steam.SteamFileReadStream self, byte[] buffer, int offset, int count);
 
         /// <summary>
         /// The returned long is the new stream position, worked out from offset relative to origin.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate long orig_Seek(global::Terraria.Social.Steam.SteamFileReadStream self, long offset, System.IO.SeekOrigin origin);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate long hook_Seek(orig_Seek orig, global::Terraria.Social.Steam.SteamFileReadStream self, long offset, System.IO.SeekOrigin origin);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate long orig_Seek(global::Terraria.Social.Steam.SteamFileReadStream self, long offset, global::System.IO.SeekOrigin origin);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate long hook_Seek(orig_Seek orig, global::Terraria.Social.Steam.SteamFileReadStream self, long offset, global::System.IO.SeekOrigin origin);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetLength(global::Terraria.Social.Steam.SteamFileReadStream self, long value);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetLength(orig_SetLength orig, global::Terraria.Social.Steam.SteamFileReadStream self, long value);
 
         /// <summary>
         /// Write has the same buffer, offset and count signature as Read, so a hook can read
         /// buffer[offset] up to buffer[offset + count - 1].
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Write(global::Terraria.Social.Steam.SteamFileReadStream self, byte[] buffer, int offset, int count);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Write(orig_Write orig, global::Terraria.Social.Steam.SteamFileReadStream self, byte[] buffer, int offset, int count);
 
         /// <summary>
         /// The path given to the constructor identifies the file the stream reads; a hook can
         /// change it before passing it on to orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Social.Steam.SteamFileReadStream self, string path);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.SteamFileReadStream self, string path);
     }
 }

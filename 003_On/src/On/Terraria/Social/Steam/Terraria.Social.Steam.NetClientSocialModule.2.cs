@@ -4,7 +4,7 @@ namespace On.Terraria.Social.Steam {
     /// have. The orig_ delegate has the shape of the original it receives. The parameter lists must
     /// match the game method exactly, or the detour cannot be bound to it.
     /// </summary>
-    public static class NetClientSocialModule {
+    public static partial class NetClientSocialModule {
         /// <summary>
         /// EditorBrowsable(Never) hides these delegates from IntelliSense only. They stay public
         /// and callable, and hook code names them directly.

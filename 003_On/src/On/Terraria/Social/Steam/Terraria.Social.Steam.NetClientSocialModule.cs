@@ -16,20 +16,7 @@ namespace On.Terraria.Social.Steam {
     /// rather than in a field here, which is why every event has explicit add and remove accessors
     /// instead of a backing delegate.
     /// </summary>
-    public static class NetClientSocialModule  {
-        
-        /// <summary>
-        /// This only hides the type from code completion. It stays public because hook_ctor takes
-        /// it as its first parameter, so handler code must be able to name and invoke it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.Steam.NetClientSocialModule self);
-        /// <summary>
-        /// The handler signature is orig, then self, then the original parameters in order.
-        /// Changing any type or the order breaks the match with the detoured member.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.NetClientSocialModule self);
+    public static partial class NetClientSocialModule  {
         /// <summary>
         /// Hooking the constructor wraps the constructor body itself. A handler that never calls
         /// orig leaves the instance without whatever that body sets up, and every other method
@@ -52,11 +39,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_Initialize Initialize
         {
             add
@@ -70,11 +52,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CheckParameters(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CheckParameters(orig_CheckParameters orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_CheckParameters CheckParameters
         {
             add
@@ -86,11 +63,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_CheckParameters>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("CheckParameters", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ConnectToLobby(global::Terraria.Social.Steam.NetClientSocialModule self, ulong lobbyId);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ConnectToLobby(orig_ConnectToLobby orig, global::Terraria.Social.Steam.NetClientSocialModule self, ulong lobbyId);
         public static event hook_ConnectToLobby ConnectToLobby
         {
             add
@@ -104,11 +76,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_ConnectToLobby>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("ConnectToLobby", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ulong) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_LaunchLocalServer(global::Terraria.Social.Steam.NetClientSocialModule self, global::System.Diagnostics.Process process, global::Terraria.Net.ServerMode mode);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_LaunchLocalServer(orig_LaunchLocalServer orig, global::Terraria.Social.Steam.NetClientSocialModule self, global::System.Diagnostics.Process process, global::Terraria.Net.ServerMode mode);
         public static event hook_LaunchLocalServer LaunchLocalServer
         {
             add
@@ -122,15 +89,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_LaunchLocalServer>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("LaunchLocalServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Diagnostics.Process), typeof(global::Terraria.Net.ServerMode) }, null), value);
             }
         }
-
-        /// <summary>
-        /// orig_GetLobbyId returns the ulong produced by the original method. A handler must return
-        /// a ulong itself, so skipping orig means supplying the lobby id some other way.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_GetLobbyId(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_GetLobbyId(orig_GetLobbyId orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_GetLobbyId GetLobbyId
         {
             add
@@ -142,15 +100,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_GetLobbyId>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("GetLobbyId", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        /// <summary>
-        /// The caller receives whatever bool the handler returns. A handler that wraps orig should
-        /// return orig's value to keep the original outcome.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_StartListening(global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.Sockets.SocketConnectionAccepted callback);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_StartListening(orig_StartListening orig, global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.Sockets.SocketConnectionAccepted callback);
         public static event hook_StartListening StartListening
         {
             add
@@ -162,11 +111,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_StartListening>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("StartListening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StopListening(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StopListening(orig_StopListening orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_StopListening StopListening
         {
             add
@@ -178,11 +122,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_StopListening>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("StopListening", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Close_RemoteAddress(global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.RemoteAddress address);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Close_RemoteAddress(orig_Close_RemoteAddress orig, global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.RemoteAddress address);
         public static event hook_Close_RemoteAddress Close_RemoteAddress
         {
             add
@@ -198,15 +137,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_Close_RemoteAddress>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("Close", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.RemoteAddress) }, null), value);
             }
         }
-
-        /// <summary>
-        /// As with StartListening, the handler's bool return value is what callers see. Returning a
-        /// constant without calling orig overrides the original check completely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanInvite(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanInvite(orig_CanInvite orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_CanInvite CanInvite
         {
             add
@@ -218,11 +148,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_CanInvite>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("CanInvite", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenInviteInterface(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenInviteInterface(orig_OpenInviteInterface orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_OpenInviteInterface OpenInviteInterface
         {
             add
@@ -234,11 +159,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_OpenInviteInterface>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("OpenInviteInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Close_CSteamID(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.CSteamID user);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Close_CSteamID(orig_Close_CSteamID orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.CSteamID user);
         public static event hook_Close_CSteamID Close_CSteamID
         {
             add
@@ -253,11 +173,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_Close_CSteamID>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("Close", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Steamworks.CSteamID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Connect(global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.RemoteAddress address);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Connect(orig_Connect orig, global::Terraria.Social.Steam.NetClientSocialModule self, global::Terraria.Net.RemoteAddress address);
         public static event hook_Connect Connect
         {
             add
@@ -269,11 +184,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_Connect>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("Connect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Net.RemoteAddress) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CancelJoin(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CancelJoin(orig_CancelJoin orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_CancelJoin CancelJoin
         {
             add
@@ -285,15 +195,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_CancelJoin>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("CancelJoin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        /// <summary>
-        /// The method receives a Steamworks callback struct. Hooking it changes only what this
-        /// method does with that struct, not how the struct is produced.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnLobbyJoinRequest(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.GameLobbyJoinRequested_t result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnLobbyJoinRequest(orig_OnLobbyJoinRequest orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.GameLobbyJoinRequested_t result);
         public static event hook_OnLobbyJoinRequest OnLobbyJoinRequest
         {
             add
@@ -305,11 +206,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_OnLobbyJoinRequest>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("OnLobbyJoinRequest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Steamworks.GameLobbyJoinRequested_t) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnLobbyEntered(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.LobbyEnter_t result, bool failure);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnLobbyEntered(orig_OnLobbyEntered orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.LobbyEnter_t result, bool failure);
         public static event hook_OnLobbyEntered OnLobbyEntered
         {
             add
@@ -324,11 +220,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_OnLobbyEntered>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("OnLobbyEntered", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Steamworks.LobbyEnter_t), typeof(bool) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendAuthTicket(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.CSteamID address);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendAuthTicket(orig_SendAuthTicket orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.CSteamID address);
         public static event hook_SendAuthTicket SendAuthTicket
         {
             add
@@ -340,11 +231,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_SendAuthTicket>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("SendAuthTicket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Steamworks.CSteamID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ClearAuthTicket(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearAuthTicket(orig_ClearAuthTicket orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_ClearAuthTicket ClearAuthTicket
         {
             add
@@ -356,11 +242,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_ClearAuthTicket>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("ClearAuthTicket", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnDisconnect(global::Terraria.Social.Steam.NetClientSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnDisconnect(orig_OnDisconnect orig, global::Terraria.Social.Steam.NetClientSocialModule self);
         public static event hook_OnDisconnect OnDisconnect
         {
             add
@@ -372,11 +253,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_OnDisconnect>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("OnDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnSessionConnectFail(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.P2PSessionConnectFail_t result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnSessionConnectFail(orig_OnSessionConnectFail orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.P2PSessionConnectFail_t result);
         public static event hook_OnSessionConnectFail OnSessionConnectFail
         {
             add
@@ -388,11 +264,6 @@ namespace On.Terraria.Social.Steam {
                 HookEndpointManager.Remove<hook_OnSessionConnectFail>(typeof(global::Terraria.Social.Steam.NetClientSocialModule).GetMethod("OnSessionConnectFail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Steamworks.P2PSessionConnectFail_t) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnP2PSessionRequest(global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.P2PSessionRequest_t result);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnP2PSessionRequest(orig_OnP2PSessionRequest orig, global::Terraria.Social.Steam.NetClientSocialModule self, Steamworks.P2PSessionRequest_t result);
         public static event hook_OnP2PSessionRequest OnP2PSessionRequest
         {
             add

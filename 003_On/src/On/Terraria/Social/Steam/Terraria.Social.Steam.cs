@@ -3,7 +3,7 @@ namespace On.Terraria.Social.Steam
     /// <summary>
     /// Wrap-style hooks for DLCSocialModule. Every handler gets orig and the instance.
     /// </summary>
-    public static class DLCSocialModule
+    public static partial class DLCSocialModule
     {
         /// <summary>
         /// Instance members only, public or not, so static members are never matched.
@@ -31,29 +31,11 @@ namespace On.Terraria.Social.Steam
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_HasDLC(orig_HasDLC orig, global::Terraria.Social.Steam.DLCSocialModule self, global::Terraria.Social.Base.DLCName dlc);
         
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.Steam.DLCSocialModule self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Shutdown(orig_Shutdown orig, global::Terraria.Social.Steam.DLCSocialModule self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.Steam.DLCSocialModule self);
-        
         /// <summary>
         /// Mirrors HasDLC(DLCName), with the instance as an explicit first parameter.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_HasDLC(global::Terraria.Social.Steam.DLCSocialModule self, global::Terraria.Social.Base.DLCName dlc);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.Steam.DLCSocialModule self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Shutdown(global::Terraria.Social.Steam.DLCSocialModule self);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.Steam.DLCSocialModule self);
         
         /// <summary>
         /// A handler wraps Initialize; if it never calls orig(self), the original body does not

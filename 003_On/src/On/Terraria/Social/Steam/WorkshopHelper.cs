@@ -1,8 +1,8 @@
 namespace On.Terraria.Social.Steam;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
 using global::Terraria.IO;
 using global::Terraria.Social.Base;
 using global::Terraria.Social.Steam;
