@@ -7,7 +7,7 @@ namespace On.Terraria.Social.WeGame;
 /// Hook signatures for the WeGame achievements and stats module, same orig/hook pairing as the
 /// workshop hooks.
 /// </summary>
-public static class AchievementsSocialModule
+public static partial class AchievementsSocialModule
 {
 	#region CompleteAchievement(string name)
 

@@ -10,23 +10,7 @@ namespace On.Terraria.Social.WeGame {
     /// A dynamic runtime hook for Terraria.Social.WeGame.AchievementsSocialModule.
     /// Using members declared in this class will add new RuntimeDetours for their target methods.
     /// </summary>
-    public static class AchievementsSocialModule {
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.CompleteAchievement(System.String)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CompleteAchievement(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.CompleteAchievement(System.String)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_CompleteAchievement(MethodToInvoke)(orig, self,name);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CompleteAchievement(orig_CompleteAchievement orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
+    public static partial class AchievementsSocialModule {
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.CompleteAchievement(System.String)"/>.
         /// </summary>
@@ -41,22 +25,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_CompleteAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("CompleteAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetEncryptionKey()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Byte[] orig_GetEncryptionKey(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetEncryptionKey()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetEncryptionKey(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Byte[] hook_GetEncryptionKey(orig_GetEncryptionKey orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetEncryptionKey()"/>.
         /// </summary>
         public static event hook_GetEncryptionKey GetEncryptionKey {
@@ -69,24 +37,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_GetEncryptionKey>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetEncryptionKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetFloatStat(System.String)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single orig_GetFloatStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetFloatStat(System.String)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetFloatStat(MethodToInvoke)(orig, self,name);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Single hook_GetFloatStat(orig_GetFloatStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetFloatStat(System.String)"/>.
         /// </summary>
         public static event hook_GetFloatStat GetFloatStat {
@@ -98,24 +48,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_GetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetIntStat(System.String)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Int32 orig_GetIntStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetIntStat(System.String)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetIntStat(MethodToInvoke)(orig, self,name);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Int32 hook_GetIntStat(orig_GetIntStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetIntStat(System.String)"/>.
         /// </summary>
         public static event hook_GetIntStat GetIntStat {
@@ -125,22 +57,6 @@ namespace On.Terraria.Social.WeGame {
             // The type array must keep the single String entry to match the add accessor's target.
             remove => HookEndpointManager.Remove<hook_GetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
         }
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerAchievement()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.IRailPlayerAchievement orig_GetMyPlayerAchievement(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerAchievement()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetMyPlayerAchievement(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.IRailPlayerAchievement hook_GetMyPlayerAchievement(orig_GetMyPlayerAchievement orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerAchievement()"/>.
         /// </summary>
@@ -154,22 +70,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_GetMyPlayerAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetMyPlayerAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerStats()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.IRailPlayerStats orig_GetMyPlayerStats(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerStats()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetMyPlayerStats(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.IRailPlayerStats hook_GetMyPlayerStats(orig_GetMyPlayerStats orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerStats()"/>.
         /// </summary>
         public static event hook_GetMyPlayerStats GetMyPlayerStats {
@@ -181,22 +81,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_GetMyPlayerStats>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetMyPlayerStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetSavePath()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.String orig_GetSavePath(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetSavePath()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_GetSavePath(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.String hook_GetSavePath(orig_GetSavePath orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetSavePath()"/>.
         /// </summary>
         public static event hook_GetSavePath GetSavePath {
@@ -207,20 +91,6 @@ namespace On.Terraria.Social.WeGame {
             // attached to.
             remove => HookEndpointManager.Remove<hook_GetSavePath>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetSavePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Initialize()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Initialize()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_Initialize(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Initialize()"/>.
         /// </summary>
@@ -234,24 +104,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.IsAchievementCompleted(System.String)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_IsAchievementCompleted(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.IsAchievementCompleted(System.String)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_IsAchievementCompleted(MethodToInvoke)(orig, self,name);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_IsAchievementCompleted(orig_IsAchievementCompleted orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.IsAchievementCompleted(System.String)"/>.
         /// </summary>
         public static event hook_IsAchievementCompleted IsAchievementCompleted {
@@ -262,24 +114,6 @@ namespace On.Terraria.Social.WeGame {
             // addressed.
             remove => HookEndpointManager.Remove<hook_IsAchievementCompleted>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("IsAchievementCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
         }
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.RailEventCallBack(rail.RAILEventID,rail.EventBase)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="eventId">The event identifier.</param>
-        /// <param name="data">The data.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RailEventCallBack(global::Terraria.Social.WeGame.AchievementsSocialModule self, rail.RAILEventID eventId, rail.EventBase data);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.RailEventCallBack(rail.RAILEventID,rail.EventBase)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_RailEventCallBack(MethodToInvoke)(orig, self,eventId,data);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="eventId">The event identifier.</param>
-        /// <param name="data">The data.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RailEventCallBack(orig_RailEventCallBack orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, rail.RAILEventID eventId, rail.EventBase data);
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.RailEventCallBack(rail.RAILEventID,rail.EventBase)"/>.
         /// </summary>
@@ -295,20 +129,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_RailEventCallBack>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("RailEventCallBack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(rail.RAILEventID), typeof(rail.EventBase)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveAchievement()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SaveAchievement(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveAchievement()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_SaveAchievement(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SaveAchievement(orig_SaveAchievement orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveAchievement()"/>.
         /// </summary>
         public static event hook_SaveAchievement SaveAchievement {
@@ -320,20 +140,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_SaveAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SaveAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveStats()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SaveStats(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveStats()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_SaveStats(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SaveStats(orig_SaveStats orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SaveStats()"/>.
         /// </summary>
         public static event hook_SaveStats SaveStats {
@@ -343,26 +149,6 @@ namespace On.Terraria.Social.WeGame {
             // Flags and the empty type array mirror the add accessor.
             remove => HookEndpointManager.Remove<hook_SaveStats>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SaveStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetFloatStat(System.String,System.Single)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_SetFloatStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Single value);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetFloatStat(System.String,System.Single)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_SetFloatStat(MethodToInvoke)(orig, self,name,value);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_SetFloatStat(orig_SetFloatStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Single value);
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetFloatStat(System.String,System.Single)"/>.
         /// </summary>
@@ -376,26 +162,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_SetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetIntStat(System.String,System.Int32)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean orig_SetIntStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Int32 value);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetIntStat(System.String,System.Int32)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_SetIntStat(MethodToInvoke)(orig, self,name,value);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        /// <returns>The result of the operation.</returns>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Boolean hook_SetIntStat(orig_SetIntStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Int32 value);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetIntStat(System.String,System.Int32)"/>.
         /// </summary>
         public static event hook_SetIntStat SetIntStat {
@@ -408,20 +174,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_SetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Shutdown()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Shutdown(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Shutdown()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_Shutdown(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Shutdown(orig_Shutdown orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Shutdown()"/>.
         /// </summary>
         public static event hook_Shutdown Shutdown {
@@ -432,20 +184,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("Shutdown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.StoreStats()"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StoreStats(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.StoreStats()"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_StoreStats(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StoreStats(orig_StoreStats orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.StoreStats()"/>.
         /// </summary>
         public static event hook_StoreStats StoreStats {
@@ -455,24 +193,6 @@ namespace On.Terraria.Social.WeGame {
             // Removal must resolve the same method as the add, so flags and types stay in step.
             remove => HookEndpointManager.Remove<hook_StoreStats>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("StoreStats", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
-        /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateFloatStat(System.String,System.Single)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateFloatStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Single value);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateFloatStat(System.String,System.Single)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_UpdateFloatStat(MethodToInvoke)(orig, self,name,value);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateFloatStat(orig_UpdateFloatStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Single value);
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateFloatStat(System.String,System.Single)"/>.
         /// </summary>
@@ -485,24 +205,6 @@ namespace On.Terraria.Social.WeGame {
             remove => HookEndpointManager.Remove<hook_UpdateFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
         }
         /// <summary>
-        /// Represents the original <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateIntStat(System.String,System.Int32)"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateIntStat(global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Int32 value);
-        /// <summary>
-        /// Represents the method which <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateIntStat(System.String,System.Int32)"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_UpdateIntStat(MethodToInvoke)(orig, self,name,value);</code></param>
-        /// <param name="self">The self.</param>
-        /// <param name="name">The name.</param>
-        /// <param name="value">The value.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateIntStat(orig_UpdateIntStat orig, global::Terraria.Social.WeGame.AchievementsSocialModule self, System.String name, System.Int32 value);
-        /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateIntStat(System.String,System.Int32)"/>.
         /// </summary>
         public static event hook_UpdateIntStat UpdateIntStat {
@@ -512,20 +214,6 @@ namespace On.Terraria.Social.WeGame {
             // This mirrors the add accessor's lookup, so removal addresses the same method.
             remove => HookEndpointManager.Remove<hook_UpdateIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
         }
-        /// <summary>
-        /// Represents the original default constructor for <see cref="Terraria.Social.WeGame.AchievementsSocialModule"/>.
-        /// </summary>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.WeGame.AchievementsSocialModule self);
-        /// <summary>
-        /// Represents the method which the default constructor for <see cref="Terraria.Social.WeGame.AchievementsSocialModule"/> will be
-        /// replaced with.
-        /// </summary>
-        /// <param name="orig">The original method. When manually invoking, this can be references as a delegate. Ex: <code>new hook_ctor(MethodToInvoke)(orig, self);</code></param>
-        /// <param name="self">The self.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.WeGame.AchievementsSocialModule self);
         /// <summary>
         /// A detour which will be applied to the default constructor of <see cref="Terraria.Social.WeGame.AchievementsSocialModule"/>.
         /// </summary>

@@ -9,7 +9,7 @@ namespace On.Terraria.Social.WeGame;
 /// Hook signatures for the WeGame cloud storage module. Paths are passed through unchanged, so a
 /// hook may rewrite them before calling orig.
 /// </summary>
-public static class CloudSocialModule
+public static partial class CloudSocialModule
 {
 	#region Delete(string path)
 

@@ -8,7 +8,7 @@ namespace On.Terraria.Social.WeGame
     /// <summary>
     /// Provides a set of methods and properties that you can use to use the CoreSocialModule class.
     /// </summary>
-    public static class CoreSocialModule
+    public static partial class CoreSocialModule
     {
         /// <summary>
         /// Represents a method to handle an event and its context.

@@ -72,7 +72,7 @@ namespace On.Terraria.Social.WeGame
 	/// Hook events are keyed by the reflected target. Target reaches the game's class through the
 	/// file-level alias, because inside this namespace Terraria would resolve to On.Terraria.
 	/// </summary>
-	public static class CoreSocialModule
+	public static partial class CoreSocialModule
 	{
 		public static event hook_GetCurrentThreadId GetCurrentThreadId
 		{
@@ -152,75 +152,11 @@ namespace On.Terraria.Social.WeGame
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_ShutdownLambda1(orig_ShutdownLambda1 orig, Target self, object obj, EventArgs evt);
 
-		/// <summary>
-		/// The return type mirrors the target's uint, so a hook that skips orig must supply the
-		/// value itself.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate uint hook_GetCurrentThreadId(orig_GetCurrentThreadId orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Initialize(orig_Initialize orig, Target self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ProcessRailSystemStateChange(orig_ProcessRailSystemStateChange orig, RailSystemState state);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RailEventCallBack(orig_RailEventCallBack orig, RAILEventID eventId, EventBase data);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_RailEventTick(orig_RailEventTick orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SaveAndQuitCallBack(orig_SaveAndQuitCallBack orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Shutdown(orig_Shutdown orig, Target self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_TickThread(orig_TickThread orig, Target self, object context);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, Target self);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ShutdownLambda0(Target self, object obj, EventArgs evt);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ShutdownLambda1(Target self, object obj, EventArgs evt);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate uint orig_GetCurrentThreadId();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Initialize(Target self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ProcessRailSystemStateChange(RailSystemState state);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RailEventCallBack(RAILEventID eventId, EventBase data);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_RailEventTick();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SaveAndQuitCallBack();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Shutdown(Target self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_TickThread(Target self, object context);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(Target self);
 	}
 }
 

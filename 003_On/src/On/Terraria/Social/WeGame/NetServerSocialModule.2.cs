@@ -13,7 +13,7 @@ namespace On.Terraria.Social.WeGame
     /// argument, so a hook can run code before or after the call, change the arguments, or skip the
     /// call and return its own value.
     /// </summary>
-    public static class NetServerSocialModule
+    public static partial class NetServerSocialModule
     {
         /// <summary>
         /// The attribute only hides these types from editor completion. It does not change how they
@@ -47,16 +47,6 @@ namespace On.Terraria.Social.WeGame
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CancelJoin(orig_CancelJoin orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
-        /// <summary>
-        /// RemoteAddress comes from Terraria.Net, while most other members here take rail.RailID. A
-        /// hook on this method sees the address before it is turned into an id.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close(global::Terraria.Social.WeGame.NetServerSocialModule self, RemoteAddress address);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, global::Terraria.Social.WeGame.NetServerSocialModule self, RemoteAddress address);
-
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CloseAndUpdateUserState(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
 
@@ -72,12 +62,6 @@ namespace On.Terraria.Social.WeGame
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CloseNetWorkSession(orig_CloseNetWorkSession orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Connect(global::Terraria.Social.WeGame.NetServerSocialModule self, RemoteAddress address);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Connect(orig_Connect orig, global::Terraria.Social.WeGame.NetServerSocialModule self, RemoteAddress address);
 
         /// <summary>
         /// The list argument is the caller's instance. Changing it inside a hook also changes the
@@ -128,16 +112,6 @@ namespace On.Terraria.Social.WeGame
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_IsWeGameFriend(orig_IsWeGameFriend orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID id);
-
-        /// <summary>
-        /// The Process and the ServerMode are passed straight through. A hook that replaces orig
-        /// takes over launching the local server in that mode.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LaunchLocalServer(global::Terraria.Social.WeGame.NetServerSocialModule self, Process process, ServerMode mode);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LaunchLocalServer(orig_LaunchLocalServer orig, global::Terraria.Social.WeGame.NetServerSocialModule self, Process process, ServerMode mode);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnAuthSuccess(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
@@ -190,12 +164,6 @@ namespace On.Terraria.Social.WeGame
         public delegate void hook_OnRailEvent(orig_OnRailEvent orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RAILEventID event_id, rail.EventBase data);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnWegameMessage(global::Terraria.Social.WeGame.NetServerSocialModule self, IPCMessage message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnWegameMessage(orig_OnWegameMessage orig, global::Terraria.Social.WeGame.NetServerSocialModule self, IPCMessage message);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OpenInviteInterface(global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -206,16 +174,6 @@ namespace On.Terraria.Social.WeGame
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RegisterRailEvent(orig_RegisterRailEvent orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
-        /// <summary>
-        /// The callback is the accept handler for new connections. If a hook drops it, accepted
-        /// connections are not reported through it.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_StartListening(global::Terraria.Social.WeGame.NetServerSocialModule self, SocketConnectionAccepted callback);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_StartListening(orig_StartListening orig, global::Terraria.Social.WeGame.NetServerSocialModule self, SocketConnectionAccepted callback);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_StopListening(global::Terraria.Social.WeGame.NetServerSocialModule self);

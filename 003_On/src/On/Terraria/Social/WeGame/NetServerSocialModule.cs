@@ -19,22 +19,8 @@ namespace On.Terraria.Social.WeGame
     /// are static, so one handler covers every instance of the target, and the self argument tells
     /// the instances apart.
     /// </summary>
-    public static class NetServerSocialModule
+    public static partial class NetServerSocialModule
     {
-        /// <summary>
-        /// An orig_ delegate mirrors the target's parameters, with self first. It is the type of
-        /// the orig argument that handlers receive and is never attached itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        /// <summary>
-        /// A hook_ handler receives orig first, followed by the same arguments as the target.
-        /// Calling orig runs the rest of the attached handlers and then the target's own body. If
-        /// orig is not called, that body is skipped entirely. A handler may pass orig different
-        /// arguments from the ones it was given.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         /// <summary>
         /// Attaching here affects only objects constructed afterwards. An instance that already
@@ -55,15 +41,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) hides the delegate only from completion lists. It stays public,
-        /// and handlers still name it in their signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BroadcastConnectedUsers(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BroadcastConnectedUsers(orig_BroadcastConnectedUsers orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         public static event hook_BroadcastConnectedUsers BroadcastConnectedUsers
         {
@@ -86,15 +63,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AcceptAnUserSession(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID local_peer, rail.RailID remote_peer);
-        /// <summary>
-        /// For members that return a value, the caller receives whatever the handler returns. That
-        /// can be orig's result, a changed result, or a value produced without calling orig at all.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AcceptAnUserSession(orig_AcceptAnUserSession orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID local_peer, rail.RailID remote_peer);
-
         public static event hook_AcceptAnUserSession AcceptAnUserSession
         {
             add
@@ -111,11 +79,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TerminateRemotePlayerSession(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TerminateRemotePlayerSession(orig_TerminateRemotePlayerSession orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_id);
-
         public static event hook_TerminateRemotePlayerSession TerminateRemotePlayerSession
         {
             add
@@ -127,11 +90,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_TerminateRemotePlayerSession>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("TerminateRemotePlayerSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.RailID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseNetWorkSession(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseNetWorkSession(orig_CloseNetWorkSession orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
 
         public static event hook_CloseNetWorkSession CloseNetWorkSession
         {
@@ -145,11 +103,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_CloseNetWorkSession>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("CloseNetWorkSession", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.RailID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.RailID orig_GetServerID(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate rail.RailID hook_GetServerID(orig_GetServerID orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         public static event hook_GetServerID GetServerID
         {
@@ -165,11 +118,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CloseAndUpdateUserState(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CloseAndUpdateUserState(orig_CloseAndUpdateUserState orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-
         public static event hook_CloseAndUpdateUserState CloseAndUpdateUserState
         {
             add
@@ -184,11 +132,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnConnected(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnConnected(orig_OnConnected orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
         public static event hook_OnConnected OnConnected
         {
             add
@@ -200,11 +143,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_OnConnected>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnConnected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCreateSessionRequest(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.CreateSessionRequest data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCreateSessionRequest(orig_OnCreateSessionRequest orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.CreateSessionRequest data);
 
         public static event hook_OnCreateSessionRequest OnCreateSessionRequest
         {
@@ -221,11 +159,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnCreateSessionFailed(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.CreateSessionFailed data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnCreateSessionFailed(orig_OnCreateSessionFailed orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.CreateSessionFailed data);
-
         public static event hook_OnCreateSessionFailed OnCreateSessionFailed
         {
             add
@@ -237,11 +170,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_OnCreateSessionFailed>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnCreateSessionFailed", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.CreateSessionFailed) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetRailFriendList(global::Terraria.Social.WeGame.NetServerSocialModule self, List<rail.RailFriendInfo> list);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetRailFriendList(orig_GetRailFriendList orig, global::Terraria.Social.WeGame.NetServerSocialModule self, List<rail.RailFriendInfo> list);
 
         public static event hook_GetRailFriendList GetRailFriendList
         {
@@ -277,11 +205,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateFriendList(global::Terraria.Social.WeGame.NetServerSocialModule self, global::Terraria.Social.WeGame.WeGameFriendListInfo friendListInfo);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateFriendList(orig_UpdateFriendList orig, global::Terraria.Social.WeGame.NetServerSocialModule self, global::Terraria.Social.WeGame.WeGameFriendListInfo friendListInfo);
-
         public static event hook_UpdateFriendList UpdateFriendList
         {
             add
@@ -295,11 +218,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_UpdateFriendList>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("UpdateFriendList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Social.WeGame.WeGameFriendListInfo) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsWeGameFriend(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID id);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsWeGameFriend(orig_IsWeGameFriend orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID id);
 
         public static event hook_IsWeGameFriend IsWeGameFriend
         {
@@ -315,11 +233,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_DumpFriendListString(global::Terraria.Social.WeGame.NetServerSocialModule self, List<rail.RailFriendInfo> list);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_DumpFriendListString(orig_DumpFriendListString orig, global::Terraria.Social.WeGame.NetServerSocialModule self, List<rail.RailFriendInfo> list);
-
         public static event hook_DumpFriendListString DumpFriendListString
         {
             add
@@ -334,11 +247,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_IsActiveUser(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID user);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsActiveUser(orig_IsActiveUser orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID user);
-
         public static event hook_IsActiveUser IsActiveUser
         {
             add
@@ -352,11 +260,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_IsActiveUser>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("IsActiveUser", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.RailID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateUserStateBySessionAuthResult(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.GameServerStartSessionWithPlayerResponse data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateUserStateBySessionAuthResult(orig_UpdateUserStateBySessionAuthResult orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.GameServerStartSessionWithPlayerResponse data);
 
         public static event hook_UpdateUserStateBySessionAuthResult UpdateUserStateBySessionAuthResult
         {
@@ -373,11 +276,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryAuthUserByRecvData(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID user, byte[] data, int length);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_TryAuthUserByRecvData(orig_TryAuthUserByRecvData orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID user, byte[] data, int length);
-
         public static event hook_TryAuthUserByRecvData TryAuthUserByRecvData
         {
             add
@@ -391,11 +289,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_TryAuthUserByRecvData>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("TryAuthUserByRecvData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.RailID), typeof(byte[]), typeof(int) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_OnPacketRead(global::Terraria.Social.WeGame.NetServerSocialModule self, System.Byte[] data, int size, rail.RailID user);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_OnPacketRead(orig_OnPacketRead orig, global::Terraria.Social.WeGame.NetServerSocialModule self, System.Byte[] data, int size, rail.RailID user);
 
         public static event hook_OnPacketRead OnPacketRead
         {
@@ -413,11 +306,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnAuthSuccess(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnAuthSuccess(orig_OnAuthSuccess orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID remote_peer);
-
         public static event hook_OnAuthSuccess OnAuthSuccess
         {
             add
@@ -429,11 +317,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_OnAuthSuccess>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnAuthSuccess", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(rail.RailID) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnRailEvent(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RAILEventID event_id, rail.EventBase data);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnRailEvent(orig_OnRailEvent orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RAILEventID event_id, rail.EventBase data);
 
         public static event hook_OnRailEvent OnRailEvent
         {
@@ -450,11 +333,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OnLobbyCreated(global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID lobbyID);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnLobbyCreated(orig_OnLobbyCreated orig, global::Terraria.Social.WeGame.NetServerSocialModule self, rail.RailID lobbyID);
-
         public static event hook_OnLobbyCreated OnLobbyCreated
         {
             add
@@ -469,11 +347,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RegisterRailEvent(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RegisterRailEvent(orig_RegisterRailEvent orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
         public static event hook_RegisterRailEvent RegisterRailEvent
         {
             add
@@ -485,11 +358,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_RegisterRailEvent>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("RegisterRailEvent", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         public static event hook_Initialize Initialize
         {
@@ -505,11 +373,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_GetLobbyId(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_GetLobbyId(orig_GetLobbyId orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
         public static event hook_GetLobbyId GetLobbyId
         {
             add
@@ -524,11 +387,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_OpenInviteInterface(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OpenInviteInterface(orig_OpenInviteInterface orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
         public static event hook_OpenInviteInterface OpenInviteInterface
         {
             add
@@ -541,11 +399,6 @@ namespace On.Terraria.Social.WeGame
             }
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CancelJoin(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CancelJoin(orig_CancelJoin orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
-
         public static event hook_CancelJoin CancelJoin
         {
             add
@@ -557,11 +410,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_CancelJoin>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("CancelJoin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CanInvite(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanInvite(orig_CanInvite orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         public static event hook_CanInvite CanInvite
         {
@@ -615,11 +463,6 @@ namespace On.Terraria.Social.WeGame
                 HookEndpointManager.Remove<hook_StartListening>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("StartListening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted) }, null), value);
             }
         }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_StopListening(global::Terraria.Social.WeGame.NetServerSocialModule self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_StopListening(orig_StopListening orig, global::Terraria.Social.WeGame.NetServerSocialModule self);
 
         public static event hook_StopListening StopListening
         {
