@@ -1,7 +1,7 @@
 using System.ComponentModel;
 namespace On.Terraria.Testing {
     // TypeDef On.Terraria.Testing.DebugOptions
-    public static class DebugOptions {
+    public static partial class DebugOptions {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_SyncToJoiningPlayer(int playerIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]

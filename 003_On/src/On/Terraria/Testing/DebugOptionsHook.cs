@@ -9,7 +9,7 @@ namespace On.Terraria.Testing {
     /// Provides an on-hook class for <see cref="global::Terraria.Testing.DebugOptions"/>.
     /// </summary>
     /// <seealso cref="global::Terraria.Testing.DebugOptions"/>
-    public static class DebugOptions {
+    public static partial class DebugOptions {
         /// <summary>
         /// The lookup needs the int parameter type exactly. If the signature of SyncToJoiningPlayer
         /// changes, GetMethod returns null and the hook cannot attach.
@@ -22,19 +22,6 @@ namespace On.Terraria.Testing {
                 HookEndpointManager.Remove<hook_SyncToJoiningPlayer>(typeof(global::Terraria.Testing.DebugOptions).GetMethod("SyncToJoiningPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null), value);
             }
         }
-
-        /// <summary>
-        /// playerIndex reaches orig only as the hook passes it. If orig is skipped, this method
-        /// sends nothing to the joining player.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SyncToJoiningPlayer(orig_SyncToJoiningPlayer orig, int playerIndex);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SyncToJoiningPlayer(int playerIndex);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }
 

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using Microsoft.Xna.Framework;
 namespace On.Terraria.Testing {
     // TypeDef On.Terraria.Testing.DebugOverrides
-    public static class DebugOverrides {
+    public static partial class DebugOverrides {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Testing.DebugOverrides self);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.Terraria.Testing {
     /// Provides an on-hook class for <see cref="global::Terraria.Testing.DebugOverrides"/>.
     /// </summary>
     /// <seealso cref="global::Terraria.Testing.DebugOverrides"/>
-    public static class DebugOverrides {
+    public static partial class DebugOverrides {
         /// <summary>
         /// Replace has int, float and double overloads, so each gets its own event named by its
         /// parameter types. The suffix Int32 means int, Single means float and Double means double.
@@ -116,66 +116,6 @@ namespace On.Terraria.Testing {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Testing.DebugOverrides).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable(Never) hides these delegates from code completion. They stay public
-        /// because the events expose them as their types.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Init(orig_Init orig);
-        /// <summary>
-        /// The hook receives value by ref. Whatever it leaves there when it returns is what the
-        /// caller of Replace sees, whether or not orig was invoked.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Replace_string_refDouble(orig_Replace_string_refDouble orig, string key, ref double value);
-        /// <summary>
-        /// The same ref contract applies to the int overload. If orig is called, it may overwrite
-        /// value, so changes made before that call can be lost.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Replace_string_refInt32(orig_Replace_string_refInt32 orig, string key, ref int value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Replace_string_refSingle(orig_Replace_string_refSingle orig, string key, ref float value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Save(orig_Save orig);
-        /// <summary>
-        /// Only the key and value handed to orig reach the original Set.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Set(orig_Set orig, string key, double value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// self is the instance under construction. Skipping orig leaves the constructor body unrun
-        /// on it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Testing.DebugOverrides self);
-        /// <summary>
-        /// Invoking an orig delegate runs the next hook in the chain or, last, the original body. A
-        /// hook that never calls it suppresses the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Init();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Replace_string_refDouble(string key, ref double value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Replace_string_refInt32(string key, ref int value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Replace_string_refSingle(string key, ref float value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Save();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Set(string key, double value);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Testing.DebugOverrides self);
     }
 }
 

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using Microsoft.Xna.Framework;
 namespace On.Terraria.Testing {
-    public static class DebugUtils {
+    public static partial class DebugUtils {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetTileDescription(int x, int y);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ namespace On.Terraria.Testing {
     /// Provides an on-hook class for <see cref="global::Terraria.Testing.DebugUtils"/>.
     /// </summary>
     /// <seealso cref="global::Terraria.Testing.DebugUtils"/>
-    public static class DebugUtils {
+    public static partial class DebugUtils {
         /// <summary>
         /// GetTileDescription is matched by two int parameters in the order x, y. Both must be
         /// listed for GetMethod to find it.
@@ -35,27 +35,6 @@ namespace On.Terraria.Testing {
                 HookEndpointManager.Remove<hook_QuickSPMessage>(typeof(global::Terraria.Testing.DebugUtils).GetMethod("QuickSPMessage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string) }, null), value);
             }
         }
-
-        /// <summary>
-        /// The hook's return value is what callers receive. A hook that skips orig must build the
-        /// description string itself.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetTileDescription(orig_GetTileDescription orig, int x, int y);
-        /// <summary>
-        /// message reaches orig only as the hook passes it, so a hook can rewrite the text or drop
-        /// it by not calling orig.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_QuickSPMessage(orig_QuickSPMessage orig, string message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string orig_GetTileDescription(int x, int y);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_QuickSPMessage(string message);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
     }
 }
 
