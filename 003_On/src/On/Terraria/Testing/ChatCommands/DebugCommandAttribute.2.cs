@@ -9,15 +9,15 @@ namespace On.Terraria.Testing.ChatCommands
   /// Hook delegates for the game's DebugCommandAttribute and its nested types, mirroring their
   /// nesting so each set of delegates sits under the type it targets.
   /// </summary>
-  public static class DebugCommandAttribute
+  public static partial class DebugCommandAttribute
   {
-    public static class InternalDebugCommand
+    public static partial class InternalDebugCommand
     {
       /// <summary>
       /// ProcessMethod is itself a delegate type, so these hooks cover its runtime-supplied
       /// members: Invoke, BeginInvoke, EndInvoke and the constructor.
       /// </summary>
-      public static class ProcessMethod
+      public static partial class ProcessMethod
       {
         /// <summary>
         /// Follows the standard delegate asynchronous pattern: the callback and state object pass

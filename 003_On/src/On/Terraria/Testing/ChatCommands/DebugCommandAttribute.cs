@@ -12,20 +12,8 @@ namespace On.Terraria.Testing.ChatCommands
     /// Calling orig runs the original and any hooks attached inside this one. Returning without
     /// calling it skips them.
     /// </summary>
-    public static class DebugCommandAttribute
+    public static partial class DebugCommandAttribute
     {
-        /// <summary>
-        /// This is hidden from IntelliSense, but it must stay public because the public event
-        /// signatures use it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Testing.ChatCommands.DebugCommandAttribute self, string name, string description, global::Terraria.Testing.ChatCommands.CommandRequirement requirements);
-        /// <summary>
-        /// When the hook runs, self is already allocated. If orig is not called, whatever the
-        /// original constructor assigns keeps its default value.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute self, string name, string description, global::Terraria.Testing.ChatCommands.CommandRequirement requirements);
 
         /// <summary>
         /// The constructor is found by its exact parameter list (string, string,
@@ -33,11 +21,6 @@ namespace On.Terraria.Testing.ChatCommands
         /// Instance flag. If that signature changes in the game, the lookup no longer matches it.
         /// </summary>
         public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(string), typeof(string), typeof(global::Terraria.Testing.ChatCommands.CommandRequirement)], null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(string), typeof(string), typeof(global::Terraria.Testing.ChatCommands.CommandRequirement)], null), value); }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Testing.ChatCommands.IDebugCommand orig_ToDebugCommand(global::Terraria.Testing.ChatCommands.DebugCommandAttribute self, MethodInfo method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.Testing.ChatCommands.IDebugCommand hook_ToDebugCommand(orig_ToDebugCommand orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute self, MethodInfo method);
 
         /// <summary>
         /// The hook can return the IDebugCommand that orig produced, wrap it, or return a different
@@ -49,19 +32,10 @@ namespace On.Terraria.Testing.ChatCommands
         /// InternalDebugCommand is nested, so its hook class is nested the same way. This keeps the
         /// path matching the game type's full name.
         /// </summary>
-        public static class InternalDebugCommand
+        public static partial class InternalDebugCommand
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand self, global::Terraria.Testing.ChatCommands.DebugCommandAttribute attribute, MethodInfo method);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand self, global::Terraria.Testing.ChatCommands.DebugCommandAttribute attribute, MethodInfo method);
 
             public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute), typeof(MethodInfo)], null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute), typeof(MethodInfo)], null), value); }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Process(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand self, global::Terraria.Testing.ChatCommands.DebugMessage message);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Process(orig_Process orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand self, global::Terraria.Testing.ChatCommands.DebugMessage message);
 
             /// <summary>
             /// A Process hook must return a bool itself. Passing through orig's result keeps the
@@ -74,12 +48,8 @@ namespace On.Terraria.Testing.ChatCommands
             /// taking (object, IntPtr) plus Invoke, BeginInvoke and EndInvoke. They are hooked by
             /// that shape.
             /// </summary>
-            public static class ProcessMethod
+            public static partial class ProcessMethod
             {
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, object @object, IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, object @object, IntPtr method);
 
                 /// <summary>
                 /// The lookup uses the exact (object, IntPtr) signature. Changing either type means
@@ -87,21 +57,11 @@ namespace On.Terraria.Testing.ChatCommands
                 /// </summary>
                 public static event hook_ctor ctor { add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(IntPtr)], null), value); remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(object), typeof(IntPtr)], null), value); }
 
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, global::Terraria.Testing.ChatCommands.DebugMessage message);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, global::Terraria.Testing.ChatCommands.DebugMessage message);
-
                 /// <summary>
                 /// Invoke's parameter list must match the delegate's single DebugMessage argument,
                 /// or GetMethod finds nothing.
                 /// </summary>
                 public static event hook_Invoke Invoke { add => HookEndpointManager.Add<hook_Invoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugMessage)], null), value); remove => HookEndpointManager.Remove<hook_Invoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugMessage)], null), value); }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, global::Terraria.Testing.ChatCommands.DebugMessage message, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, global::Terraria.Testing.ChatCommands.DebugMessage message, System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The three trailing types (DebugMessage, AsyncCallback, object) come from the
@@ -109,11 +69,6 @@ namespace On.Terraria.Testing.ChatCommands
                 /// match.
                 /// </summary>
                 public static event hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugMessage), typeof(System.AsyncCallback), typeof(object)], null), value); remove => HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Testing.ChatCommands.DebugMessage), typeof(System.AsyncCallback), typeof(object)], null), value); }
-
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod self, System.IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value); remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.Testing.ChatCommands.DebugCommandAttribute.InternalDebugCommand.ProcessMethod).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value); }
             }
