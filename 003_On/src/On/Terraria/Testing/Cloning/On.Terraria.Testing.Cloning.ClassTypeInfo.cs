@@ -1,8 +1,8 @@
 namespace On.Terraria.Testing.Cloning;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 using Terraria.Testing.Cloning;
 /// <summary>
 /// Hook delegates for the frozen per-class clone information.

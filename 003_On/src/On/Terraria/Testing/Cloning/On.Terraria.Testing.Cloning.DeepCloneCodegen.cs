@@ -1,10 +1,10 @@
 namespace On.Terraria.Testing.Cloning;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Reflection;
-using System.Reflection.Emit;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::System.Reflection.Emit;
 using Terraria.Testing.Cloning;
 /// <summary>
 /// Hook delegates for the static routines that emit the clone and restore IL. None of them takes an

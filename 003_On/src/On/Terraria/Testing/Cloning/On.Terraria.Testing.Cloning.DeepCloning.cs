@@ -1,10 +1,10 @@
 namespace On.Terraria.Testing.Cloning;
 
 using System;
-using System.Collections.Generic;
-using System.Collections;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.Collections.Generic;
+using global::System.Collections;
+using global::System.ComponentModel;
+using global::System.Reflection;
 using Terraria.Testing.Cloning;
 /// <summary>
 /// Hook delegates for the static entry points of the deep cloning system.

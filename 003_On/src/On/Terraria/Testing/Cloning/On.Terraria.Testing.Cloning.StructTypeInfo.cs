@@ -1,7 +1,7 @@
 namespace On.Terraria.Testing.Cloning;
 
 using System;
-using System.ComponentModel;
+using global::System.ComponentModel;
 using Terraria.Testing.Cloning;
 /// <summary>
 /// Hook delegates for the per-struct clone information, which exposes only its constructor.
