@@ -1,10 +1,10 @@
 namespace On.Terraria.UI;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
-using static System.Reflection.BindingFlags;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
+using static global::System.Reflection.BindingFlags;
 
 /// <summary>
 /// Provides functionality for hooking into the construction

@@ -19,13 +19,13 @@ namespace On.Terraria.UI
             add { HookEndpointManager.Add<hook_CloseAll>(typeof(global::Terraria.UI.IngameUIWindows).GetMethod("CloseAll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value); }
             remove { HookEndpointManager.Remove<hook_CloseAll>(typeof(global::Terraria.UI.IngameUIWindows).GetMethod("CloseAll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value); }
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CloseAll(bool quiet);
         /// <summary>
         /// A hook gets orig plus quiet. Calling orig runs the original routine; not calling it
         /// skips it.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CloseAll(orig_CloseAll orig, bool quiet);
     }
 }

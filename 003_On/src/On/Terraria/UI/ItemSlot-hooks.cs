@@ -20,12 +20,6 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ArraySegment<Item> orig_AccSlots(Player player);
-        /// <summary>
-        /// The returned ArraySegment is a view over an existing Item array, so writes through it
-        /// land in that array rather than in a copy of it.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ArraySegment<Item> hook_AccSlots(orig_AccSlots orig, Player player);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddCooldown(int context, int slot, int time);
@@ -34,8 +28,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddPulseEffect(PlayerItemSlotID.SlotReference slot, Color color);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_AddPulseEffect(orig_AddPulseEffect orig, PlayerItemSlotID.SlotReference slot, Color color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AfterItemSwap(int oldType, int newType);
@@ -49,8 +41,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ArraySegment<Item> orig_ArmorSlots(Player player);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ArraySegment<Item> hook_ArmorSlots(orig_ArmorSlots orig, Player player);
 
         /// <summary>
         /// The out parameters mean a hook that skips orig must still assign success and targetSlot
@@ -58,17 +48,9 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Item orig_ArmorSwap(Item item, out bool success, out int targetSlot);
-        /// <summary>
-        /// The compiler requires every out parameter to be assigned on every path, so a hook that
-        /// returns early without calling orig has to set success and targetSlot before it returns.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Item hook_ArmorSwap(orig_ArmorSwap orig, Item item, out bool success, out int targetSlot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanBulkBuy(Item item);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanBulkBuy(orig_CanBulkBuy orig, Item item);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanDoSimulatedClickAction();
@@ -81,18 +63,12 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanEquipAccessoryInSlot(Item newAcc, bool vanity, ArraySegment<Item> accessories, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanEquipAccessoryInSlot(orig_CanEquipAccessoryInSlot orig, Item newAcc, bool vanity, ArraySegment<Item> accessories, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanEquipBothAccessories(Item acc1, Item acc2, bool vanity);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanEquipBothAccessories(orig_CanEquipBothAccessories orig, Item acc1, Item acc2, bool vanity);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanEquipInArmorSlot(Player player, Item checkItem, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanEquipInArmorSlot(orig_CanEquipInArmorSlot orig, Player player, Item checkItem, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanExecuteCommand();
@@ -101,23 +77,15 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_CanSwapEquip(Item item);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CanSwapEquip(orig_CanSwapEquip orig, Item item);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ClearSlotShareInOtherLoadouts(Item[] inv, int context, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ClearSlotShareInOtherLoadouts(orig_ClearSlotShareInOtherLoadouts orig, Item[] inv, int context, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DisplayTransfer_GetItem(Item[] arrayFrom, int fromContext, int fromSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DisplayTransfer_GetItem(orig_DisplayTransfer_GetItem orig, Item[] arrayFrom, int fromContext, int fromSlot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DisplayTransfer_OneWay(Item[] arrayFrom, int fromContext, int fromSlot, Item[] arrayTo, int toContext, int toSlot, int stackSize);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DisplayTransfer_OneWay(orig_DisplayTransfer_OneWay orig, Item[] arrayFrom, int fromContext, int fromSlot, Item[] arrayTo, int toContext, int toSlot, int stackSize);
 
         /// <summary>
         /// Overloads of one game method get their parameter types appended to the delegate name, as
@@ -125,18 +93,12 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DisplayTransfer_TwoWay_ItemArray_int_int_ItemArray_int_int(Item[] arrayFrom, int fromContext, int fromSlot, Item[] arrayTo, int toContext, int toSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DisplayTransfer_TwoWay_ItemArray_int_int_ItemArray_int_int(orig_DisplayTransfer_TwoWay_ItemArray_int_int_ItemArray_int_int orig, Item[] arrayFrom, int fromContext, int fromSlot, Item[] arrayTo, int toContext, int toSlot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DisplayTransfer_TwoWay_ItemArray_int_int_Item_int(Item[] arrayFrom, int fromContext, int fromSlot, Item toItem, int toContext);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DisplayTransfer_TwoWay_ItemArray_int_int_Item_int(orig_DisplayTransfer_TwoWay_ItemArray_int_int_Item_int orig, Item[] arrayFrom, int fromContext, int fromSlot, Item toItem, int toContext);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate float orig_DrawItemIcon(Item item, int context, SpriteBatch spriteBatch, Vector2 screenPositionForItemCenter, float scale, float sizeLimit, Color environmentColor, float itemFade, bool flip);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate float hook_DrawItemIcon(orig_DrawItemIcon orig, Item item, int context, SpriteBatch spriteBatch, Vector2 screenPositionForItemCenter, float scale, float sizeLimit, Color environmentColor, float itemFade, bool flip);
 
         /// <summary>
         /// The ref and out parameters are how this method hands back its results: currentWhite and
@@ -145,8 +107,6 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawItem_GetColorAndScale(Item item, float scale, ref Color currentWhite, float sizeLimit, ref Rectangle frame, out Color itemLight, out float finalDrawScale);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawItem_GetColorAndScale(orig_DrawItem_GetColorAndScale orig, Item item, float scale, ref Color currentWhite, float sizeLimit, ref Rectangle frame, out Color itemLight, out float finalDrawScale);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawMoney(SpriteBatch sb, string text, float shopx, float shopy, int[] coinsArray, bool horizontal, bool fromSavings);
@@ -155,8 +115,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawRadialCircular(SpriteBatch sb, Vector2 position, Player.SelectionRadial radial, Item[] items);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawRadialCircular(orig_DrawRadialCircular orig, SpriteBatch sb, Vector2 position, Player.SelectionRadial radial, Item[] items);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawRadialDpad(SpriteBatch sb, Vector2 position);
@@ -175,8 +133,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color(SpriteBatch spriteBatch, Item[] inv, int context, int slot, Vector2 position, Color lightColor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color(orig_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color orig, SpriteBatch spriteBatch, Item[] inv, int context, int slot, Vector2 position, Color lightColor);
 
         /// <summary>
         /// Because inv is passed by ref, a hook can swap in an entirely different Item and the
@@ -184,23 +140,15 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Draw_SpriteBatch_refItem_int_Vector2_Color(SpriteBatch spriteBatch, ref Item inv, int context, Vector2 position, Color lightColor);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_SpriteBatch_refItem_int_Vector2_Color(orig_Draw_SpriteBatch_refItem_int_Vector2_Color orig, SpriteBatch spriteBatch, ref Item inv, int context, Vector2 position, Color lightColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Item orig_DyeSwap(Item item, out bool success, out int targetSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Item hook_DyeSwap(orig_DyeSwap orig, Item item, out bool success, out int targetSlot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Item orig_EquipSwap(Item item, Item[] inv, int slot, out bool success);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Item hook_EquipSwap(orig_EquipSwap orig, Item item, Item[] inv, int slot, out bool success);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_EstimateDisplayStack(Item item);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_EstimateDisplayStack(orig_EstimateDisplayStack orig, Item item);
 
         /// <summary>
         /// The return type is a nullable struct, so returning null is a valid answer with its own
@@ -208,18 +156,12 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.ItemSlot.AlternateClickAction? orig_GetAlternateClickAction(Item[] inv, int context, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.ItemSlot.AlternateClickAction? hook_GetAlternateClickAction(orig_GetAlternateClickAction orig, Item[] inv, int context, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetBulkBuyAmount(Item item);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetBulkBuyAmount(orig_GetBulkBuyAmount orig, Item item);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetBulkCraftAmount(Item item);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetBulkCraftAmount(orig_GetBulkCraftAmount orig, Item item);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Color orig_GetColorByLoadout(int slot, int context);
@@ -233,13 +175,9 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetDimSlotForMouseItem(int context, int slot, Item checkItem, out float itemFade);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetDimSlotForMouseItem(orig_GetDimSlotForMouseItem orig, int context, int slot, Item checkItem, out float itemFade);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetGamepadInstructions_ItemArray_int_int(Item[] inv, int context, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetGamepadInstructions_ItemArray_int_int(orig_GetGamepadInstructions_ItemArray_int_int orig, Item[] inv, int context, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetGamepadInstructions_int(int context);
@@ -252,18 +190,12 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetGamepadInstructions_refItem_int(ref Item inv, int context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetGamepadInstructions_refItem_int(orig_GetGamepadInstructions_refItem_int orig, ref Item inv, int context);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetGamepadPointForSlot(Item[] inv, int context, int slot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetGamepadPointForSlot(orig_GetGamepadPointForSlot orig, Item[] inv, int context, int slot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetItemLight_refColor_Item_bool_float(ref Color currentColor, Item item, bool outInTheWorld, float lightScalar);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetItemLight_refColor_Item_bool_float(orig_GetItemLight_refColor_Item_bool_float orig, ref Color currentColor, Item item, bool outInTheWorld, float lightScalar);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetItemLight_refColor_int_bool_float(ref Color currentColor, int type, bool outInTheWorld, float lightScalar);
@@ -272,8 +204,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_GetItemLight_refColor_refSingle_Item_bool_float(ref Color currentColor, ref float scale, Item item, bool outInTheWorld, float lightScalar);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetItemLight_refColor_refSingle_Item_bool_float(orig_GetItemLight_refColor_refSingle_Item_bool_float orig, ref Color currentColor, ref float scale, Item item, bool outInTheWorld, float lightScalar);
 
         /// <summary>
         /// This overload both changes currentColor and scale through ref and returns a Color, so a
@@ -291,8 +221,6 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetQuickCraftGamepadInstructions(Recipe recipe);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate string hook_GetQuickCraftGamepadInstructions(orig_GetQuickCraftGamepadInstructions orig, Recipe recipe);
 
         /// <summary>
         /// sharedFromLoadout is a nullable out value, so null is a legal result and must still be
@@ -300,8 +228,6 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Item orig_GetSharedLoadoutItem(int context, int slot, out int? sharedFromLoadout);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Item hook_GetSharedLoadoutItem(orig_GetSharedLoadoutItem orig, int context, int slot, out int? sharedFromLoadout);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetTimeToAnimate(Vector2 startPosition, Vector2 endPosition);
@@ -315,18 +241,12 @@ namespace On.Terraria.UI
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_HandleShopSlot(Item[] inv, int slot, bool rightClickIsValid, bool leftClickIsValid);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HandleShopSlot(orig_HandleShopSlot orig, Item[] inv, int slot, bool rightClickIsValid, bool leftClickIsValid);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Handle_ItemArray_int_int_bool(Item[] inv, int context, int slot, bool allowInteract);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Handle_ItemArray_int_int_bool(orig_Handle_ItemArray_int_int_bool orig, Item[] inv, int context, int slot, bool allowInteract);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Handle_refItem_int_bool(ref Item inv, int context, bool allowInteract);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Handle_refItem_int_bool(orig_Handle_refItem_int_bool orig, ref Item inv, int context, bool allowInteract);
 
         /// <summary>
         /// collisionSlot is an out value that the compiler requires on every return path, including
@@ -334,18 +254,12 @@ namespace On.Terraria.UI
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_HasIncompatibleAccessory(Item newAcc, bool vanity, ArraySegment<Item> accessories, out int collisionSlot);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasIncompatibleAccessory(orig_HasIncompatibleAccessory orig, Item newAcc, bool vanity, ArraySegment<Item> accessories, out int collisionSlot);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_HasSameItemInSlot(Item newItem, ArraySegment<Item> items);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HasSameItemInSlot(orig_HasSameItemInSlot orig, Item newItem, ArraySegment<Item> items);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_HoverOverrideClick(Item inv, int context);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_HoverOverrideClick(orig_HoverOverrideClick orig, Item inv, int context);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_IndicateBlockedSlot(PlayerItemSlotID.SlotReference slot);
@@ -531,14 +445,8 @@ namespace On.Terraria.UI
         public delegate bool orig_TryOpenContainer_GrantItems(Item item, Player player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TryOpenContainer_GrantItems(orig_TryOpenContainer_GrantItems orig, Item item, Player player);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryResearchingItem_ItemArray_int_bool(Item[] inv, int slot, bool onlySacrificeIfItWouldFinishResearch);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TryResearchingItem_ItemArray_int_bool(orig_TryResearchingItem_ItemArray_int_bool orig, Item[] inv, int slot, bool onlySacrificeIfItWouldFinishResearch);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_TryResearchingItem_refItem_bool(ref Item item, bool onlySacrificeIfItWouldFinishResearch);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TryResearchingItem_refItem_bool(orig_TryResearchingItem_refItem_bool orig, ref Item item, bool onlySacrificeIfItWouldFinishResearch);
 
@@ -546,14 +454,8 @@ namespace On.Terraria.UI
         public delegate void orig_UpdateInterface();
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateInterface(orig_UpdateInterface orig);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ArraySegment<Item> orig_VanityAccSlots(Player player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ArraySegment<Item> hook_VanityAccSlots(orig_VanityAccSlots orig, Player player);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ArraySegment<Item> orig_VanityArmorSlots(Player player);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ArraySegment<Item> hook_VanityArmorSlots(orig_VanityArmorSlots orig, Player player);
 

@@ -1,12 +1,12 @@
 namespace On.Terraria.UI;
 using System;
-using System.Linq;
+using global::System.Linq;
 using Terraria;
 using Terraria.UI;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using System.Collections.Generic;
+using global::System.Collections.Generic;
 // MonoMod RuntimeDetour HookGen for Terraria.UI.ItemSlot
 /// <summary>Provides access to the members of the class <see cref="global::Terraria.UI.ItemSlot"/>.</summary>
 public static partial class ItemSlot {

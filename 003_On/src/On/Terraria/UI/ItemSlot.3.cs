@@ -233,22 +233,8 @@ public static partial class ItemSlot
     /// <summary>
     /// Provides the underlying glowing visual effect for item slots.
     /// </summary>
-    public static class PulseEffect
+    public static partial class PulseEffect
     {
-        /// <summary>
-        /// Provides the underlying glowing visual effect for item slots.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.UI.ItemSlot.PulseEffect" />.</param>
-        /// <param name="slotRef">The reference to the slot this is on.</param>
-        /// <param name="color">The color of the visual effect.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Terraria.UI.ItemSlot.PulseEffect self, global::Terraria.ID.PlayerItemSlotID.SlotReference slotRef, Microsoft.Xna.Framework.Color color);
-        /// <summary>
-        /// ref self, as PulseEffect is a struct constructed in place. Writes through self change
-        /// the effect being built.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ItemSlot.PulseEffect.orig_ctor orig, ref global::Terraria.UI.ItemSlot.PulseEffect self, global::Terraria.ID.PlayerItemSlotID.SlotReference slotRef, Microsoft.Xna.Framework.Color color);
 
         /// <summary>
         /// Adds an event to run when an <see cref="global::Terraria.UI.ItemSlot.PulseEffect" /> is initialized.
@@ -289,20 +275,7 @@ public static partial class ItemSlot
     public delegate ArraySegment<global::Terraria.Item> hook_AccSlots(orig_AccSlots orig, global::Terraria.Player player);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AddCooldown(orig_AddCooldown orig, int context, int slot, int time);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_AddPulseEffect(orig_AddPulseEffect orig, global::Terraria.ID.PlayerItemSlotID.SlotReference slot, Color color);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AfterItemSwap(orig_AfterItemSwap orig, int oldType, int newType);
-
-    /// <summary>
-    /// ItemTransferInfo is a value type passed by value. Changes a handler makes to info reach orig
-    /// only if the changed copy is what gets passed on.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_AnnounceTransfer(orig_AnnounceTransfer orig, global::Terraria.UI.ItemSlot.ItemTransferInfo info);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate ArraySegment<global::Terraria.Item> hook_ArmorSlots(orig_ArmorSlots orig, global::Terraria.Player player);
@@ -317,9 +290,6 @@ public static partial class ItemSlot
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_CanBulkBuy(orig_CanBulkBuy orig, global::Terraria.Item item);
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanDoSimulatedClickAction(orig_CanDoSimulatedClickAction orig);
-
     /// <summary>
     /// accessories is a view onto the player's item array, so the handler sees the live items
     /// rather than a copy.
@@ -332,9 +302,6 @@ public static partial class ItemSlot
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_CanEquipInArmorSlot(orig_CanEquipInArmorSlot orig, global::Terraria.Player player, global::Terraria.Item checkItem, int slot);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_CanExecuteCommand(orig_CanExecuteCommand orig);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate bool hook_CanSwapEquip(orig_CanSwapEquip orig, global::Terraria.Item item);
@@ -372,19 +339,7 @@ public static partial class ItemSlot
     public delegate void hook_DrawItem_GetColorAndScale(orig_DrawItem_GetColorAndScale orig, global::Terraria.Item item, float scale, ref Color currentWhite, float sizeLimit, ref Rectangle frame, out Color itemLight, out float finalDrawScale);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawMoney(orig_DrawMoney orig, SpriteBatch sb, string text, float shopx, float shopy, int[] coinsArray, bool horizontal, bool fromSavings);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_DrawRadialCircular(orig_DrawRadialCircular orig, SpriteBatch sb, Vector2 position, global::Terraria.Player.SelectionRadial radial, global::Terraria.Item[] items);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawRadialDpad(orig_DrawRadialDpad orig, SpriteBatch sb, Vector2 position);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawRadialQuicks(orig_DrawRadialQuicks orig, SpriteBatch sb, Vector2 position);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_DrawSavings(orig_DrawSavings orig, SpriteBatch sb, float shopx, float shopy, bool horizontal);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color(orig_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color orig, SpriteBatch spriteBatch, global::Terraria.Item[] inv, int context, int slot, Vector2 position, Color lightColor);
@@ -421,12 +376,6 @@ public static partial class ItemSlot
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate int hook_GetBulkCraftAmount(orig_GetBulkCraftAmount orig, global::Terraria.Item item);
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Color hook_GetColorByLoadout(orig_GetColorByLoadout orig, int slot, int context);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_GetCraftSlotGamepadInstructions(orig_GetCraftSlotGamepadInstructions orig);
-
     /// <summary>
     /// itemFade is out, so a handler that skips orig must supply a value.
     /// </summary>
@@ -435,9 +384,6 @@ public static partial class ItemSlot
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_GetGamepadInstructions_ItemArray_int_int(orig_GetGamepadInstructions_ItemArray_int_int orig, global::Terraria.Item[] inv, int context, int slot);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_GetGamepadInstructions_int(orig_GetGamepadInstructions_int orig, int context);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_GetGamepadInstructions_refItem_int(orig_GetGamepadInstructions_refItem_int orig, ref global::Terraria.Item inv, int context);
@@ -451,24 +397,11 @@ public static partial class ItemSlot
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_GetItemLight_refColor_Item_bool_float(orig_GetItemLight_refColor_Item_bool_float orig, ref Color currentColor, global::Terraria.Item item, bool outInTheWorld, float lightScalar);
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_GetItemLight_refColor_int_bool_float(orig_GetItemLight_refColor_int_bool_float orig, ref Color currentColor, int type, bool outInTheWorld, float lightScalar);
-
     /// <summary>
     /// refSingle stands for ref float. Here scale is adjusted alongside the color.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_GetItemLight_refColor_refSingle_Item_bool_float(orig_GetItemLight_refColor_refSingle_Item_bool_float orig, ref Color currentColor, ref float scale, global::Terraria.Item item, bool outInTheWorld, float lightScalar);
-
-    /// <summary>
-    /// Unlike its sibling overloads, this one also returns a Color besides writing through its ref
-    /// parameters.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Color hook_GetItemLight_refColor_refSingle_int_bool_float(orig_GetItemLight_refColor_refSingle_int_bool_float orig, ref Color currentColor, ref float scale, int type, bool outInTheWorld, float lightScalar);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Color hook_GetLoadoutColor(orig_GetLoadoutColor orig, int loadoutIndex);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate string hook_GetQuickCraftGamepadInstructions(orig_GetQuickCraftGamepadInstructions orig, global::Terraria.Recipe recipe);
@@ -478,12 +411,6 @@ public static partial class ItemSlot
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Terraria.Item hook_GetSharedLoadoutItem(orig_GetSharedLoadoutItem orig, int context, int slot, out int? sharedFromLoadout);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate int hook_GetTimeToAnimate(orig_GetTimeToAnimate orig, Vector2 startPosition, Vector2 endPosition);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate Color hook_GetTrustyPalGlowColor(orig_GetTrustyPalGlowColor orig);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_HandleShopSlot(orig_HandleShopSlot orig, global::Terraria.Item[] inv, int slot, bool rightClickIsValid, bool leftClickIsValid);

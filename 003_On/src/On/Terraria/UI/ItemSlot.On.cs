@@ -22,17 +22,8 @@ namespace On.Terraria.UI
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_TryResearchingItem_refItem_bool(ref global::Terraria.Item item, bool onlySacrificeIfItWouldFinishResearch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateInterface();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ArraySegment<global::Terraria.Item> orig_VanityAccSlots(global::Terraria.Player player);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ArraySegment<global::Terraria.Item> orig_VanityArmorSlots(global::Terraria.Player player);
-        /// <summary>
-        /// Matches the static constructor, so unlike orig_ctor it has no self parameter.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.ItemSlot self);
     }
 }

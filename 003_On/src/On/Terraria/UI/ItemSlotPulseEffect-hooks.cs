@@ -11,14 +11,6 @@ namespace On.Terraria.UI
     {
         public static partial class PulseEffect
         {
-            /// <summary>
-            /// The static constructor runs only once, so a hook has to be attached before the type
-            /// is first used.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
 
             /// <summary>
             /// PulseEffect is a struct, so self is passed by ref and is filled in place from

@@ -1,11 +1,11 @@
 namespace On.Terraria.UI
 {
     using System;
-    using System.CodeDom.Compiler;
-    using System.ComponentModel;
-    using System.Diagnostics.CodeAnalysis;
+    using global::System.CodeDom.Compiler;
+    using global::System.ComponentModel;
+    using global::System.Diagnostics.CodeAnalysis;
     using System.Drawing;
-    using MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour;
     #pragma warning disable CS0067
     #pragma warning disable CS1591
 
@@ -198,58 +198,6 @@ namespace On.Terraria.UI
         public delegate void hook_VisuallyRepositionRecipes(orig_VisuallyRepositionRecipes orig, global::Terraria.UI.CraftingUI self, int oldRecipe);
     }
 
-    public static class EmptyDiagnosticsUI
-    {
-        /// <summary>
-        /// The Count* hooks take a message id and a length in bytes. Each call records one message,
-        /// so skipping orig removes that message from the totals.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CountReadMessage(global::Terraria.UI.EmptyDiagnosticsUI self, int messageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CountReadModuleMessage(global::Terraria.UI.EmptyDiagnosticsUI self, int moduleMessageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CountSentMessage(global::Terraria.UI.EmptyDiagnosticsUI self, int messageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CountSentModuleMessage(global::Terraria.UI.EmptyDiagnosticsUI self, int moduleMessageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.UI.EmptyDiagnosticsUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        /// <summary>
-        /// sent and recv are out parameters. A hook that skips orig must assign both values, and
-        /// they are what the caller reads back as byte counts.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_GetLastSentRecvBytes(global::Terraria.UI.EmptyDiagnosticsUI self, out int sent, out int recv);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::Terraria.UI.EmptyDiagnosticsUI self);
-        /// <summary>
-        /// RotateSendRecvCounters changes what GetLastSentRecvBytes reports afterwards. Hooks on
-        /// either method should keep the two consistent.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RotateSendRecvCounters(global::Terraria.UI.EmptyDiagnosticsUI self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.EmptyDiagnosticsUI self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CountReadMessage(orig_CountReadMessage orig, global::Terraria.UI.EmptyDiagnosticsUI self, int messageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CountReadModuleMessage(orig_CountReadModuleMessage orig, global::Terraria.UI.EmptyDiagnosticsUI self, int moduleMessageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CountSentMessage(orig_CountSentMessage orig, global::Terraria.UI.EmptyDiagnosticsUI self, int messageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CountSentModuleMessage(orig_CountSentModuleMessage orig, global::Terraria.UI.EmptyDiagnosticsUI self, int moduleMessageId, int messageLength);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.UI.EmptyDiagnosticsUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetLastSentRecvBytes(orig_GetLastSentRecvBytes orig, global::Terraria.UI.EmptyDiagnosticsUI self, out int sent, out int recv);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::Terraria.UI.EmptyDiagnosticsUI self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RotateSendRecvCounters(orig_RotateSendRecvCounters orig, global::Terraria.UI.EmptyDiagnosticsUI self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.EmptyDiagnosticsUI self);
-    }
-
     public static class FancyErrorPrinter
     {
         /// <summary>
@@ -291,7 +239,7 @@ namespace On.Terraria.UI
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.FancyErrorPrinter self);
     }
 
-    public static class GameInterfaceDrawMethod
+    public static partial class GameInterfaceDrawMethod
     {
         /// <summary>
         /// GameInterfaceDrawMethod is itself a delegate type, and BeginInvoke, EndInvoke and Invoke
@@ -310,39 +258,11 @@ namespace On.Terraria.UI
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_Invoke(global::Terraria.UI.GameInterfaceDrawMethod self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.GameInterfaceDrawMethod self, object @object, System.IntPtr method);
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.GameInterfaceDrawMethod self, global::System.AsyncCallback callback, object @object);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.GameInterfaceDrawMethod self, global::System.IAsyncResult result);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_Invoke(orig_Invoke orig, global::Terraria.UI.GameInterfaceDrawMethod self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.GameInterfaceDrawMethod self, object @object, System.IntPtr method);
-    }
-
-    public static class GameInterfaceLayer
-    {
-        /// <summary>
-        /// Draw and DrawSelf each return bool. A hook that skips orig must return a value itself,
-        /// and that value reaches whatever code consumes the layer's result.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_Draw(global::Terraria.UI.GameInterfaceLayer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_DrawSelf(global::Terraria.UI.GameInterfaceLayer self);
-        /// <summary>
-        /// The name and scaleType arguments reach the layer only through orig. A hook that changes
-        /// them before calling orig changes what the new layer is built with.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.GameInterfaceLayer self, string name, global::Terraria.UI.InterfaceScaleType scaleType);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_Draw(orig_Draw orig, global::Terraria.UI.GameInterfaceLayer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_DrawSelf(orig_DrawSelf orig, global::Terraria.UI.GameInterfaceLayer self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.GameInterfaceLayer self, string name, global::Terraria.UI.InterfaceScaleType scaleType);
     }
 
     public static class InGameNotificationsTracker

@@ -4,7 +4,7 @@ namespace On.Terraria.UI {
     /// Detour events for the draw-callback delegate type. Each event wraps one member, and a
     /// handler gets an orig delegate it can call to run the member it replaces.
     /// </summary>
-    public static class GameInterfaceDrawMethod {
+    public static partial class GameInterfaceDrawMethod {
         
         /// <summary>
         /// An orig delegate takes the instance first, then the member's own parameters in the same
@@ -37,12 +37,6 @@ namespace On.Terraria.UI {
             }
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Invoke(global::Terraria.UI.GameInterfaceDrawMethod self);
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Invoke(On.Terraria.UI.GameInterfaceDrawMethod.orig_Invoke orig, global::Terraria.UI.GameInterfaceDrawMethod self);
-        
         /// <summary>
         /// An empty type array matches only the overload with no parameters, here an Invoke that
         /// returns bool.
@@ -56,12 +50,6 @@ namespace On.Terraria.UI {
             }
         }
         
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.GameInterfaceDrawMethod self, global::System.AsyncCallback callback, object @object);
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(On.Terraria.UI.GameInterfaceDrawMethod.orig_BeginInvoke orig, global::Terraria.UI.GameInterfaceDrawMethod self, global::System.AsyncCallback callback, object @object);
-        
         /// <summary>
         /// BeginInvoke takes a callback and a state object and returns an IAsyncResult, which
         /// EndInvoke consumes to produce the bool result.
@@ -74,12 +62,6 @@ namespace On.Terraria.UI {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.UI.GameInterfaceDrawMethod.hook_BeginInvoke>(typeof(global::Terraria.UI.GameInterfaceDrawMethod).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             }
         }
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_EndInvoke(global::Terraria.UI.GameInterfaceDrawMethod self, global::System.IAsyncResult result);
-        
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EndInvoke(On.Terraria.UI.GameInterfaceDrawMethod.orig_EndInvoke orig, global::Terraria.UI.GameInterfaceDrawMethod self, global::System.IAsyncResult result);
         
         public static event On.Terraria.UI.GameInterfaceDrawMethod.hook_EndInvoke EndInvoke {
             add {

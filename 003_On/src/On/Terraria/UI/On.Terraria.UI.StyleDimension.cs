@@ -18,7 +18,7 @@ namespace On.Terraria.UI {
     /// a hook_ delegate that takes that orig_ as its first argument, so a hook can run the
     /// original, change its arguments or result, or skip it.
     /// </summary>
-    public static class StyleDimension {
+    public static partial class StyleDimension {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Terraria.UI.StyleDimension orig_FromPercent(float percent);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::Terraria.UI.StyleDimension hook_FromPercent(orig_FromPercent orig, float percent);

@@ -278,37 +278,4 @@ namespace On.Terraria.UI {
 }
 
 namespace On.Terraria.UI.Chat {
-    public static class ChatLine {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Copy(global::Terraria.UI.Chat.ChatLine self, global::Terraria.UI.Chat.ChatLine other);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FlagAsNeedsReprocessing(global::Terraria.UI.Chat.ChatLine self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateTimeLeft(global::Terraria.UI.Chat.ChatLine self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.Chat.ChatLine self);
-
-        /// <summary>
-        /// other is the source and self the destination; swapping the two in a wrapper overwrites
-        /// the line that was meant to be read.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Copy(ChatLine.orig_Copy orig, global::Terraria.UI.Chat.ChatLine self, global::Terraria.UI.Chat.ChatLine other);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FlagAsNeedsReprocessing(ChatLine.orig_FlagAsNeedsReprocessing orig, global::Terraria.UI.Chat.ChatLine self);
-
-        /// <summary>
-        /// The chat line's timer is updated through this call; a replacement that skips orig stops
-        /// the line's remaining time from advancing.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateTimeLeft(ChatLine.orig_UpdateTimeLeft orig, global::Terraria.UI.Chat.ChatLine self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(ChatLine.orig_ctor orig, global::Terraria.UI.Chat.ChatLine self);
-    }
 }

@@ -10,7 +10,7 @@ namespace On.Terraria.UI
 	/// type renames a member or changes its signature, the lookup finds nothing; it never falls
 	/// back to another overload.
 	/// </summary>
-	public static class StyleDimension
+	public static partial class StyleDimension
 	{
 		/// <summary>
 		/// Only the instance constructor taking two floats matches. The Instance flag keeps the
@@ -97,53 +97,5 @@ namespace On.Terraria.UI
 				HookEndpointManager.Remove<StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_cctor(StyleDimension.orig_cctor orig);
-		
-		/// <summary>
-		/// The instance arrives by ref, so writes made by a hook or by orig reach the caller's
-		/// value. Calling orig runs the original body or the next hook. A hook that skips orig
-		/// leaves the fields exactly as the hook set them.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(ref global::Terraria.UI.StyleDimension self, float pixels, float precent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(StyleDimension.orig_ctor orig, ref global::Terraria.UI.StyleDimension self, float pixels, float precent);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Set(ref global::Terraria.UI.StyleDimension self, float pixels, float precent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Set(StyleDimension.orig_Set orig, ref global::Terraria.UI.StyleDimension self, float pixels, float precent);
-		
-		/// <summary>
-		/// The hook's return value replaces the computed size. To keep the original result, return
-		/// orig(ref self, containerSize), optionally adjusted.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float orig_GetValue(ref global::Terraria.UI.StyleDimension self, float containerSize);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate float hook_GetValue(StyleDimension.orig_GetValue orig, ref global::Terraria.UI.StyleDimension self, float containerSize);
-		
-		/// <summary>
-		/// Factories have no self. A hook may return any instance it builds, with or without
-		/// calling orig.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension orig_FromPixels(float pixels);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension hook_FromPixels(StyleDimension.orig_FromPixels orig, float pixels);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension orig_FromPercent(float percent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension hook_FromPercent(StyleDimension.orig_FromPercent orig, float percent);
-		
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension orig_FromPixelsAndPercent(float pixels, float percent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.UI.StyleDimension hook_FromPixelsAndPercent(StyleDimension.orig_FromPixelsAndPercent orig, float pixels, float percent);
 	}
 }

@@ -19,7 +19,7 @@ namespace On.Terraria.UI
     /// real type is spelled global::Terraria.UI.UIElement. Dropping the global:: prefix would bind
     /// those parameters to this static class, and the declarations would stop compiling.
     /// </summary>
-    public static class UIElement
+    public static partial class UIElement
     {
         /// <summary>
         /// Each hook_X delegate receives orig as its first parameter and then the same arguments as
@@ -27,7 +27,7 @@ namespace On.Terraria.UI
         /// before or after it. A hook that never calls orig replaces that behaviour completely.
         /// Calling orig more than once runs it more than once.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Activate(UIElement.orig_Activate orig, global::Terraria.UI.UIElement self);
 
         /// <summary>
@@ -35,13 +35,13 @@ namespace On.Terraria.UI
         /// instance is passed explicitly as self. Both must match the hooked method's parameter
         /// list and return type exactly, or MonoMod cannot bind the detour.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Activate(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Append(UIElement.orig_Append orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Append(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace On.Terraria.UI
         /// members every delegate has: ctor, Invoke, BeginInvoke and EndInvoke. These nested
         /// classes must keep the same names as the nested types so the two sides line up.
         /// </summary>
-        public static class DrawEvent
+        public static partial class DrawEvent
         {
             /// <summary>
             /// BeginInvoke and EndInvoke are the asynchronous delegate pattern. On .NET Core and
@@ -58,7 +58,7 @@ namespace On.Terraria.UI
             /// PlatformNotSupportedException. A hook here that calls orig therefore gets that
             /// exception rather than an async result.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(UIElement.DrawEvent.orig_BeginInvoke orig, global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
@@ -67,7 +67,7 @@ namespace On.Terraria.UI
             /// delegate instance is left without a target or method, and invoking it later cannot
             /// reach the intended code.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(UIElement.DrawEvent.orig_ctor orig, global::Terraria.UI.UIElement.DrawEvent self, object @object, nint method);
 
             /// <summary>
@@ -75,22 +75,22 @@ namespace On.Terraria.UI
             /// just those held by one element. To filter, check affectedElement or self inside the
             /// hook.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(UIElement.DrawEvent.orig_Invoke orig, global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(UIElement.DrawEvent.orig_EndInvoke orig, global::Terraria.UI.UIElement.DrawEvent self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.UI.UIElement.DrawEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.DrawEvent self, global::System.IAsyncResult result);
         }
 
@@ -100,58 +100,58 @@ namespace On.Terraria.UI
         /// should stay consistent, meaning a compared with b is the negation of b compared with a,
         /// or sorts that use it can give unstable orders.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_CompareTo(UIElement.orig_CompareTo orig, global::Terraria.UI.UIElement self, object obj);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_CompareTo(global::Terraria.UI.UIElement self, object obj);
 
         /// <summary>
         /// point is compared against the element's area. A hook that widens or narrows the answer
         /// changes which element receives mouse input without changing what is drawn.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ContainsPoint(UIElement.orig_ContainsPoint orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_ContainsPoint(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_CopyStyle(UIElement.orig_CopyStyle orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_CopyStyle(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Deactivate(UIElement.orig_Deactivate orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Deactivate(global::Terraria.UI.UIElement self);
 
-        public static class ElementEvent
+        public static partial class ElementEvent
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(UIElement.ElementEvent.orig_BeginInvoke orig, global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(UIElement.ElementEvent.orig_ctor orig, global::Terraria.UI.UIElement.ElementEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(UIElement.ElementEvent.orig_Invoke orig, global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(UIElement.ElementEvent.orig_EndInvoke orig, global::Terraria.UI.UIElement.ElementEvent self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.UI.UIElement.ElementEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.ElementEvent self, global::System.IAsyncResult result);
         }
 
@@ -159,62 +159,62 @@ namespace On.Terraria.UI
         /// Draw, DrawSelf and DrawChildren are hooked separately. Wrapping one does not wrap the
         /// others, so choose the narrowest one that covers the effect you want.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Draw(UIElement.orig_Draw orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Draw(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawChildren(UIElement.orig_DrawChildren orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawChildren(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         /// <summary>
         /// colorIntensity is passed straight through to orig. The hook decides whether to scale it
         /// before forwarding.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawDebugHitbox(UIElement.orig_DrawDebugHitbox orig, global::Terraria.UI.UIElement self, global::ReLogic.Graphics.BasicDebugDrawer drawer, float colorIntensity);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawDebugHitbox(global::Terraria.UI.UIElement self, global::ReLogic.Graphics.BasicDebugDrawer drawer, float colorIntensity);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DrawSelf(UIElement.orig_DrawSelf orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawSelf(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         /// <summary>
         /// action is a UIElementAction delegate. Whatever the hook does with it here is separate
         /// from hooks on UIElementAction.Invoke below, and both apply when both are attached.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ExecuteRecursively(UIElement.orig_ExecuteRecursively orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement.UIElementAction action);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ExecuteRecursively(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement.UIElementAction action);
 
         /// <summary>
         /// Rectangle is a value type, so a hook can adjust the returned copy freely before
         /// returning it. The caller only sees what the hook returns.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetClippingRectangle(UIElement.orig_GetClippingRectangle orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetClippingRectangle(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         /// <summary>
         /// CalculatedStyle is returned by value from these dimension methods. Changing it in a hook
         /// alters only what this caller receives, not any state stored on self.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle hook_GetDimensions(UIElement.orig_GetDimensions orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle orig_GetDimensions(global::Terraria.UI.UIElement self);
 
         /// <summary>
@@ -222,32 +222,32 @@ namespace On.Terraria.UI
         /// it, so a hook substituting a different parent changes the layout of self only for this
         /// call.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle hook_GetDimensionsBasedOnParentDimensions(UIElement.orig_GetDimensionsBasedOnParentDimensions orig, global::Terraria.UI.UIElement self, global::Terraria.UI.CalculatedStyle parentDimensions);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle orig_GetDimensionsBasedOnParentDimensions(global::Terraria.UI.UIElement self, global::Terraria.UI.CalculatedStyle parentDimensions);
 
         /// <summary>
         /// The result may be self, a descendant, or whatever orig returns when nothing matches. A
         /// hook should pass that case through unchanged unless it means to redirect hits.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement hook_GetElementAt(UIElement.orig_GetElementAt orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement orig_GetElementAt(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle hook_GetInnerDimensions(UIElement.orig_GetInnerDimensions orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle orig_GetInnerDimensions(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle hook_GetOuterDimensions(UIElement.orig_GetOuterDimensions orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.CalculatedStyle orig_GetOuterDimensions(global::Terraria.UI.UIElement self);
 
         /// <summary>
@@ -256,272 +256,251 @@ namespace On.Terraria.UI
         /// afterwards. The bool result and the point value should agree in meaning when the hook
         /// changes either one.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_GetSnapPoint(UIElement.orig_GetSnapPoint orig, global::Terraria.UI.UIElement self, out global::Terraria.UI.SnapPoint point);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_GetSnapPoint(global::Terraria.UI.UIElement self, out global::Terraria.UI.SnapPoint point);
 
         /// <summary>
         /// The returned list is a reference type. A hook that edits the list orig returned edits
         /// that same object, not a copy made for the hook.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate List<global::Terraria.UI.SnapPoint> hook_GetSnapPoints(UIElement.orig_GetSnapPoints orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate List<global::Terraria.UI.SnapPoint> orig_GetSnapPoints(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetViewCullingArea(UIElement.orig_GetViewCullingArea orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetViewCullingArea(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Initialize(UIElement.orig_Initialize orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Initialize(global::Terraria.UI.UIElement self);
 
         /// <summary>
         /// These mouse hooks all take the same UIMouseEvent argument. A hook that skips orig also
         /// skips whatever orig would do with evt, for this element only.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LeftClick(UIElement.orig_LeftClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LeftClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LeftDoubleClick(UIElement.orig_LeftDoubleClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LeftDoubleClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LeftMouseDown(UIElement.orig_LeftMouseDown orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LeftMouseDown(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LeftMouseUp(UIElement.orig_LeftMouseUp orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_LeftMouseUp(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        public static class MouseEvent
+        public static partial class MouseEvent
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(UIElement.MouseEvent.orig_BeginInvoke orig, global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(UIElement.MouseEvent.orig_ctor orig, global::Terraria.UI.UIElement.MouseEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(UIElement.MouseEvent.orig_Invoke orig, global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(UIElement.MouseEvent.orig_EndInvoke orig, global::Terraria.UI.UIElement.MouseEvent self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.UI.UIElement.MouseEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.MouseEvent self, global::System.IAsyncResult result);
         }
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_MouseOut(UIElement.orig_MouseOut orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_MouseOut(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_MouseOver(UIElement.orig_MouseOver orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_MouseOver(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnActivate(UIElement.orig_OnActivate orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnActivate(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnDeactivate(UIElement.orig_OnDeactivate orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnDeactivate(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnInitialize(UIElement.orig_OnInitialize orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnInitialize(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Recalculate(UIElement.orig_Recalculate orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Recalculate(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RecalculateChildren(UIElement.orig_RecalculateChildren orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RecalculateChildren(global::Terraria.UI.UIElement self);
 
         /// <summary>
         /// Remove and RemoveAllChildren take no argument beyond self, so a hook can only inspect
         /// the element's own state to decide whether to call orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Remove(UIElement.orig_Remove orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Remove(global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RemoveAllChildren(UIElement.orig_RemoveAllChildren orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RemoveAllChildren(global::Terraria.UI.UIElement self);
 
         /// <summary>
         /// child is the element to detach from self. Skipping orig leaves it attached.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RemoveChild(UIElement.orig_RemoveChild orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement child);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RemoveChild(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement child);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RightClick(UIElement.orig_RightClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RightClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RightDoubleClick(UIElement.orig_RightDoubleClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RightDoubleClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RightMouseDown(UIElement.orig_RightMouseDown orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RightMouseDown(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RightMouseUp(UIElement.orig_RightMouseUp orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_RightMouseUp(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
 
         /// <summary>
         /// The scroll hook takes a UIScrollWheelEvent instead of a UIMouseEvent, so it cannot share
         /// a handler with the click hooks that have a different signature.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ScrollWheel(UIElement.orig_ScrollWheel orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIScrollWheelEvent evt);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ScrollWheel(global::Terraria.UI.UIElement self, global::Terraria.UI.UIScrollWheelEvent evt);
 
         /// <summary>
         /// pixels is a float and is forwarded unchanged. Any clamping of negative or oversized
         /// values is up to the hook.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetPadding(UIElement.orig_SetPadding orig, global::Terraria.UI.UIElement self, float pixels);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetPadding(global::Terraria.UI.UIElement self, float pixels);
 
-        /// <summary>
-        /// anchor and offset are nullable. A hook passing them on to orig should forward null as
-        /// null instead of substituting Vector2.Zero, because the two are distinguishable to the
-        /// callee.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetSnapPoint(UIElement.orig_SetSnapPoint orig, global::Terraria.UI.UIElement self, string name, int id, Vector2? anchor, Vector2? offset);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetSnapPoint(global::Terraria.UI.UIElement self, string name, int id, Vector2? anchor, Vector2? offset);
-
-        public static class ScrollWheelEvent
+        public static partial class ScrollWheelEvent
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(UIElement.ScrollWheelEvent.orig_BeginInvoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(UIElement.ScrollWheelEvent.orig_ctor orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(UIElement.ScrollWheelEvent.orig_Invoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(UIElement.ScrollWheelEvent.orig_EndInvoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.UI.UIElement.ScrollWheelEvent self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, global::System.IAsyncResult result);
         }
 
-        /// <summary>
-        /// gameTime is the XNA frame timing object. A hook that skips orig stops this element's
-        /// per-frame update for that frame.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(UIElement.orig_Update orig, global::Terraria.UI.UIElement self, GameTime gameTime);
-
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.UI.UIElement self, GameTime gameTime);
-
-        public static class UIElementAction
+        public static partial class UIElementAction
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(UIElement.UIElementAction.orig_BeginInvoke orig, global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(UIElement.UIElementAction.orig_ctor orig, global::Terraria.UI.UIElement.UIElementAction self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(UIElement.UIElementAction.orig_Invoke orig, global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(UIElement.UIElementAction.orig_EndInvoke orig, global::Terraria.UI.UIElement.UIElementAction self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::Terraria.UI.UIElement.UIElementAction self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.UIElementAction self, global::System.IAsyncResult result);
         }
 
@@ -531,10 +510,10 @@ namespace On.Terraria.UI
         /// initialized never sees that call, because the runtime will not run the static
         /// constructor again.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(UIElement.orig_cctor orig);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
 
         /// <summary>
@@ -542,10 +521,10 @@ namespace On.Terraria.UI
         /// orig therefore leaves self with default field values, and the other hooks below then
         /// operate on an element that was never set up.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(UIElement.orig_ctor orig, global::Terraria.UI.UIElement self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.UI.UIElement self);
     }
 }

@@ -9,7 +9,7 @@ namespace On.Terraria.UI {
     /// That is why every reference to a game type carries global::; without it, typeof would point
     /// at these hook classes instead of the game's types.
     /// </summary>
-    public static class UIElement {
+    public static partial class UIElement {
         public static event hook_ctor ctor {
             add {
                 // Public, NonPublic and Instance with an empty type list select only the
@@ -447,207 +447,21 @@ namespace On.Terraria.UI {
                 HookEndpointManager.Remove<hook_CompareTo>(typeof(global::Terraria.UI.UIElement).GetMethod("CompareTo", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.Object) }, null), value);
             }
         }
-        /// <summary>
-        /// Each orig_ delegate carries the member's own parameters, with the instance first as
-        /// self, and each hook_ delegate puts orig in front of those. A handler calls orig with
-        /// self and the arguments to run the rest of the chain and then the member itself; not
-        /// calling it skips the member for that call. EditorBrowsable Never only hides these types
-        /// from IntelliSense; they stay public and usable.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Activate(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Activate(orig_Activate orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Append(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Append(orig_Append orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_CompareTo(global::Terraria.UI.UIElement self, System.Object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_CompareTo(orig_CompareTo orig, global::Terraria.UI.UIElement self, System.Object obj);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsPoint(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ContainsPoint(orig_ContainsPoint orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CopyStyle(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CopyStyle(orig_CopyStyle orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement element);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Deactivate(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Deactivate(orig_Deactivate orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawChildren(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawChildren(orig_DrawChildren orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawDebugHitbox(global::Terraria.UI.UIElement self, global::ReLogic.Graphics.BasicDebugDrawer drawer, float colorIntensity);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawDebugHitbox(orig_DrawDebugHitbox orig, global::Terraria.UI.UIElement self, global::ReLogic.Graphics.BasicDebugDrawer drawer, float colorIntensity);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawSelf(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ExecuteRecursively(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement.UIElementAction action);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ExecuteRecursively(orig_ExecuteRecursively orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement.UIElementAction action);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetClippingRectangle(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetClippingRectangle(orig_GetClippingRectangle orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle orig_GetDimensions(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle hook_GetDimensions(orig_GetDimensions orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle orig_GetDimensionsBasedOnParentDimensions(global::Terraria.UI.UIElement self, global::Terraria.UI.CalculatedStyle parentDimensions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle hook_GetDimensionsBasedOnParentDimensions(orig_GetDimensionsBasedOnParentDimensions orig, global::Terraria.UI.UIElement self, global::Terraria.UI.CalculatedStyle parentDimensions);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement orig_GetElementAt(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.UIElement hook_GetElementAt(orig_GetElementAt orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.Vector2 point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle orig_GetInnerDimensions(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle hook_GetInnerDimensions(orig_GetInnerDimensions orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle orig_GetOuterDimensions(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.UI.CalculatedStyle hook_GetOuterDimensions(orig_GetOuterDimensions orig, global::Terraria.UI.UIElement self);
-        /// <summary>
-        /// Because point is out, the C# compiler forces every hook body to assign it before
-        /// returning, even when the bool result is false.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_GetSnapPoint(global::Terraria.UI.UIElement self, out global::Terraria.UI.SnapPoint point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetSnapPoint(orig_GetSnapPoint orig, global::Terraria.UI.UIElement self, out global::Terraria.UI.SnapPoint point);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.UI.SnapPoint> orig_GetSnapPoints(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.List<global::Terraria.UI.SnapPoint> hook_GetSnapPoints(orig_GetSnapPoints orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetViewCullingArea(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetViewCullingArea(orig_GetViewCullingArea orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LeftClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LeftClick(orig_LeftClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LeftDoubleClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LeftDoubleClick(orig_LeftDoubleClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LeftMouseDown(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LeftMouseDown(orig_LeftMouseDown orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_LeftMouseUp(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LeftMouseUp(orig_LeftMouseUp orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MouseOut(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MouseOut(orig_MouseOut orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MouseOver(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MouseOver(orig_MouseOver orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnActivate(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnActivate(orig_OnActivate orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnDeactivate(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnDeactivate(orig_OnDeactivate orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInitialize(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInitialize(orig_OnInitialize orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Recalculate(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Recalculate(orig_Recalculate orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RecalculateChildren(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RecalculateChildren(orig_RecalculateChildren orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Remove(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Remove(orig_Remove orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveAllChildren(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveAllChildren(orig_RemoveAllChildren orig, global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RemoveChild(global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement child);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RemoveChild(orig_RemoveChild orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIElement child);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RightClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RightClick(orig_RightClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RightDoubleClick(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RightDoubleClick(orig_RightDoubleClick orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RightMouseDown(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RightMouseDown(orig_RightMouseDown orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_RightMouseUp(global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_RightMouseUp(orig_RightMouseUp orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIMouseEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ScrollWheel(global::Terraria.UI.UIElement self, global::Terraria.UI.UIScrollWheelEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ScrollWheel(orig_ScrollWheel orig, global::Terraria.UI.UIElement self, global::Terraria.UI.UIScrollWheelEvent evt);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SetPadding(global::Terraria.UI.UIElement self, float pixels);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetPadding(orig_SetPadding orig, global::Terraria.UI.UIElement self, float pixels);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SetSnapPoint(global::Terraria.UI.UIElement self, string name, int id, global::Microsoft.Xna.Framework.Vector2? anchor, global::Microsoft.Xna.Framework.Vector2? offset);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_SetSnapPoint(orig_SetSnapPoint orig, global::Terraria.UI.UIElement self, string name, int id, global::Microsoft.Xna.Framework.Vector2? anchor, global::Microsoft.Xna.Framework.Vector2? offset);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.GameTime gameTime);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Update(orig_Update orig, global::Terraria.UI.UIElement self, global::Microsoft.Xna.Framework.GameTime gameTime);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// Here self is the instance under construction. Its fields are set only once orig has run.
-        /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.UI.UIElement self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement self);
         /// <summary>
         /// Hooks on the game's delegate type UIElement.MouseEvent rather than on a UIElement
         /// method. A delegate type's own members are its runtime constructor taking (object,
         /// IntPtr) plus Invoke, BeginInvoke and EndInvoke, whose parameters follow the delegate's
         /// signature.
         /// </summary>
-        public static class MouseEvent {
+        public static partial class MouseEvent {
             /// <summary>
             /// Inside this nested class, hook_ctor and the other delegate names resolve to the
             /// declarations just below, not to the outer class's delegates of the same name. An
@@ -694,32 +508,12 @@ namespace On.Terraria.UI {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.UI.UIElement.MouseEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.UI.UIElement.MouseEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement.MouseEvent self, System.Object @object, IntPtr method);
-            /// <summary>
-            /// In these Invoke delegates, self is the delegate instance being called, and the
-            /// remaining parameters are the arguments passed to it.
-            /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.UIElement.MouseEvent self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.MouseEvent self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.UIElement.MouseEvent self, System.IAsyncResult result);
         }
         /// <summary>
         /// Hooks on the game's delegate type UIElement.ScrollWheelEvent. The shapes match
         /// MouseEvent except that the event argument is a UIScrollWheelEvent.
         /// </summary>
-        public static class ScrollWheelEvent {
+        public static partial class ScrollWheelEvent {
             public static event hook_ctor? ctor {
                 add {
                     // This is the delegate constructor of ScrollWheelEvent, looked up by the
@@ -755,28 +549,12 @@ namespace On.Terraria.UI {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.UI.UIElement.ScrollWheelEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.UI.UIElement.ScrollWheelEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, global::Terraria.UI.UIScrollWheelEvent evt, global::Terraria.UI.UIElement listeningElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.ScrollWheelEvent self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.UIElement.ScrollWheelEvent self, System.IAsyncResult result);
         }
         /// <summary>
         /// Hooks on the game's delegate type UIElement.ElementEvent, whose Invoke takes one
         /// UIElement.
         /// </summary>
-        public static class ElementEvent {
+        public static partial class ElementEvent {
             public static event hook_ctor? ctor {
                 add {
                     // The ElementEvent delegate constructor is resolved the same way, by target
@@ -813,28 +591,12 @@ namespace On.Terraria.UI {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.UI.UIElement.ElementEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.UI.UIElement.ElementEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement.ElementEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.UIElement.ElementEvent self, global::Terraria.UI.UIElement affectedElement, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.ElementEvent self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.UIElement.ElementEvent self, System.IAsyncResult result);
         }
         /// <summary>
         /// Hooks on the game's delegate type UIElement.DrawEvent, whose Invoke takes the affected
         /// element and a SpriteBatch in that order.
         /// </summary>
-        public static class DrawEvent {
+        public static partial class DrawEvent {
             public static event hook_ctor? ctor {
                 add {
                     // The DrawEvent delegate constructor is matched by the same (object, IntPtr)
@@ -873,28 +635,12 @@ namespace On.Terraria.UI {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.UI.UIElement.DrawEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.UI.UIElement.DrawEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement.DrawEvent self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.UIElement.DrawEvent self, global::Terraria.UI.UIElement affectedElement, global::Microsoft.Xna.Framework.Graphics.SpriteBatch sb, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.DrawEvent self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.UIElement.DrawEvent self, System.IAsyncResult result);
         }
         /// <summary>
         /// Hooks on the game's delegate type UIElement.UIElementAction, the same type
         /// ExecuteRecursively takes as its action argument.
         /// </summary>
-        public static class UIElementAction {
+        public static partial class UIElementAction {
             public static event hook_ctor? ctor {
                 add {
                     // This uses the same delegate constructor shape as the other nested classes:
@@ -932,22 +678,6 @@ namespace On.Terraria.UI {
                     HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.UI.UIElement.UIElementAction).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.UI.UIElement.UIElementAction self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.UIElement.UIElementAction self, System.Object @object, IntPtr method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult orig_BeginInvoke(global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.UI.UIElement.UIElementAction self, global::Terraria.UI.UIElement element, AsyncCallback callback, Object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::Terraria.UI.UIElement.UIElementAction self, System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.UI.UIElement.UIElementAction self, System.IAsyncResult result);
         }
     }
 }
