@@ -31,7 +31,7 @@ using Terraria.Social.Base;
 namespace On.Terraria.UI.Chat
 {
     /// <summary>Patches <see cref="global::Terraria.UI.Chat.ChatManager"/> to add on-hooks.</summary>
-    public static class ChatManager
+    public static partial class ChatManager
     {
         /// <summary>Patches <see cref="global::Terraria.UI.Chat.ChatManager.AddChatText(global::ReLogic.Graphics.DynamicSpriteFont,string,Microsoft.Xna.Framework.Vector2)"/> to add on-hooks.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

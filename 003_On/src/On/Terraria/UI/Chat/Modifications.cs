@@ -13,7 +13,7 @@ using System.Reflection;
 namespace On.Terraria.UI.Chat
 {
     /// <summary>Provides access to events which can be hooked to extend or replace the original method logic.</summary>
-    public static class TextSnippet
+    public static partial class TextSnippet
     {
         /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.TextSnippet..ctor</c>.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -80,13 +80,6 @@ namespace On.Terraria.UI.Chat
             add { HookEndpointManager.Add<hook_OnClick>(typeof(global::Terraria.UI.Chat.TextSnippet).GetMethod("OnClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Remove<hook_OnClick>(typeof(global::Terraria.UI.Chat.TextSnippet).GetMethod("OnClick", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.TextSnippet.GetVisibleColor</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetVisibleColor(global::Terraria.UI.Chat.TextSnippet self);
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.TextSnippet.GetVisibleColor</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color hook_GetVisibleColor(orig_GetVisibleColor orig, global::Terraria.UI.Chat.TextSnippet self);
         /// <summary>Event provider for hooking <c>Terraria.UI.Chat.TextSnippet.GetVisibleColor</c>.</summary>
         public static event hook_GetVisibleColor GetVisibleColor
         {
@@ -95,13 +88,6 @@ namespace On.Terraria.UI.Chat
             add { HookEndpointManager.Add<hook_GetVisibleColor>(typeof(global::Terraria.UI.Chat.TextSnippet).GetMethod("GetVisibleColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Remove<hook_GetVisibleColor>(typeof(global::Terraria.UI.Chat.TextSnippet).GetMethod("GetVisibleColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
-
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.TextSnippet.UniqueDraw</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_UniqueDraw(global::Terraria.UI.Chat.TextSnippet self, bool justCheckingSize, out Microsoft.Xna.Framework.Vector2 size, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Color color, float scale);
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.TextSnippet.UniqueDraw</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_UniqueDraw(orig_UniqueDraw orig, global::Terraria.UI.Chat.TextSnippet self, bool justCheckingSize, out Microsoft.Xna.Framework.Vector2 size, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Color color, float scale);
         /// <summary>Event provider for hooking <c>Terraria.UI.Chat.TextSnippet.UniqueDraw</c>.</summary>
         public static event hook_UniqueDraw UniqueDraw
         {
@@ -224,14 +210,8 @@ namespace IL.Terraria.UI.Chat
 namespace On.Terraria.UI.Chat
 {
     /// <summary>Provides access to events which can be hooked to extend or replace the original method logic.</summary>
-    public static class PositionedSnippet
+    public static partial class PositionedSnippet
     {
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.PositionedSnippet..ctor</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(ref global::Terraria.UI.Chat.PositionedSnippet self, global::Terraria.UI.Chat.TextSnippet snippet, int origIndex, int line, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Vector2 size);
-        /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.PositionedSnippet..ctor</c>.</summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.UI.Chat.PositionedSnippet self, global::Terraria.UI.Chat.TextSnippet snippet, int origIndex, int line, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Vector2 size);
         /// <summary>Event provider for hooking <c>Terraria.UI.Chat.PositionedSnippet..ctor</c>.</summary>
         public static event hook_ctor ctor
         {

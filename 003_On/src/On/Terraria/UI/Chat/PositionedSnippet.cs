@@ -28,7 +28,7 @@ using Terraria.Social.Base;
 namespace On.Terraria.UI.Chat
 {
     /// <summary>Patches <see cref="global::Terraria.UI.Chat.PositionedSnippet"/> to add on-hooks.</summary>
-    public static class PositionedSnippet
+    public static partial class PositionedSnippet
     {
         /// <summary>Patches <see cref="global::Terraria.UI.Chat.PositionedSnippet.ctor(Terraria.UI.Chat.TextSnippet,int,int,Microsoft.Xna.Framework.Vector2,Microsoft.Xna.Framework.Vector2)"/> to add on-hooks.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -36,11 +36,5 @@ namespace On.Terraria.UI.Chat
         /// <summary>Patches <see cref="global::Terraria.UI.Chat.PositionedSnippet.ctor(Terraria.UI.Chat.TextSnippet,int,int,Microsoft.Xna.Framework.Vector2,Microsoft.Xna.Framework.Vector2)"/> to add on-hooks.</summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.UI.Chat.PositionedSnippet self, global::Terraria.UI.Chat.TextSnippet snippet, int origIndex, int line, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Vector2 size);
-        /// <summary>Patches <see cref="global::Terraria.UI.Chat.PositionedSnippet.Scale(float)"/> to add on-hooks.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Scale(ref global::Terraria.UI.Chat.PositionedSnippet self, float scale);
-        /// <summary>Patches <see cref="global::Terraria.UI.Chat.PositionedSnippet.Scale(float)"/> to add on-hooks.</summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Scale(orig_Scale orig, ref global::Terraria.UI.Chat.PositionedSnippet self, float scale);
     }
 }
