@@ -14,7 +14,7 @@ namespace On.Terraria.Utilities;
 /// return bool, and a hook that returns without calling orig decides the result itself, with no
 /// dump written. GetCurrentThreadId returns uint, and CreateDumpName returns a string name.
 /// </summary>
-public static class CrashDump
+public static partial class CrashDump
 {
     /// <summary>For internal use only. Used by <see cref="global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager"/>.</summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

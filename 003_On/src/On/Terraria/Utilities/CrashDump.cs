@@ -11,7 +11,7 @@ namespace On.Terraria.Utilities
   /// Terraria.Utilities.CrashDump. The handler receives an orig delegate and decides whether the
   /// original body runs, and with what arguments.
   /// </summary>
-  public static class CrashDump
+  public static partial class CrashDump
   {
     /// <summary>
     /// Add and remove look the target up separately. Both must name the same method and parameter
@@ -93,74 +93,6 @@ namespace On.Terraria.Utilities
       add => HookEndpointManager.Add<hook_GetCurrentThreadId>(typeof(global::Terraria.Utilities.CrashDump).GetMethod("GetCurrentThreadId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, [], null), value);
       remove => HookEndpointManager.Remove<hook_GetCurrentThreadId>(typeof(global::Terraria.Utilities.CrashDump).GetMethod("GetCurrentThreadId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, [], null), value);
     }
-
-    /// <summary>
-    /// EditorBrowsable(Never) keeps these delegate types out of completion lists. They stay public
-    /// because the events are typed with them and handlers must match them.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string hook_CreateDumpName(orig_CreateDumpName orig);
-
-    /// <summary>
-    /// A hook_ delegate has the target's signature with an orig delegate prepended. Whatever the
-    /// handler returns becomes the result of the hooked call, whether or not it calls orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate uint hook_GetCurrentThreadId(orig_GetCurrentThreadId orig);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam);
-
-    /// <summary>
-    /// expParam is by ref, so a handler must pass it on to orig with ref. Any change the handler
-    /// makes to it is made to the same variable orig receives.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr orig, nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ref global::Terraria.Utilities.CrashDump.MiniDumpExceptionInformation expParam, nint userStreamParam, nint callbackParam);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_WriteException(orig_WriteException orig, global::Terraria.Utilities.CrashDump.Options options, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Write_Options_ExceptionInfo_string(orig_Write_Options_ExceptionInfo_string orig, global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Write_Options_string(orig_Write_Options_string orig, global::Terraria.Utilities.CrashDump.Options options, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Write_SafeHandle_Options_ExceptionInfo(orig_Write_SafeHandle_Options_ExceptionInfo orig, SafeHandle fileHandle, global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo);
-
-    /// <summary>
-    /// An orig_ delegate carries the target's exact signature. Calling it runs the original body,
-    /// or the next handler in line when several are attached.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate string orig_CreateDumpName();
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate uint orig_GetCurrentThreadId();
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_IntPtr_IntPtr_IntPtr(nint hProcess, uint processId, SafeHandle hFile, uint dumpType, nint expParam, nint userStreamParam, nint callbackParam);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_MiniDumpWriteDump_IntPtr_uint_SafeHandle_uint_refMiniDumpExceptionInformation_IntPtr_IntPtr(nint hProcess, uint processId, SafeHandle hFile, uint dumpType, ref global::Terraria.Utilities.CrashDump.MiniDumpExceptionInformation expParam, nint userStreamParam, nint callbackParam);
-
-    /// <summary>
-    /// If a handler never calls this orig delegate, the original WriteException body does not run,
-    /// and the handler's bool is the only result the caller gets.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_WriteException(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Write_Options_ExceptionInfo_string(global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Write_Options_string(global::Terraria.Utilities.CrashDump.Options options, string outputDirectory);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Write_SafeHandle_Options_ExceptionInfo(SafeHandle fileHandle, global::Terraria.Utilities.CrashDump.Options options, global::Terraria.Utilities.CrashDump.ExceptionInfo exceptionInfo);
   }
 }
 namespace IL.Terraria.Utilities

@@ -164,63 +164,63 @@ namespace On.Terraria.Utilities
         /// </summary>
         public static class TileStruct
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Apply(ref global::Terraria.Utilities.TileSnapshot.TileStruct self, global::Terraria.ITile tile);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Apply(orig_Apply orig, ref global::Terraria.Utilities.TileSnapshot.TileStruct self, global::Terraria.ITile tile);
 
             /// <summary>
             /// Equals and GetHashCode are separate hooks, and objects that compare equal must still
             /// hash alike, so override both together.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Equals(ref global::Terraria.Utilities.TileSnapshot.TileStruct self, object obj);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Equals(orig_Equals orig, ref global::Terraria.Utilities.TileSnapshot.TileStruct self, object obj);
 
             /// <summary>
             /// From and Read are static and have no self; each returns a new TileStruct.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.Utilities.TileSnapshot.TileStruct orig_From(global::Terraria.ITile tile);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.Utilities.TileSnapshot.TileStruct hook_From(orig_From orig, global::Terraria.ITile tile);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int orig_GetHashCode(ref global::Terraria.Utilities.TileSnapshot.TileStruct self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate int hook_GetHashCode(orig_GetHashCode orig, ref global::Terraria.Utilities.TileSnapshot.TileStruct self);
 
             /// <summary>
             /// A Read hook must consume exactly the bytes that Write produces, or the reads that
             /// follow will be misaligned.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.Utilities.TileSnapshot.TileStruct orig_Read(BinaryReader reader);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::Terraria.Utilities.TileSnapshot.TileStruct hook_Read(orig_Read orig, BinaryReader reader);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string orig_ToString(ref global::Terraria.Utilities.TileSnapshot.TileStruct self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_ToString(orig_ToString orig, ref global::Terraria.Utilities.TileSnapshot.TileStruct self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Write(ref global::Terraria.Utilities.TileSnapshot.TileStruct self, BinaryWriter writer);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Write(orig_Write orig, ref global::Terraria.Utilities.TileSnapshot.TileStruct self, BinaryWriter writer);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_cctor();
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_cctor(orig_cctor orig);
 
         }
