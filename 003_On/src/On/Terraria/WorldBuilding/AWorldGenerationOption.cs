@@ -13,35 +13,35 @@ namespace On.Terraria.WorldBuilding
         /// target's own code, and skipping it skips that code. Hidden from IntelliSense because it
         /// is only meant to be used through the hook event.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Load(global::Terraria.WorldBuilding.AWorldGenerationOption self);
 
         /// <summary>
         /// Wrapped OnEnabledStateChanged body handed to hooks; it takes only the instance, matching
         /// the parameterless method the lookup below selects.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnabledStateChanged(global::Terraria.WorldBuilding.AWorldGenerationOption self);
 
         /// <summary>
         /// Wrapped ProvideUIElement; a hook must return a UIElement itself, either the one from
         /// calling this delegate or its own replacement.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement orig_ProvideUIElement(global::Terraria.WorldBuilding.AWorldGenerationOption self);
 
         /// <summary>
         /// Wrapped constructor body; a ctor hook that never calls it leaves the instance without
         /// the field setup its constructor would have done.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.WorldBuilding.AWorldGenerationOption self);
 
         /// <summary>
         /// A hook receives the next delegate in the chain as orig plus the instance, so several
         /// plugins can stack on the same method.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnabledStateChanged(orig_OnEnabledStateChanged orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
         public static event hook_OnEnabledStateChanged OnEnabledStateChanged
         {
@@ -55,7 +55,7 @@ namespace On.Terraria.WorldBuilding
             // not unhook anything.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Load(orig_Load orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
         public static event hook_Load Load
         {
@@ -64,7 +64,7 @@ namespace On.Terraria.WorldBuilding
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
         public static event hook_ProvideUIElement ProvideUIElement
         {
@@ -73,7 +73,7 @@ namespace On.Terraria.WorldBuilding
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
         public static event hook_ctor ctor
         {

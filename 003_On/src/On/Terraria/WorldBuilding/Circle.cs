@@ -14,18 +14,8 @@ namespace On.Terraria.WorldBuilding
         /// inside namespace On.Terraria.WorldBuilding, a bare Terraria would resolve to On.Terraria
         /// and not to the game's namespace.
         /// </summary>
-        public static class Circle
+        public static partial class Circle
         {
-            /// <summary>
-            /// A handler receives orig and decides whether the original Perform runs at all.
-            /// Whatever the handler returns is what the caller of Perform gets, so forward orig's
-            /// result unless you mean to replace it.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Circle self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Circle self, Point origin, GenAction action);
 
             public static event hook_Perform Perform
             {

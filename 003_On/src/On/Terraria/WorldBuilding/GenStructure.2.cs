@@ -8,7 +8,7 @@ namespace On.Terraria.WorldBuilding {
     /// The suffix _Point_StructureMap names the parameter types, keeping this delegate apart from
     /// any other Place overload.
     /// </summary>
-    public static class GenStructure {
+    public static partial class GenStructure {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_Place_Point_StructureMap(global::Terraria.WorldBuilding.GenStructure self, global::Microsoft.Xna.Framework.Point origin, global::Terraria.WorldBuilding.StructureMap structures);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -12,21 +12,8 @@ namespace On.Terraria.WorldBuilding;
 /// member. This class shares the game type's name, so the game type is always written as
 /// global::Terraria.WorldBuilding.GenStructure.
 /// </summary>
-public static class GenStructure
+public static partial class GenStructure
 {
-	/// <summary>
-	/// This attribute hides the delegate from IntelliSense only. The delegate stays public and
-	/// usable.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool orig_Place_Point_StructureMap(global::Terraria.WorldBuilding.GenStructure self, Point origin, StructureMap structures);
-
-	/// <summary>
-	/// A hook receives orig and decides whether to call it. Its bool return becomes the result of
-	/// Place, and if it never calls orig the original placement does not run.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate bool hook_Place_Point_StructureMap(orig_Place_Point_StructureMap orig, global::Terraria.WorldBuilding.GenStructure self, Point origin, StructureMap structures);
 
 	public static event hook_Place_Point_StructureMap Place_Point_StructureMap
 	{
@@ -49,12 +36,6 @@ public static class GenStructure
 			}, null), (Delegate)value);
 		}
 	}
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void orig_ctor(global::Terraria.WorldBuilding.GenStructure self);
-
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.GenStructure self);
 
 	/// <summary>
 	/// If a handler never calls orig, the constructor body does not run for that instance.

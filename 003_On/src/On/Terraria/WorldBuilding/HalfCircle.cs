@@ -13,13 +13,8 @@ namespace On.Terraria.WorldBuilding
         /// Hooks for Shapes.HalfCircle. This class sits in the same partial Shapes container as the
         /// other shape files, so all hooks appear under one On.Terraria.WorldBuilding.Shapes.
         /// </summary>
-        public static class HalfCircle
+        public static partial class HalfCircle
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.HalfCircle self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.HalfCircle self, Point origin, GenAction action);
 
             /// <summary>
             /// Attaching adds to any handlers already on Perform and does not replace them. Each

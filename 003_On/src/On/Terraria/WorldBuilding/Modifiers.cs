@@ -15,7 +15,7 @@ namespace On.Terraria.WorldBuilding{
     /// Terraria.WorldBuilding.Modifiers.ShapeScale would therefore point back at these hook
     /// classes, and the reflection lookups would target the wrong type.
     /// </summary>
-    public static class Modifiers {
+    public static partial class Modifiers {
         /// <summary>
         /// Hook points for the game's Modifiers.ShapeScale: one event for its int constructor and
         /// one for its per-tile Apply. Nothing here runs until a handler is attached.
@@ -96,62 +96,6 @@ namespace On.Terraria.WorldBuilding{
             }
         }
         /// <summary>
-        /// Expand has two constructors, and each gets its own event named after its parameter
-        /// types. A handler on ctor_int_int does not fire for calls to the one-int constructor,
-        /// unless that constructor itself chains to the two-int one.
-        /// </summary>
-        public static class Expand {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int(global::Terraria.WorldBuilding.Modifiers.Expand self, int expansion);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int(orig_ctor_int orig, global::Terraria.WorldBuilding.Modifiers.Expand self, int expansion);
-            /// <summary>
-            /// The single-int Type[] is the only thing that separates this lookup from the two-int
-            /// overload below. Adding or removing an int here silently retargets the event.
-            /// </summary>
-            public static event hook_ctor_int ctor_int {
-                add {
-                    HookEndpointManager.Add<hook_ctor_int>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor_int>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int_int(global::Terraria.WorldBuilding.Modifiers.Expand self, int xExpansion, int yExpansion);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int_int(orig_ctor_int_int orig, global::Terraria.WorldBuilding.Modifiers.Expand self, int xExpansion, int yExpansion);
-            /// <summary>
-            /// Both parameters are ints, so the lookup cannot tell xExpansion from yExpansion.
-            /// Handlers get them in declared order, x first, and must pass them to orig in that
-            /// same order.
-            /// </summary>
-            public static event hook_ctor_int_int ctor_int_int {
-                add {
-                    HookEndpointManager.Add<hook_ctor_int_int>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor_int_int>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.Expand self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.Expand self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            /// <summary>
-            /// Expand.Apply is hooked independently of its constructors. Attaching here does not
-            /// require attaching either ctor event.
-            /// </summary>
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Expand).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
         /// Hook points for RadialDither, whose constructor takes two doubles.
         /// </summary>
         public static class RadialDither {
@@ -191,112 +135,6 @@ namespace On.Terraria.WorldBuilding{
             }
         }
         /// <summary>
-        /// Blotches has three constructor overloads. Each needs its own subscription: attaching to
-        /// one leaves calls through the other two unhooked unless they chain to it.
-        /// </summary>
-        public static class Blotches {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int_double(global::Terraria.WorldBuilding.Modifiers.Blotches self, int scale, double chance);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int_double(orig_ctor_int_double orig, global::Terraria.WorldBuilding.Modifiers.Blotches self, int scale, double chance);
-            /// <summary>
-            /// This matches the (int scale, double chance) overload. The Type[] order int, double
-            /// must follow the declared order, or GetConstructor finds nothing.
-            /// </summary>
-            public static event hook_ctor_int_double ctor_int_double {
-                add {
-                    HookEndpointManager.Add<hook_ctor_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(double) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(double) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int_int_double(global::Terraria.WorldBuilding.Modifiers.Blotches self, int xScale, int yScale, double chance);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int_int_double(orig_ctor_int_int_double orig, global::Terraria.WorldBuilding.Modifiers.Blotches self, int xScale, int yScale, double chance);
-            /// <summary>
-            /// This matches the overload with separate xScale and yScale followed by chance. Both
-            /// scales are ints, so their order is fixed only by position.
-            /// </summary>
-            public static event hook_ctor_int_int_double ctor_int_int_double {
-                add {
-                    HookEndpointManager.Add<hook_ctor_int_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(double) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor_int_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(double) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int_int_int_int_double(global::Terraria.WorldBuilding.Modifiers.Blotches self, int leftScale, int upScale, int rightScale, int downScale, double chance);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int_int_int_int_double(orig_ctor_int_int_int_int_double orig, global::Terraria.WorldBuilding.Modifiers.Blotches self, int leftScale, int upScale, int rightScale, int downScale, double chance);
-            /// <summary>
-            /// This matches the five-parameter overload: leftScale, upScale, rightScale, downScale,
-            /// then chance. The four ints in the lookup are told apart only by position, and a
-            /// handler receives them in that order.
-            /// </summary>
-            public static event hook_ctor_int_int_int_int_double ctor_int_int_int_int_double {
-                add {
-                    HookEndpointManager.Add<hook_ctor_int_int_int_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(double) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor_int_int_int_int_double>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(double) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.Blotches self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.Blotches self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            /// <summary>
-            /// One Apply event covers Blotches instances built through any of the three
-            /// constructors.
-            /// </summary>
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Blotches).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
-        /// Hook points for InShape, built from a ShapeData. Whatever value a ctor handler passes to
-        /// orig is the one the constructor receives.
-        /// </summary>
-        public static class InShape {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Modifiers.InShape self, global::Terraria.WorldBuilding.ShapeData shapeData);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Modifiers.InShape self, global::Terraria.WorldBuilding.ShapeData shapeData);
-            /// <summary>
-            /// The lookup names ShapeData with global:: for the same shadowing reason as the
-            /// modifier types. An unqualified name would still resolve here only because no
-            /// ShapeData class is declared in this namespace.
-            /// </summary>
-            public static event hook_ctor ctor {
-                add {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.InShape).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.WorldBuilding.ShapeData) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.InShape).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.WorldBuilding.ShapeData) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.InShape self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.InShape self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.InShape).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.InShape).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
         /// NotInShape has the same constructor shape as InShape but is a separate target type.
         /// Handlers on InShape.ctor never see NotInShape constructions, and the reverse also holds.
         /// </summary>
@@ -323,42 +161,6 @@ namespace On.Terraria.WorldBuilding{
                 }
                 remove {
                     HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.NotInShape).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
-        /// Hook points for Conditions, whose constructor takes an array of GenCondition.
-        /// </summary>
-        public static class Conditions {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Modifiers.Conditions self, global::Terraria.WorldBuilding.GenCondition[] conditions);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Modifiers.Conditions self, global::Terraria.WorldBuilding.GenCondition[] conditions);
-            /// <summary>
-            /// The array reaches the handler as a reference. Changing its elements before or after
-            /// calling orig changes the same array the constructor works with. A null or empty
-            /// array is passed on exactly as given unless the handler replaces it.
-            /// </summary>
-            public static event hook_ctor ctor {
-                add {
-                    // The lookup is for GenCondition[] as a single array parameter. A handler gets
-                    // the array itself, not separate arguments.
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.Conditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.WorldBuilding.GenCondition[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.Conditions).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.WorldBuilding.GenCondition[]) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.Conditions self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.Conditions self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Conditions).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Conditions).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
                 }
             }
         }
@@ -428,75 +230,6 @@ namespace On.Terraria.WorldBuilding{
             }
         }
         /// <summary>
-        /// Hook points for Checkerboard, whose constructor takes one int named percentile. No range
-        /// is enforced at this layer; the value reaches orig as the handler passes it.
-        /// </summary>
-        public static class Checkerboard {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Modifiers.Checkerboard self, int percentile);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Modifiers.Checkerboard self, int percentile);
-            public static event hook_ctor ctor {
-                add {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.Checkerboard).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.Checkerboard).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.Checkerboard self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.Checkerboard self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Checkerboard).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.Checkerboard).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
-        /// Hook points for IsTouching. The constructor lookup lists bool before ushort[], matching
-        /// useDiagonals then tileIds.
-        /// </summary>
-        public static class IsTouching {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Modifiers.IsTouching self, bool useDiagonals, ushort[] tileIds);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Modifiers.IsTouching self, bool useDiagonals, ushort[] tileIds);
-            /// <summary>
-            /// A handler may change useDiagonals or tileIds before calling orig. The tileIds array
-            /// is shared by reference, so in-place edits are seen by the caller as well.
-            /// </summary>
-            public static event hook_ctor ctor {
-                add {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouching).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool), typeof(ushort[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouching).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool), typeof(ushort[]) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.IsTouching self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.IsTouching self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouching).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouching).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
         /// NotTouching takes the same bool, ushort[] parameters as IsTouching. These are still
         /// separate events on separate types, and one handler does not cover both.
         /// </summary>
@@ -528,44 +261,6 @@ namespace On.Terraria.WorldBuilding{
                 }
                 remove {
                     HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.NotTouching).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-            }
-        }
-        /// <summary>
-        /// Hook points for IsTouchingAir, whose constructor takes only useDiagonals.
-        /// </summary>
-        public static class IsTouchingAir {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_cctor();
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_cctor(orig_cctor orig);
-            
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir self, bool useDiagonals);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Modifiers.IsTouchingAir self, bool useDiagonals);
-            /// <summary>
-            /// The single-bool lookup matches the one-argument constructor only. If the type gains
-            /// a tile list like IsTouching's, that overload needs its own event.
-            /// </summary>
-            public static event hook_ctor ctor {
-                add {
-                    HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(bool) }, null), value);
-                }
-            }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Apply(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Apply(orig_Apply orig, global::Terraria.WorldBuilding.Modifiers.IsTouchingAir self, global::Microsoft.Xna.Framework.Point origin, int x, int y, object[] args);
-            public static event hook_Apply Apply {
-                add {
-                    HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
-                }
-                remove {
-                    HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.WorldBuilding.Modifiers.IsTouchingAir).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(object[]) }, null), value);
                 }
             }
         }

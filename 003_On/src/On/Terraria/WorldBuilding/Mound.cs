@@ -13,13 +13,8 @@ namespace On.Terraria.WorldBuilding
         /// Hooks for Shapes.Mound. It has a single constructor, so its event is named just ctor,
         /// without a type suffix.
         /// </summary>
-        public static class Mound
+        public static partial class Mound
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Mound self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Mound self, Point origin, GenAction action);
 
             public static event hook_Perform Perform
             {

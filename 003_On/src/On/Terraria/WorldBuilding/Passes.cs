@@ -8,8 +8,8 @@ namespace On.Terraria.WorldBuilding {
     /// Each pass class exposes ApplyPass with the generation progress and game configuration
     /// forwarded unchanged unless a hook alters them.
     /// </summary>
-    public static class Passes {
-        public static class Clear {
+    public static partial class Passes {
+        public static partial class Clear {
             /// <summary>
             /// ApplyPass returns void, so a hook that skips orig silently omits the pass.
             /// </summary>
@@ -17,14 +17,9 @@ namespace On.Terraria.WorldBuilding {
             public delegate void orig_ApplyPass(global::Terraria.WorldBuilding.Passes.Clear self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ApplyPass(orig_ApplyPass orig, global::Terraria.WorldBuilding.Passes.Clear self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Passes.Clear self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Passes.Clear self);
         }
 
-        public static class ScatterCustom {
+        public static partial class ScatterCustom {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ApplyPass(global::Terraria.WorldBuilding.Passes.ScatterCustom self, global::Terraria.WorldBuilding.GenerationProgress progress, global::Terraria.IO.GameConfiguration configuration);
             [EditorBrowsable(EditorBrowsableState.Never)]

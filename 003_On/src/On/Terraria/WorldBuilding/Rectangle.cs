@@ -13,13 +13,8 @@ namespace On.Terraria.WorldBuilding
         /// Hooks for Shapes.Rectangle. Inside this class a bare Rectangle names the class itself,
         /// so the XNA struct is always written in full as Microsoft.Xna.Framework.Rectangle.
         /// </summary>
-        public static class Rectangle
+        public static partial class Rectangle
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Rectangle self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Rectangle self, Point origin, GenAction action);
 
             public static event hook_Perform Perform
             {
@@ -32,16 +27,6 @@ namespace On.Terraria.WorldBuilding
                     HookEndpointManager.Remove<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(GenAction) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// SetArea receives the area by value because the XNA Rectangle is a struct. A handler
-            /// can change the copy it passes to orig without touching the caller's value.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetArea(orig_SetArea orig, global::Terraria.WorldBuilding.Shapes.Rectangle self, Microsoft.Xna.Framework.Rectangle area);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetArea(global::Terraria.WorldBuilding.Shapes.Rectangle self, Microsoft.Xna.Framework.Rectangle area);
 
             public static event hook_SetArea SetArea
             {
@@ -57,12 +42,6 @@ namespace On.Terraria.WorldBuilding
                     HookEndpointManager.Remove<hook_SetArea>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("SetArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
                 }
             }
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_Rectangle(orig_ctor_Rectangle orig, global::Terraria.WorldBuilding.Shapes.Rectangle self, Microsoft.Xna.Framework.Rectangle area);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_Rectangle(global::Terraria.WorldBuilding.Shapes.Rectangle self, Microsoft.Xna.Framework.Rectangle area);
 
             /// <summary>
             /// There are two constructors: one takes an area, the other takes width and height.

@@ -11,13 +11,13 @@ namespace On.Terraria.WorldBuilding
 	/// target's parameters with the instance first as self, and a hook_ delegate that takes that
 	/// orig_ first so a replacement can call through or skip the original.
 	/// </summary>
-	public static class Shapes
+	public static partial class Shapes
 	{
 		/// <summary>
 		/// Two constructor overloads exist, so the delegate names carry the parameter types
 		/// (ctor_int, ctor_int_int) to keep them apart.
 		/// </summary>
-		public static class Circle
+		public static partial class Circle
 		{
 			/// <summary>
 			/// The bool result is passed back to whoever called the original Perform, so a hook
@@ -32,72 +32,34 @@ namespace On.Terraria.WorldBuilding
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Circle self, Point origin, global::Terraria.WorldBuilding.GenAction action);
-
-			/// <summary>
-			/// Hooking SetRadius does not cover the constructors, which have their own delegates
-			/// below.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetRadius(global::Terraria.WorldBuilding.Shapes.Circle self, int radius);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_SetRadius(orig_SetRadius orig, global::Terraria.WorldBuilding.Shapes.Circle self, int radius);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor_int(global::Terraria.WorldBuilding.Shapes.Circle self, int radius);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor_int(orig_ctor_int orig, global::Terraria.WorldBuilding.Shapes.Circle self, int radius);
-
-			/// <summary>
-			/// Separate horizontal and vertical radii; the single-int overload has its own pair
-			/// above.
-			/// </summary>
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor_int_int(global::Terraria.WorldBuilding.Shapes.Circle self, int horizontalRadius, int verticalRadius);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor_int_int(orig_ctor_int_int orig, global::Terraria.WorldBuilding.Shapes.Circle self, int horizontalRadius, int verticalRadius);
 		}
 
 		/// <summary>
 		/// Only one constructor, so its delegates are named plain ctor with no type suffix.
 		/// </summary>
-		public static class HalfCircle
+		public static partial class HalfCircle
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.HalfCircle self, Point origin, global::Terraria.WorldBuilding.GenAction action);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.HalfCircle self, Point origin, global::Terraria.WorldBuilding.GenAction action);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.WorldBuilding.Shapes.HalfCircle self, int radius, bool bottomHalf);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Shapes.HalfCircle self, int radius, bool bottomHalf);
 		}
 
-		public static class Mound
+		public static partial class Mound
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Mound self, Point origin, global::Terraria.WorldBuilding.GenAction action);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Mound self, Point origin, global::Terraria.WorldBuilding.GenAction action);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.WorldBuilding.Shapes.Mound self, int halfWidth, int height);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Shapes.Mound self, int halfWidth, int height);
 		}
 
 		/// <summary>
 		/// The nested name Rectangle clashes with the XNA type, so the XNA one is always written
 		/// fully qualified in this class.
 		/// </summary>
-		public static class Rectangle
+		public static partial class Rectangle
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Rectangle self, Point origin, global::Terraria.WorldBuilding.GenAction action);
@@ -120,19 +82,13 @@ namespace On.Terraria.WorldBuilding
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor_Rectangle(orig_ctor_Rectangle orig, global::Terraria.WorldBuilding.Shapes.Rectangle self, global::Microsoft.Xna.Framework.Rectangle area);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor_int_int(global::Terraria.WorldBuilding.Shapes.Rectangle self, int width, int height);
-
-			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor_int_int(orig_ctor_int_int orig, global::Terraria.WorldBuilding.Shapes.Rectangle self, int width, int height);
 		}
 
 		/// <summary>
 		/// The scaled overload takes doubles, and the suffix spells them out to tell it from
 		/// ctor_int.
 		/// </summary>
-		public static class Slime
+		public static partial class Slime
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Slime self, Point origin, global::Terraria.WorldBuilding.GenAction action);
@@ -153,7 +109,7 @@ namespace On.Terraria.WorldBuilding
 			public delegate void hook_ctor_int_double_double(orig_ctor_int_double_double orig, global::Terraria.WorldBuilding.Shapes.Slime self, int radius, double xScale, double yScale);
 		}
 
-		public static class Tail
+		public static partial class Tail
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Tail self, Point origin, global::Terraria.WorldBuilding.GenAction action);

@@ -14,17 +14,8 @@ namespace On.Terraria.WorldBuilding
         /// named after its parameter types, so a handler attached to one never sees calls made
         /// through the other.
         /// </summary>
-        public static class Slime
+        public static partial class Slime
         {
-            /// <summary>
-            /// Perform hooks receive the shape, the origin point and the action. Changing origin or
-            /// action before calling orig changes what the original Perform receives.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Slime self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Slime self, Point origin, GenAction action);
 
             public static event hook_Perform Perform
             {
@@ -38,12 +29,6 @@ namespace On.Terraria.WorldBuilding
                 }
             }
 
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int(orig_ctor_int orig, global::Terraria.WorldBuilding.Shapes.Slime self, int radius);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int(global::Terraria.WorldBuilding.Shapes.Slime self, int radius);
-
             public static event hook_ctor_int ctor_int
             {
                 add
@@ -55,17 +40,6 @@ namespace On.Terraria.WorldBuilding
                     HookEndpointManager.Remove<hook_ctor_int>(typeof(global::Terraria.WorldBuilding.Shapes.Slime).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// xScale and yScale reach orig exactly as the handler passes them. A handler that
-            /// alters them must still call orig, or the instance is never set up by its
-            /// constructor.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor_int_double_double(orig_ctor_int_double_double orig, global::Terraria.WorldBuilding.Shapes.Slime self, int radius, double xScale, double yScale);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor_int_double_double(global::Terraria.WorldBuilding.Shapes.Slime self, int radius, double xScale, double yScale);
 
             public static event hook_ctor_int_double_double ctor_int_double_double
             {

@@ -14,13 +14,8 @@ namespace On.Terraria.WorldBuilding
         /// Hooks for Shapes.Tail. Vector2D comes from ReLogic.Utilities, which is why this file is
         /// the only one that imports that namespace.
         /// </summary>
-        public static class Tail
+        public static partial class Tail
         {
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Perform(orig_Perform orig, global::Terraria.WorldBuilding.Shapes.Tail self, Point origin, GenAction action);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Perform(global::Terraria.WorldBuilding.Shapes.Tail self, Point origin, GenAction action);
 
             /// <summary>
             /// Perform hooks here work like those on the other shapes: the handler's return value
@@ -37,16 +32,6 @@ namespace On.Terraria.WorldBuilding
                     HookEndpointManager.Remove<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Tail).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(GenAction) }, null), value);
                 }
             }
-
-            /// <summary>
-            /// The constructor takes a double width and a Vector2D endOffset. A handler may adjust
-            /// either one before passing them to orig.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Shapes.Tail self, double width, Vector2D endOffset);
-
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.WorldBuilding.Shapes.Tail self, double width, Vector2D endOffset);
 
             public static event hook_ctor ctor
             {

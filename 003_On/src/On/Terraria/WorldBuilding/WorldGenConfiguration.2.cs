@@ -9,7 +9,7 @@ namespace On.Terraria.WorldBuilding
 	/// <summary>
 	/// WorldGenConfiguration hooks; the constructor receives the parsed Newtonsoft JObject root.
 	/// </summary>
-	public static class WorldGenConfiguration
+	public static partial class WorldGenConfiguration
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldGenConfiguration self, JObject configurationRoot);
@@ -26,14 +26,5 @@ namespace On.Terraria.WorldBuilding
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate global::Terraria.WorldBuilding.WorldGenConfiguration hook_FromEmbeddedPath(orig_FromEmbeddedPath orig, string path);
-
-		/// <summary>
-		/// The GameConfiguration returned for the given pass name is handed to the caller as is.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate GameConfiguration orig_GetPassConfiguration(global::Terraria.WorldBuilding.WorldGenConfiguration self, string name);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate GameConfiguration hook_GetPassConfiguration(orig_GetPassConfiguration orig, global::Terraria.WorldBuilding.WorldGenConfiguration self, string name);
 	}
 }

@@ -14,11 +14,7 @@ namespace On.Terraria.WorldBuilding {
     /// Events that attach handlers to Terraria.WorldBuilding.WorldGenConfiguration. Each handler
     /// gets the original routine first and decides whether to call it.
     /// </summary>
-    public static class WorldGenConfiguration {
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldGenConfiguration self, Newtonsoft.Json.Linq.JObject configurationRoot);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.WorldGenConfiguration self, Newtonsoft.Json.Linq.JObject configurationRoot);
+    public static partial class WorldGenConfiguration {
 
         /// <summary>
         /// Hooks the instance constructor that takes a JObject. self is the object being built, and
@@ -69,10 +65,6 @@ namespace On.Terraria.WorldBuilding {
                 }).Invoke(), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.WorldBuilding.WorldGenConfiguration orig_FromEmbeddedPath(string path);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.WorldBuilding.WorldGenConfiguration hook_FromEmbeddedPath(orig_FromEmbeddedPath orig, string path);
 
         /// <summary>
         /// FromEmbeddedPath is static, so its handlers get no self. The value the handler returns

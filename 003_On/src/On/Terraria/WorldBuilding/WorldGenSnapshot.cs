@@ -36,7 +36,7 @@ namespace On.Terraria.WorldBuilding
         /// a false result. Forwarding orig's out value is the simplest way to meet this.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_FindMatchingGenPass(orig_FindMatchingGenPass orig, Terraria.WorldBuilding.WorldManifest manifest, System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes, out Terraria.WorldBuilding.GenPass pass);
+        public delegate bool hook_FindMatchingGenPass(orig_FindMatchingGenPass orig, Terraria.WorldBuilding.WorldManifest manifest, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes, out Terraria.WorldBuilding.GenPass pass);
 
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace On.Terraria.WorldBuilding
         /// that builds its own must still match the declared key and value types.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<Terraria.WorldBuilding.GenPass, Terraria.WorldBuilding.WorldGenSnapshot> hook_LoadSnapshots(orig_LoadSnapshots orig, Terraria.WorldBuilding.WorldManifest worldManifest, System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes);
+        public delegate global::System.Collections.Generic.Dictionary<Terraria.WorldBuilding.GenPass, Terraria.WorldBuilding.WorldGenSnapshot> hook_LoadSnapshots(orig_LoadSnapshots orig, Terraria.WorldBuilding.WorldManifest worldManifest, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes);
 
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace On.Terraria.WorldBuilding
         /// mutates them changes the caller's data.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_StartsWith(orig_StartsWith orig, System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> list, System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> prefix);
+        public delegate bool hook_StartsWith(orig_StartsWith orig, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> list, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> prefix);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -122,7 +122,7 @@ namespace On.Terraria.WorldBuilding
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_FindMatchingGenPass(Terraria.WorldBuilding.WorldManifest manifest, System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes, out Terraria.WorldBuilding.GenPass pass);
+        public delegate bool orig_FindMatchingGenPass(Terraria.WorldBuilding.WorldManifest manifest, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes, out Terraria.WorldBuilding.GenPass pass);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -134,7 +134,7 @@ namespace On.Terraria.WorldBuilding
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.Collections.Generic.Dictionary<Terraria.WorldBuilding.GenPass, Terraria.WorldBuilding.WorldGenSnapshot> orig_LoadSnapshots(Terraria.WorldBuilding.WorldManifest worldManifest, System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes);
+        public delegate global::System.Collections.Generic.Dictionary<Terraria.WorldBuilding.GenPass, Terraria.WorldBuilding.WorldGenSnapshot> orig_LoadSnapshots(Terraria.WorldBuilding.WorldManifest worldManifest, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPass> passes);
 
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace On.Terraria.WorldBuilding
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_StartsWith(System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> list, System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> prefix);
+        public delegate bool orig_StartsWith(global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> list, global::System.Collections.Generic.List<Terraria.WorldBuilding.GenPassResult> prefix);
 
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -177,7 +177,7 @@ namespace On.Terraria.WorldBuilding
             /// type.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_CanConvert(orig_CanConvert orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Type objectType);
+            public delegate bool hook_CanConvert(orig_CanConvert orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Type objectType);
 
 
             /// <summary>
@@ -193,11 +193,11 @@ namespace On.Terraria.WorldBuilding
             /// the caller. The name hides object.GetType only within this delegate's name.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Type hook_GetType(orig_GetType orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member);
+            public delegate global::System.Type hook_GetType(orig_GetType orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_GetValue(orig_GetValue orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member);
+            public delegate object hook_GetValue(orig_GetValue orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member);
 
 
             /// <summary>
@@ -205,7 +205,7 @@ namespace On.Terraria.WorldBuilding
             /// serializer is passed so that nested values can be read through it.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object hook_ReadJson(orig_ReadJson orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer);
+            public delegate object hook_ReadJson(orig_ReadJson orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -216,7 +216,7 @@ namespace On.Terraria.WorldBuilding
             /// v is typed object, so any value reaches orig unchecked by this signature.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SetValue(orig_SetValue orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member, object v);
+            public delegate void hook_SetValue(orig_SetValue orig, Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member, object v);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -236,7 +236,7 @@ namespace On.Terraria.WorldBuilding
             /// The orig signatures must stay identical to the targets' signatures.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_CanConvert(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Type objectType);
+            public delegate bool orig_CanConvert(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Type objectType);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -244,15 +244,15 @@ namespace On.Terraria.WorldBuilding
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Type orig_GetType(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member);
+            public delegate global::System.Type orig_GetType(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_GetValue(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member);
+            public delegate object orig_GetValue(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate object orig_ReadJson(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, Newtonsoft.Json.JsonReader reader, System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer);
+            public delegate object orig_ReadJson(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, Newtonsoft.Json.JsonReader reader, global::System.Type objectType, object existingValue, Newtonsoft.Json.JsonSerializer serializer);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -260,7 +260,7 @@ namespace On.Terraria.WorldBuilding
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_SetValue(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, System.Reflection.MemberInfo member, object v);
+            public delegate void orig_SetValue(Terraria.WorldBuilding.WorldGenSnapshot.SnapshotGenVars self, global::System.Reflection.MemberInfo member, object v);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -146,7 +146,7 @@ namespace On.Terraria.WorldBuilding
             /// pauses.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ReportException(orig_ReportException orig, Terraria.WorldBuilding.WorldGenerator.Controller self, string message, System.Exception ex, bool pause);
+            public delegate void hook_ReportException(orig_ReportException orig, Terraria.WorldBuilding.WorldGenerator.Controller self, string message, global::System.Exception ex, bool pause);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -166,7 +166,7 @@ namespace On.Terraria.WorldBuilding
             /// itself whether the action runs.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_TryOperateInControlLock(orig_TryOperateInControlLock orig, Terraria.WorldBuilding.WorldGenerator.Controller self, System.Action action);
+            public delegate bool hook_TryOperateInControlLock(orig_TryOperateInControlLock orig, Terraria.WorldBuilding.WorldGenerator.Controller self, global::System.Action action);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -249,7 +249,7 @@ namespace On.Terraria.WorldBuilding
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ReportException(Terraria.WorldBuilding.WorldGenerator.Controller self, string message, System.Exception ex, bool pause);
+            public delegate void orig_ReportException(Terraria.WorldBuilding.WorldGenerator.Controller self, string message, global::System.Exception ex, bool pause);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -261,7 +261,7 @@ namespace On.Terraria.WorldBuilding
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_TryOperateInControlLock(Terraria.WorldBuilding.WorldGenerator.Controller self, System.Action action);
+            public delegate bool orig_TryOperateInControlLock(Terraria.WorldBuilding.WorldGenerator.Controller self, global::System.Action action);
 
 
             [EditorBrowsable(EditorBrowsableState.Never)]

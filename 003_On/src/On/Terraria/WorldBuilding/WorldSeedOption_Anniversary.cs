@@ -12,10 +12,10 @@ namespace On.Terraria.WorldBuilding
         /// Wrapped constructor of WorldSeedOption_Anniversary; this type exposes only a constructor
         /// hook, so its other behaviour is reached through the base-class events.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldSeedOption_Anniversary self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.WorldSeedOption_Anniversary self);
         /// <summary>
         /// A ctor hook runs for every instance created and replaces the construction call; not

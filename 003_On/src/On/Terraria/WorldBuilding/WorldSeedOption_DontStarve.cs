@@ -12,10 +12,10 @@ namespace On.Terraria.WorldBuilding
         /// Wrapped constructor of WorldSeedOption_DontStarve; only the constructor is hookable
         /// here, other members go through the base-class events.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldSeedOption_DontStarve self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.WorldSeedOption_DontStarve self);
         /// <summary>
         /// Applies to every construction of this type; hooks must call orig unless they fully set

@@ -13,17 +13,17 @@ namespace On.Terraria.WorldBuilding
         /// base-class hook, because this type declares its own method that the base event does not
         /// reach.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnEnabledStateChanged(global::Terraria.WorldBuilding.WorldSeedOption_Normal self);
 
         /// <summary>
         /// Takes the option that changed besides the instance; a hook may inspect changed before
         /// deciding whether to call orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_UpdateDependentState(global::Terraria.WorldBuilding.WorldSeedOption_Normal self, global::Terraria.WorldBuilding.AWorldGenerationOption changed);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldSeedOption_Normal self);
 
         /// <summary>
@@ -31,17 +31,17 @@ namespace On.Terraria.WorldBuilding
         /// the b__5_0 suffix depends on the lambda's position in the class, so a rebuild of the
         /// target that moves or adds lambdas can change the name and break this lookup.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool orig_UpdateDependentState_b__5_0(global::Terraria.WorldBuilding.WorldSeedOption_Normal self, global::Terraria.WorldBuilding.AWorldGenerationOption x);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_OnEnabledStateChanged(orig_OnEnabledStateChanged orig, global::Terraria.WorldBuilding.WorldSeedOption_Normal self);
         public static event hook_OnEnabledStateChanged OnEnabledStateChanged
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_UpdateDependentState(orig_UpdateDependentState orig, global::Terraria.WorldBuilding.WorldSeedOption_Normal self, global::Terraria.WorldBuilding.AWorldGenerationOption changed);
         /// <summary>
         /// The lookup passes the AWorldGenerationOption parameter type explicitly, so only the
@@ -52,14 +52,14 @@ namespace On.Terraria.WorldBuilding
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateDependentState>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetMethod("UpdateDependentState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.WorldBuilding.AWorldGenerationOption)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateDependentState>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetMethod("UpdateDependentState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.WorldBuilding.AWorldGenerationOption)}, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.WorldSeedOption_Normal self);
         public static event hook_ctor ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.WorldSeedOption_Normal).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateDependentState_b__5_0(orig_UpdateDependentState_b__5_0 orig, global::Terraria.WorldBuilding.WorldSeedOption_Normal self, global::Terraria.WorldBuilding.AWorldGenerationOption x);
         /// <summary>
         /// Hooking the predicate alters the per-option test used by UpdateDependentState without

@@ -12,10 +12,10 @@ namespace On.Terraria.WorldBuilding
         /// Wrapped constructor of WorldSeedOption_NotTheBees; as with the other special seeds, only
         /// construction has its own hook.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.WorldBuilding.WorldSeedOption_NotTheBees self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.WorldSeedOption_NotTheBees self);
         /// <summary>
         /// Applies to every construction of this type; skipping orig skips the constructor's own
