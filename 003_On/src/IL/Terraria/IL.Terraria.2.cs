@@ -18,7 +18,7 @@ namespace IL.Terraria
         /// <param name="hook">The manipulator to register.</param>
         /// <typeparam name="THook">The custom hook delegate type.</typeparam>
         private static void Modify<THook>(string name, BindingFlags binding, Type[] parameters, Delegate hook)
-            where THook : System.Delegate
+            where THook : global::System.Delegate
         {
             // Public and NonPublic are always OR-ed in, so the caller's binding only selects
             // instance or static. A null parameters array becomes Type.EmptyTypes, which matches
@@ -39,7 +39,7 @@ namespace IL.Terraria
         /// <param name="hook">The manipulator to remove.</param>
         /// <typeparam name="THook">The custom hook delegate type.</typeparam>
         private static void Unmodify<THook>(string name, BindingFlags binding, Type[] parameters, Delegate hook)
-            where THook : System.Delegate
+            where THook : global::System.Delegate
         {
             // The lookup must resolve exactly as in Modify, with the same flags and the same
             // null-to-EmptyTypes rule, so that removal reaches the method the manipulator was

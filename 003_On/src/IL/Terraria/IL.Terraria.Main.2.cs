@@ -1,7 +1,7 @@
 namespace IL.Terraria;
 
 using System;
-using System.Reflection;
+using global::System.Reflection;
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
 

@@ -69,9 +69,9 @@ namespace On.Terraria
 		/// Hidden from editor completion so that mods reach these members through the events rather
 		/// than by naming the delegate types directly.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.ResolutionChangeEvent self, object @object, IntPtr method);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(ResolutionChangeEvent.orig_ctor orig, global::Terraria.ResolutionChangeEvent self, object @object, IntPtr method);
 		public static event ResolutionChangeEvent.hook_ctor ctor
 		{
@@ -81,9 +81,9 @@ namespace On.Terraria
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::Terraria.ResolutionChangeEvent self, int width, int height);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(ResolutionChangeEvent.orig_Invoke orig, global::Terraria.ResolutionChangeEvent self, int width, int height);
 		public static event ResolutionChangeEvent.hook_Invoke Invoke
 		{
@@ -97,9 +97,9 @@ namespace On.Terraria
 		/// The orig delegate returns the IAsyncResult from the unhooked call. A wrapping hook must
 		/// return a result that EndInvoke can later accept.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate IAsyncResult orig_BeginInvoke(global::Terraria.ResolutionChangeEvent self, int width, int height, AsyncCallback callback, object @object);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate IAsyncResult hook_BeginInvoke(ResolutionChangeEvent.orig_BeginInvoke orig, global::Terraria.ResolutionChangeEvent self, int width, int height, AsyncCallback callback, object @object);
 		public static event ResolutionChangeEvent.hook_BeginInvoke BeginInvoke
 		{
@@ -115,9 +115,9 @@ namespace On.Terraria
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_EndInvoke(global::Terraria.ResolutionChangeEvent self, IAsyncResult result);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(ResolutionChangeEvent.orig_EndInvoke orig, global::Terraria.ResolutionChangeEvent self, IAsyncResult result);
 		public static event ResolutionChangeEvent.hook_EndInvoke EndInvoke
 		{
@@ -176,9 +176,9 @@ namespace On.Terraria
 	/// </summary>
 	public static class TileChangeReceivedEvent
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.TileChangeReceivedEvent self, object @object, IntPtr method);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(TileChangeReceivedEvent.orig_ctor orig, global::Terraria.TileChangeReceivedEvent self, object @object, IntPtr method);
 		public static event TileChangeReceivedEvent.hook_ctor ctor
 		{
@@ -192,9 +192,9 @@ namespace On.Terraria
 		/// The orig delegate forwards to the unhooked Invoke. It takes the x, y and count values
 		/// plus the change type in the same order as the target's parameters.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::Terraria.TileChangeReceivedEvent self, int x, int y, int count, global::Terraria.ID.TileChangeType type);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(TileChangeReceivedEvent.orig_Invoke orig, global::Terraria.TileChangeReceivedEvent self, int x, int y, int count, global::Terraria.ID.TileChangeType type);
 		public static event TileChangeReceivedEvent.hook_Invoke Invoke
 		{
@@ -210,9 +210,9 @@ namespace On.Terraria
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate IAsyncResult orig_BeginInvoke(global::Terraria.TileChangeReceivedEvent self, int x, int y, int count, global::Terraria.ID.TileChangeType type, AsyncCallback callback, object @object);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate IAsyncResult hook_BeginInvoke(TileChangeReceivedEvent.orig_BeginInvoke orig, global::Terraria.TileChangeReceivedEvent self, int x, int y, int count, global::Terraria.ID.TileChangeType type, AsyncCallback callback, object @object);
 		public static event TileChangeReceivedEvent.hook_BeginInvoke BeginInvoke
 		{
@@ -227,9 +227,9 @@ namespace On.Terraria
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
 		}
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_EndInvoke(global::Terraria.TileChangeReceivedEvent self, IAsyncResult result);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(TileChangeReceivedEvent.orig_EndInvoke orig, global::Terraria.TileChangeReceivedEvent self, IAsyncResult result);
 		public static event TileChangeReceivedEvent.hook_EndInvoke EndInvoke
 		{

@@ -1,10 +1,10 @@
 namespace IL.HookEvents.Terraria {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Reflection;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
     using Microsoft.Xna.Framework.Audio;
-    using Microsoft.Xna.Framework.Content;
+    using global::Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework.Input;
     using MonoMod.RuntimeDetour.HookGen;

@@ -44,7 +44,7 @@ namespace IL.ReLogic.Graphics {
     }
 }
 namespace On.ReLogic.Graphics {
-    public static class FontPage {
+    public static partial class FontPage {
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
             {
@@ -63,17 +63,5 @@ namespace On.ReLogic.Graphics {
                 typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector3>)
             }, null), value);
         }
-        /// <summary>
-        /// orig_ctor receives the page being built as self, followed by the five constructor
-        /// arguments in declaration order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Graphics.FontPage self, Texture2D texture, List<Microsoft.Xna.Framework.Rectangle> glyphs, List<Microsoft.Xna.Framework.Rectangle> padding, List<char> characters, List<Microsoft.Xna.Framework.Vector3> kerning);
-        /// <summary>
-        /// A handler that does not call orig leaves the original constructor body unrun on self, so
-        /// its fields stay at their default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Graphics.FontPage self, Texture2D texture, List<Microsoft.Xna.Framework.Rectangle> glyphs, List<Microsoft.Xna.Framework.Rectangle> padding, List<char> characters, List<Microsoft.Xna.Framework.Vector3> kerning);
     }
 }

@@ -126,17 +126,8 @@ namespace On.Terraria.Cinematics
 	/// then self, then the original parameters in order. A hook that never calls orig replaces the
 	/// method, and one that calls orig wraps it.
 	/// </summary>
-	public static class Film
+	public static partial class Film
 	{
-		/// <summary>
-		/// These delegate types are hidden from editor completion but remain public. The orig_
-		/// signature must mirror the target method with self prepended, and changing it breaks
-		/// compiled plugins that reference it.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AddSequence(global::Terraria.Cinematics.Film self, int start, int duration, global::Terraria.Cinematics.FrameEvent frameEvent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AddSequence(orig_AddSequence orig, global::Terraria.Cinematics.Film self, int start, int duration, global::Terraria.Cinematics.FrameEvent frameEvent);
 		public static event Film.hook_AddSequence AddSequence
 		{
 			add
@@ -154,10 +145,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AppendSequence(global::Terraria.Cinematics.Film self, int duration, global::Terraria.Cinematics.FrameEvent frameEvent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AppendSequence(orig_AppendSequence orig, global::Terraria.Cinematics.Film self, int duration, global::Terraria.Cinematics.FrameEvent frameEvent);
 		public static event Film.hook_AppendSequence AppendSequence
 		{
 			add
@@ -169,10 +156,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AddSequences(global::Terraria.Cinematics.Film self, int start, int duration, global::Terraria.Cinematics.FrameEvent[] frameEvents);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AddSequences(orig_AddSequences orig, global::Terraria.Cinematics.Film self, int start, int duration, global::Terraria.Cinematics.FrameEvent[] frameEvents);
 		public static event Film.hook_AddSequences AddSequences
 		{
 			add
@@ -186,10 +169,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AppendSequences(global::Terraria.Cinematics.Film self, int duration, global::Terraria.Cinematics.FrameEvent[] frameEvents);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AppendSequences(orig_AppendSequences orig, global::Terraria.Cinematics.Film self, int duration, global::Terraria.Cinematics.FrameEvent[] frameEvents);
 		public static event Film.hook_AppendSequences AppendSequences
 		{
 			add
@@ -201,10 +180,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AppendEmptySequence(global::Terraria.Cinematics.Film self, int duration);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AppendEmptySequence(orig_AppendEmptySequence orig, global::Terraria.Cinematics.Film self, int duration);
 		public static event Film.hook_AppendEmptySequence AppendEmptySequence
 		{
 			add
@@ -249,10 +224,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AddKeyFrame(global::Terraria.Cinematics.Film self, int frame, global::Terraria.Cinematics.FrameEvent frameEvent);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AddKeyFrame(orig_AddKeyFrame orig, global::Terraria.Cinematics.Film self, int frame, global::Terraria.Cinematics.FrameEvent frameEvent);
 		public static event Film.hook_AddKeyFrame AddKeyFrame
 		{
 			add
@@ -267,10 +238,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrame>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_AddKeyFrames(global::Terraria.Cinematics.Film self, int frame, global::Terraria.Cinematics.FrameEvent[] frameEvents);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_AddKeyFrames(orig_AddKeyFrames orig, global::Terraria.Cinematics.Film self, int frame, global::Terraria.Cinematics.FrameEvent[] frameEvents);
 		public static event Film.hook_AddKeyFrames AddKeyFrames
 		{
 			add
@@ -284,14 +251,6 @@ namespace On.Terraria.Cinematics
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_OnUpdate(global::Terraria.Cinematics.Film self, global::Microsoft.Xna.Framework.GameTime gameTime);
-		/// <summary>
-		/// OnUpdate returns bool, so a hook must return one too. When wrapping, return what orig
-		/// returns unless the result is meant to change.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_OnUpdate(orig_OnUpdate orig, global::Terraria.Cinematics.Film self, global::Microsoft.Xna.Framework.GameTime gameTime);
 		public static event Film.hook_OnUpdate OnUpdate
 		{
 			add
@@ -384,12 +343,8 @@ namespace On.Terraria.Cinematics
 		/// <summary>
 		/// Detour events for the nested Film.Sequence type; only its constructor is exposed here.
 		/// </summary>
-		public static class Sequence
+		public static partial class Sequence
 		{
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.Cinematics.Film.Sequence self, global::Terraria.Cinematics.FrameEvent frameEvent, int start, int duration);
-			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.Cinematics.Film.Sequence self, global::Terraria.Cinematics.FrameEvent frameEvent, int start, int duration);
 			public static event Film.Sequence.hook_ctor ctor
 			{
 				add

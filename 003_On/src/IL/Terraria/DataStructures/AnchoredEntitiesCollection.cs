@@ -68,15 +68,7 @@ namespace On.Terraria.DataStructures {
 	/// makes to the fields reach the caller's copy, and orig must be passed the same ref for its
 	/// own changes to land there too.
 	/// </summary>
-	public static class SpriteBatchBeginner {
-		/// <summary>
-		/// This hides the delegate from editor completion. It is still public, because subscribers
-		/// need it to name the orig parameter's type.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_ctor(ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteSortMode sortMode, BlendState blendState, SamplerState samplerState, DepthStencilState depthStencilState, RasterizerState rasterizerState, Effect effect, Matrix transformMatrix);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteSortMode sortMode, BlendState blendState, SamplerState samplerState, DepthStencilState depthStencilState, RasterizerState rasterizerState, Effect effect, Matrix transformMatrix);
+	public static partial class SpriteBatchBeginner {
 		/// <summary>
 		/// The detour replaces the constructor body. If the hook never calls orig, the original
 		/// initialisation does not run and the struct keeps whatever the hook leaves in it.
@@ -85,22 +77,10 @@ namespace On.Terraria.DataStructures {
 			add => HookEndpointManager.Add(typeof(global::Terraria.DataStructures.SpriteBatchBeginner).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(SpriteSortMode), typeof(BlendState), typeof(SamplerState), typeof(DepthStencilState), typeof(RasterizerState), typeof(Effect), typeof(Matrix)}, null), value);
 			remove => HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.SpriteBatchBeginner).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(SpriteSortMode), typeof(BlendState), typeof(SamplerState), typeof(DepthStencilState), typeof(RasterizerState), typeof(Effect), typeof(Matrix)}, null), value);
 		}
-		/// <summary>
-		/// orig runs the next hook in the chain, or the original Begin if there is none. Skipping
-		/// it suppresses the batch start for that call.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Begin_SpriteBatch(ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteBatch spriteBatch);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Begin_SpriteBatch(orig_Begin_SpriteBatch orig, ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteBatch spriteBatch);
 		public static event hook_Begin_SpriteBatch Begin_SpriteBatch {
 			add => HookEndpointManager.Add(typeof(global::Terraria.DataStructures.SpriteBatchBeginner).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(SpriteBatch)}, null), value);
 			remove => HookEndpointManager.Remove(typeof(global::Terraria.DataStructures.SpriteBatchBeginner).GetMethod("Begin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(SpriteBatch)}, null), value);
 		}
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_Begin_SpriteBatch_SpriteSortMode(ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteBatch spriteBatch, SpriteSortMode sortMode);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_Begin_SpriteBatch_SpriteSortMode(orig_Begin_SpriteBatch_SpriteSortMode orig, ref global::Terraria.DataStructures.SpriteBatchBeginner self, SpriteBatch spriteBatch, SpriteSortMode sortMode);
 		/// <summary>
 		/// There are three Begin overloads, told apart only by their parameter types. The suffix in
 		/// each event name records which one the event binds to, so the SpriteBatch and

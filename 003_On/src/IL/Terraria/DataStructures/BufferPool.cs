@@ -52,45 +52,45 @@ namespace On.Terraria.DataStructures
         /// These delegates are hidden from editor completion but stay public because the event
         /// types refer to them.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer orig_Request_int(int size);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer hook_Request_int(orig_Request_int orig, int size);
         public static event hook_Request_int Request_int
         {
             add => HookEndpointManager.Add<hook_Request_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(int)], null), value);
             remove => HookEndpointManager.Remove<hook_Request_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(int)], null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer orig_Request_ByteArray_int_int(byte[] data, int offset, int size);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer hook_Request_ByteArray_int_int(orig_Request_ByteArray_int_int orig, byte[] data, int offset, int size);
         public static event hook_Request_ByteArray_int_int Request_ByteArray_int_int
         {
             add => HookEndpointManager.Add<hook_Request_ByteArray_int_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(byte[]), typeof(int), typeof(int)], null), value);
             remove => HookEndpointManager.Remove<hook_Request_ByteArray_int_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(byte[]), typeof(int), typeof(int)], null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Recycle(global::Terraria.DataStructures.CachedBuffer buffer);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Recycle(orig_Recycle orig, global::Terraria.DataStructures.CachedBuffer buffer);
         public static event hook_Recycle Recycle
         {
             add => HookEndpointManager.Add<hook_Recycle>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(global::Terraria.DataStructures.CachedBuffer)], null), value);
             remove => HookEndpointManager.Remove<hook_Recycle>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(global::Terraria.DataStructures.CachedBuffer)], null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_PrintBufferSizes();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_PrintBufferSizes(orig_PrintBufferSizes orig);
         public static event hook_PrintBufferSizes PrintBufferSizes
         {
             add => HookEndpointManager.Add<hook_PrintBufferSizes>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("PrintBufferSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [], null), value);
             remove => HookEndpointManager.Remove<hook_PrintBufferSizes>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("PrintBufferSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [], null), value);
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_cctor();
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_cctor(orig_cctor orig);
     }
 }

@@ -41,9 +41,9 @@ namespace On.Terraria.DataStructures
         /// When a constructor hook runs, self is already allocated. If the hook skips orig, the
         /// constructor body never runs on that instance.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.DataStructures.CachedBuffer self, byte[] data);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.CachedBuffer self, byte[] data);
         public static event hook_ctor ctor
         {
@@ -53,9 +53,9 @@ namespace On.Terraria.DataStructures
         /// <summary>
         /// Activate returns a CachedBuffer. A hook that skips orig must return one itself.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer orig_Activate(global::Terraria.DataStructures.CachedBuffer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.DataStructures.CachedBuffer hook_Activate(orig_Activate orig, global::Terraria.DataStructures.CachedBuffer self);
         public static event hook_Activate Activate
         {
@@ -66,9 +66,9 @@ namespace On.Terraria.DataStructures
         /// This is the parameterless instance Recycle called on a buffer, separate from the static
         /// pool Recycle that takes a buffer as its argument.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Recycle(global::Terraria.DataStructures.CachedBuffer self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Recycle(orig_Recycle orig, global::Terraria.DataStructures.CachedBuffer self);
         public static event hook_Recycle Recycle
         {

@@ -155,14 +155,7 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
             HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid.hook_ClickOption>(typeof(global::Terraria.GameContent.UI.Elements.UIBestiaryFilteringOptionsGrid).GetMethod("ClickOption", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
         }
     }
-}}}}namespace On.Terraria.GameContent{ namespace UI{ namespace Elements{ public static class UICreativeItemsInfiniteFilteringOptions {
-    /// <summary>
-    /// A hook delegate receives orig first, then the instance as self, then the method's own
-    /// parameters in their declared order. Calling orig runs the original method with whatever
-    /// arguments the hook passes. Not calling it skips the original body.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.Item, global::Terraria.GameContent.Creative.IItemEntryFilter> filterer, string snapPointsName, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.ColorTheme theme);
+}}}}namespace On.Terraria.GameContent{ namespace UI{ namespace Elements{ public static partial class UICreativeItemsInfiniteFilteringOptions {
 
     /// <summary>
     /// Attaching wraps the constructor itself. If a handler never calls orig, the constructor body
@@ -189,13 +182,6 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.DataStructures.EntryFilterer<global::Terraria.Item, global::Terraria.GameContent.Creative.IItemEntryFilter> filterer, string snapPointsName, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions.ColorTheme theme);
-    
-    /// <summary>
-    /// EditorBrowsable Never hides the delegate types from editor completion. Handlers are attached
-    /// through the events, which these delegates type.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_button_OnMouseOver(orig_button_OnMouseOver orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
     public static event hook_button_OnMouseOver button_OnMouseOver {
         add
@@ -211,9 +197,6 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_button_OnMouseOver(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_singleFilterButtonClick(orig_singleFilterButtonClick orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
 
     public static event hook_singleFilterButtonClick singleFilterButtonClick {
         add
@@ -227,9 +210,6 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_singleFilterButtonClick(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_UpdateVisuals(orig_UpdateVisuals orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.UI.Elements.UIImageFramed button, int indexOfFilter);
 
     public static event hook_UpdateVisuals UpdateVisuals {
         add
@@ -245,9 +225,6 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_UpdateVisuals(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.UI.Elements.UIImageFramed button, int indexOfFilter);
-    
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_AddOnHover(orig_AddOnHover orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.Creative.IItemEntryFilter filter, global::Terraria.UI.UIElement button, int indexOfFilter);
 
     public static event hook_AddOnHover AddOnHover {
         add
@@ -261,13 +238,6 @@ namespace IL.Terraria.GameContent{ namespace UI{ namespace Elements{ public stat
     }
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void orig_AddOnHover(global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.GameContent.Creative.IItemEntryFilter filter, global::Terraria.UI.UIElement button, int indexOfFilter);
-    
-    /// <summary>
-    /// The element comes first and the filter second, the reverse of AddOnHover. The delegate keeps
-    /// the target's order and its parameter name number as they stand.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ShowButtonName(orig_ShowButtonName orig, global::Terraria.GameContent.UI.Elements.UICreativeItemsInfiniteFilteringOptions self, global::Terraria.UI.UIElement element, global::Terraria.GameContent.Creative.IItemEntryFilter number, int indexOfFilter);
 
     public static event hook_ShowButtonName ShowButtonName {
         add

@@ -50,15 +50,8 @@ namespace On.Terraria.GameInput
     /// The IL events use the hook_ types declared here as their generic argument, so renaming a
     /// delegate here breaks them.
     /// </summary>
-    public static class SmartSelectGamepadPointer
+    public static partial class SmartSelectGamepadPointer
     {
-        /// <summary>
-        /// Hidden from code completion only, and still public. Each orig_ delegate takes the
-        /// instance as self, then the target's own parameters in order. A hook calls it to run the
-        /// wrapped method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Vector2 orig_GetPointerPosition(global::Terraria.GameInput.SmartSelectGamepadPointer self);
         /// <summary>
         /// Invoking this runs the real constructor on a self that already exists. Skipping it
         /// leaves every field at its default, because field initializers live inside the
@@ -73,10 +66,6 @@ namespace On.Terraria.GameInput
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_SmartSelectLookup_GetTargetTile(global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Terraria.Player player, out int tX, out int tY);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateCenter(global::Terraria.GameInput.SmartSelectGamepadPointer self, Vector2 center);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_UpdateSize(global::Terraria.GameInput.SmartSelectGamepadPointer self, Vector2 size);
         /// <summary>
         /// Each hook_ delegate takes orig first, then the same self and arguments. The caller
         /// receives the hook's return value, whether or not the hook called orig.

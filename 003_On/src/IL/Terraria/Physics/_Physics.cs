@@ -61,12 +61,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeElipticalLine(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeElipticalLine(global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Vector2 target, float allowedDistance, float squishX, float squishY, bool needsCanHitCheck);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeElipticalLine(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeElipticalLine(orig_VisualizeElipticalLine orig, global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Vector2 target, float allowedDistance, float squishX, float squishY, bool needsCanHitCheck);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeElipticalLine(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single,System.Single,System.Single,System.Boolean)" /> is called.
@@ -83,12 +83,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeRects(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Rectangle,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeRects(global::Microsoft.Xna.Framework.Rectangle attacker, global::Microsoft.Xna.Framework.Rectangle target, bool needsCanHitCheck);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeRects(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Rectangle,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeRects(orig_VisualizeRects orig, global::Microsoft.Xna.Framework.Rectangle attacker, global::Microsoft.Xna.Framework.Rectangle target, bool needsCanHitCheck);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeRects(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Rectangle,System.Boolean)" /> is called.
@@ -102,12 +102,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeFast(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeConeFast(global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Rectangle targetRect, float correctedAngle, float maximumAngle, float allowedDistance, bool needsCanHitCheck);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeFast(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeConeFast(orig_VisualizeConeFast orig, global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Rectangle targetRect, float correctedAngle, float maximumAngle, float allowedDistance, bool needsCanHitCheck);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeFast(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" /> is called.
@@ -122,12 +122,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeSlow(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeConeSlow(global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Rectangle targetRect, float correctedAngle, float maximumAngle, float allowedDistance, bool needsCanHitCheck);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeSlow(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeConeSlow(orig_VisualizeConeSlow orig, global::Microsoft.Xna.Framework.Vector2 attacker, global::Microsoft.Xna.Framework.Rectangle targetRect, float correctedAngle, float maximumAngle, float allowedDistance, bool needsCanHitCheck);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeSlow(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" /> is called.
@@ -140,12 +140,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvLine(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeAABBvLine(global::Microsoft.Xna.Framework.Rectangle targetRect, global::Microsoft.Xna.Framework.Vector2 lineStart, global::Microsoft.Xna.Framework.Vector2 lineEnd, float lineWidth);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvLine(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeAABBvLine(orig_VisualizeAABBvLine orig, global::Microsoft.Xna.Framework.Rectangle targetRect, global::Microsoft.Xna.Framework.Vector2 lineStart, global::Microsoft.Xna.Framework.Vector2 lineEnd, float lineWidth);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvLine(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single)" /> is called.
@@ -159,12 +159,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvMultiPoint(global::Microsoft.Xna.Framework.Rectangle,global::Terraria.DataStructures.MultiPointHitbox)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_VisualizeAABBvMultiPoint(global::Microsoft.Xna.Framework.Rectangle targetRectangle, global::Terraria.DataStructures.MultiPointHitbox lightning);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvMultiPoint(global::Microsoft.Xna.Framework.Rectangle,global::Terraria.DataStructures.MultiPointHitbox)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_VisualizeAABBvMultiPoint(orig_VisualizeAABBvMultiPoint orig, global::Microsoft.Xna.Framework.Rectangle targetRectangle, global::Terraria.DataStructures.MultiPointHitbox lightning);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvMultiPoint(global::Microsoft.Xna.Framework.Rectangle,global::Terraria.DataStructures.MultiPointHitbox)" /> is called.
@@ -187,12 +187,12 @@ namespace On.Terraria.Physics {
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.PhysicsProperties.ctor(System.Single,System.Single)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Physics.PhysicsProperties self, float gravity, float drag);
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.PhysicsProperties.ctor(System.Single,System.Single)" />.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Physics.PhysicsProperties self, float gravity, float drag);
         /// <summary>
         /// Raised when <see cref="global::Terraria.Physics.PhysicsProperties.ctor(System.Single,System.Single)" /> is called.

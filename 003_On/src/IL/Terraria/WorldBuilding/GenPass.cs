@@ -64,21 +64,8 @@ namespace On.Terraria.WorldBuilding {
 	/// place. The original body runs only if the handler calls orig, and it sees the arguments the
 	/// handler passes.
 	/// </summary>
-	public static class Passes {
-		public static class ScatterCustom {
-			/// <summary>
-			/// This only hides the delegate from code completion. It stays public because the event
-			/// type below needs it.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::Terraria.WorldBuilding.Passes.ScatterCustom self, string name, double loadWeight, int count, GenBase.CustomPerUnitAction perUnit);
-			
-			/// <summary>
-			/// Self comes after orig because the target is an instance member, so the receiver
-			/// travels as an explicit parameter.
-			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.Passes.ScatterCustom self, string name, double loadWeight, int count, GenBase.CustomPerUnitAction perUnit);
+	public static partial class Passes {
+		public static partial class ScatterCustom {
 			
 			/// <summary>
 			/// A handler can pass a different name, loadWeight, count or perUnit to orig to alter
@@ -102,12 +89,6 @@ namespace On.Terraria.WorldBuilding {
 					typeof(GenBase.CustomPerUnitAction)
 				}, null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_SetCustomAction(global::Terraria.WorldBuilding.Passes.ScatterCustom self, GenBase.CustomPerUnitAction perUnit);
-			
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_SetCustomAction(orig_SetCustomAction orig, global::Terraria.WorldBuilding.Passes.ScatterCustom self, GenBase.CustomPerUnitAction perUnit);
 			
 			/// <summary>
 			/// Passing another CustomPerUnitAction to orig swaps the action that the original
@@ -117,12 +98,6 @@ namespace On.Terraria.WorldBuilding {
 				add => HookEndpointManager.Add<hook_SetCustomAction>(typeof(global::Terraria.WorldBuilding.Passes.ScatterCustom).GetMethod("SetCustomAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(GenBase.CustomPerUnitAction) }, null), value);
 				remove => HookEndpointManager.Remove<hook_SetCustomAction>(typeof(global::Terraria.WorldBuilding.Passes.ScatterCustom).GetMethod("SetCustomAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[1] { typeof(GenBase.CustomPerUnitAction) }, null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ApplyPass(global::Terraria.WorldBuilding.Passes.ScatterCustom self, GenerationProgress progress, GameConfiguration configuration);
-			
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ApplyPass(orig_ApplyPass orig, global::Terraria.WorldBuilding.Passes.ScatterCustom self, GenerationProgress progress, GameConfiguration configuration);
 			
 			/// <summary>
 			/// If the handler returns without calling orig, this pass's body does not run for that
@@ -137,7 +112,7 @@ namespace On.Terraria.WorldBuilding {
 		/// <summary>
 		/// Same wiring as ScatterCustom, covering the parameterless constructor and ApplyPass.
 		/// </summary>
-		public static class Clear {
+		public static partial class Clear {
 			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::Terraria.WorldBuilding.Passes.Clear self);
 			
@@ -149,12 +124,6 @@ namespace On.Terraria.WorldBuilding {
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.Passes.Clear).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.Passes.Clear).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, global::System.Array.Empty<global::System.Type>(), null), value);
 			}
-
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ApplyPass(global::Terraria.WorldBuilding.Passes.Clear self, GenerationProgress progress, GameConfiguration configuration);
-			
-			[global::System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ApplyPass(orig_ApplyPass orig, global::Terraria.WorldBuilding.Passes.Clear self, GenerationProgress progress, GameConfiguration configuration);
 			
 			public static event hook_ApplyPass ApplyPass {
 				add => HookEndpointManager.Add<hook_ApplyPass>(typeof(global::Terraria.WorldBuilding.Passes.Clear).GetMethod("ApplyPass", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[2] { typeof(GenerationProgress), typeof(GameConfiguration) }, null), value);

@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
                     /// native method pointer. The instance being built is passed first as self.
                     /// </summary>
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     /// <summary>
                     /// The method that is called when the internal constructor is overridden.
                     /// </summary>
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
                     /// <param name='object'>The 'object' argument.</param>
                     /// <param name='method'>The 'intptr' argument.</param>
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     /// <summary>
                     /// A handler runs in place of the delegate constructor. Calling orig with the
                     /// received arguments lets the delegate be built as usual.
@@ -87,7 +87,7 @@ namespace On.HookEvents.Terraria
                         remove => HookEndpointManager.Remove<global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.AsyncCallback), typeof(object) }, null), value);
                     }
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                    public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                     public static event global::On.HookEvents.Terraria.Main.DrawHairWindowEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                     {
                         // The lone IAsyncResult type identifies EndInvoke; add and remove must

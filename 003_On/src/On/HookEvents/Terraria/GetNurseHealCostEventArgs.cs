@@ -33,9 +33,9 @@ public static partial class Main
         public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void hook_ctor(Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             public static event hook_ctor ctor
             {
                   add

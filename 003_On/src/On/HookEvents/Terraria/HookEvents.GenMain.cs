@@ -37,20 +37,20 @@ namespace On.HookEvents.Terraria
         /// instance. It takes no further arguments, so a handler can only run the original, wrap
         /// it, or skip it.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs hook_InvokeSortDrawCacheWorms(orig_InvokeSortDrawCacheWorms orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.SortDrawCacheWormsEventArgs.OriginalMethodDelegate originalMethod);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StartClientGameplayEventArgs hook_InvokeStartClientGameplay(orig_InvokeStartClientGameplay orig, object instanceAsSender, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate originalMethod);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs hook_InvokeStartDrawingClouds(orig_InvokeStartDrawingClouds orig, global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.StartDrawingCloudsEventArgs.OriginalMethodDelegate originalMethod);
 
         /// <summary>
         /// The type value is handed over as it stands. A handler that changes it before calling
         /// originalMethod starts a different invasion than the one requested.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StartInvasionEventArgs hook_InvokeStartInvasion(orig_InvokeStartInvasion orig, object instanceAsSender, global::HookEvents.Terraria.Main.StartInvasionEventArgs.OriginalMethodDelegate originalMethod, int type);
 
         /// <summary>
@@ -58,19 +58,19 @@ namespace On.HookEvents.Terraria
         /// than turn it into zero, so the original can still tell "no override" apart from an
         /// explicit strength.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StartRainEventArgs hook_InvokeStartRain(orig_InvokeStartRain orig, object instanceAsSender, global::HookEvents.Terraria.Main.StartRainEventArgs.OriginalMethodDelegate originalMethod, bool instant, float? strengthOverride, bool guaranteeCoinRain);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StartSlimeRainEventArgs hook_InvokeStartSlimeRain(orig_InvokeStartSlimeRain orig, object instanceAsSender, global::HookEvents.Terraria.Main.StartSlimeRainEventArgs.OriginalMethodDelegate originalMethod, bool announce);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StopRainEventArgs hook_InvokeStopRain(orig_InvokeStopRain orig, object instanceAsSender, global::HookEvents.Terraria.Main.StopRainEventArgs.OriginalMethodDelegate originalMethod, bool instant);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.StopSlimeRainEventArgs hook_InvokeStopSlimeRain(orig_InvokeStopSlimeRain orig, object instanceAsSender, global::HookEvents.Terraria.Main.StopSlimeRainEventArgs.OriginalMethodDelegate originalMethod, bool announce);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.Main.SubmitSignTextEventArgs hook_InvokeSubmitSignText(orig_InvokeSubmitSignText orig, object instanceAsSender, global::HookEvents.Terraria.Main.SubmitSignTextEventArgs.OriginalMethodDelegate originalMethod);
 
     }

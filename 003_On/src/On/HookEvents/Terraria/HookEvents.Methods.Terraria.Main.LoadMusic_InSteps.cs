@@ -10,17 +10,17 @@ namespace On.HookEvents.Terraria
 				/// Mirrors the constructor of a delegate type: the target object and a raw method
 				/// pointer, matching how the runtime builds any delegate.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 			}
 
 			/// <summary>
 			/// A hook receives orig and decides whether and when to run the real constructor;
 			/// skipping the call leaves self unconstructed.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs self);
 		}
 	}

@@ -12,30 +12,30 @@ namespace On.HookEvents.Terraria
 				/// <summary>
 				/// EndInvoke hook; result must be the one BeginInvoke returned.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Invoke hook; skipping orig suppresses the wrapped call for this i.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
 				/// <summary>
 				/// Hook on the delegate constructor with target object and method pointer.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, int i);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 			}
 
 			/// <summary>
 			/// Hook on the event args constructor; orig must run to construct it.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.LoadWallEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LoadWallEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWallEventArgs self);
 		}
 	}

@@ -18,49 +18,49 @@ namespace On.HookEvents.Terraria
                 /// Invoke, as the delegate async pattern requires.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Int32 type, global::System.Boolean ignoreDelay, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Yields the bool that Invoke would have returned for the call started by the
                 /// matching BeginInvoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Returns whether the invasion of the given type may start; ignoreDelay is passed
                 /// through unchanged to the original.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Int32 type, global::System.Boolean ignoreDelay);
                 /// <summary>
                 /// Constructor of the delegate: target object, then method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The replacement must keep the argument order of orig_BeginInvoke when forwarding
                 /// to orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Int32 type, global::System.Boolean ignoreDelay, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// The bool returned here replaces the original result, so a replacement that skips
                 /// orig must supply its own answer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
+                public delegate global::System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
                 /// Returning false or true without calling orig overrides the original check;
                 /// calling orig(self, type, ignoreDelay) keeps the built-in decision.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Int32 type, System.Boolean ignoreDelay);
+                public delegate global::System.Boolean hook_Invoke(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Int32 type, global::System.Boolean ignoreDelay);
                 /// <summary>
                 /// Intercepts construction of the delegate; the object and pointer given to orig
                 /// fix what Invoke will call.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanStartInvasionEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

@@ -18,12 +18,12 @@ namespace On.HookEvents.Terraria
                 /// unchanged.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet);
                 /// <summary>
                 /// Delegate constructor shape: target object, then method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Replacement for completing the async call. Without calling orig, the call
                 /// started by BeginInvoke is not ended by the original code.
@@ -35,13 +35,13 @@ namespace On.HookEvents.Terraria
                 /// the window as it is.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet);
                 /// <summary>
                 /// Intercepts creation of the delegate; the values passed to orig decide its
                 /// target.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CancelClothesWindowEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria
                 /// quiet comes before the callback and state object, in the same order as Invoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// void because Invoke returns void; the argument must come from the matching
                 /// BeginInvoke.
@@ -28,19 +28,19 @@ namespace On.HookEvents.Terraria
                 /// Synchronous cancel of the hair window; quiet is passed to the original as given.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet);
                 /// <summary>
                 /// Delegate constructor shape: target object, then method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The replacement must return the IAsyncResult that the matching EndInvoke will
                 /// receive.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Skipping orig here means the original code never ends the pending call.
                 /// </summary>
@@ -51,13 +51,13 @@ namespace On.HookEvents.Terraria
                 /// cancel.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Boolean quiet);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Boolean quiet);
                 /// <summary>
                 /// Intercepts delegate construction; the object and pointer passed to orig fix the
                 /// invoked method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CancelHairWindowEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

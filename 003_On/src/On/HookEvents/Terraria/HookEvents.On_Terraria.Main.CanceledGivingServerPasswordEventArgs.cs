@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
                 /// callback and state object follow self.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// EndInvoke returns void because Invoke returns void; the result must be the
                 /// IAsyncResult from the matching BeginInvoke.
@@ -35,14 +35,14 @@ namespace On.HookEvents.Terraria
                 /// Delegate constructor shape: target object, then native method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A replacement receives orig first, then exactly the parameters of
                 /// orig_BeginInvoke. It returns the IAsyncResult that a later EndInvoke expects.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// If the replacement does not call orig, the pending async call is never ended by
                 /// the original code.
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria
                 /// orig changes what the delegate will later invoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CanceledGivingServerPasswordEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
                 /// The replacement returns the IAsyncResult that EndInvoke will later receive.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// If orig is skipped, the original code never completes the async call.
                 /// </summary>
@@ -40,7 +40,7 @@ namespace On.HookEvents.Terraria
                 /// invoked.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.CheckBossIndexesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

@@ -14,7 +14,7 @@ namespace On.HookEvents.Terraria
                 /// returns the IAsyncResult that the matching EndInvoke receives.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// void because the delegate's Invoke returns void. Skipping orig leaves the call
                 /// unfinished by the original code.

@@ -66,14 +66,14 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 /// <summary>
 /// The hook receives orig first. The original constructor runs only if the hook calls orig with
 /// self, object and method, and the hook may pass different values to it.
 /// </summary>
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
         
         public static event On.HookEvents.Terraria.Main.get_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
@@ -177,10 +177,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
         
         public static event On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
@@ -199,10 +199,10 @@ namespace On.HookEvents.Terraria
 /// skip orig so the original delegate body does not run at all.
 /// </summary>
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.Boolean value);
+                        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, global::System.Boolean value);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, System.Boolean value);
+        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate self, global::System.Boolean value);
         
         public static event On.HookEvents.Terraria.Main.set_CanUpdateGameplayEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
         {
@@ -273,10 +273,10 @@ namespace On.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                        public delegate void orig_ctor(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+        public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
         
         public static event On.HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate.hook_ctor ctor
         {
@@ -295,10 +295,10 @@ namespace On.HookEvents.Terraria
 /// Invoke: change it before orig, or skip orig.
 /// </summary>
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.Boolean state);
+                        public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.Boolean state);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.Boolean state);
+        public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.Boolean state);
         
         public static event On.HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
         {
@@ -315,10 +315,10 @@ namespace On.HookEvents.Terraria
         }
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.Boolean state, System.AsyncCallback callback, object @object);
+                        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.Boolean state, global::System.AsyncCallback callback, object @object);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.Boolean state, System.AsyncCallback callback, object @object);
+        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.Boolean state, global::System.AsyncCallback callback, object @object);
         
         public static event On.HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
         {
@@ -333,10 +333,10 @@ namespace On.HookEvents.Terraria
         }
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         
         public static event On.HookEvents.Terraria.Main.ToggleGameplayUpdatesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
         {

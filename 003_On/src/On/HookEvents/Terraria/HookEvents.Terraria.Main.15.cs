@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					add => HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadSettingsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.AsyncCallback), typeof(object)], null), value);
@@ -149,9 +149,9 @@ namespace On.HookEvents.Terraria
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, float displayHeight, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, float displayHeight, global::System.AsyncCallback callback, object @object);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, float displayHeight, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, float displayHeight, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke
 				{
 					// BeginInvoke takes the delegate's own parameters first and the callback and
@@ -162,9 +162,9 @@ namespace On.HookEvents.Terraria
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				public static event hook_EndInvoke EndInvoke
 				{
 					add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.TryPickingDefaultUIScaleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, [typeof(System.IAsyncResult)], null), value);

@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria
 {
     using System; // Needed for some event handlers.
-    using System.ComponentModel; // Needed for the EditorBrowsable attribute.
-    using MonoMod.RuntimeDetour.HookGen; // Needed for the HookEndpointManager.
+    using global::System.ComponentModel; // Needed for the EditorBrowsable attribute.
+    using global::MonoMod.RuntimeDetour.HookGen; // Needed for the HookEndpointManager.
 
     public static partial class Main
     {

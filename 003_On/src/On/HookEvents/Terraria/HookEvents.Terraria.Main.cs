@@ -53,10 +53,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The routine takes no parameters. A hook that does not call orig prevents
@@ -73,14 +73,14 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// On .NET 9 this path ends in PlatformNotSupportedException as soon as BeginInvoke
                 /// is invoked on a delegate.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.EnableAutoShutdownEventArgs.OriginalMethodDelegate self, IAsyncResult result);
@@ -106,10 +106,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.EndDrawingCloudsEventArgs.OriginalMethodDelegate self);
@@ -139,10 +139,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.EnsureRenderTargetContentEventArgs.OriginalMethodDelegate self);
@@ -172,10 +172,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EntitySpriteDraw_DrawDataEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -195,10 +195,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.ErasePlayerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.ErasePlayerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// i selects which saved player to erase. Its valid range is decided by the wrapped
@@ -215,10 +215,10 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(Main.ErasePlayerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.ErasePlayerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.ErasePlayerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
@@ -244,10 +244,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EraseWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EraseWorldEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// i selects which saved world to erase. This signature performs no range check.
@@ -263,10 +263,10 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_Invoke(Main.EraseWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.EraseWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.EraseWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, int i, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate self, IAsyncResult result);
@@ -290,10 +290,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Returns an int width for text. A null or empty string goes to the original
@@ -310,10 +310,10 @@ namespace On.HookEvents.Terraria
                 public delegate int hook_Invoke(Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate self, string text, AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Returns the int that Invoke would have produced, completing the asynchronous

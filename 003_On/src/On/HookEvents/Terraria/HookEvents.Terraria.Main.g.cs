@@ -2,7 +2,7 @@ namespace On.HookEvents.Terraria
 {
 	using global::System;
 	using global::System.ComponentModel;
-	using MonoMod.RuntimeDetour.HookGen;
+	using global::MonoMod.RuntimeDetour.HookGen;
 	using EditorBrowsableState = global::System.ComponentModel.EditorBrowsableState;
 	using self = global::HookEvents.Terraria.Main;
 

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
                 /// Invoke takes no arguments and returns nothing here, so orig_Invoke carries only
                 /// self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self);
 
                 #endregion // Original Method Delegate interfaces
@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
             /// The event-args type has a parameterless constructor, so its orig_ctor takes only the
             /// instance being built.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
 
             #endregion // Original Method Delegate interfaces
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria
             /// A handler receives orig and decides whether and when to call it. If the handler
             /// never calls orig, the constructor body does not run for that instance.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs self);
 
             #endregion // Hook Event handler
@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
                 /// Invoke returns bool for this delegate, so orig_Invoke, orig_EndInvoke and their
                 /// hook counterparts all return bool.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
 #endregion // Original Method Delegate interfaces
 #region Hook Event handler
@@ -73,7 +73,7 @@ namespace On.HookEvents.Terraria
                 /// The handler returns bool. Returning orig's result keeps the original outcome,
                 /// and returning anything else replaces it for the caller.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// nameof(Invoke) yields this event's own name, which is also the name of the
@@ -108,7 +108,7 @@ namespace On.HookEvents.Terraria
             }
             #region Original Method Delegate interfaces
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
 
             #endregion // Original Method Delegate interfaces
@@ -118,7 +118,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// This hooks the event-args constructor itself, not the nested delegate's constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.SaveSettingsEventArgs self);
             /// <summary>
             /// The events for the event-args type and for its nested OriginalMethodDelegate are
@@ -203,21 +203,21 @@ namespace On.HookEvents.Terraria
                 /// The nested delegate type follows the same (object, nint) constructor pattern as
                 /// the others.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// The result is bool here, so a handler for this Invoke decides the value the
                 /// caller sees.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 #endregion // Original Method Delegate interfaces
 
@@ -226,7 +226,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The hook receives the raw constructor arguments before the delegate is built.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 public static event hook_ctor ctor
                 {
@@ -238,7 +238,7 @@ namespace On.HookEvents.Terraria
                 /// A handler can return its own bool without calling orig. In that case the
                 /// original body never runs and only the handler's value is seen.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke
                 {
@@ -251,8 +251,8 @@ namespace On.HookEvents.Terraria
                 /// The callback and the state object are forwarded as received unless the handler
                 /// chooses to replace them.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate).GetMethod(nameof(BeginInvoke), global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback),typeof(object)}, null), value);
@@ -263,8 +263,8 @@ namespace On.HookEvents.Terraria
                 /// The bool returned here is what EndInvoke's caller receives, so it should agree
                 /// with what Invoke would have returned.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {
                     // This is matched by the single IAsyncResult parameter, with public and
@@ -281,14 +281,14 @@ namespace On.HookEvents.Terraria
             /// The parameterless constructor of the event-args type takes only the instance under
             /// construction.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs self);
 
             #endregion // Original Method Delegate interfaces
 
             #region Hook Event handler
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs self);
             /// <summary>
             /// The subscription is static and applies to all instances until it is removed.

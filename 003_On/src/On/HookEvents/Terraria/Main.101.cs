@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <param name="result">The result parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -116,7 +116,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <param name="callback">The callback parameter.</param>
                 /// <param name="object">The object parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -157,7 +157,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.InitializeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.InitializeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Delegate constructor hook. The object and IntPtr parameters are the target and
                 /// method pointer the delegate is built from.
@@ -212,7 +212,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.InitializeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.InitializeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <param name="callback">The callback parameter.</param>
                 /// <param name="object">The object parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -261,7 +261,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BindSettingsToEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.BindSettingsToEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Constructor hook for the delegate, with target object and method pointer after
                 /// orig and self.
@@ -319,7 +319,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="object">The object parameter.</param>
                 /// <param name="method">The method parameter.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.BindSettingsToEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.BindSettingsToEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <param name="preferences">The preferences parameter.</param>
                 /// <param name="callback">The callback parameter.</param>
                 /// <param name="object">The object parameter.</param>

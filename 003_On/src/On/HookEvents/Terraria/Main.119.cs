@@ -237,13 +237,13 @@ namespace On.HookEvents.Terraria
             /// <param name="orig">Pointer to the original method</param>
             /// <param name="self">Reference to the type</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// Original method delegate
             /// </summary>
             /// <param name="self">Reference to the type</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_String_BooleanEventArgs.OriginalMethodDelegate self, string text, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Event Delegate
@@ -397,13 +397,13 @@ namespace On.HookEvents.Terraria
             /// <param name="orig">Pointer to the original method</param>
             /// <param name="self">Reference to the type</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// Original method delegate
             /// </summary>
             /// <param name="self">Reference to the type</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.OriginalMethodDelegate self, string text, int itemRarity, byte diff, string buffTooltip, bool noOverride, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Event Delegate

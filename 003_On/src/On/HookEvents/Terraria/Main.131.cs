@@ -14,8 +14,8 @@ namespace On.HookEvents.Terraria
         /// orig_ctor carries those two after self. Inside this nested class, this name shadows the
         /// outer orig_ctor.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void orig_ctor(
           global::HookEvents.Terraria.Main.DrawProj_FlailChains_OldEventArgs.OriginalMethodDelegate self,
@@ -31,14 +31,14 @@ namespace On.HookEvents.Terraria
     /// </summary>
     public static class TryApplyingPlayerStringColorEventArgs
     {
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
+      [global::System.ComponentModel.EditorBrowsable(
+        global::System.ComponentModel.EditorBrowsableState.Never)
       ]
       public delegate void orig_ctor(
         global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs self);
 
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
+      [global::System.ComponentModel.EditorBrowsable(
+        global::System.ComponentModel.EditorBrowsableState.Never)
       ]
       public delegate void hook_ctor(
         orig_ctor orig,
@@ -92,8 +92,8 @@ namespace On.HookEvents.Terraria
       /// </summary>
       public static class OriginalMethodDelegate
       {
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void orig_ctor(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
@@ -104,8 +104,8 @@ namespace On.HookEvents.Terraria
         /// This is orig_ctor with orig added in front. A hook sees the delegate being created, its
         /// target object and the method pointer, and decides whether and how to call orig.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void hook_ctor(
           orig_ctor orig,
@@ -156,8 +156,8 @@ namespace On.HookEvents.Terraria
         /// This matches the hooked Invoke with self added in front. The Color it returns is what
         /// the delegate's caller receives.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate Microsoft.Xna.Framework.Color orig_Invoke(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
@@ -168,8 +168,8 @@ namespace On.HookEvents.Terraria
         /// A hook_Invoke must return a Color. It can return orig's result, or its own value, which
         /// then replaces the original result.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate Microsoft.Xna.Framework.Color hook_Invoke(
           orig_Invoke orig,
@@ -221,10 +221,10 @@ namespace On.HookEvents.Terraria
         /// <summary>
         /// BeginInvoke takes Invoke's parameters, followed by the AsyncCallback and a state object.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
-        public delegate System.IAsyncResult orig_BeginInvoke(
+        public delegate global::System.IAsyncResult orig_BeginInvoke(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
           int playerStringColor,
           global::Microsoft.Xna.Framework.Color stringColor,
@@ -235,8 +235,8 @@ namespace On.HookEvents.Terraria
         /// The hook returns the IAsyncResult the caller gets, whether that is orig's result or one
         /// of its own.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate global::System.IAsyncResult hook_BeginInvoke(
           orig_BeginInvoke orig,
@@ -295,23 +295,23 @@ namespace On.HookEvents.Terraria
         /// EndInvoke's return type follows Invoke's. It yields a Color here, and void for the
         /// fishing-line and punching delegates.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate Microsoft.Xna.Framework.Color orig_EndInvoke(
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
-          System.IAsyncResult result);
+          global::System.IAsyncResult result);
 
         /// <summary>
         /// The hook returns the Color passed back from EndInvoke.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate Microsoft.Xna.Framework.Color hook_EndInvoke(
           orig_EndInvoke orig,
           global::HookEvents.Terraria.Main.TryApplyingPlayerStringColorEventArgs.OriginalMethodDelegate self,
-          System.IAsyncResult result);
+          global::System.IAsyncResult result);
 
         public static event hook_EndInvoke EndInvoke
         {
@@ -360,14 +360,14 @@ namespace On.HookEvents.Terraria
     /// </summary>
     public static partial class DrawProj_FishingLineEventArgs
     {
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
+      [global::System.ComponentModel.EditorBrowsable(
+        global::System.ComponentModel.EditorBrowsableState.Never)
       ]
       public delegate void orig_ctor(
         global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs self);
 
-      [System.ComponentModel.EditorBrowsable(
-        System.ComponentModel.EditorBrowsableState.Never)
+      [global::System.ComponentModel.EditorBrowsable(
+        global::System.ComponentModel.EditorBrowsableState.Never)
       ]
       public delegate void hook_ctor(
         orig_ctor orig,
@@ -409,8 +409,8 @@ namespace On.HookEvents.Terraria
       /// </summary>
       public static partial class OriginalMethodDelegate
       {
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void orig_ctor(
           global::HookEvents.Terraria.Main.DrawProj_FishingLineEventArgs.OriginalMethodDelegate self,
@@ -421,8 +421,8 @@ namespace On.HookEvents.Terraria
         /// Same shape as the other nested hook_ctor delegates, but bound to the fishing-line
         /// delegate type.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void hook_ctor(
           orig_ctor orig,
@@ -651,8 +651,8 @@ namespace On.HookEvents.Terraria
         /// This prepends orig to the delegate-constructor signature of self, target object and
         /// method pointer.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(
-          System.ComponentModel.EditorBrowsableState.Never)
+        [global::System.ComponentModel.EditorBrowsable(
+          global::System.ComponentModel.EditorBrowsableState.Never)
         ]
         public delegate void hook_ctor(
           orig_ctor orig,

@@ -7,14 +7,14 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 namespace On.HookEvents.Terraria
 {
-	using MonoMod.Cil;
+	using global::MonoMod.Cil;
 	using System;
-	using System.Collections.Generic;
-	using System.Reflection;
-	using System.Reflection.Emit;
+	using global::System.Collections.Generic;
+	using global::System.Reflection;
+	using global::System.Reflection.Emit;
 	using OTAPI;
 	using global::Terraria;
-	using System.ComponentModel;
+	using global::System.ComponentModel;
 
 	public static partial class Main
     {

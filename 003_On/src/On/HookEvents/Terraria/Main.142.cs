@@ -12,10 +12,10 @@ public static partial class Main
             /// no parameters and no result. A change to that delegate's signature must be copied
             /// here, into hook_Invoke, and into the BeginInvoke and EndInvoke pairs.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawRainEventArgs.OriginalMethodDelegate self);
         }
 
@@ -23,7 +23,7 @@ public static partial class Main
         /// The hooked event-args type is built through a parameterless constructor, so orig_ctor
         /// carries self and nothing else.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawRainEventArgs self);
 
         /// <summary>
@@ -31,7 +31,7 @@ public static partial class Main
         /// constructor sets on self is only set after orig returns, so read it after the call, not
         /// before.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Terraria.Main.DrawRainEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DrawRainEventArgs self);
     }
 
@@ -161,37 +161,37 @@ public static partial class Main
     /// </summary>
     public static class HelpTextEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.HelpTextEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Terraria.Main.HelpTextEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.HelpTextEventArgs self);
 
         public static class OriginalMethodDelegate
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.IAsyncResult hook_BeginInvoke(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// The hooked constructor is resolved by its (object, nint) parameter list. Both
@@ -270,24 +270,24 @@ public static partial class Main
     /// </summary>
     public static partial class GUIChatDrawInnerEventArgs
     {
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs self);
 
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(Terraria.Main.GUIChatDrawInnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs self);
 
         public static partial class OriginalMethodDelegate
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.GUIChatDrawInnerEventArgs.OriginalMethodDelegate self);
 
             /// <summary>

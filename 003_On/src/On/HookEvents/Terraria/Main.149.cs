@@ -183,13 +183,13 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 /// <param name="inventoryTop"></param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, global::System.Int32 inventoryTop);
                 /// <summary>
                 /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32)" />.
                 /// </summary>
                 /// <param name="inventoryTop"></param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop);
+                public delegate void hook_Invoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, global::System.Int32 inventoryTop);
                 /// <summary>
                 /// Delegate type for hooking <see cref="M:Terraria.Main.DrawNPCHousesInUI(System.Int32).BeginInvoke" />.
                 /// </summary>
@@ -198,7 +198,7 @@ namespace On.HookEvents.Terraria
                 /// <param name="object"></param>
                 /// <returns></returns>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, System.Int32 inventoryTop, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawNPCHousesInUIEventArgs.OriginalMethodDelegate self, global::System.Int32 inventoryTop, global::System.AsyncCallback callback, global::System.Object @object);
 
 
             }
@@ -295,7 +295,7 @@ namespace On.HookEvents.Terraria
                 /// <param name="inventoryX"></param>
                 /// <param name="inventoryY"></param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, System.Int32 inventoryX, System.Int32 inventoryY);
+                public delegate void hook_Invoke(Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DrawDefenseCounterEventArgs.OriginalMethodDelegate self, global::System.Int32 inventoryX, global::System.Int32 inventoryY);
 
 
             }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
                 /// and halfSize are by ref, so whatever a hook writes to them reaches the code that
                 /// runs after it.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_FaelingEventArgs.OriginalMethodDelegate self,
                     global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,

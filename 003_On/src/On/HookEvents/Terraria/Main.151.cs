@@ -78,9 +78,9 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The handler gets the original as orig. The wrapped code runs only if the handler
                 /// calls orig with self and the arguments, and it may pass changed values. If it
@@ -91,9 +91,9 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPVPIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// EditorBrowsable(Never) only hides these delegates from code completion. They stay
@@ -151,13 +151,13 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// EndInvoke returns int here because Invoke does, which is unlike the void
                 /// EndInvoke in the other event-args types.
                 /// </summary>
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate int orig_EndInvoke(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
@@ -167,9 +167,9 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, int yPos, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawPageIconsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawPageIconsEventArgs self);

@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria {
     using System;
-    using System.ComponentModel;
-    using System.Reflection;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     
     public static partial class Main {
@@ -105,17 +105,17 @@ namespace On.HookEvents.Terraria {
                         global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
                         Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
                         global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self, 
-                        System.AsyncCallback callback, 
+                        global::System.AsyncCallback callback, 
                         object @object);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
                         Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
                         global::HookEvents.Terraria.Main.DrawInterface_19_SignTileBubbleEventArgs.OriginalMethodDelegate self, 
-                        System.IAsyncResult result);
+                        global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// In a constructor hook, self is already allocated when the hook runs, but the

@@ -120,7 +120,7 @@ namespace On.HookEvents.Terraria
                 /// therefore has to return the IAsyncResult from orig or one it builds itself.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, int progress, int progressMax, int icon, int progressWave, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, int progress, int progressMax, int icon, int progressWave, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
@@ -141,7 +141,7 @@ namespace On.HookEvents.Terraria
                 /// array in the event above, entry for entry.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, int progress, int progressMax, int icon, int progressWave, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, int progress, int progressMax, int icon, int progressWave, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ReportInvasionProgressEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -245,7 +245,7 @@ namespace On.HookEvents.Terraria
                 /// because Invoke has no parameters of its own.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawInvasionProgressEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

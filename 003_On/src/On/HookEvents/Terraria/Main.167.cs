@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
                 /// being built.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A hook takes the original as orig, then the same parameters as orig_Invoke. The
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                 /// as the creating code passed them, before orig stores them.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// This detours Invoke on the delegate type itself. It therefore fires whenever any
@@ -129,7 +129,7 @@ namespace On.HookEvents.Terraria
             /// original constructor body on it; without that call, its fields keep their default
             /// values.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.Main.StartClientGameplayEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.StartClientGameplayEventArgs self);
         }
 
@@ -139,10 +139,10 @@ namespace On.HookEvents.Terraria
         /// </summary>
         public static class ReleaseHostAndPlayProcessEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs self);
 
             /// <summary>
@@ -172,8 +172,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Invoke has no declared parameters, so self is the only argument a call to orig
@@ -182,23 +182,23 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(On.HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.ReleaseHostAndPlayProcessEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Fires on each call to Invoke on any instance of this nested delegate type.
@@ -291,10 +291,10 @@ namespace On.HookEvents.Terraria
         /// </summary>
         public static class SanitizePathArgumentEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs self);
 
             public static event On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.hook_ctor ctor
@@ -317,28 +317,28 @@ namespace On.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// orig_Invoke returns the path string, so a caller of orig receives the value the
                 /// original produced.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate string orig_Invoke(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath);
 
                 /// <summary>
                 /// BeginInvoke carries the two Invoke arguments ahead of callback and state.
                 /// EndInvoke hands back the string result.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// EndInvoke returns string here, mirroring Invoke. A hook_EndInvoke handler
                 /// therefore has to return one as well.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate string orig_EndInvoke(global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// A handler must return a string itself, and that value replaces what the original
@@ -349,13 +349,13 @@ namespace On.HookEvents.Terraria
                 public delegate string hook_Invoke(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, string argumentName, string argumentPath, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate string hook_EndInvoke(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate string hook_EndInvoke(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(On.HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SanitizePathArgumentEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The Type array has to name both argumentName and argumentPath, in that order.

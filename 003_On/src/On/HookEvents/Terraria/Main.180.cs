@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria
 {
     using System;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class Main
     {
         public static partial class RenderWallsAndBlacksEventArgs
@@ -14,14 +14,14 @@ namespace On.HookEvents.Terraria
                 /// types.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Target types are written with global:: because an unqualified name would resolve
                 /// differently inside On.HookEvents.Terraria. There, HookEvents binds to
                 /// On.HookEvents and Main to the enclosing static class, not the hooked type.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -33,9 +33,9 @@ namespace On.HookEvents.Terraria
                 /// behaviour.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.RenderWallsAndBlacksEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -111,17 +111,17 @@ namespace On.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.RenderBlacksEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -207,17 +207,17 @@ namespace On.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.RenderWallsEventArgs.OriginalMethodDelegate self);
                 [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -45,9 +45,9 @@ namespace On.HookEvents.Terraria {
             /// </summary>
             public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate self, float screenY, float screenHeight, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate self, float screenY, float screenHeight, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.ComputeScAdjEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The value a hook returns is what the caller of Invoke receives. Calling orig
                 /// with the same or altered screenY and screenHeight yields the unhooked result. A

@@ -80,35 +80,35 @@ namespace On.HookEvents.Terraria{
 				///  Use this with <var>OriginalMethodDelegate.Invoke</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self);
 				/// <remarks>
 				/// Use this as a <var>hook_</var> which replaces the original method.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Main.UpdateInvasionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self);
 				/// <remarks>
 				///  Use this with <var>OriginalMethodDelegate.ctor</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <remarks>
 				/// Use this as a <var>hook_</var> which replaces the original method.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Main.UpdateInvasionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateInvasionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <remarks>
 			///  Use this with <var>ctor</var><br />
 			/// This <see cref="delegate"/> calls the original routine.
 			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateInvasionEventArgs self);
 			/// <remarks>
 			/// Use this as a <var>hook_</var> which replaces the original method.
 			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Main.UpdateInvasionEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateInvasionEventArgs self);
 		}
 		/// <remarks>
@@ -161,46 +161,46 @@ namespace On.HookEvents.Terraria{
 				///  Use this with <var>OriginalMethodDelegate.EndInvoke</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <remarks>
 				/// Use this as a <var>hook_</var> which replaces the original method.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Main.InvasionWarningEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Main.InvasionWarningEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <remarks>
 				///  Use this with <var>OriginalMethodDelegate.Invoke</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self);
 				/// <remarks>
 				/// Use this as a <var>hook_</var> which replaces the original method.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Main.InvasionWarningEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self);
 				/// <remarks>
 				///  Use this with <var>OriginalMethodDelegate.ctor</var><br />
 				/// This <see cref="delegate"/> calls the original routine.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				/// <remarks>
 				/// Use this as a <var>hook_</var> which replaces the original method.
 				/// </remarks>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Main.InvasionWarningEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			/// <remarks>
 			///  Use this with <var>ctor</var><br />
 			/// This <see cref="delegate"/> calls the original routine.
 			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.InvasionWarningEventArgs self);
 			/// <remarks>
 			/// Use this as a <var>hook_</var> which replaces the original method.
 			/// </remarks>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Main.InvasionWarningEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.InvasionWarningEventArgs self);
 		}
 		/// <remarks>

@@ -17,14 +17,14 @@ public static partial class Main
 		/// built passed as self. The attribute hides it from IntelliSense, but it stays public so
 		/// hook lambdas can still name it.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs self);
 
 		/// <summary>
 		/// A handler receives orig first. Calling orig(self) runs the constructor body; returning
 		/// without calling it leaves that body unrun.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs self);
 		/// <summary>
 		/// The empty Type[] matches the parameterless constructor only. Instance|Public|NonPublic
@@ -52,14 +52,14 @@ public static partial class Main
 			/// object is the delegate's target, null when it wraps a static method, and nint is the
 			/// pointer to the method the delegate will call.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			/// <summary>
 			/// A handler here runs whenever an instance of this delegate type is created, before
 			/// that delegate can be invoked.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			/// <summary>
 			/// typeof(nint) is the same type as IntPtr, so this matches the (object, IntPtr)
@@ -75,11 +75,11 @@ public static partial class Main
 			/// <summary>
 			/// EndInvoke takes only the IAsyncResult handed out by BeginInvoke.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewText_String_ColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			/// <summary>
 			/// Besides the declaring type, only the parameter lists change from one lookup to the
 			/// next. EndInvoke's single IAsyncResult entry is the same in every one.
@@ -97,14 +97,14 @@ public static partial class Main
 	/// </summary>
 	public static class NewText_String_Byte_Byte_ByteEventArgs
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs self);
 
 		/// <summary>
 		/// As with the Color overload, a handler that never calls orig leaves the constructor body
 		/// unrun.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs self);
 		public static event HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.hook_ctor ctor { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{}, null), value); } }
 
@@ -113,14 +113,14 @@ public static partial class Main
 			/// <summary>
 			/// R, G and B arrive as separate bytes rather than packed into one Color.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B);
 
 			/// <summary>
 			/// A handler may pass different components to orig. For example, orig(self, newText,
 			/// 255, 0, 0) hands the original the components 255, 0, 0 whatever it was called with.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B);
 			/// <summary>
 			/// Three typeof(byte) entries in a row are what separate this overload from the Color
@@ -129,32 +129,32 @@ public static partial class Main
 			/// </summary>
 			public static event HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string), typeof(byte), typeof(byte), typeof(byte)}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string), typeof(byte), typeof(byte), typeof(byte)}, null), value); } }
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			/// <summary>
 			/// Same (object, nint) delegate constructor lookup as for the Color overload.
 			/// </summary>
 			public static event HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_ctor ctor { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(object), typeof(nint)}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(object), typeof(nint)}, null), value); } }
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B, System.AsyncCallback callback, object @object);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B, global::System.AsyncCallback callback, object @object);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B, System.AsyncCallback callback, object @object);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, string newText, byte R, byte G, byte B, global::System.AsyncCallback callback, object @object);
 			/// <summary>
 			/// The three byte entries come before AsyncCallback and object, mirroring Invoke's own
 			/// parameter order.
 			/// </summary>
 			public static event HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string), typeof(byte), typeof(byte), typeof(byte), typeof(System.AsyncCallback), typeof(object)}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(string), typeof(byte), typeof(byte), typeof(byte), typeof(System.AsyncCallback), typeof(object)}, null), value); } }
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			public static event HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(System.IAsyncResult)}, null), value); } remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.NewText_String_Byte_Byte_ByteEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[]{typeof(System.IAsyncResult)}, null), value); } }
 
 		}
@@ -202,13 +202,13 @@ public static partial class Main
 		/// Constructor of UpdateServerEventArgs, the hook point for the per-tick server update. As
 		/// with the other types, self is the instance being built.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateServerEventArgs self);
 
 		/// <summary>
 		/// Skipping orig here leaves the constructor body unrun for that instance.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(HookEvents.Terraria.Main.UpdateServerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs self);
 
 		public static partial class OriginalMethodDelegate
@@ -217,41 +217,41 @@ public static partial class Main
 			/// Invoke takes no arguments besides self. The update call therefore carries no data a
 			/// hook could alter.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self);
 
 			/// <summary>
 			/// A handler can only run code before or after orig, or skip it. Skipping orig means
 			/// that invocation's update body does not run.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self);
 
 			/// <summary>
 			/// The same (object, nint) delegate constructor shape as the other
 			/// OriginalMethodDelegate types.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 			/// <summary>
 			/// BeginInvoke carries only the callback and state object, since Invoke has no
 			/// parameters of its own.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public delegate void hook_EndInvoke(HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.UpdateServerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			/// <summary>
 			/// Attaching or detaching repeats the lookup on each call, so the same handler instance
 			/// must be passed to both add and remove.

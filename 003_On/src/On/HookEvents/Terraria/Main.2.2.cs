@@ -16,15 +16,15 @@ namespace On.HookEvents.Terraria
                 /// same slots Invoke takes, and the IAsyncResult returned here is the handle the
                 /// matching EndInvoke expects back.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
                     Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
                     global::Terraria.NPC rCurrentNPC,
                     ref int armFrame_Count,
                     ref int armFrameToUseLeft,
                     ref int armFrameToUseRight,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
@@ -32,11 +32,11 @@ namespace On.HookEvents.Terraria
                 /// Hook on the finish of a deferred call; result has to be the value the paired
                 /// BeginInvoke returned.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(
                     Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
+                    global::System.IAsyncResult result
                 );
 
                 /// <summary>
@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria
                 /// armFrameToUseRight are by ref, so a hook can change them before calling orig or
                 /// after it returns, and the caller sees the final values.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
@@ -58,7 +58,7 @@ namespace On.HookEvents.Terraria
                 /// Hook on wrapping a target object and native method pointer into this delegate
                 /// type.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
@@ -69,38 +69,38 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched delegate constructor handed to hook_ctor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
                     object @object,
                     nint method
                 );
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
                     global::Terraria.NPC rCurrentNPC,
                     ref int armFrame_Count,
                     ref int armFrameToUseLeft,
                     ref int armFrameToUseRight,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
                 /// <summary>
                 /// The untouched deferred finish, paired with orig_BeginInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
+                    global::System.IAsyncResult result
                 );
 
                 /// <summary>
                 /// The untouched arm-frame call; its three ref ints carry results back to the
                 /// caller.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.OriginalMethodDelegate self,
                     global::Terraria.NPC rCurrentNPC,
@@ -113,7 +113,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook on building the event-args object; fields are set only after orig runs.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
                 Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs.orig_ctor orig,
                 global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs self
@@ -122,7 +122,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The untouched event-args constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(
                 global::HookEvents.Terraria.Main.DrawNPCDirect_GetHallowBossArmFrameEventArgs self
             );

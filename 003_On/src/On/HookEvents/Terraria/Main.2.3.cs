@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_ctor>(typeof(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(nint) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public unsafe delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
 				{
@@ -68,10 +68,10 @@ namespace On.HookEvents.Terraria
 				/// Invoke returns an IEnumerator, so a hook must return one as well. Returning
 				/// orig(self) passes the original step sequence through unchanged.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.Collections.IEnumerator orig_Invoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.Collections.IEnumerator hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.Collections.IEnumerator orig_Invoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.Collections.IEnumerator hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self);
 				public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
 				{
 					add
@@ -85,10 +85,10 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(AsyncCallback), typeof(object) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				public static event global::On.HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
 				{
 					add
@@ -102,10 +102,10 @@ namespace On.HookEvents.Terraria
 						MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove< hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
 					}
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.Collections.IEnumerator orig_EndInvoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public unsafe delegate System.Collections.IEnumerator hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.Collections.IEnumerator orig_EndInvoke(global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public unsafe delegate global::System.Collections.IEnumerator hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.LoadMusic_InStepsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 		}
 	}

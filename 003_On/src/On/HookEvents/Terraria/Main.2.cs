@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -103,7 +103,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, global::ReLogic.Content.IAsset asset);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AssetWatcherValueUpdatedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
 
@@ -129,7 +129,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,7 +137,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoHostEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
 
@@ -165,7 +165,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -173,7 +173,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, string IP);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoJoinEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
 
@@ -196,7 +196,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -204,7 +204,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.AutoPassEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
 
@@ -250,7 +250,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -258,7 +258,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.BuyHairWindowEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
     }

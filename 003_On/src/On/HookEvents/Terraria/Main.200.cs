@@ -18,38 +18,38 @@ public static partial class Main
             /// <summary>
             /// Original Method EndInvoke delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// Original Method ctor delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
             /// <summary>
             /// Hook EndInvoke delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// Hook ctor delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
         }
 
         /// <summary>
         /// Original Method ctor delegate (internal use only)
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.NewTextMultilineEventArgs self);
 
         /// <summary>
         /// Hook ctor delegate (internal use only)
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(On.HookEvents.Terraria.Main.NewTextMultilineEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.NewTextMultilineEventArgs self);
     }
 
@@ -249,32 +249,32 @@ public static partial class Main
             /// <summary>
             /// Original Method Invoke delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self);
 
             /// <summary>
             /// Original Method ctor delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
             /// <summary>
             /// Hook Invoke delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_Invoke(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate global::System.Boolean hook_Invoke(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self);
 
             /// <summary>
             /// Hook ctor delegate (internal use only)
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_ctor(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
         }
 
         /// <summary>
         /// Original Method ctor delegate (internal use only)
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs self);
 
         /// <summary>
@@ -321,7 +321,7 @@ public static partial class Main
         /// <summary>
         /// Hook ctor delegate (internal use only)
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(On.HookEvents.Terraria.Main.get_IsRainingForeverEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.get_IsRainingForeverEventArgs self);
     }
 

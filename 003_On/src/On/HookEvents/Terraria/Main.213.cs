@@ -33,13 +33,13 @@ namespace On.HookEvents.Terraria
         /// parameter lists but remain distinct, non-convertible delegate types.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.ErasePlayerEventArgs orig_InvokeErasePlayer(System.Object instanceAsSender, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 i);
+        public delegate global::HookEvents.Terraria.Main.ErasePlayerEventArgs orig_InvokeErasePlayer(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.ErasePlayerEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 i);
 
         #endregion InvokeErasePlayer
         #region InvokeEraseWorld
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EraseWorldEventArgs orig_InvokeEraseWorld(System.Object instanceAsSender, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 i);
+        public delegate global::HookEvents.Terraria.Main.EraseWorldEventArgs orig_InvokeEraseWorld(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.EraseWorldEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 i);
 
         #endregion InvokeEraseWorld
         #region InvokeEstimatedMonospacedWidth
@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
         /// handlers should check for both before using it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs orig_InvokeEstimatedMonospacedWidth(System.Object instanceAsSender, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate originalMethod, global::System.String text);
+        public delegate global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs orig_InvokeEstimatedMonospacedWidth(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.EstimatedMonospacedWidthEventArgs.OriginalMethodDelegate originalMethod, global::System.String text);
 #endregion InvokeEstimatedMonospacedWidth
 #region InvokeExitServerPasswordMenu
 
@@ -57,19 +57,19 @@ namespace On.HookEvents.Terraria
         #region InvokeFakeLoadInvasionStart
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.FakeLoadInvasionStartEventArgs orig_InvokeFakeLoadInvasionStart(System.Object instanceAsSender, global::HookEvents.Terraria.Main.FakeLoadInvasionStartEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.FakeLoadInvasionStartEventArgs orig_InvokeFakeLoadInvasionStart(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.FakeLoadInvasionStartEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeFakeLoadInvasionStart
         #region InvokeFindAnnouncementBoxStatus
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs orig_InvokeFindAnnouncementBoxStatus(System.Object instanceAsSender, global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs orig_InvokeFindAnnouncementBoxStatus(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.FindAnnouncementBoxStatusEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeFindAnnouncementBoxStatus
         #region InvokeFixUIScale
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.FixUIScaleEventArgs orig_InvokeFixUIScale(System.Object instanceAsSender, global::HookEvents.Terraria.Main.FixUIScaleEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.FixUIScaleEventArgs orig_InvokeFixUIScale(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.FixUIScaleEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeFixUIScale
         #region InvokeFullscreenStartup
@@ -111,7 +111,7 @@ namespace On.HookEvents.Terraria
         #region InvokeGetAreaToLight
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetAreaToLightEventArgs orig_InvokeGetAreaToLight(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetAreaToLightEventArgs orig_InvokeGetAreaToLight(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetAreaToLightEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetAreaToLight
         #region InvokeGetBackgroundCounter
@@ -133,7 +133,7 @@ namespace On.HookEvents.Terraria
         #region InvokeGetBestiaryProgressReport
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs orig_InvokeGetBestiaryProgressReport(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs orig_InvokeGetBestiaryProgressReport(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBestiaryProgressReportEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetBestiaryProgressReport
         #region InvokeGetBuffTooltip
@@ -143,7 +143,7 @@ namespace On.HookEvents.Terraria
         /// directly. buffType is an int copied by value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs orig_InvokeGetBuffTooltip(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player, global::System.Int32 buffType);
+        public delegate global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs orig_InvokeGetBuffTooltip(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBuffTooltipEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player, global::System.Int32 buffType);
 
         #endregion InvokeGetBuffTooltip
         #region InvokeGetBuilderAccsCountToShow
@@ -155,13 +155,13 @@ namespace On.HookEvents.Terraria
         /// be made together with every caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs orig_InvokeGetBuilderAccsCountToShow(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player plr, global::System.Int32 blockReplaceIcons, global::System.Int32 torchGodIcons, global::System.Int32 totalDrawnIcons);
+        public delegate global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs orig_InvokeGetBuilderAccsCountToShow(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetBuilderAccsCountToShowEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player plr, global::System.Int32 blockReplaceIcons, global::System.Int32 torchGodIcons, global::System.Int32 totalDrawnIcons);
 
         #endregion InvokeGetBuilderAccsCountToShow
         #region InvokeGetChatDrawPosition
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs orig_InvokeGetChatDrawPosition(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
+        public delegate global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs orig_InvokeGetChatDrawPosition(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetChatDrawPositionEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player player);
 
         #endregion InvokeGetChatDrawPosition
         #region InvokeGetCoinValueText_Nurse
@@ -171,7 +171,7 @@ namespace On.HookEvents.Terraria
         /// parameter can carry a handler's change back to the caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs orig_InvokeGetCoinValueText_Nurse(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color chatColor, global::System.Int32 healCost);
+        public delegate global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs orig_InvokeGetCoinValueText_Nurse(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetCoinValueText_NurseEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color chatColor, global::System.Int32 healCost);
 
         #endregion InvokeGetCoinValueText_Nurse
         #region InvokeGetCoinValueText_TaxCollector
@@ -184,13 +184,13 @@ namespace On.HookEvents.Terraria
         /// separately for each.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs orig_InvokeGetCoinValueText_TaxCollector(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color chatColor, global::System.Int32 healCost);
+        public delegate global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs orig_InvokeGetCoinValueText_TaxCollector(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetCoinValueText_TaxCollectorEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Color chatColor, global::System.Int32 healCost);
 
         #endregion InvokeGetCoinValueText_TaxCollector
         #region InvokeGetColorForCurrentDifficulty
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs orig_InvokeGetColorForCurrentDifficulty(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate originalMethod, global::System.Boolean includeLegendary);
+        public delegate global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs orig_InvokeGetColorForCurrentDifficulty(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetColorForCurrentDifficultyEventArgs.OriginalMethodDelegate originalMethod, global::System.Boolean includeLegendary);
 
         #endregion InvokeGetColorForCurrentDifficulty
         #region InvokeGetColorForDifficulty
@@ -201,13 +201,13 @@ namespace On.HookEvents.Terraria
         /// and cannot stand in for each other.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs orig_InvokeGetColorForDifficulty(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate originalMethod, global::System.Single gameDifficultyLevel);
+        public delegate global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs orig_InvokeGetColorForDifficulty(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetColorForDifficultyEventArgs.OriginalMethodDelegate originalMethod, global::System.Single gameDifficultyLevel);
 
         #endregion InvokeGetColorForDifficulty
         #region InvokeGetDrawInfoAccCount
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs orig_InvokeGetDrawInfoAccCount(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs orig_InvokeGetDrawInfoAccCount(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetDrawInfoAccCountEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetDrawInfoAccCount
         #region InvokeGetForestToForestBackgroundLerperValue
@@ -224,7 +224,7 @@ namespace On.HookEvents.Terraria
         /// arguments are case-sensitive, so x would not bind to X.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs orig_InvokeGetInfoAccIconPosition(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 drawnCount, global::System.Int32 StartX, global::System.Int32 X, global::System.Int32 Y);
+        public delegate global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs orig_InvokeGetInfoAccIconPosition(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetInfoAccIconPositionEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 drawnCount, global::System.Int32 StartX, global::System.Int32 X, global::System.Int32 Y);
 
         #endregion InvokeGetInfoAccIconPosition
         #region InvokeGetInputText
@@ -235,7 +235,7 @@ namespace On.HookEvents.Terraria
         /// changed in place.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetInputTextEventArgs orig_InvokeGetInputText(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate originalMethod, global::System.String oldString, global::System.Boolean allowMultiLine);
+        public delegate global::HookEvents.Terraria.Main.GetInputTextEventArgs orig_InvokeGetInputText(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetInputTextEventArgs.OriginalMethodDelegate originalMethod, global::System.String oldString, global::System.Boolean allowMultiLine);
 
         #endregion InvokeGetInputText
         #region InvokeGetItemDrawFrame
@@ -248,7 +248,7 @@ namespace On.HookEvents.Terraria
         /// caller.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs orig_InvokeGetItemDrawFrame(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 item, global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, global::Microsoft.Xna.Framework.Rectangle itemFrame);
+        public delegate global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs orig_InvokeGetItemDrawFrame(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetItemDrawFrameEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 item, global::Microsoft.Xna.Framework.Graphics.Texture2D itemTexture, global::Microsoft.Xna.Framework.Rectangle itemFrame);
 
         #endregion InvokeGetItemDrawFrame
         #region InvokeGetMoonLordColoring
@@ -264,7 +264,7 @@ namespace On.HookEvents.Terraria
         #region InvokeGetMoonPhase
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs orig_InvokeGetMoonPhase(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs orig_InvokeGetMoonPhase(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetMoonPhaseEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetMoonPhase
         #region InvokeGetMoonlordSmolBulletWarningTimes
@@ -275,13 +275,13 @@ namespace On.HookEvents.Terraria
         /// names differ only by the trailing 2, so they must be kept in this order.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs orig_InvokeGetMoonlordSmolBulletWarningTimes(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 framesBeforeSmolBeam, global::System.Int32 framesBeforeSmolBeam2);
+        public delegate global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs orig_InvokeGetMoonlordSmolBulletWarningTimes(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetMoonlordSmolBulletWarningTimesEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 framesBeforeSmolBeam, global::System.Int32 framesBeforeSmolBeam2);
 
         #endregion InvokeGetMoonlordSmolBulletWarningTimes
         #region InvokeGetNurseHealCost
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs orig_InvokeGetNurseHealCost(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs orig_InvokeGetNurseHealCost(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetNurseHealCostEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetNurseHealCost
         #region InvokeGetObjectTrackingCameraPan
@@ -292,7 +292,7 @@ namespace On.HookEvents.Terraria
         /// carried back through the returned event-args object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs orig_InvokeGetObjectTrackingCameraPan(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 trackedPosition, global::System.Single panRate, global::System.Single doubleRateDist);
+        public delegate global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs orig_InvokeGetObjectTrackingCameraPan(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetObjectTrackingCameraPanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 trackedPosition, global::System.Single panRate, global::System.Single doubleRateDist);
 
         #endregion InvokeGetObjectTrackingCameraPan
         #region InvokeGetPlayerControlledCameraPan
@@ -302,13 +302,13 @@ namespace On.HookEvents.Terraria
         /// object-tracking pan delegate above applies: a handler's edits to them stay local.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs orig_InvokeGetPlayerControlledCameraPan(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 targetPan, global::System.Single maxPanSpeed);
+        public delegate global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs orig_InvokeGetPlayerControlledCameraPan(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerControlledCameraPanEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Vector2 targetPan, global::System.Single maxPanSpeed);
 
         #endregion InvokeGetPlayerControlledCameraPan
         #region InvokeGetPlayerHeadBordersColor
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetPlayerHeadBordersColorEventArgs orig_InvokeGetPlayerHeadBordersColor(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerHeadBordersColorEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player plr);
+        public delegate global::HookEvents.Terraria.Main.GetPlayerHeadBordersColorEventArgs orig_InvokeGetPlayerHeadBordersColor(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerHeadBordersColorEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player plr);
 
         #endregion InvokeGetPlayerHeadBordersColor
         #region InvokeGetPlayerPathFromName
@@ -319,19 +319,19 @@ namespace On.HookEvents.Terraria
         /// interchangeable as delegate instances.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs orig_InvokeGetPlayerPathFromName(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String playerName, global::System.Boolean cloudSave);
+        public delegate global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs orig_InvokeGetPlayerPathFromName(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPlayerPathFromNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String playerName, global::System.Boolean cloudSave);
 
         #endregion InvokeGetPlayerPathFromName
         #region InvokeGetPreferredBGStyleForPlayer
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs orig_InvokeGetPreferredBGStyleForPlayer(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs orig_InvokeGetPreferredBGStyleForPlayer(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetPreferredBGStyleForPlayerEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGetPreferredBGStyleForPlayer
         #region InvokeGetProjectileDesiredShader
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs orig_InvokeGetProjectileDesiredShader(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj);
+        public delegate global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs orig_InvokeGetProjectileDesiredShader(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetProjectileDesiredShaderEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Projectile proj);
 
         #endregion InvokeGetProjectileDesiredShader
         #region InvokeGetRecipeRequirementsText
@@ -342,7 +342,7 @@ namespace On.HookEvents.Terraria
         /// returned event-args object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs orig_InvokeGetRecipeRequirementsText(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe recipe, global::System.Boolean explicitNone);
+        public delegate global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs orig_InvokeGetRecipeRequirementsText(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetRecipeRequirementsTextEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe recipe, global::System.Boolean explicitNone);
 
         #endregion InvokeGetRecipeRequirementsText
         #region InvokeGetRockTransitionPoint
@@ -359,13 +359,13 @@ namespace On.HookEvents.Terraria
         /// object.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs orig_InvokeGetWorldPathFromName(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String worldName, global::System.Boolean cloudSave);
+        public delegate global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs orig_InvokeGetWorldPathFromName(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String worldName, global::System.Boolean cloudSave);
 
         #endregion InvokeGetWorldPathFromName
         #region InvokeGoToWorldSelect
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs orig_InvokeGoToWorldSelect(System.Object instanceAsSender, global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs orig_InvokeGoToWorldSelect(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.GoToWorldSelectEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeGoToWorldSelect
         #region InvokeGraphicsDeviceLost
@@ -378,7 +378,7 @@ namespace On.HookEvents.Terraria
         /// exactly.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.GraphicsDeviceLostEventArgs orig_InvokeGraphicsDeviceLost(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.GraphicsDeviceLostEventArgs.OriginalMethodDelegate originalMethod, System.Object sender, global::System.EventArgs evt);
+        public delegate global::HookEvents.Terraria.Main.GraphicsDeviceLostEventArgs orig_InvokeGraphicsDeviceLost(global::Terraria.Main instanceAsSender, global::HookEvents.Terraria.Main.GraphicsDeviceLostEventArgs.OriginalMethodDelegate originalMethod, global::System.Object sender, global::System.EventArgs evt);
 
         #endregion InvokeGraphicsDeviceLost
         #region InvokeHackForGamepadInputHell
@@ -396,7 +396,7 @@ namespace On.HookEvents.Terraria
         #region InvokeHandleMeteorFall
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs orig_InvokeHandleMeteorFall(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs orig_InvokeHandleMeteorFall(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeHandleMeteorFall
         #region InvokeHandleWeirdCrafts
@@ -407,31 +407,31 @@ namespace On.HookEvents.Terraria
         /// parameter.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HandleWeirdCraftsEventArgs orig_InvokeHandleWeirdCrafts(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HandleWeirdCraftsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe recipe, global::Terraria.Item result, global::System.Boolean quickCraft);
+        public delegate global::HookEvents.Terraria.Main.HandleWeirdCraftsEventArgs orig_InvokeHandleWeirdCrafts(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HandleWeirdCraftsEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Recipe recipe, global::Terraria.Item result, global::System.Boolean quickCraft);
 
         #endregion InvokeHandleWeirdCrafts
         #region InvokeHasCollectorsEditionRegistry
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs orig_InvokeHasCollectorsEditionRegistry(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs orig_InvokeHasCollectorsEditionRegistry(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HasCollectorsEditionRegistryEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeHasCollectorsEditionRegistry
         #region InvokeHelpText
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HelpTextEventArgs orig_InvokeHelpText(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.HelpTextEventArgs orig_InvokeHelpText(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HelpTextEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeHelpText
         #region InvokeHostAndPlay
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HostAndPlayEventArgs orig_InvokeHostAndPlay(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HostAndPlayEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.HostAndPlayEventArgs orig_InvokeHostAndPlay(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HostAndPlayEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeHostAndPlay
         #region InvokeHoverOverCraftingItemButton
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs orig_InvokeHoverOverCraftingItemButton(System.Object instanceAsSender, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 recipeIndex);
+        public delegate global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs orig_InvokeHoverOverCraftingItemButton(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.HoverOverCraftingItemButtonEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 recipeIndex);
 
         #endregion InvokeHoverOverCraftingItemButton
         #region InvokeHoverOverNPCs
@@ -451,7 +451,7 @@ namespace On.HookEvents.Terraria
         /// are read-only from the caller's point of view.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs orig_InvokeInSmartCursorHighlightArea(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 x, global::System.Int32 y, global::System.Boolean actuallySelected);
+        public delegate global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs orig_InvokeInSmartCursorHighlightArea(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InSmartCursorHighlightAreaEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 x, global::System.Int32 y, global::System.Boolean actuallySelected);
 
         #endregion InvokeInSmartCursorHighlightArea
         #region InvokeInitTargets
@@ -475,7 +475,7 @@ namespace On.HookEvents.Terraria
         #region InvokeInitializeItemAnimations
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs orig_InvokeInitializeItemAnimations(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs orig_InvokeInitializeItemAnimations(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InitializeItemAnimationsEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInitializeItemAnimations
         #region InvokeInitialize_AlmostEverything
@@ -493,61 +493,61 @@ namespace On.HookEvents.Terraria
         #region InvokeInitialize_Items
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.Initialize_ItemsEventArgs orig_InvokeInitialize_Items(System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_ItemsEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.Initialize_ItemsEventArgs orig_InvokeInitialize_Items(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_ItemsEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInitialize_Items
         #region InvokeInitialize_TileAndNPCData1
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs orig_InvokeInitialize_TileAndNPCData1(System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs orig_InvokeInitialize_TileAndNPCData1(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData1EventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInitialize_TileAndNPCData1
         #region InvokeInitialize_TileAndNPCData2
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.Initialize_TileAndNPCData2EventArgs orig_InvokeInitialize_TileAndNPCData2(System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData2EventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.Initialize_TileAndNPCData2EventArgs orig_InvokeInitialize_TileAndNPCData2(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.Initialize_TileAndNPCData2EventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInitialize_TileAndNPCData2
         #region InvokeInputTextChest
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InputTextChestEventArgs orig_InvokeInputTextChest(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextChestEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.InputTextChestEventArgs orig_InvokeInputTextChest(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextChestEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInputTextChest
         #region InvokeInputTextSign
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InputTextSignEventArgs orig_InvokeInputTextSign(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextSignEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.InputTextSignEventArgs orig_InvokeInputTextSign(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextSignEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInputTextSign
         #region InvokeInputTextSignCancel
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InputTextSignCancelEventArgs orig_InvokeInputTextSignCancel(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextSignCancelEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.InputTextSignCancelEventArgs orig_InvokeInputTextSignCancel(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InputTextSignCancelEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInputTextSignCancel
         #region InvokeInvasionWarning
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.InvasionWarningEventArgs orig_InvokeInvasionWarning(System.Object instanceAsSender, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.InvasionWarningEventArgs orig_InvokeInvasionWarning(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.InvasionWarningEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeInvasionWarning
         #region InvokeIsBorderlessDisplayAvailable
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsBorderlessDisplayAvailableEventArgs orig_InvokeIsBorderlessDisplayAvailable(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsBorderlessDisplayAvailableEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.IsBorderlessDisplayAvailableEventArgs orig_InvokeIsBorderlessDisplayAvailable(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsBorderlessDisplayAvailableEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeIsBorderlessDisplayAvailable
         #region InvokeIsFastForwardingTime
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs orig_InvokeIsFastForwardingTime(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs orig_InvokeIsFastForwardingTime(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsFastForwardingTimeEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeIsFastForwardingTime
         #region InvokeIsFullScreenThatWouldBeStuckOnCrashMessage
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs orig_InvokeIsFullScreenThatWouldBeStuckOnCrashMessage(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs orig_InvokeIsFullScreenThatWouldBeStuckOnCrashMessage(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsFullScreenThatWouldBeStuckOnCrashMessageEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeIsFullScreenThatWouldBeStuckOnCrashMessage
         #region InvokeIsGoodPortAddress
@@ -558,13 +558,13 @@ namespace On.HookEvents.Terraria
         /// Terraria.Main.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsGoodPortAddressEventArgs orig_InvokeIsGoodPortAddress(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsGoodPortAddressEventArgs.OriginalMethodDelegate originalMethod, global::System.String text);
+        public delegate global::HookEvents.Terraria.Main.IsGoodPortAddressEventArgs orig_InvokeIsGoodPortAddress(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsGoodPortAddressEventArgs.OriginalMethodDelegate originalMethod, global::System.String text);
 
         #endregion InvokeIsGoodPortAddress
         #region InvokeIsItDay
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsItDayEventArgs orig_InvokeIsItDay(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsItDayEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.IsItDayEventArgs orig_InvokeIsItDay(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsItDayEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeIsItDay
         #region InvokeIsLiquidStyleWater
@@ -574,13 +574,13 @@ namespace On.HookEvents.Terraria
         /// range, so handlers receive whatever value the caller passes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsLiquidStyleWaterEventArgs orig_InvokeIsLiquidStyleWater(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsLiquidStyleWaterEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 liquidStyle);
+        public delegate global::HookEvents.Terraria.Main.IsLiquidStyleWaterEventArgs orig_InvokeIsLiquidStyleWater(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsLiquidStyleWaterEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 liquidStyle);
 
         #endregion InvokeIsLiquidStyleWater
         #region InvokeIsModeOfSameResolutionRegistered
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsModeOfSameResolutionRegisteredEventArgs orig_InvokeIsModeOfSameResolutionRegistered(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsModeOfSameResolutionRegisteredEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Graphics.DisplayMode mode);
+        public delegate global::HookEvents.Terraria.Main.IsModeOfSameResolutionRegisteredEventArgs orig_InvokeIsModeOfSameResolutionRegistered(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsModeOfSameResolutionRegisteredEventArgs.OriginalMethodDelegate originalMethod, global::Microsoft.Xna.Framework.Graphics.DisplayMode mode);
 
         #endregion InvokeIsModeOfSameResolutionRegistered
         #region InvokeIsNPCActiveAndOneOfTypes
@@ -591,13 +591,13 @@ namespace On.HookEvents.Terraria
         /// array, so handlers that index into it should check its length first.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs orig_InvokeIsNPCActiveAndOneOfTypes(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 npcIndex, global::System.Int32[] types);
+        public delegate global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs orig_InvokeIsNPCActiveAndOneOfTypes(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsNPCActiveAndOneOfTypesEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 npcIndex, global::System.Int32[] types);
 
         #endregion InvokeIsNPCActiveAndOneOfTypes
         #region InvokeIsSettingsButtonPushedToSide
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsSettingsButtonPushedToSideEventArgs orig_InvokeIsSettingsButtonPushedToSide(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsSettingsButtonPushedToSideEventArgs.OriginalMethodDelegate originalMethod);
+        public delegate global::HookEvents.Terraria.Main.IsSettingsButtonPushedToSideEventArgs orig_InvokeIsSettingsButtonPushedToSide(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsSettingsButtonPushedToSideEventArgs.OriginalMethodDelegate originalMethod);
 
         #endregion InvokeIsSettingsButtonPushedToSide
         #region InvokeIsTileBiomeSightable
@@ -609,7 +609,7 @@ namespace On.HookEvents.Terraria
         /// handlers as a negative number. Color is a struct and is passed by value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs orig_InvokeIsTileBiomeSightable(System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate originalMethod, global::System.UInt16 type, global::System.Int16 tileFrameX, global::System.Int16 tileFrameY, global::Microsoft.Xna.Framework.Color sightColor);
+        public delegate global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs orig_InvokeIsTileBiomeSightable(global::System.Object instanceAsSender, global::HookEvents.Terraria.Main.IsTileBiomeSightableEventArgs.OriginalMethodDelegate originalMethod, global::System.UInt16 type, global::System.Int16 tileFrameX, global::System.Int16 tileFrameY, global::Microsoft.Xna.Framework.Color sightColor);
 
         #endregion InvokeIsTileBiomeSightable
 

@@ -57,10 +57,10 @@ namespace On.HookEvents.Terraria
                 /// or method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetRockTransitionPointEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The returned int is what the caller of the delegate sees. A hook may return a
@@ -90,10 +90,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.GetWorldPathFromNameEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// worldName and cloudSave are passed through in order. A hook that changes them
@@ -123,10 +123,10 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Main.HandleMeteorFallEventArgs.OriginalMethodDelegate self);

@@ -10,7 +10,7 @@ namespace On.HookEvents.Terraria
 			/// Only the orig_ constructor form is declared in this part of the partial class. It
 			/// has the same shape as the other event-argument constructors: self and nothing else.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LoadWorldsEventArgs self);
 		}
 
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
 				/// IntPtr is the native pointer to the method being bound. A hook that changes
 				/// either argument before calling orig changes what the delegate will later invoke.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
@@ -43,7 +43,7 @@ namespace On.HookEvents.Terraria
 				/// calls orig must produce that bool itself, and whatever it returns is what
 				/// callers see.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
 				/// Leaving orig uncalled means the delegate's target and method pointer are never
 				/// set on self.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
@@ -59,7 +59,7 @@ namespace On.HookEvents.Terraria
 				/// before or after that call runs before or after the original body. Skipping the
 				/// call skips the original body entirely.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
@@ -68,28 +68,28 @@ namespace On.HookEvents.Terraria
 				/// PlatformNotSupportedException, so orig here is not expected to complete
 				/// normally.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// The callback and state object are passed in the same trailing order as on
 				/// BeginInvoke. The returned IAsyncResult is the value EndInvoke later receives.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// EndInvoke returns the same type as Invoke, which is bool here. This ties its
 				/// signature to orig_Invoke: changing one requires changing the other.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
 				/// <summary>
 				/// The result passed in is the IAsyncResult produced by the paired BeginInvoke hook
 				/// chain.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_EndInvoke(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
@@ -97,14 +97,14 @@ namespace On.HookEvents.Terraria
 			/// Hooks the parameterless constructor of the event-argument object itself, not the
 			/// nested delegate. self is the instance under construction.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
 
 			/// <summary>
 			/// Field initialisation in the real constructor happens only inside orig. Reading state
 			/// from self before calling orig sees default values.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LocalPlayerHasPendingInventoryActionsEventArgs self);
 		}
 
@@ -120,39 +120,39 @@ namespace On.HookEvents.Terraria
 				/// The target and method pointer are the standard delegate constructor arguments.
 				/// See the note on the first OriginalMethodDelegate.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
 				/// Returning without calling orig suppresses the original void body, with no result
 				/// to supply.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.LockCraftingForThisCraftClickDurationEventArgs self);
 		}
 
@@ -164,46 +164,46 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
 				/// sender and e are handed to orig unchanged unless a hook substitutes them. Later
 				/// hooks and the original body see whatever is passed on.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e);
 
 				/// <summary>
 				/// The event arguments come before the callback and state object, following the
 				/// runtime rule that BeginInvoke appends those two after the Invoke parameters.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, object sender, EventArgs e, AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// EndInvoke takes only the IAsyncResult. sender and e are not repeated here.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.Main_ExitingEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.Main_ExitingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.Main_ExitingEventArgs self);
 		}
 
@@ -215,23 +215,23 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MoondialingEventArgs.OriginalMethodDelegate self);
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MoondialingEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MoondialingEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MoondialingEventArgs self);
 		}
 
@@ -243,10 +243,10 @@ namespace On.HookEvents.Terraria
 		public static partial class MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs
 		{
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextHackZoom_String_Int32_Byte_String_BooleanEventArgs self);
 		}
 
@@ -257,27 +257,27 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
 				/// info is passed straight through to orig. A hook can inspect it or replace it
 				/// before the original body runs.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs.OriginalMethodDelegate self, global::Terraria.Main.MouseTextCache info);
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextInnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextInnerEventArgs self);
 		}
 
@@ -289,7 +289,7 @@ namespace On.HookEvents.Terraria
 		{
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
 				/// <summary>
@@ -297,13 +297,13 @@ namespace On.HookEvents.Terraria
 				/// hacked screen sizes, then pushWidthX. Swapping adjacent ints still compiles but
 				/// passes values into the wrong slots. diff is a byte, limited to 0 to 255.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.OriginalMethodDelegate self, string cursorText, int rare, byte diff, int hackedMouseX, int hackedMouseY, int hackedScreenWidth, int hackedScreenHeight, int pushWidthX);
 			}
 
@@ -311,14 +311,14 @@ namespace On.HookEvents.Terraria
 			/// Constructor hooks for the MouseTextNoOverride event-argument object. self is the
 			/// instance being built.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs self);
 
 			/// <summary>
 			/// A hook that runs code after orig sees the fully constructed object. Code that runs
 			/// before orig sees it uninitialised.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(On.HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.MouseTextNoOverrideEventArgs self);
 		}
 	}

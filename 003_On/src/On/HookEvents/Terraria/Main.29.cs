@@ -21,15 +21,15 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.CharacterNamed.Invoke(System.String text)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, string text);
 
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.CharacterNamed..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -37,7 +37,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnCharacterNamedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnCharacterNamedEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
@@ -46,7 +46,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnCharacterNamedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnCharacterNamedEventArgs self);
 
 		}
@@ -66,21 +66,21 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.SeedSelected.Invoke(System.String text)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.SeedSelected..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.SeedSelected.Invoke(System.String text)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
 					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, string text);
@@ -89,10 +89,10 @@ namespace On.HookEvents.Terraria
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.SeedSelected..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 					On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+					global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnSeedSelectedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnSeedSelectedEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
@@ -109,7 +109,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnSeedSelectedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSeedSelectedEventArgs self);
 
 		}
@@ -129,21 +129,21 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.Invoke(System.String passwordCandidate)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String.Invoke(System.String passwordCandidate)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
 					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, string passwordCandidate);
@@ -152,10 +152,10 @@ namespace On.HookEvents.Terraria
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.SubmitServerPasswordFromRequest_String..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 					On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+					global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -163,7 +163,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
@@ -172,7 +172,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnSubmitServerPasswordFromRequest_StringEventArgs self);
 
 		}
@@ -191,53 +191,53 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.IAsyncResult Terraria.Main.TileChangeEvent.BeginInvoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, System.Object @object)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, global::System.AsyncCallback callback, object @object);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.TileChangeEvent.EndInvoke(System.IAsyncResult result)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.TileChangeEvent.Invoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.TileChangeEvent..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.IAsyncResult Terraria.Main.TileChangeEvent.BeginInvoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, System.Object @object)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(
 					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
-					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, System.AsyncCallback callback, object @object);
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType, global::System.AsyncCallback callback, object @object);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.TileChangeEvent.EndInvoke(System.IAsyncResult result)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(
 					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
-					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.TileChangeEvent.Invoke(System.Int32 x, System.Int32 y, System.Int32 count, Terraria.ID.TileChangeType eventType)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
 					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, int x, int y, int count, global::Terraria.ID.TileChangeType eventType);
@@ -246,10 +246,10 @@ namespace On.HookEvents.Terraria
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.TileChangeEvent..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 					On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+					global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -257,7 +257,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnTileChangeEventEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnTileChangeEventEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
@@ -266,7 +266,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnTileChangeEventEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnTileChangeEventEventArgs self);
 
 		}
@@ -286,21 +286,21 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.WorldNamed.Invoke(System.String text)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
 				
 				/// <summary>
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.WorldNamed..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.WorldNamed.Invoke(System.String text)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
 					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, string text);
@@ -309,10 +309,10 @@ namespace On.HookEvents.Terraria
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.WorldNamed..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 					On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+					global::HookEvents.Terraria.Main.OnWorldNamedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -320,7 +320,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnWorldNamedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnWorldNamedEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
@@ -329,7 +329,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnWorldNamedEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnWorldNamedEventArgs self);
 
 		}
@@ -349,17 +349,17 @@ namespace On.HookEvents.Terraria
 				/// Original Method definition for:
 				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 					
 				/// <summary>
 				/// Hook definition for the original method: 
 				/// <code>System.Void Terraria.Main.OnceFailedLoadingAnAsset..ctor(System.Object @object, System.IntPtr method)</code>
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 					On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate.orig_ctor orig, 
-					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+					global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 			}
 
@@ -367,7 +367,7 @@ namespace On.HookEvents.Terraria
 			/// Hook definition for the original method: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 				On.HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs.orig_ctor orig, 
 				global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
@@ -376,7 +376,7 @@ namespace On.HookEvents.Terraria
 			/// Original Method definition for: 
 			/// <code>System.Void HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs..ctor()</code>
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.OnceFailedLoadingAnAssetEventArgs self);
 
 		}

@@ -15,8 +15,8 @@ namespace On.HookEvents.Terraria
                 /// the same order as Invoke, and the returned IAsyncResult has to go to the
                 /// matching EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
                     Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
                     global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
                     ref global::Microsoft.Xna.Framework.Color npcColor,
                     ref global::Microsoft.Xna.Framework.Vector2 halfSize,
                     global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                 /// changes made before orig affect the drawing, and changes made after orig reach
                 /// the caller. typeCache and npcSpriteEffect are copies.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
@@ -52,8 +52,8 @@ namespace On.HookEvents.Terraria
                 /// The untouched deferred start, with the same argument order as orig_Invoke
                 /// followed by callback and state.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
                     global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,
                     global::Terraria.NPC rCurrentNPC,
@@ -62,14 +62,14 @@ namespace On.HookEvents.Terraria
                     ref global::Microsoft.Xna.Framework.Color npcColor,
                     ref global::Microsoft.Xna.Framework.Vector2 halfSize,
                     global::Microsoft.Xna.Framework.Graphics.SpriteEffects npcSpriteEffect,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
                 /// <summary>
                 /// The untouched drawing call that hook_Invoke wraps.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_HallowBossEventArgs.OriginalMethodDelegate self,
                     global::Microsoft.Xna.Framework.Graphics.SpriteBatch mySpriteBatch,

@@ -15,14 +15,14 @@ namespace On.HookEvents.Terraria
                 /// asynchronous work.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, AsyncCallback callback, Object @object);
                 /// <summary>
                 /// The self parameter is the delegate instance whose EndInvoke is being called. The
                 /// result must be the IAsyncResult returned by the matching BeginInvoke on that
                 /// same instance.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.CheckInvasionProgressDisplayEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The original Invoke, with the receiving delegate as an explicit first argument.
                 /// It takes no further parameters, so a detour can only change what runs, not what

@@ -16,7 +16,7 @@ namespace On.HookEvents.Terraria
                 /// Hook on the direct wings call. To replace the drawing, skip orig; to change what
                 /// is drawn, call orig with altered copies of screenPos, drawCenter or originColor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria
                 /// Hook on binding a target object and native method pointer into this delegate
                 /// type.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched delegate constructor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
                     object @object,
@@ -52,7 +52,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched wings call.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCDirect_QueenSlimeWingsEventArgs.OriginalMethodDelegate self,
                     global::Terraria.NPC rCurrentNPC,

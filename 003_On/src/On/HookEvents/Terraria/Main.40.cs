@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria
 				/// Calling orig or skipping it is the only choice the hook makes.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(On.HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(On.HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -91,7 +91,7 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_ctor(On.HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 				
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, AsyncCallback callback, object @object);
 				
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.checkXMasEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

@@ -68,23 +68,23 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// This returns Int32, in step with Invoke and orig_EndInvoke. All three must
                 /// change together if the getter's type changes.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Int32 hook_EndInvoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self);
+                public delegate global::System.Int32 hook_Invoke(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Main.get_worldIDEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_EndInvoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Int32 orig_EndInvoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self);
+                public delegate global::System.Int32 orig_Invoke(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_worldIDEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
@@ -103,23 +103,23 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// This returns String, matching Invoke. A null result from orig is passed back to
                 /// the caller as is, unless the hook replaces it.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.String hook_EndInvoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.String hook_EndInvoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.String hook_Invoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
+                public delegate global::System.String hook_Invoke(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Main.get_worldPathNameEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.String orig_EndInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.String orig_EndInvoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.String orig_Invoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
+                public delegate global::System.String orig_Invoke(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Main.get_worldPathNameEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
                 /// Hook on the direct call. behindTiles is a copy, so passing a different value to
                 /// orig changes only that call, not what the caller holds.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
@@ -27,7 +27,7 @@ namespace On.HookEvents.Terraria
                 /// Hook on binding a target object and native method pointer into this delegate
                 /// type.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     Main.DrawNPCEventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
@@ -38,7 +38,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched delegate constructor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
                     object @object,
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched drawing call.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCEventArgs.OriginalMethodDelegate self,
                     global::Terraria.NPC npc,
@@ -59,7 +59,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Hook on building the event-args object; call orig before reading its fields.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
                 Main.DrawNPCEventArgs.orig_ctor orig,
                 global::HookEvents.Terraria.Main.DrawNPCEventArgs self
@@ -68,7 +68,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The untouched event-args constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(
                 global::HookEvents.Terraria.Main.DrawNPCEventArgs self
             );

@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria {
 			/// <summary>
 			/// The constructor must call orig(self) for its body to run on the new instance.
 			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DebugCameraPanEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DebugCameraPanEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -58,24 +58,24 @@ namespace On.HookEvents.Terraria {
 				/// The hook gets orig plus every original argument. Whatever it returns is handed
 				/// back to the caller in place of the original IAsyncResult.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// A hook that skips orig also skips the original completion of the call begun by
 				/// BeginInvoke.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// To decorate rather than replace, do work before or after calling orig(self).
 				/// Leaving out the call suppresses the delegate's target entirely.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -89,7 +89,7 @@ namespace On.HookEvents.Terraria {
 			/// orig(self) or the instance is left as the runtime allocated it, with no constructor
 			/// body run.
 			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.Debug_PrettifyMapEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -119,19 +119,19 @@ namespace On.HookEvents.Terraria {
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Skipping orig here means the delegate's target never runs for that call.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DedServEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -143,7 +143,7 @@ namespace On.HookEvents.Terraria {
 			/// <summary>
 			/// orig(self) must run for the constructor body to execute.
 			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DedServEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -172,20 +172,20 @@ namespace On.HookEvents.Terraria {
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Decorating means calling orig(self). Returning without calling it suppresses the
 				/// call.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -194,7 +194,7 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DedServ_SeedFlagsMenuEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -226,20 +226,20 @@ namespace On.HookEvents.Terraria {
 				/// The rarity color comes before the callback and state object, matching the Begin
 				/// pattern, where the delegate's own parameters come first.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.ItemRarityColor color, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Returns the Item that the asynchronous call produced. The Item travels through
 				/// EndInvoke, not through BeginInvoke.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.Item orig_EndInvoke(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// The Item returned here reaches the caller directly.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.Item orig_Invoke(global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.ItemRarityColor color);
 
 				#endregion
@@ -248,14 +248,14 @@ namespace On.HookEvents.Terraria {
 				/// <summary>
 				/// The hook may pass a different color to orig than the one it received.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.ItemRarityColor color, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// The Item this hook returns is what the caller of EndInvoke sees, whether or not
 				/// it came from orig.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.Item hook_EndInvoke(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
@@ -263,10 +263,10 @@ namespace On.HookEvents.Terraria {
 				/// signature requires a return value. Returning the result of orig unchanged keeps
 				/// the original behavior.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.Item hook_Invoke(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, global::Terraria.Enums.ItemRarityColor color);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -275,7 +275,7 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DisplayAndGetFakeItemEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -295,38 +295,38 @@ namespace On.HookEvents.Terraria {
 			public static partial class OriginalMethodDelegate {
 				#region Constructors
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
 				#region Methods
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self);
 
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Wrap orig(self) to add work before or after it. Leaving it out disables the
 				/// wrapped call.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -335,13 +335,13 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDebugFunctionsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs self);
 
 			#endregion
 			#region OriginalMethodDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.DoDebugFunctionsEventArgs self);
 
 			#endregion
@@ -369,33 +369,33 @@ namespace On.HookEvents.Terraria {
 				/// gameTime comes before callback and the state object, mirroring Invoke's single
 				/// parameter.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Passing gameTime through unchanged keeps timing-dependent drawing consistent
 				/// with the frame being drawn.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// The hook receives gameTime and may pass a substitute to orig. Skipping orig
 				/// draws nothing through this delegate.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDrawEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.GameTime gameTime);
 
 				#endregion
@@ -425,20 +425,20 @@ namespace On.HookEvents.Terraria {
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Calling orig(self) keeps this draw step. Omitting it drops the step for that
 				/// call only.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -447,7 +447,7 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsBehindTilesEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -472,20 +472,20 @@ namespace On.HookEvents.Terraria {
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Calling orig(self) keeps this draw step. Omitting it drops the step for that
 				/// call only.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -494,7 +494,7 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_DrawNPCsOverTilesEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -519,20 +519,20 @@ namespace On.HookEvents.Terraria {
 				#endregion
 				#region HookDelegates
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Calling orig(self) keeps this draw step. Omitting it drops the step for that
 				/// call only.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self);
 
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				#endregion
@@ -541,7 +541,7 @@ namespace On.HookEvents.Terraria {
 			#endregion
 			#region HookDelegates
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_NonSolidEventArgs self);
 #endregion
 #region OriginalMethodDelegates
@@ -562,14 +562,14 @@ namespace On.HookEvents.Terraria {
 				/// other types, orig comes first and the IAsyncResult returned goes back to the
 				/// caller.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Receives the IAsyncResult from the matching BeginInvoke. Skipping orig leaves
 				/// that call uncompleted by the original.
 				/// </summary>
-				[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.DoDraw_Tiles_SolidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				#endregion

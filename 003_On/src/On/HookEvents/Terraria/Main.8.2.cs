@@ -14,8 +14,8 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The untouched deferred start.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self,
                     global::Terraria.Entity theNPC,
                     byte alpha,
@@ -24,14 +24,14 @@ namespace On.HookEvents.Terraria
                     int townHeadId,
                     float x,
                     float y,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
                 /// <summary>
                 /// The untouched friendly head draw.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Main.DrawNPCHeadFriendlyEventArgs.OriginalMethodDelegate self,
                     global::Terraria.Entity theNPC,

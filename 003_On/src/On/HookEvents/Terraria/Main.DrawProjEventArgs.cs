@@ -90,47 +90,47 @@ namespace On.HookEvents.Terraria
         /// <summary
         /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj.Invoke(int)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, int i);
         /// <summary>
         /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj.Invoke(int)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, int i);
 
 
         /// <summary
         /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj.BeginInvoke(int, global::System.AsyncCallback, object)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
         /// <summary>
         /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj.BeginInvoke(int, global::System.AsyncCallback, object)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, int i, global::System.AsyncCallback callback, object @object);
 
 
         /// <summary
         /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj.EndInvoke(global::System.IAsyncResult)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         /// <summary>
         /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj.EndInvoke(global::System.IAsyncResult)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
         /// <summary
         /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj.Main.DrawProj(object, nint)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, object @object, nint method);
         /// <summary>
         /// Delegate type for detouring <see cref="global::Terraria.Main.DrawProj.Main.DrawProj(object, nint)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProjEventArgs.OriginalMethodDelegate self, object @object, nint method);
       }
       /// <summary>
@@ -139,13 +139,13 @@ namespace On.HookEvents.Terraria
       /// <see cref="EndInvoke"/>,
       /// and <see cref="ctor"/>-hooks.
       /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProjEventArgs self);
 
       /// <summary>
       /// Delegate type for detouring <see cref="ctor"/>-hook constructor.
       /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProjEventArgs self);
     }
   }

@@ -92,7 +92,7 @@ namespace On.HookEvents.Terraria
         /// <summary
         /// >Delegate type for hooking <see cref="global::Terraria.Main.DrawProj_TerraBlade2Shot.Invoke(global::Terraria.Projectile)"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
       }
       /// <summary>
@@ -101,13 +101,13 @@ namespace On.HookEvents.Terraria
       /// <see cref="EndInvoke"/>,
       /// and <see cref="ctor"/>-hooks.
       /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs self);
 
       /// <summary>
       /// Delegate type for detouring <see cref="ctor"/>-hook constructor.
       /// </summary>
-      [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawProj_TerraBlade2ShotEventArgs self);
     }
   }

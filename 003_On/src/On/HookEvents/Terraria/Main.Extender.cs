@@ -148,21 +148,21 @@ namespace On.HookEvents.Terraria
 					add => HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 					remove => HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
 				}
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 			public static event hook_ctor ctor
@@ -172,9 +172,9 @@ namespace On.HookEvents.Terraria
 				add => HookEndpointManager.Add<hook_ctor>(typeof(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Main.RenderToTargetsEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.RenderToTargetsEventArgs self);
 		}
 	}

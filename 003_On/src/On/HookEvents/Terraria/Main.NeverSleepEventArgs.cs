@@ -69,10 +69,10 @@ namespace On.HookEvents.Terraria
 				}
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.orig_NeverSleepEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.orig_NeverSleepEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]            
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.orig_NeverSleepEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.orig_NeverSleepEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				public static event hook_BeginInvoke BeginInvoke{
 					// On .NET, delegate BeginInvoke throws PlatformNotSupportedException, so a
 					// hook that calls orig here receives that exception.

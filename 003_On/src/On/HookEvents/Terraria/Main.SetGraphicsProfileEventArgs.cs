@@ -11,7 +11,7 @@ public static partial class Main
 		/// A hook gets orig first and self second. If it never calls orig, the constructor body
 		/// does not run for that instance.
 		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.orig_ctor orig, global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs self);
 
 		public static partial class OriginalMethodDelegate
@@ -32,24 +32,24 @@ public static partial class Main
 			/// After self come the same parameters, in the same order, as the delegate's own
 			/// Invoke: profile, then forceSet.
 			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_Invoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, bool forceSet);
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, bool forceSet, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, object @object, nint method);
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Invoke(global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, bool forceSet);
 			/// <summary>
 			/// A hook must return an IAsyncResult itself even if it skips orig. Callers pass that
 			/// value back to EndInvoke.
 			/// </summary>
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Graphics.GraphicsProfile profile, bool forceSet, global::System.AsyncCallback callback, object @object);
-			[global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		}
 	}

@@ -162,9 +162,9 @@ public static class OriginalMethodDelegate
  /// never fire for the other.
  /// </summary>
  [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
+    public delegate void orig_Invoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
  [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
+    public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> projCache, bool startSpriteBatch);
     public static event On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
     {
         add
@@ -177,9 +177,9 @@ public static class OriginalMethodDelegate
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch, System.AsyncCallback callback, object @object);
+    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> projCache, bool startSpriteBatch, global::System.AsyncCallback callback, object @object);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.Collections.Generic.List<int> projCache, bool startSpriteBatch, System.AsyncCallback callback, object @object);
+    public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.Collections.Generic.List<int> projCache, bool startSpriteBatch, global::System.AsyncCallback callback, object @object);
     public static event On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
     {
         add
@@ -192,9 +192,9 @@ public static class OriginalMethodDelegate
         }
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+    public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
     public static event On.HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
     {
         add
@@ -220,9 +220,9 @@ public static class OriginalMethodDelegate
             }
         }
  [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+    public delegate void orig_ctor(global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
  [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+    public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.DrawSuperSpecialProjectilesEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 }
 
 }

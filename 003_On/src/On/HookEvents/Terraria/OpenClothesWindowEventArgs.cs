@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                     /// <param name='object'>The 'object' argument.</param>
                     /// <param name='method'>The 'intptr' argument.</param>
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.OpenClothesWindowEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     /// <summary>
                     /// A handler runs in place of this delegate type's constructor. Passing the
                     /// received arguments on to orig builds the delegate as usual.

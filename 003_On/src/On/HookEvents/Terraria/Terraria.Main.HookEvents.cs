@@ -30,8 +30,8 @@ namespace On.HookEvents.Terraria
                 /// merges every part into one class, so the BeginInvoke signature declared here
                 /// must match the Invoke parameters of the same delegate.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.SaveRecentEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
         #endregion

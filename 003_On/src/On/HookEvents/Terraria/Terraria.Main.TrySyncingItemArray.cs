@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class Main {

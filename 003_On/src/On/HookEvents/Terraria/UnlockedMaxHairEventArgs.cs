@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                     /// <param name='object'>The 'object' argument.</param>
                     /// <param name='method'>The 'intptr' argument.</param>
                     [EditorBrowsable(EditorBrowsableState.Never)]
-                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    public delegate void hook_ctor(global::On.HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Main.UnlockedMaxHairEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     /// <summary>
                     /// The first parameter is the next step in the hook chain. A handler that never
                     /// calls orig keeps the original Invoke from running.

@@ -17,8 +17,8 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The Color is passed by value, so the only way to change the result is through
                 /// the return value.
@@ -29,14 +29,14 @@ namespace On.HookEvents.Terraria
                 /// orig's result unchanged keeps the original behaviour.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color newColor, int type, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// EndInvoke yields a Color because it completes an asynchronous Invoke of a method
                 /// that returns one.
                 /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Main.shine_Color_Int32EventArgs self);
@@ -48,8 +48,8 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
         /// <summary>
@@ -59,8 +59,8 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
         /// <summary>
@@ -71,8 +71,8 @@ namespace On.HookEvents.Terraria
         {
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Main.startDedInputCallBackEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             }
         }
         /// <summary>

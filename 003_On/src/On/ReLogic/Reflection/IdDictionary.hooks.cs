@@ -6,25 +6,16 @@ namespace On.ReLogic.Reflection;
 /// Hook signatures for the name/id dictionary. The self-first orig_ plus hook_ pair repeats the
 /// pattern used throughout these files.
 /// </summary>
-public static class IdDictionary
+public static partial class IdDictionary
 {
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_Add(global::ReLogic.Reflection.IdDictionary self, string name, int id);
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Add(orig_Add orig, global::ReLogic.Reflection.IdDictionary self, string name, int id);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate bool orig_ContainsId(global::ReLogic.Reflection.IdDictionary self, int id);
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_ContainsId(orig_ContainsId orig, global::ReLogic.Reflection.IdDictionary self, int id);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate bool orig_ContainsName(global::ReLogic.Reflection.IdDictionary self, string name);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_ContainsName(orig_ContainsName orig, global::ReLogic.Reflection.IdDictionary self, string name);
 
 	/// <summary>
 	/// Create is static, so neither delegate takes a self. The two Type arguments are passed
@@ -34,19 +25,10 @@ public static class IdDictionary
 	public delegate global::ReLogic.Reflection.IdDictionary orig_Create(global::System.Type idClass, global::System.Type idType);
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate global::ReLogic.Reflection.IdDictionary hook_Create(orig_Create orig, global::System.Type idClass, global::System.Type idType);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate int orig_GetId(global::ReLogic.Reflection.IdDictionary self, string name);
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate int hook_GetId(orig_GetId orig, global::ReLogic.Reflection.IdDictionary self, string name);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate string orig_GetName(global::ReLogic.Reflection.IdDictionary self, int id);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate string hook_GetName(orig_GetName orig, global::ReLogic.Reflection.IdDictionary self, int id);
 
 	/// <summary>
 	/// The suffixes _int and _string tell the two Remove overloads apart. Each delegate binds to
@@ -56,13 +38,7 @@ public static class IdDictionary
 	public delegate void orig_Remove_int(global::ReLogic.Reflection.IdDictionary self, int id);
 
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Remove_int(orig_Remove_int orig, global::ReLogic.Reflection.IdDictionary self, int id);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_Remove_string(global::ReLogic.Reflection.IdDictionary self, string name);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Remove_string(orig_Remove_string orig, global::ReLogic.Reflection.IdDictionary self, string name);
 
 	/// <summary>
 	/// The out parameter must be assigned on every path of a hook, including paths that never call
@@ -89,7 +65,4 @@ public static class IdDictionary
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::ReLogic.Reflection.IdDictionary self, int count);
-
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::ReLogic.Reflection.IdDictionary self, int count);
 }

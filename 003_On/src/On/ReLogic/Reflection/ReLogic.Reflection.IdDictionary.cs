@@ -5,10 +5,8 @@ namespace On.ReLogic.Reflection
     /// self, while Create is static and has none. Every event resolves its target by exact
     /// parameter types, so each overload needs its own reflected signature.
     /// </summary>
-    public static class IdDictionary
+    public static partial class IdDictionary
     {
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.Reflection.IdDictionary self, int count);
         /// <summary>
         /// count reaches the original unchanged unless the hook passes a different value to orig.
         /// self's fields are at their defaults until orig has run.
@@ -19,33 +17,15 @@ namespace On.ReLogic.Reflection
         /// GetConstructor with a single int type matches only the constructor taking one int.
         /// </summary>
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_ctor ctor { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetConstructor(global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_ctor>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetConstructor(global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetName(global::ReLogic.Reflection.IdDictionary self, int id, out string name);
-        /// <summary>
-        /// C# requires the hook to assign name on every path before it returns, including when it
-        /// returns false. Passing out name to orig satisfies that on the forwarding path.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetName(global::On.ReLogic.Reflection.IdDictionary.orig_TryGetName orig, global::ReLogic.Reflection.IdDictionary self, int id, out string name);
         /// <summary>
         /// The out parameter reflects as string&amp;, hence MakeByRefType. With typeof(string)
         /// alone the lookup would describe a different signature and not find TryGetName.
         /// </summary>
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_TryGetName TryGetName { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_TryGetName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("TryGetName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(string).MakeByRefType() }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_TryGetName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("TryGetName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(string).MakeByRefType() }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_TryGetId(global::ReLogic.Reflection.IdDictionary self, string name, out int id);
-        /// <summary>
-        /// The same out rule applies to id. A hook that answers for one extra name sets id and
-        /// returns true without calling orig, and forwards every other name to orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_TryGetId(global::On.ReLogic.Reflection.IdDictionary.orig_TryGetId orig, global::ReLogic.Reflection.IdDictionary self, string name, out int id);
         /// <summary>
         /// int&amp; via MakeByRefType, for the same reason as in TryGetName.
         /// </summary>
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_TryGetId TryGetId { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_TryGetId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("TryGetId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int).MakeByRefType() }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_TryGetId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("TryGetId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int).MakeByRefType() }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsName(global::ReLogic.Reflection.IdDictionary self, string name);
         /// <summary>
         /// ContainsName and TryGetId are hooked separately. A hook that recognizes a name in one
         /// but not the other makes the two lookups disagree about the same name.
@@ -53,8 +33,6 @@ namespace On.ReLogic.Reflection
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ContainsName(global::On.ReLogic.Reflection.IdDictionary.orig_ContainsName orig, global::ReLogic.Reflection.IdDictionary self, string name);
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_ContainsName ContainsName { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_ContainsName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("ContainsName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_ContainsName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("ContainsName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_ContainsId(global::ReLogic.Reflection.IdDictionary self, int id);
         /// <summary>
         /// ContainsId and TryGetName are hooked separately in the same way, so keep their answers
         /// consistent for any id a hook adds.
@@ -62,8 +40,6 @@ namespace On.ReLogic.Reflection
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ContainsId(global::On.ReLogic.Reflection.IdDictionary.orig_ContainsId orig, global::ReLogic.Reflection.IdDictionary self, int id);
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_ContainsId ContainsId { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_ContainsId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("ContainsId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_ContainsId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("ContainsId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetName(global::ReLogic.Reflection.IdDictionary self, int id);
         /// <summary>
         /// GetName returns the string directly, with no found flag. Unknown ids get the original's
         /// behaviour unless the hook handles them before calling orig.
@@ -71,16 +47,12 @@ namespace On.ReLogic.Reflection
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string hook_GetName(global::On.ReLogic.Reflection.IdDictionary.orig_GetName orig, global::ReLogic.Reflection.IdDictionary self, int id);
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_GetName GetName { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_GetName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("GetName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_GetName>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("GetName", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetId(global::ReLogic.Reflection.IdDictionary self, string name);
         /// <summary>
         /// GetId likewise returns the int directly, with no found flag to set.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_GetId(global::On.ReLogic.Reflection.IdDictionary.orig_GetId orig, global::ReLogic.Reflection.IdDictionary self, string name);
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_GetId GetId { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_GetId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("GetId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_GetId>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("GetId", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Add(global::ReLogic.Reflection.IdDictionary self, string name, int id);
         /// <summary>
         /// Add takes name before id. The reflected types follow that order, so listing int before
         /// string would describe a method that does not exist.
@@ -88,8 +60,6 @@ namespace On.ReLogic.Reflection
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Add(global::On.ReLogic.Reflection.IdDictionary.orig_Add orig, global::ReLogic.Reflection.IdDictionary self, string name, int id);
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_Add Add { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_Add>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Add", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_Add>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Add", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(int) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Remove_string(global::ReLogic.Reflection.IdDictionary self, string name);
         /// <summary>
         /// Remove has two overloads, and events cannot be overloaded. The suffixes of Remove_string
         /// and Remove_int keep the events apart, while both still look up the method named Remove.
@@ -101,15 +71,11 @@ namespace On.ReLogic.Reflection
         /// </summary>
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_Remove_string Remove_string { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_Remove_string>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Remove", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_Remove_string>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Remove", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null)), value); }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Remove_int(global::ReLogic.Reflection.IdDictionary self, int id);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Remove_int(global::On.ReLogic.Reflection.IdDictionary.orig_Remove_int orig, global::ReLogic.Reflection.IdDictionary self, int id);
         /// <summary>
         /// The single int type selects Remove(int id) and not the string overload.
         /// </summary>
         public static event global::On.ReLogic.Reflection.IdDictionary.hook_Remove_int Remove_int { add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Reflection.IdDictionary.hook_Remove_int>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Remove", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Reflection.IdDictionary.hook_Remove_int>((global::System.Reflection.MethodBase)(typeof(global::ReLogic.Reflection.IdDictionary).GetMethod("Remove", global::System.Reflection.BindingFlags.Public| global::System.Reflection.BindingFlags.NonPublic| global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null)), value); }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::ReLogic.Reflection.IdDictionary orig_Create(global::System.Type idClass, global::System.Type idType);
         /// <summary>
         /// Create is static, so there is no self. Whatever the hook returns is what the caller
         /// gets, whether that is orig's result, a changed copy of it, or a dictionary of the hook's

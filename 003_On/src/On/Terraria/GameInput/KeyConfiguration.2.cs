@@ -2,7 +2,7 @@ namespace On.Terraria.GameInput {
 	/// <summary>
 	/// Hook delegates for key binding configuration instances.
 	/// </summary>
-	public static class KeyConfiguration {
+	public static partial class KeyConfiguration {
 		/// <summary>
 		/// Takes both the old and the new trigger sets plus a key name, so a hook can see the state
 		/// before and after the copy.

@@ -3,7 +3,7 @@ namespace On.Terraria.GameInput {
 	/// Hook delegates for gamepad target lock-on. Nearly every target is static, so most delegates
 	/// carry no self parameter.
 	/// </summary>
-	public static class LockOnHelper {
+	public static partial class LockOnHelper {
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_AddInputSnapshotComponents(LockOnHelper.orig_AddInputSnapshotComponents orig);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -117,14 +117,6 @@ namespace On.Terraria.GameInput {
 		public delegate bool hook_CanEnable(LockOnHelper.orig_CanEnable orig);
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate bool orig_CanEnable();
-		/// <summary>
-		/// Static constructor hook: it runs only if registered before the type is first
-		/// initialized, and skipping orig leaves the static fields unset.
-		/// </summary>
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_cctor(LockOnHelper.orig_cctor orig);
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_cctor();
 		/// <summary>
 		/// Instance constructor hook, while nearly every other target here is static.
 		/// </summary>

@@ -1,8 +1,8 @@
 namespace On.Terraria.GameInput;
 
 using System;
-using System.Collections.Generic;
-using System.ComponentModel;
+using global::System.Collections.Generic;
+using global::System.ComponentModel;
 
 /// <summary>
 /// Each hook_X delegate receives orig_X as its first argument followed by the hooked method's own
@@ -158,55 +158,19 @@ public static class PlayerInputProfile {
     public delegate void orig_ctor(global::Terraria.GameInput.PlayerInputProfile self, string name);
 }
 
-public static class SmartSelectGamepadPointer {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetPointerPosition(
-        SmartSelectGamepadPointer.orig_GetPointerPosition orig, global::Terraria.GameInput.SmartSelectGamepadPointer self);
+public static partial class SmartSelectGamepadPointer {
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate global::Microsoft.Xna.Framework.Vector2 orig_GetPointerPosition(global::Terraria.GameInput.SmartSelectGamepadPointer self);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_ShouldBeUsed(
-        SmartSelectGamepadPointer.orig_ShouldBeUsed orig, global::Terraria.GameInput.SmartSelectGamepadPointer self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_ShouldBeUsed(global::Terraria.GameInput.SmartSelectGamepadPointer self);
-
-    /// <summary>
-    /// tX and tY are out parameters, so C# requires a hook to assign both before it returns, either
-    /// by calling orig with them or by setting them directly.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SmartSelectLookup_GetTargetTile(
-        SmartSelectGamepadPointer.orig_SmartSelectLookup_GetTargetTile orig, global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Terraria.Player player, out int tX, out int tY);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SmartSelectLookup_GetTargetTile(global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Terraria.Player player, out int tX, out int tY);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_UpdateCenter(
-        SmartSelectGamepadPointer.orig_UpdateCenter orig, global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Microsoft.Xna.Framework.Vector2 center);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_UpdateCenter(global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Microsoft.Xna.Framework.Vector2 center);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_UpdateSize(
-        SmartSelectGamepadPointer.orig_UpdateSize orig, global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Microsoft.Xna.Framework.Vector2 size);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_UpdateSize(global::Terraria.GameInput.SmartSelectGamepadPointer self, global::Microsoft.Xna.Framework.Vector2 size);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(
-        SmartSelectGamepadPointer.orig_ctor orig, global::Terraria.GameInput.SmartSelectGamepadPointer self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.GameInput.SmartSelectGamepadPointer self);
 }
 
-public static class TriggerNames {
+public static partial class TriggerNames {
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void hook_ctor(
         TriggerNames.orig_ctor orig, global::Terraria.GameInput.TriggerNames self);
@@ -215,7 +179,7 @@ public static class TriggerNames {
     public delegate void orig_ctor(global::Terraria.GameInput.TriggerNames self);
 }
 
-public static class TriggersPack {
+public static partial class TriggersPack {
     /// <summary>
     /// Bearer, oldset and newset share one type, so the compiler cannot catch them being swapped
     /// when a hook passes them on to orig.
@@ -256,7 +220,7 @@ public static class TriggersPack {
     public delegate void orig_ctor(global::Terraria.GameInput.TriggersPack self);
 }
 
-public static class TriggersSet {
+public static partial class TriggersSet {
     /// <summary>
     /// CloneFrom and CopyInto take different argument types, a TriggersSet and a Player, so their
     /// hooks cannot be swapped by mistake.

@@ -4,7 +4,7 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace On.Terraria.GameInput
 {
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     /// <summary>
     /// Detour hooks for TriggersPack. Each method has an orig_ delegate that mirrors its signature
@@ -12,87 +12,8 @@ namespace On.Terraria.GameInput
     /// CompareDiffs has three parameters; orig_CompareDiffs takes four and hook_CompareDiffs takes
     /// five.
     /// </summary>
-    public static class TriggersPack
+    public static partial class TriggersPack
     {
-        /// <summary>
-        /// Delegate to represent the original method <see cref="global::Terraria.GameInput.TriggersPack.Initialize"/>, which can then be invoked.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent a new hook that is run instead of <see cref="global::Terraria.GameInput.TriggersPack.Initialize"/>.
-        /// Call <paramref name="orig"/> to also run the original method.
-        /// </summary>
-        /// <param name="orig">When invoked, invokes the original method as if the hook did not exist.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent the original method <see cref="global::Terraria.GameInput.TriggersPack.Reset"/>, which can then be invoked.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Reset(global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent a new hook that is run instead of <see cref="global::Terraria.GameInput.TriggersPack.Reset"/>.
-        /// Call <paramref name="orig"/> to also run the original method.
-        /// </summary>
-        /// <param name="orig">When invoked, invokes the original method as if the hook did not exist.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent the original method <see cref="global::Terraria.GameInput.TriggersPack.Update"/>, which can then be invoked.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent a new hook that is run instead of <see cref="global::Terraria.GameInput.TriggersPack.Update"/>.
-        /// Call <paramref name="orig"/> to also run the original method.
-        /// </summary>
-        /// <param name="orig">When invoked, invokes the original method as if the hook did not exist.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent the original method <see cref="global::Terraria.GameInput.TriggersPack.CompareDiffs"/>, which can then be invoked.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_CompareDiffs(global::Terraria.GameInput.TriggersPack self, global::Terraria.GameInput.TriggersSet Bearer, global::Terraria.GameInput.TriggersSet oldset, global::Terraria.GameInput.TriggersSet newset);
-
-        /// <summary>
-        /// Delegate to represent a new hook that is run instead of <see cref="global::Terraria.GameInput.TriggersPack.CompareDiffs"/>.
-        /// Call <paramref name="orig"/> to also run the original method.
-        /// </summary>
-        /// <param name="orig">When invoked, invokes the original method as if the hook did not exist.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_CompareDiffs(orig_CompareDiffs orig, global::Terraria.GameInput.TriggersPack self, global::Terraria.GameInput.TriggersSet Bearer, global::Terraria.GameInput.TriggersSet oldset, global::Terraria.GameInput.TriggersSet newset);
-
-        /// <summary>
-        /// Delegate to represent the original constructor of <see cref="global::Terraria.GameInput.TriggersPack"/>, which can then be invoked.
-        /// </summary>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameInput.TriggersPack self);
-
-        /// <summary>
-        /// Delegate to represent a new hook that is run instead of the constructor of <see cref="global::Terraria.GameInput.TriggersPack"/>.
-        /// Call <paramref name="orig"/> to also run the original method.
-        /// </summary>
-        /// <param name="orig">When invoked, invokes the original method as if the hook did not exist.</param>
-        /// <param name="self">The instance of <see cref="global::Terraria.GameInput.TriggersPack"/>.</param>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameInput.TriggersPack self);
 
         /// <inheritdoc cref="global::Terraria.GameInput.TriggersPack.Initialize"/>
         public static event hook_Initialize Initialize

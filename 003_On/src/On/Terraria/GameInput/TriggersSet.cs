@@ -9,21 +9,8 @@ namespace On.Terraria.GameInput
 	/// instance as self, then the method's own arguments. A hook that never calls orig skips the
 	/// game's code for that call.
 	/// </summary>
-	public static class TriggersSet
+	public static partial class TriggersSet
 	{
-		/// <summary>
-		/// EditorBrowsable Never hides these delegate types from completion lists. They stay public
-		/// because an event's type must be at least as visible as the event.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CloneFrom(global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.TriggersSet other);
-
-		/// <summary>
-		/// After orig, the parameters must match orig_CloneFrom in order and type. self leads
-		/// because the target is an instance method and the extra parameter stands for this.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CloneFrom(orig_CloneFrom orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.TriggersSet other);
 
 		/// <summary>
 		/// Adding registers the detour with HookEndpointManager. Removing needs the same delegate
@@ -53,12 +40,6 @@ namespace On.Terraria.GameInput
 					), value);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Reset(global::Terraria.GameInput.TriggersSet self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Reset(orig_Reset orig, global::Terraria.GameInput.TriggersSet self);
-
 		public static event hook_Reset Reset
 		{
 			add => HookEndpointManager.Add<hook_Reset>(
@@ -76,12 +57,6 @@ namespace On.Terraria.GameInput
 						null, [], null
 					), value);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetupKeys(global::Terraria.GameInput.TriggersSet self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetupKeys(orig_SetupKeys orig, global::Terraria.GameInput.TriggersSet self);
 
 		public static event hook_SetupKeys SetupKeys
 		{
@@ -101,16 +76,6 @@ namespace On.Terraria.GameInput
 					), value);
 		}
 
-		/// <summary>
-		/// The Vector2 a hook returns is what callers receive. Returning without calling orig
-		/// replaces the game's result outright.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Vector2 orig_GetNavigatorDirections(global::Terraria.GameInput.TriggersSet self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Vector2 hook_GetNavigatorDirections(orig_GetNavigatorDirections orig, global::Terraria.GameInput.TriggersSet self);
-
 		public static event hook_GetNavigatorDirections GetNavigatorDirections
 		{
 			add => HookEndpointManager.Add<hook_GetNavigatorDirections>(
@@ -128,12 +93,6 @@ namespace On.Terraria.GameInput
 						null, [], null
 					), value);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CopyInto(global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CopyInto(orig_CopyInto orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
 
 		/// <summary>
 		/// Only Player is listed in the parameter types. self is the instance and is not part of
@@ -157,12 +116,6 @@ namespace On.Terraria.GameInput
 					), value);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_CopyIntoDuringChat(global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CopyIntoDuringChat(orig_CopyIntoDuringChat orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.Player p);
-
 		public static event hook_CopyIntoDuringChat CopyIntoDuringChat
 		{
 			add => HookEndpointManager.Add<hook_CopyIntoDuringChat>(
@@ -180,12 +133,6 @@ namespace On.Terraria.GameInput
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_ShouldLockTileUsage(global::Terraria.GameInput.TriggersSet self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_ShouldLockTileUsage(orig_ShouldLockTileUsage orig, global::Terraria.GameInput.TriggersSet self);
 
 		/// <summary>
 		/// A bool hook can call orig and then pass its result through or override it. Whatever the
@@ -209,12 +156,6 @@ namespace On.Terraria.GameInput
 					), value);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_IsInputFromGamepad(global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.InputMode mode);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_IsInputFromGamepad(orig_IsInputFromGamepad orig, global::Terraria.GameInput.TriggersSet self, global::Terraria.GameInput.InputMode mode);
-
 		/// <summary>
 		/// InputMode appears in the parameter types, so only the overload taking a single InputMode
 		/// is hooked.
@@ -236,12 +177,6 @@ namespace On.Terraria.GameInput
 						null, [typeof(global::Terraria.GameInput.InputMode)], null
 					), value);
 		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Terraria.GameInput.TriggersSet self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameInput.TriggersSet self);
 
 		/// <summary>
 		/// hook_ctor runs on an instance that is already allocated. Skipping orig leaves the

@@ -6,16 +6,8 @@ namespace On.Terraria.ObjectData;
 /// class rather than the game type. A static class cannot be used as a parameter or return type, so
 /// dropping the prefix would break every delegate below.
 /// </summary>
-public static class TileObjectData
+public static partial class TileObjectData
 {
-    /// <summary>
-    /// EditorBrowsable only hides these delegate types from editor completion. They stay public
-    /// because every handler and every call through orig is typed with them.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ApplyNaturalObjectRules(global::Terraria.ObjectData.TileObjectData self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ApplyNaturalObjectRules(orig_ApplyNaturalObjectRules orig, global::Terraria.ObjectData.TileObjectData self);
     /// <summary>
     /// Each event subscribes one handler to one target method. The add and remove accessors redo
     /// the reflection lookup on every call and do not cache the result.
@@ -30,11 +22,6 @@ public static class TileObjectData
         // body is a different delegate and will not match.
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyNaturalObjectRules>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("ApplyNaturalObjectRules", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Calculate(global::Terraria.ObjectData.TileObjectData self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Calculate(orig_Calculate orig, global::Terraria.ObjectData.TileObjectData self);
     public static event hook_Calculate Calculate
     {
         // Calculate is an instance method with no parameters, matched by the Instance flag and an
@@ -42,31 +29,11 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Calculate>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("Calculate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Calculate>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("Calculate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int orig_CalculatePlacementStyle(global::Terraria.ObjectData.TileObjectData self, int style, int alternate, int random);
-    /// <summary>
-    /// style, alternate and random are all int, so forwarding them to orig in the wrong order still
-    /// compiles. The handler's int return value is what the caller receives, whether it comes
-    /// straight from orig, is adjusted, or replaces orig's result.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_CalculatePlacementStyle(orig_CalculatePlacementStyle orig, global::Terraria.ObjectData.TileObjectData self, int style, int alternate, int random);
     public static event hook_CalculatePlacementStyle CalculatePlacementStyle
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CalculatePlacementStyle>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CalculatePlacementStyle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CalculatePlacementStyle>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CalculatePlacementStyle", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CallPostPlacementPlayerHook(int tileX, int tileY, int type, int style, int dir, int alternate, global::Terraria.TileObject data);
-    /// <summary>
-    /// All six leading parameters are int, so the compiler will accept a handler that passes them
-    /// to orig in the wrong order. Keep tileX, tileY, type, style, dir and alternate in exactly the
-    /// order received.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CallPostPlacementPlayerHook(orig_CallPostPlacementPlayerHook orig, int tileX, int tileY, int type, int style, int dir, int alternate, global::Terraria.TileObject data);
     public static event hook_CallPostPlacementPlayerHook CallPostPlacementPlayerHook
     {
         // The Type array lists six ints followed by TileObject. Its order must match the game
@@ -74,11 +41,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CallPostPlacementPlayerHook>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CallPostPlacementPlayerHook", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.TileObject)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CallPostPlacementPlayerHook>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CallPostPlacementPlayerHook", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.TileObject)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckLavaDeath_ITile(global::Terraria.ITile checkTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckLavaDeath_ITile(orig_CheckLavaDeath_ITile orig, global::Terraria.ITile checkTile);
     public static event hook_CheckLavaDeath_ITile CheckLavaDeath_ITile
     {
         // The string names the game method CheckLavaDeath. The _ITile suffix appears only in this
@@ -87,11 +49,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLavaDeath_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLavaDeath_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckLavaDeath_int_int(int type, int style);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckLavaDeath_int_int(orig_CheckLavaDeath_int_int orig, int type, int style);
     public static event hook_CheckLavaDeath_int_int CheckLavaDeath_int_int
     {
         // This is the same game method name as the ITile form, but the two int entries select the
@@ -100,21 +57,11 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLavaDeath_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLavaDeath_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckLiquidPlacement(int type, int style, global::Terraria.ITile checkTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckLiquidPlacement(orig_CheckLiquidPlacement orig, int type, int style, global::Terraria.ITile checkTile);
     public static event hook_CheckLiquidPlacement CheckLiquidPlacement
     {
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLiquidPlacement>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLiquidPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLiquidPlacement>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckLiquidPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckWaterDeath_ITile(global::Terraria.ITile checkTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckWaterDeath_ITile(orig_CheckWaterDeath_ITile orig, global::Terraria.ITile checkTile);
     public static event hook_CheckWaterDeath_ITile CheckWaterDeath_ITile
     {
         // This works like CheckLavaDeath: the name is CheckWaterDeath, and the single ITile entry
@@ -122,11 +69,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckWaterDeath_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckWaterDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckWaterDeath_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckWaterDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CheckWaterDeath_int_int(int type, int style);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CheckWaterDeath_int_int(orig_CheckWaterDeath_int_int orig, int type, int style);
     public static event hook_CheckWaterDeath_int_int CheckWaterDeath_int_int
     {
         // The (int, int) overload of CheckWaterDeath, selected by its Type array and not by the
@@ -134,11 +76,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckWaterDeath_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckWaterDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckWaterDeath_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CheckWaterDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_CopyFrom(global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copy);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_CopyFrom(orig_CopyFrom orig, global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copy);
     public static event hook_CopyFrom CopyFrom
     {
         // CopyFrom takes a single TileObjectData, and that array entry selects it. self is the
@@ -146,22 +83,12 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CopyFrom>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CopyFrom>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_CustomPlace(int type, int style);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_CustomPlace(orig_CustomPlace orig, int type, int style);
     public static event hook_CustomPlace CustomPlace
     {
         // CustomPlace is static and takes two ints. Its delegates carry no self.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CustomPlace>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CustomPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CustomPlace>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("CustomPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FullCopyFrom_TileObjectData(global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copy);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FullCopyFrom_TileObjectData(orig_FullCopyFrom_TileObjectData orig, global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copy);
     public static event hook_FullCopyFrom_TileObjectData FullCopyFrom_TileObjectData
     {
         // FullCopyFrom taking a TileObjectData. The overload is chosen by its parameter type, and
@@ -169,11 +96,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FullCopyFrom_TileObjectData>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("FullCopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FullCopyFrom_TileObjectData>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("FullCopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_FullCopyFrom_ushort(global::Terraria.ObjectData.TileObjectData self, ushort tileType);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_FullCopyFrom_ushort(orig_FullCopyFrom_ushort orig, global::Terraria.ObjectData.TileObjectData self, ushort tileType);
     public static event hook_FullCopyFrom_ushort FullCopyFrom_ushort
     {
         // The Type array must say ushort, because the game parameter is ushort. A typeof(int)
@@ -181,15 +103,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FullCopyFrom_ushort>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("FullCopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(ushort)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FullCopyFrom_ushort>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("FullCopyFrom", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(ushort)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData orig_GetStyle_Detritus(global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
-    /// <summary>
-    /// The handler returns the TileObjectData the caller will use. It can return orig's result
-    /// unchanged or return a different instance.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData hook_GetStyle_Detritus(orig_GetStyle_Detritus orig, global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
     public static event hook_GetStyle_Detritus GetStyle_Detritus
     {
         // GetStyle_Detritus is the real method name, so the string needs no overload suffix. The
@@ -197,11 +110,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStyle_Detritus>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_Detritus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStyle_Detritus>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_Detritus", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData orig_GetStyle_SmallPiles(global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData hook_GetStyle_SmallPiles(orig_GetStyle_SmallPiles orig, global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
     public static event hook_GetStyle_SmallPiles GetStyle_SmallPiles
     {
         // GetStyle_SmallPiles uses the same static lookup and the same (ITile, TileObjectData)
@@ -209,11 +117,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStyle_SmallPiles>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_SmallPiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStyle_SmallPiles>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_SmallPiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData orig_GetStyle_Stalactite(global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData hook_GetStyle_Stalactite(orig_GetStyle_Stalactite orig, global::Terraria.ITile tile, global::Terraria.ObjectData.TileObjectData current);
     public static event hook_GetStyle_Stalactite GetStyle_Stalactite
     {
         // GetStyle_Stalactite uses the same lookup pattern and signature as the other two GetStyle
@@ -221,11 +124,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetStyle_Stalactite>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_Stalactite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetStyle_Stalactite>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetStyle_Stalactite", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile), typeof(global::Terraria.ObjectData.TileObjectData)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData orig_GetTileData_ITile(global::Terraria.ITile getTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData hook_GetTileData_ITile(orig_GetTileData_ITile orig, global::Terraria.ITile getTile);
     public static event hook_GetTileData_ITile GetTileData_ITile
     {
         // The GetTileData overload taking an ITile. The three-int form below is a separate hook,
@@ -233,11 +131,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTileData_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetTileData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTileData_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetTileData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData orig_GetTileData_int_int_int(int type, int style, int alternate);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate global::Terraria.ObjectData.TileObjectData hook_GetTileData_int_int_int(orig_GetTileData_int_int_int orig, int type, int style, int alternate);
     public static event hook_GetTileData_int_int_int GetTileData_int_int_int
     {
         // GetTileData with (int, int, int). Forwarding type, style and alternate to orig out of
@@ -245,11 +138,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTileData_int_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetTileData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTileData_int_int_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("GetTileData", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Initialize();
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_Initialize(orig_Initialize orig);
     public static event hook_Initialize Initialize
     {
         // Initialize is static and takes no parameters. A handler only affects calls made after it
@@ -257,15 +145,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("Initialize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_isValidAlternateAnchor(global::Terraria.ObjectData.TileObjectData self, int type);
-    /// <summary>
-    /// The bool the handler returns is the answer the caller gets. Returning without calling orig
-    /// replaces the check entirely for that call.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_isValidAlternateAnchor(orig_isValidAlternateAnchor orig, global::Terraria.ObjectData.TileObjectData self, int type);
     public static event hook_isValidAlternateAnchor isValidAlternateAnchor
     {
         // Each of the three anchor checks is an instance method taking one int. They are matched
@@ -273,11 +152,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_isValidAlternateAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidAlternateAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_isValidAlternateAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidAlternateAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_isValidTileAnchor(global::Terraria.ObjectData.TileObjectData self, int type);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_isValidTileAnchor(orig_isValidTileAnchor orig, global::Terraria.ObjectData.TileObjectData self, int type);
     public static event hook_isValidTileAnchor isValidTileAnchor
     {
         // Tile-anchor check, looked up with the same flags and Type array as the alternate-anchor
@@ -285,22 +159,12 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_isValidTileAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidTileAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_isValidTileAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidTileAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_isValidWallAnchor(global::Terraria.ObjectData.TileObjectData self, int type);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_isValidWallAnchor(orig_isValidWallAnchor orig, global::Terraria.ObjectData.TileObjectData self, int type);
     public static event hook_isValidWallAnchor isValidWallAnchor
     {
         // Wall-anchor check, looked up with the same instance (int) pattern.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_isValidWallAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidWallAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_isValidWallAnchor>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("isValidWallAnchor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_LiquidPlace_ITile(global::Terraria.ObjectData.TileObjectData self, global::Terraria.ITile checkTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_LiquidPlace_ITile(orig_LiquidPlace_ITile orig, global::Terraria.ObjectData.TileObjectData self, global::Terraria.ITile checkTile);
     public static event hook_LiquidPlace_ITile LiquidPlace_ITile
     {
         // LiquidPlace has an instance form taking ITile and a static form taking int and ITile.
@@ -309,11 +173,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LiquidPlace_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LiquidPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LiquidPlace_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LiquidPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_LiquidPlace_int_ITile(int type, global::Terraria.ITile checkTile);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_LiquidPlace_int_ITile(orig_LiquidPlace_int_ITile orig, int type, global::Terraria.ITile checkTile);
     public static event hook_LiquidPlace_int_ITile LiquidPlace_int_ITile
     {
         // The static LiquidPlace overload is found through the Static flag and the (int, ITile)
@@ -321,11 +180,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LiquidPlace_int_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LiquidPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(global::Terraria.ITile)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LiquidPlace_int_ITile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LiquidPlace", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(global::Terraria.ITile)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_LockWrites(global::Terraria.ObjectData.TileObjectData self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_LockWrites(orig_LockWrites orig, global::Terraria.ObjectData.TileObjectData self);
     public static event hook_LockWrites LockWrites
     {
         // LockWrites and WriteCheck are both parameterless instance methods. Only the name string
@@ -333,16 +187,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_LockWrites>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LockWrites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_LockWrites>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("LockWrites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_OriginToTopLeft(int type, int style, ref global::Terraria.DataStructures.Point16 baseCoords);
-    /// <summary>
-    /// baseCoords is passed by ref. A handler can change it before calling orig to change the input
-    /// orig sees, or after to change the result. Either change reaches the caller, as long as the
-    /// handler passes the same variable on to orig by ref.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_OriginToTopLeft(orig_OriginToTopLeft orig, int type, int style, ref global::Terraria.DataStructures.Point16 baseCoords);
     public static event hook_OriginToTopLeft OriginToTopLeft
     {
         // MakeByRefType is required here as well. The ref Point16 parameter only matches a by-ref
@@ -350,11 +194,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OriginToTopLeft>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("OriginToTopLeft", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.DataStructures.Point16).MakeByRefType()}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OriginToTopLeft>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("OriginToTopLeft", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.DataStructures.Point16).MakeByRefType()}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int orig_PlatformFrameWidth();
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate int hook_PlatformFrameWidth(orig_PlatformFrameWidth orig);
     public static event hook_PlatformFrameWidth PlatformFrameWidth
     {
         // PlatformFrameWidth is static, has no parameters and returns an int. The handler's return
@@ -362,11 +201,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlatformFrameWidth>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("PlatformFrameWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlatformFrameWidth>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("PlatformFrameWidth", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SetupBaseObject(global::Terraria.ObjectData.TileObjectData self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SetupBaseObject(orig_SetupBaseObject orig, global::Terraria.ObjectData.TileObjectData self);
     public static event hook_SetupBaseObject SetupBaseObject
     {
         // SetupBaseObject is a parameterless instance method, matched in the same way as
@@ -374,31 +208,12 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetupBaseObject>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("SetupBaseObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetupBaseObject>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("SetupBaseObject", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_SyncObjectPlacement(int tileX, int tileY, int type, int style, int dir);
-    /// <summary>
-    /// This signature is five ints in a row, so swapped arguments to orig compile without a
-    /// warning. Keep the received order when forwarding.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_SyncObjectPlacement(orig_SyncObjectPlacement orig, int tileX, int tileY, int type, int style, int dir);
     public static event hook_SyncObjectPlacement SyncObjectPlacement
     {
         // The five-int Type array must keep the game method's parameter order.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncObjectPlacement>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("SyncObjectPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncObjectPlacement>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("SyncObjectPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool orig_TryGetTileBounds(int x, int y, out global::Microsoft.Xna.Framework.Rectangle bounds);
-    /// <summary>
-    /// bounds is an out parameter, so C# requires the handler to assign it on every path before
-    /// returning. That includes a path that skips orig and returns early. Passing it to orig with
-    /// out satisfies the rule on that path.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate bool hook_TryGetTileBounds(orig_TryGetTileBounds orig, int x, int y, out global::Microsoft.Xna.Framework.Rectangle bounds);
     public static event hook_TryGetTileBounds TryGetTileBounds
     {
         // Reflection treats an out parameter as a by-ref type, so the lookup needs MakeByRefType
@@ -406,11 +221,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetTileBounds>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("TryGetTileBounds", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetTileBounds>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("TryGetTileBounds", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_WriteCheck(global::Terraria.ObjectData.TileObjectData self);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_WriteCheck(orig_WriteCheck orig, global::Terraria.ObjectData.TileObjectData self);
     public static event hook_WriteCheck WriteCheck
     {
         // WriteCheck is matched by name with an empty Type array. If the handler does not call
@@ -418,25 +228,12 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteCheck>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("WriteCheck", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteCheck>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("WriteCheck", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addAlternate(int baseStyle);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addAlternate(orig_addAlternate orig, int baseStyle);
     public static event hook_addAlternate addAlternate
     {
         // addAlternate is static and takes one int, baseStyle.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addAlternate>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addAlternate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addAlternate>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addAlternate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addBaseTile(out global::Terraria.ObjectData.TileObjectData baseTile);
-    /// <summary>
-    /// baseTile is out, so a handler that does not call orig must still assign it before returning.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addBaseTile(orig_addBaseTile orig, out global::Terraria.ObjectData.TileObjectData baseTile);
     public static event hook_addBaseTile addBaseTile
     {
         // The out TileObjectData parameter is matched as a by-ref type, just like the ref and out
@@ -444,11 +241,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addBaseTile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addBaseTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData).MakeByRefType()}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addBaseTile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addBaseTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ObjectData.TileObjectData).MakeByRefType()}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addTile(int tileType);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addTile(orig_addTile orig, int tileType);
     public static event hook_addTile addTile
     {
         // addTile is static and takes one int, tileType. It is a separate method from addSubTile,
@@ -456,15 +248,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addTile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addTile>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addSubTile_Int32Array(int[] styles);
-    /// <summary>
-    /// styles is an array reference. If the handler changes its elements before calling orig, orig
-    /// sees the changed values, and the caller's array is changed as well.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addSubTile_Int32Array(orig_addSubTile_Int32Array orig, int[] styles);
     public static event hook_addSubTile_Int32Array addSubTile_Int32Array
     {
         // typeof(int[]) selects the addSubTile overload that takes an array. The single-int
@@ -473,22 +256,12 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addSubTile_Int32Array>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int[])}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addSubTile_Int32Array>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int[])}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addSubTileRange(int startStyle, int styleCount);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addSubTileRange(orig_addSubTileRange orig, int startStyle, int styleCount);
     public static event hook_addSubTileRange addSubTileRange
     {
         // The two int entries match the startStyle and styleCount parameters, in that order.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addSubTileRange>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTileRange", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addSubTileRange>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTileRange", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_addSubTile_int(int style);
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_addSubTile_int(orig_addSubTile_int orig, int style);
     public static event hook_addSubTile_int addSubTile_int
     {
         // The addSubTile overload with one int, kept separate from the int[] form above by its
@@ -496,16 +269,6 @@ public static class TileObjectData
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_addSubTile_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
         remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_addSubTile_int>(typeof(global::Terraria.ObjectData.TileObjectData).GetMethod("addSubTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
     }
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copyFrom);
-    /// <summary>
-    /// self is the object being constructed and copyFrom is the source instance. Anything that
-    /// relies on state set by the constructor has to run after the call to orig, because before
-    /// that call the constructor body has not yet run on self.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void hook_ctor(orig_ctor orig, global::Terraria.ObjectData.TileObjectData self, global::Terraria.ObjectData.TileObjectData copyFrom);
     public static event hook_ctor ctor
     {
         // GetConstructor is used instead of GetMethod, and the single TileObjectData entry in the

@@ -3,7 +3,7 @@ namespace On.Terraria.Social {
     /// Each event detours the same-named static method of the game's SocialAPI. GetMethod looks it
     /// up by name and exact signature, so the name string must match the method.
     /// </summary>
-    public static class SocialAPI {
+    public static partial class SocialAPI {
         /// <summary>
         /// Only delegate types exist for the static constructor. No event below attaches a hook to
         /// it.
@@ -80,14 +80,6 @@ namespace On.Terraria.Social {
                 value
             );
         }
-
-        /// <summary>
-        /// mode is nullable, so a hook must handle null as well as each SocialMode value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Initialize(global::Terraria.Social.SocialMode? mode);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Initialize(orig_Initialize orig, global::Terraria.Social.SocialMode? mode);
         public static event hook_Initialize Initialize {
             // The parameter type must be SocialMode?, meaning Nullable<SocialMode>, not plain
             // SocialMode. The lookup matches exact parameter types, and plain SocialMode would

@@ -237,14 +237,14 @@ namespace On.ReLogic.Peripherals.RGB
         /// parameter. They are hidden from editor listings because they only appear as a parameter
         /// of the matching hook delegate.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.ChromaShader shader,
             global::ReLogic.Peripherals.RGB.ShaderBlendState blendState, global::ReLogic.Peripherals.RGB.EffectDetailLevel detailLevel);
         /// <summary>
         /// self is passed by reference. A hook that assigns to it changes the instance the
         /// constructor is running on, and after calling orig it sees what the constructor stored.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.ChromaShader shader,
             global::ReLogic.Peripherals.RGB.ShaderBlendState blendState, global::ReLogic.Peripherals.RGB.EffectDetailLevel detailLevel);
             
@@ -271,9 +271,9 @@ namespace On.ReLogic.Peripherals.RGB
         /// Unlike ChromaShader.Process, this Process takes no EffectDetailLevel: its parameters are
         /// only (RgbDevice, Fragment, float).
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Process(ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, float time);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Process(orig_Process orig, ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, float time);
 
         /// <summary>
@@ -299,9 +299,9 @@ namespace On.ReLogic.Peripherals.RGB
         /// Returning orig's result keeps the original behaviour, and returning any other value
         /// replaces it for the caller.
         /// </summary>
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::ReLogic.Peripherals.RGB.ShaderOperation orig_WithBlendState(ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.ShaderBlendState blendState);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::ReLogic.Peripherals.RGB.ShaderOperation hook_WithBlendState(orig_WithBlendState orig, ref global::ReLogic.Peripherals.RGB.ShaderOperation self, global::ReLogic.Peripherals.RGB.ShaderBlendState blendState);
 
         /// <summary>

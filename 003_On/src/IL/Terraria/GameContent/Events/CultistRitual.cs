@@ -122,54 +122,17 @@ namespace On.Terraria.GameContent.Events
 	/// delegate plus the original arguments. Calling orig runs the wrapped method, and skipping it
 	/// skips the method's own logic.
 	/// </summary>
-	public static class CultistRitual
+	public static partial class CultistRitual
 	{
-		/// <summary>
-		/// EditorBrowsable Never only hides these delegate types from code completion. They stay
-		/// public so subscribers can name them.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_CheckFloor(Vector2 Center, out Microsoft.Xna.Framework.Point[] spawnPoints);
-
-		/// <summary>
-		/// spawnPoints is an out parameter, so every return path of a hook must assign it. Either
-		/// call orig, which assigns it, or set it directly. The bool result is what the caller
-		/// receives in place of the original result.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_CheckFloor(orig_CheckFloor orig, Vector2 Center, out Microsoft.Xna.Framework.Point[] spawnPoints);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_CheckFloor2(Vector2 Center, out Microsoft.Xna.Framework.Point[] spawnPoints);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_CheckFloor2(orig_CheckFloor2 orig, Vector2 Center, out Microsoft.Xna.Framework.Point[] spawnPoints);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Events.CultistRitual self);
 
-		/// <summary>
-		/// self is the instance under construction. Its fields are set only by the time orig
-		/// returns, so reading them before calling orig sees an unfinished object.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Events.CultistRitual self);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_CheckRitual(int x, int y, bool force);
 
-		/// <summary>
-		/// force, x and y are passed through unchanged unless the hook alters them before calling
-		/// orig.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_CheckRitual(orig_CheckRitual orig, int x, int y, bool force);
-
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CultistSlain();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CultistSlain(orig_CultistSlain orig);
 
 		/// <summary>
 		/// Subscribing applies the hook at once, and it stays in place until the same delegate is
@@ -194,19 +157,10 @@ namespace On.Terraria.GameContent.Events
 		public delegate void orig_TabletDestroyed();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_TabletDestroyed(orig_TabletDestroyed orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool orig_TrySpawning(int x, int y, bool force);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_TrySpawning(orig_TrySpawning orig, int x, int y, bool force);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_UpdateTime();
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_UpdateTime(orig_UpdateTime orig);
 
 		public static event hook_TabletDestroyed TabletDestroyed
 		{

@@ -113,7 +113,7 @@ namespace IL.Terraria.GameContent.Personalities
 namespace On.Terraria.GameContent.Personalities
 {
     // |GEN| Events
-    public static class NPCPreferenceTrait
+    public static partial class NPCPreferenceTrait
     {
         // |GEN| Type Events
         public static event hook_ModifyShopPrice ModifyShopPrice
@@ -139,20 +139,8 @@ namespace On.Terraria.GameContent.Personalities
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ModifyShopPrice(global::Terraria.GameContent.Personalities.NPCPreferenceTrait self, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
-        /// <summary>
-        /// A hook that skips orig suppresses the original price adjustment for this trait. Calling
-        /// orig with altered info or shopHelperInstance changes what that adjustment sees.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ModifyShopPrice(orig_ModifyShopPrice orig, global::Terraria.GameContent.Personalities.NPCPreferenceTrait self, global::Terraria.GameContent.Personalities.HelperInfo info, global::Terraria.GameContent.ShopHelper shopHelperInstance);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Personalities.NPCPreferenceTrait self);
-        /// <summary>
-        /// A constructor hook that never calls orig leaves the original constructor body unrun on
-        /// self.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.NPCPreferenceTrait self);
     }
 }
 namespace IL.Terraria.GameContent.Personalities
@@ -183,7 +171,7 @@ namespace IL.Terraria.GameContent.Personalities
 namespace On.Terraria.GameContent.Personalities
 {
     // |GEN| Events
-    public static class PersonalityDatabase
+    public static partial class PersonalityDatabase
     {
         // |GEN| Type Events
         public static event hook_ctor ctor
@@ -229,42 +217,17 @@ namespace On.Terraria.GameContent.Personalities
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.GameContent.Personalities.PersonalityDatabase self);
-        /// <summary>
-        /// The orig passed in runs the constructor without this hook, and self is the instance
-        /// under construction.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Personalities.PersonalityDatabase self);
         // |GEN| Event Types
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Register_int_IShopPersonalityTrait(global::Terraria.GameContent.Personalities.PersonalityDatabase self, int npcId, global::Terraria.GameContent.Personalities.IShopPersonalityTrait trait);
-        /// <summary>
-        /// The hook receives orig first and decides whether to call it. If orig is not called, the
-        /// original Register body does not run for that npc id and trait.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Register_int_IShopPersonalityTrait(orig_Register_int_IShopPersonalityTrait orig, global::Terraria.GameContent.Personalities.PersonalityDatabase self, int npcId, global::Terraria.GameContent.Personalities.IShopPersonalityTrait trait);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Register_IShopPersonalityTrait_Int32Array(global::Terraria.GameContent.Personalities.PersonalityDatabase self, global::Terraria.GameContent.Personalities.IShopPersonalityTrait trait, int[] npcIds);
-        /// <summary>
-        /// The parameter order, trait before ids, mirrors the target overload. A hook must pass the
-        /// same self, trait and array on to orig to keep the original behaviour.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Register_IShopPersonalityTrait_Int32Array(orig_Register_IShopPersonalityTrait_Int32Array orig, global::Terraria.GameContent.Personalities.PersonalityDatabase self, global::Terraria.GameContent.Personalities.IShopPersonalityTrait trait, int[] npcIds);
         /// <summary>
         /// The instance arrives as the explicit first parameter self, followed by the npc id,
         /// because the target is an instance method.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.GameContent.Personalities.PersonalityProfile orig_GetByNPCID(global::Terraria.GameContent.Personalities.PersonalityDatabase self, int npcId);
-        /// <summary>
-        /// Whatever the hook returns is what callers of GetByNPCID receive. A hook that does not
-        /// invoke orig must build or find a profile itself, since the original lookup is then
-        /// skipped.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.Personalities.PersonalityProfile hook_GetByNPCID(orig_GetByNPCID orig, global::Terraria.GameContent.Personalities.PersonalityDatabase self, int npcId);
     }
 }
 namespace IL.Terraria.GameContent.Personalities

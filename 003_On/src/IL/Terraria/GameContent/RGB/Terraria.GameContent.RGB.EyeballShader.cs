@@ -99,8 +99,8 @@ namespace IL.Terraria.GameContent.RGB
 namespace On.Terraria.GameContent.RGB
 {
     using System;
-    using System.ComponentModel;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.ComponentModel;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     /// <summary>
     /// On-side mirror of EyeballShader. For each member, the orig delegate takes the instance
@@ -108,7 +108,7 @@ namespace On.Terraria.GameContent.RGB
     /// in front of those. A hook that never calls orig keeps the original body from running. With
     /// several hooks added, orig runs the next one in the chain.
     /// </summary>
-    public static class EyeballShader
+    public static partial class EyeballShader
     {
         /// <summary>
         /// EditorBrowsable Never only hides these delegates from completion lists. They must stay
@@ -180,12 +180,8 @@ namespace On.Terraria.GameContent.RGB
         /// type. The hooks here apply to Ring construction only, not to EyeballShader's
         /// constructor.
         /// </summary>
-        public static class Ring
+        public static partial class Ring
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.RGB.EyeballShader.Ring self, global::Microsoft.Xna.Framework.Vector4 color, float distance);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.RGB.EyeballShader.Ring self, global::Microsoft.Xna.Framework.Vector4 color, float distance);
             public static event hook_ctor ctor
             {
                 // The lookup expects Vector4 then float. A Ring constructor with the same types in

@@ -57,46 +57,46 @@ namespace On.Terraria.UI.Chat
 		/// is an instance method. EditorBrowsable Never hides them from code completion while
 		/// leaving them public for handlers to use.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_SetContents(global::Terraria.UI.Chat.ChatMessageContainer self, string text, global::Microsoft.Xna.Framework.Color color, int widthLimitInPixels);
 		/// <summary>
 		/// The hook receives orig ahead of the original arguments. Whatever it passes to orig is
 		/// what the method sees, so a handler can alter the text, the color or the pixel width
 		/// limit.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_SetContents(orig_SetContents orig, global::Terraria.UI.Chat.ChatMessageContainer self, string text, global::Microsoft.Xna.Framework.Color color, int widthLimitInPixels);
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_OnWidthLimitChanged(global::Terraria.UI.Chat.ChatMessageContainer self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_OnWidthLimitChanged(orig_OnWidthLimitChanged orig, global::Terraria.UI.Chat.ChatMessageContainer self);
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::Terraria.UI.Chat.ChatMessageContainer self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Update(orig_Update orig, global::Terraria.UI.Chat.ChatMessageContainer self);
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.Chat.TextSnippet[] orig_GetSnippetWithInversedIndex(global::Terraria.UI.Chat.ChatMessageContainer self, int snippetIndex);
 		/// <summary>
 		/// Whatever this handler returns is what callers of GetSnippetWithInversedIndex receive,
 		/// even an array that orig never produced.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate global::Terraria.UI.Chat.TextSnippet[] hook_GetSnippetWithInversedIndex(orig_GetSnippetWithInversedIndex orig, global::Terraria.UI.Chat.ChatMessageContainer self, int snippetIndex);
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_Refresh(global::Terraria.UI.Chat.ChatMessageContainer self);
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_Refresh(orig_Refresh orig, global::Terraria.UI.Chat.ChatMessageContainer self);
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.UI.Chat.ChatMessageContainer self);
 		/// <summary>
 		/// If the handler skips orig, the constructor body does not run for the new instance.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_ctor(orig_ctor orig, global::Terraria.UI.Chat.ChatMessageContainer self);
 	}
 }

@@ -9,7 +9,7 @@ namespace On.ReLogic.OS.Linux {
     /// <summary>
     /// OnHooks for ReLogic.OS.Linux.PathService.
     /// </summary>
-    public static class PathService {
+    public static partial class PathService {
         /// <summary>
         /// Add or remove a hook/detour for PathService.GetStoragePath.
         /// </summary>
@@ -114,55 +114,5 @@ namespace On.ReLogic.OS.Linux {
                 );
             }
         }
-
-        /// <summary>
-        /// orig returns the string the original GetStoragePath produces.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string orig_GetStoragePath(global::ReLogic.OS.Linux.PathService self);
-
-        /// <summary>
-        /// The url argument is forwarded as-is to the original method when orig is invoked.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OpenURL(global::ReLogic.OS.Linux.PathService self, string url);
-
-        /// <summary>
-        /// The path handed to orig is the one the original method acts on. A handler may pass a
-        /// different path.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_MoveToRecycleBin(global::ReLogic.OS.Linux.PathService self, string path);
-
-        /// <summary>
-        /// The constructor's orig takes only the instance being built.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.OS.Linux.PathService self);
-
-        /// <summary>
-        /// Whatever the handler returns is what callers of GetStoragePath receive, whether or not
-        /// it called orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate string hook_GetStoragePath(orig_GetStoragePath orig, global::ReLogic.OS.Linux.PathService self);
-
-        /// <summary>
-        /// Not calling orig means the original OpenURL body does not run for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OpenURL(orig_OpenURL orig, global::ReLogic.OS.Linux.PathService self, string url);
-
-        /// <summary>
-        /// Not calling orig means the original MoveToRecycleBin body does not run for that call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_MoveToRecycleBin(orig_MoveToRecycleBin orig, global::ReLogic.OS.Linux.PathService self, string path);
-
-        /// <summary>
-        /// The handler controls whether the original constructor body runs by calling orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.Linux.PathService self);
     }
 }

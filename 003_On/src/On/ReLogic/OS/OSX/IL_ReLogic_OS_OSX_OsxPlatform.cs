@@ -12,7 +12,7 @@ namespace On.ReLogic.OS.OSX {
     /// <summary>
     /// OnHooks for ReLogic.OS.OSX.OsxPlatform.
     /// </summary>
-    public static class OsxPlatform {
+    public static partial class OsxPlatform {
         /// <summary>
         /// Add or remove a hook/detour for OsxPlatform..ctor.
         /// </summary>
@@ -68,33 +68,6 @@ namespace On.ReLogic.OS.OSX {
                 );
             }
         }
-
-        /// <summary>
-        /// The orig parameters follow the target, with the instance first and then windowHandle.
-        /// The detour depends on this order and these types.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitializeClientServices(global::ReLogic.OS.OSX.OsxPlatform self, nint windowHandle);
-
-        /// <summary>
-        /// The constructor's orig takes only the instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.OS.OSX.OsxPlatform self);
-
-        /// <summary>
-        /// A handler that never calls orig skips the original InitializeClientServices entirely.
-        /// Calling orig with a different handle passes that handle on instead.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitializeClientServices(orig_InitializeClientServices orig, global::ReLogic.OS.OSX.OsxPlatform self, nint windowHandle);
-
-        /// <summary>
-        /// This pairs with orig_ctor above. The handler decides whether and when the original
-        /// constructor body runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.OSX.OsxPlatform self);
     }
 }
 

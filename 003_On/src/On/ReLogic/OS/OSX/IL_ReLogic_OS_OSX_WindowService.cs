@@ -12,7 +12,7 @@ namespace On.ReLogic.OS.OSX {
     /// <summary>
     /// OnHooks for ReLogic.OS.OSX.WindowService.
     /// </summary>
-    public static class WindowService {
+    public static partial class WindowService {
         /// <summary>
         /// Add or remove a hook/detour for WindowService..ctor.
         /// </summary>
@@ -41,20 +41,6 @@ namespace On.ReLogic.OS.OSX {
                 );
             }
         }
-
-        /// <summary>
-        /// EditorBrowsable only hides this from completion lists. It stays public and is the first
-        /// parameter of hook_ctor.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.OS.OSX.WindowService self);
-
-        /// <summary>
-        /// This is the handler shape for the constructor detour: orig plus the instance being
-        /// constructed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.OSX.WindowService self);
     }
 }
 

@@ -7,7 +7,7 @@ namespace On.Terraria.GameContent.Liquid;
 /// Adds events to the class <see cref="Terraria.GameContent.Liquid.LiquidRenderer"/>.
 /// </para>
 /// </summary>
-public static class LiquidRenderer {
+public static partial class LiquidRenderer {
     /// <summary>
     /// All draw arguments are passed through to orig; a hook may change waterStyle or globalAlpha
     /// before passing them on to change this pass only.

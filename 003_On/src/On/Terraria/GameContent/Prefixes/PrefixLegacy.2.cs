@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.Prefixes;
 /// Prefixes and ItemSets types. Each handler decides whether and when the original body runs by
 /// invoking orig.
 /// </summary>
-public static class PrefixLegacy
+public static partial class PrefixLegacy
 {
 	/// <summary>
 	/// This only hides the delegate from editor completion. It stays public and is the type the
@@ -18,13 +18,6 @@ public static class PrefixLegacy
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void orig_ctor(global::Terraria.GameContent.Prefixes.PrefixLegacy self);
-
-	/// <summary>
-	/// self is already allocated when the handler runs. If the handler skips orig, the constructor
-	/// body never runs, so anything it would set keeps its default value.
-	/// </summary>
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Prefixes.PrefixLegacy self);
 
 	/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Prefixes.PrefixLegacy..ctor" />) is jitted.</summary>
 	/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
@@ -48,19 +41,13 @@ public static class PrefixLegacy
 	/// This follows the same pattern as the outer class but aims at the nested Prefixes type. Hooks
 	/// on the outer constructor do not reach this one.
 	/// </summary>
-	public static class Prefixes
+	public static partial class Prefixes
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Prefixes.PrefixLegacy.Prefixes self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Prefixes.PrefixLegacy.Prefixes self);
 
 		/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Prefixes.PrefixLegacy.Prefixes..ctor" />) is jitted.</summary>
 		/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>
@@ -85,19 +72,13 @@ public static class PrefixLegacy
 	/// ItemSets hooks are kept apart from those on Prefixes, although both constructors take no
 	/// arguments.
 	/// </summary>
-	public static class ItemSets
+	public static partial class ItemSets
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_cctor();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_cctor(orig_cctor orig);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Prefixes.PrefixLegacy.ItemSets self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Prefixes.PrefixLegacy.ItemSets self);
 
 		/// <summary>Allows you to fully control what happens when the given method (<see cref="M:Terraria.GameContent.Prefixes.PrefixLegacy.ItemSets..ctor" />) is jitted.</summary>
 		/// <remarks>You can register multiple different hooks, those will be applied in order of registration.</remarks>

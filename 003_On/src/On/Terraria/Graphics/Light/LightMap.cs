@@ -5,7 +5,7 @@ namespace On.Terraria.Graphics.Light {
     /// Hook delegates for the light map. Each hook_ delegate takes orig first and then the original
     /// parameters, matching the pattern used for the other types.
     /// </summary>
-    public static class LightMap {
+    public static partial class LightMap {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Graphics.Light.LightMap self);
         [EditorBrowsable(EditorBrowsableState.Never)]

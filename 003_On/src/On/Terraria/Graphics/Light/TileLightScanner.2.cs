@@ -4,7 +4,7 @@ namespace On.Terraria.Graphics.Light
     /// Scanner hooks share one rule: the Vector3 colour is passed by ref, so edits made before or
     /// after calling orig are what the scanner keeps.
     /// </summary>
-    public static class TileLightScanner {
+    public static partial class TileLightScanner {
 		/// <summary>
 		/// ApplyHellLight and ApplySurfaceLight also take the tile coordinates, while
 		/// ApplyLiquidLight receives only the tile.

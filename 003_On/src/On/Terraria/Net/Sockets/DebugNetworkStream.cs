@@ -1,5 +1,5 @@
 namespace On.Terraria.Net.Sockets {
-    public static class DebugNetworkStream {
+    public static partial class DebugNetworkStream {
         /// <summary>
         ///  Allow hooking into the
         ///  <see cref="Terraria.Net.Sockets.DebugNetworkStream.ctor" />
@@ -136,7 +136,7 @@ namespace On.Terraria.Net.Sockets {
         /// This mirrors the nested Packet type. Its members are looked up on Packet's own type, so
         /// they are hooked separately from the stream's methods.
         /// </summary>
-        public static class Packet {
+        public static partial class Packet {
             /// <summary>
             ///  Allow hooking into the
             ///  <see cref="Terraria.Net.Sockets.DebugNetworkStream.Packet.IsReady()" />
@@ -176,28 +176,6 @@ namespace On.Terraria.Net.Sockets {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.Sockets.DebugNetworkStream.Packet).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.Sockets.DebugNetworkStream.Packet).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
-
-            /// <summary>
-            /// EditorBrowsable set to Never keeps these delegate types out of editor completion
-            /// lists. They stay public because the events above are typed with them.
-            /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Net.Sockets.DebugNetworkStream.Packet hook_CopyOfSlice(orig_CopyOfSlice orig, byte[] buffer, int offset, int count);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_IsReady(orig_IsReady orig, global::Terraria.Net.Sockets.DebugNetworkStream.Packet self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.DebugNetworkStream.Packet self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate global::Terraria.Net.Sockets.DebugNetworkStream.Packet orig_CopyOfSlice(byte[] buffer, int offset, int count);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool orig_IsReady(global::Terraria.Net.Sockets.DebugNetworkStream.Packet self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.Net.Sockets.DebugNetworkStream.Packet self);
         }
 
         /// <summary>
@@ -205,7 +183,7 @@ namespace On.Terraria.Net.Sockets {
         /// constructor can be hooked here. Its hook_ctor likewise shadows the outer one and takes
         /// only self.
         /// </summary>
-        public static class CompletedAsyncResult {
+        public static partial class CompletedAsyncResult {
             /// <summary>
             ///  Allow hooking into the
             ///  <see
@@ -218,24 +196,7 @@ namespace On.Terraria.Net.Sockets {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult self);
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.Net.Sockets.DebugNetworkStream.CompletedAsyncResult self);
         }
-
-        /// <summary>
-        /// Every hook delegate takes orig first, then self (the instance whose method was called),
-        /// then the original parameters in their original order. Calling orig with self and the
-        /// arguments runs the original body. Not calling it replaces that body for this call.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BeginBufferedRead(orig_BeginBufferedRead orig, global::Terraria.Net.Sockets.DebugNetworkStream self, byte[] buffer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_BeginBufferedWrite(orig_BeginBufferedWrite orig, global::Terraria.Net.Sockets.DebugNetworkStream self, global::Terraria.Net.Sockets.DebugNetworkStream.Packet packet);
 
         /// <summary>
         /// BeginRead and BeginWrite hooks receive the caller's callback and state unchanged.
@@ -253,9 +214,6 @@ namespace On.Terraria.Net.Sockets {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_BufferedWriteCallback(orig_BufferedWriteCallback orig, global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.IAsyncResult result);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Close(orig_Close orig, global::Terraria.Net.Sockets.DebugNetworkStream self);
-
         /// <summary>
         /// The orig that this hook receives returns the original EndRead result. A hook that calls
         /// it can adjust the count before returning it.
@@ -266,12 +224,6 @@ namespace On.Terraria.Net.Sockets {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_EndWrite(orig_EndWrite orig, global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.IAsyncResult result);
 
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Run(orig_Run orig, global::Terraria.Net.Sockets.DebugNetworkStream self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-
         /// <summary>
         /// This is the outer constructor hook. self is the object under construction, and its
         /// constructor body runs only if the hook calls orig. The stream passed on to orig is the
@@ -279,17 +231,6 @@ namespace On.Terraria.Net.Sockets {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.Net.Sockets.NetworkStream stream);
-
-        /// <summary>
-        /// An orig delegate has the hook's parameter list without the leading orig. The arguments a
-        /// hook passes to orig may differ from the ones it received, which is how a hook rewrites
-        /// inputs such as the buffer.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BeginBufferedRead(global::Terraria.Net.Sockets.DebugNetworkStream self, byte[] buffer);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_BeginBufferedWrite(global::Terraria.Net.Sockets.DebugNetworkStream self, global::Terraria.Net.Sockets.DebugNetworkStream.Packet packet);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_BeginRead(global::Terraria.Net.Sockets.DebugNetworkStream self, byte[] buffer, int offset, int count, global::System.AsyncCallback callback, object state);
@@ -304,19 +245,10 @@ namespace On.Terraria.Net.Sockets {
         public delegate void orig_BufferedWriteCallback(global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.IAsyncResult result);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Close(global::Terraria.Net.Sockets.DebugNetworkStream self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int orig_EndRead(global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.IAsyncResult result);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndWrite(global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.IAsyncResult result);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Run(global::Terraria.Net.Sockets.DebugNetworkStream self);
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::Terraria.Net.Sockets.DebugNetworkStream self, global::System.Net.Sockets.NetworkStream stream);

@@ -4,7 +4,7 @@ namespace On.Terraria.Net.Sockets {
     /// runtime-provided constructor, Invoke, BeginInvoke and EndInvoke. Every hook's first
     /// parameter is the delegate instance being called.
     /// </summary>
-    public static class SocketReceiveCallback {
+    public static partial class SocketReceiveCallback {
         /// <summary>
         /// EditorBrowsable Never hides these delegate types from IDE completion lists only. They
         /// stay public and usable in code.
@@ -35,7 +35,7 @@ namespace On.Terraria.Net.Sockets {
     /// SocketSendCallback mirrors SocketReceiveCallback without the size argument, so its Invoke
     /// and BeginInvoke each take one parameter fewer.
     /// </summary>
-    public static class SocketSendCallback {
+    public static partial class SocketSendCallback {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketSendCallback self, object state, global::System.AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -58,7 +58,7 @@ namespace On.Terraria.Net.Sockets {
     /// explicit first parameter. The matching hook_ delegate adds orig in front, so a handler can
     /// run code before or after the original call, or skip it entirely.
     /// </summary>
-    public static class TcpSocket {
+    public static partial class TcpSocket {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Net.Sockets.DebugNetworkStream orig_GetStream(global::Terraria.Net.Sockets.TcpSocket self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -148,7 +148,7 @@ namespace On.Terraria.ObjectData {
     /// CheckLiquidPlacement and GetTileData have no self. A handler's parameter list must follow
     /// whichever form the delegate declares.
     /// </summary>
-    public static class TileObjectData {
+    public static partial class TileObjectData {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ApplyNaturalObjectRules(global::Terraria.ObjectData.TileObjectData self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -5,7 +5,7 @@ namespace On.Terraria.Net.Sockets
     /// delegate type it has a constructor taking a target object and a method pointer, plus Invoke,
     /// BeginInvoke and EndInvoke. Each event here attaches to one of those four members.
     /// </summary>
-    public static class SocketReceiveCallback
+    public static partial class SocketReceiveCallback
     {
         /// <summary>
         /// A handler on this event runs each time a SocketReceiveCallback is constructed. It sees
@@ -79,39 +79,6 @@ namespace On.Terraria.Net.Sockets
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
-
-        /// <summary>
-        /// These delegate types only give the events their signatures and give handlers a type for
-        /// orig. EditorBrowsable Never keeps them out of code completion, and handlers are usually
-        /// written as lambdas. hook_BeginInvoke must return an IAsyncResult; the one returned by
-        /// orig is what a later EndInvoke is handed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, global::System.IAsyncResult result);
-        /// <summary>
-        /// A handler receives orig first, then the instance, then the original arguments in their
-        /// original order. Calling orig(self, state, size) continues to the next attached hook or
-        /// to the original body. Not calling it skips them for that call, and the handler may also
-        /// pass altered arguments.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketReceiveCallback self, object @object, nint method);
-        /// <summary>
-        /// Each orig_ delegate is its hook_ delegate without the leading orig parameter. Its
-        /// parameters and return type must match the hooked member exactly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketReceiveCallback self, object state, int size);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketReceiveCallback self, object @object, nint method);
     }
 }
 namespace IL.Terraria.Net.Sockets
@@ -187,7 +154,7 @@ namespace On.Terraria.Net.Sockets
     /// (object) with no size argument. Every lookup and delegate in this class therefore has one
     /// parameter fewer than its receive counterpart.
     /// </summary>
-    public static class SocketSendCallback
+    public static partial class SocketSendCallback
     {
         public static event SocketSendCallback.hook_ctor ctor
         {
@@ -244,31 +211,6 @@ namespace On.Terraria.Net.Sockets
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
-
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, object state, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EndInvoke(orig_EndInvoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, global::System.IAsyncResult result);
-        /// <summary>
-        /// A handler continues with orig(self, state). The send callback passes no size, unlike the
-        /// receive callback.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketSendCallback self, object state);
-        /// <summary>
-        /// Apart from the instance type, the constructor hook has the same shape as the receive
-        /// callback's, since both are delegate constructors taking (object, nint).
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketSendCallback self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketSendCallback self, object state, global::System.AsyncCallback callback, object @object);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketSendCallback self, global::System.IAsyncResult result);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketSendCallback self, object state);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketSendCallback self, object @object, nint method);
     }
 }
 namespace IL.Terraria.Net.Sockets
@@ -335,7 +277,7 @@ namespace On.Terraria.Net.Sockets
     /// These are the same hooks for Terraria.Net.Sockets.SocketConnectionAccepted, whose Invoke
     /// receives the accepted client as an ISocket.
     /// </summary>
-    public static class SocketConnectionAccepted
+    public static partial class SocketConnectionAccepted
     {
         public static event SocketConnectionAccepted.hook_ctor ctor
         {
@@ -404,14 +346,10 @@ namespace On.Terraria.Net.Sockets
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Invoke(orig_Invoke orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocketConnectionAccepted self, object @object, nint method);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::System.IAsyncResult orig_BeginInvoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client, global::System.AsyncCallback callback, object @object);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_EndInvoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::System.IAsyncResult result);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Invoke(global::Terraria.Net.Sockets.SocketConnectionAccepted self, global::Terraria.Net.Sockets.ISocket client);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocketConnectionAccepted self, object @object, nint method);
     }
 }

@@ -4,7 +4,7 @@ namespace On.Terraria.Net.Sockets
     /// Hooks for Terraria.Net.Sockets.SocialSocket. Every hook delegate takes the original call as
     /// its first parameter, and the original behaviour runs only if the hook invokes it.
     /// </summary>
-    public static class SocialSocket
+    public static partial class SocialSocket
     {
         /// <summary>
         /// The event has add and remove accessors and no backing field, so no handler list is kept
@@ -84,43 +84,6 @@ namespace On.Terraria.Net.Sockets
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Terraria_Net_Sockets_ISocket_StopListening>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocialSocket).GetMethod("Terraria.Net.Sockets.ISocket.StopListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Terraria_Net_Sockets_ISocket_StopListening>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocialSocket).GetMethod("Terraria.Net.Sockets.ISocket.StopListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), (global::System.Delegate)value);
         }
-
-        /// <summary>
-        /// These delegates are hidden from editor completion so that plugin code sees the events
-        /// rather than the delegate types. They stay public because the events' signatures use
-        /// them.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_RemoteAddress(global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.RemoteAddress remoteAddress);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_RemoteAddress(orig_ctor_RemoteAddress orig, global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.RemoteAddress remoteAddress);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Terraria_Net_Sockets_ISocket_Close(global::Terraria.Net.Sockets.SocialSocket self);
-        /// <summary>
-        /// A hook that does not call orig keeps the socket from running its own close.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Terraria_Net_Sockets_ISocket_Close(orig_Terraria_Net_Sockets_ISocket_Close orig, global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Terraria_Net_Sockets_ISocket_IsConnected(global::Terraria.Net.Sockets.SocialSocket self);
-        /// <summary>
-        /// The value this hook returns is what callers of IsConnected receive. Returning without
-        /// calling orig reports a state the socket itself never computed.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Terraria_Net_Sockets_ISocket_IsConnected(orig_Terraria_Net_Sockets_ISocket_IsConnected orig, global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Terraria_Net_Sockets_ISocket_Connect(global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.RemoteAddress address);
-        /// <summary>
-        /// The address reaches Connect only through orig, so a hook can substitute one before
-        /// passing it on.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Terraria_Net_Sockets_ISocket_Connect(orig_Terraria_Net_Sockets_ISocket_Connect orig, global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.RemoteAddress address);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Terraria_Net_Sockets_ISocket_AsyncSend(global::Terraria.Net.Sockets.SocialSocket self, byte[] data, int offset, int size, global::Terraria.Net.Sockets.SocketSendCallback callback, object state);
         /// <summary>
@@ -134,12 +97,8 @@ namespace On.Terraria.Net.Sockets
         /// Mirrors the members of the nested InternalReadCallback delegate type: its constructor
         /// taking a target object and a method pointer, plus Invoke, BeginInvoke and EndInvoke.
         /// </summary>
-        public static class InternalReadCallback
+        public static partial class InternalReadCallback
         {
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self, object @object, nint method);
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.Net.Sockets.SocialSocket.InternalReadCallback self, object @object, nint method);
             public static event hook_ctor ctor
             {
                 // The Type array of object and nint selects the delegate constructor. Static
@@ -196,36 +155,5 @@ namespace On.Terraria.Net.Sockets
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Terraria_Net_Sockets_ISocket_AsyncReceive(orig_Terraria_Net_Sockets_ISocket_AsyncReceive orig, global::Terraria.Net.Sockets.SocialSocket self, byte[] data, int offset, int size, global::Terraria.Net.Sockets.SocketReceiveCallback callback, object state);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Terraria_Net_Sockets_ISocket_IsDataAvailable(global::Terraria.Net.Sockets.SocialSocket self);
-        /// <summary>
-        /// The bool returned here is what callers of IsDataAvailable see, with the same rule as
-        /// IsConnected.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Terraria_Net_Sockets_ISocket_IsDataAvailable(orig_Terraria_Net_Sockets_ISocket_IsDataAvailable orig, global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Net.RemoteAddress orig_Terraria_Net_Sockets_ISocket_GetRemoteAddress(global::Terraria.Net.Sockets.SocialSocket self);
-        /// <summary>
-        /// The address this hook returns is what callers of GetRemoteAddress receive, whether or
-        /// not it came from orig.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.Net.RemoteAddress hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress(orig_Terraria_Net_Sockets_ISocket_GetRemoteAddress orig, global::Terraria.Net.Sockets.SocialSocket self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool orig_Terraria_Net_Sockets_ISocket_StartListening(global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.Sockets.SocketConnectionAccepted callback);
-        /// <summary>
-        /// The bool this hook returns replaces StartListening's result. The callback given to orig
-        /// is the one that receives accepted connections, so a hook may pass a different one.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Terraria_Net_Sockets_ISocket_StartListening(orig_Terraria_Net_Sockets_ISocket_StartListening orig, global::Terraria.Net.Sockets.SocialSocket self, global::Terraria.Net.Sockets.SocketConnectionAccepted callback);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Terraria_Net_Sockets_ISocket_StopListening(global::Terraria.Net.Sockets.SocialSocket self);
-        /// <summary>
-        /// A hook that does not call orig leaves listening in whatever state StartListening set.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Terraria_Net_Sockets_ISocket_StopListening(orig_Terraria_Net_Sockets_ISocket_StopListening orig, global::Terraria.Net.Sockets.SocialSocket self);
     }
 }

@@ -15,25 +15,8 @@ namespace On.Terraria.Net.Sockets
   /// Terraria_Net_Sockets_ISocket_X stand for the explicit ISocket implementations, since a dotted
   /// name cannot be a C# identifier.
   /// </summary>
-  public static class TcpSocket
+  public static partial class TcpSocket
   {
-    /// <summary>
-    /// Each orig delegate mirrors the target's own signature with the instance prepended as self.
-    /// Calling it runs the wrapped behaviour; a hook that never calls it replaces that behaviour
-    /// entirely. EditorBrowsable Never hides these delegate types from editor completion without
-    /// making them unusable.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate DebugNetworkStream orig_GetStream(global::Terraria.Net.Sockets.TcpSocket self);
-
-    /// <summary>
-    /// Each hook delegate takes orig first, then the target's parameters in order, and must return
-    /// the same type as the target.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate DebugNetworkStream hook_GetStream(
-      On.Terraria.Net.Sockets.TcpSocket.orig_GetStream orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
 
     /// <summary>
     /// Every add and remove repeats the reflection lookup instead of reusing a cached MethodBase.
@@ -55,16 +38,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Terraria.Net.Sockets.TcpSocket self);
-
-    /// <summary>
-    /// Fields on self hold their default values until orig has run the constructor, so read them
-    /// only after calling orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor(On.Terraria.Net.Sockets.TcpSocket.orig_ctor orig, global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_ctor ctor
     {
       add
@@ -78,19 +51,6 @@ namespace On.Terraria.Net.Sockets
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_ctor>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ctor_TcpClient(global::Terraria.Net.Sockets.TcpSocket self, TcpClient tcpClient);
-
-    /// <summary>
-    /// tcpClient reaches the original constructor only through orig, so a hook can substitute a
-    /// different client before making that call.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ctor_TcpClient(
-      On.Terraria.Net.Sockets.TcpSocket.orig_ctor_TcpClient orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      TcpClient tcpClient);
 
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_ctor_TcpClient ctor_TcpClient
     {
@@ -112,18 +72,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// Close has no parameters or result, so a hook can only run code before or after orig, or skip
-    /// it.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_Close(global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_Close(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_Close orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Close Terraria_Net_Sockets_ISocket_Close
     {
       add
@@ -140,17 +88,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// A hook that returns without calling orig decides the connection state on its own.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Terraria_Net_Sockets_ISocket_IsConnected(global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Terraria_Net_Sockets_ISocket_IsConnected(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_IsConnected orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsConnected Terraria_Net_Sockets_ISocket_IsConnected
     {
       add
@@ -162,21 +99,6 @@ namespace On.Terraria.Net.Sockets
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsConnected>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.IsConnected", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// The RemoteAddress given to orig is the one the original connects with, so a hook can
-    /// redirect the connection by passing a different address.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_Connect(
-      global::Terraria.Net.Sockets.TcpSocket self,
-      RemoteAddress address);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_Connect(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_Connect orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      RemoteAddress address);
 
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Connect Terraria_Net_Sockets_ISocket_Connect
     {
@@ -196,19 +118,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// ReadCallback and SendCallback receive the IAsyncResult of an asynchronous operation. A hook
-    /// that skips orig leaves that result unprocessed by the original code.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ReadCallback(global::Terraria.Net.Sockets.TcpSocket self, IAsyncResult result);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ReadCallback(
-      On.Terraria.Net.Sockets.TcpSocket.orig_ReadCallback orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      IAsyncResult result);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_ReadCallback ReadCallback
     {
       add
@@ -227,15 +136,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_SendCallback(global::Terraria.Net.Sockets.TcpSocket self, IAsyncResult result);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_SendCallback(
-      On.Terraria.Net.Sockets.TcpSocket.orig_SendCallback orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      IAsyncResult result);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_SendCallback SendCallback
     {
       add
@@ -253,30 +153,6 @@ namespace On.Terraria.Net.Sockets
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// data, offset and size are handed to the original send only through orig. A hook that alters
-    /// them should keep offset plus size within data's length. For example, offset 4 with size 10
-    /// needs at least 14 bytes in data.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_AsyncSend(
-      global::Terraria.Net.Sockets.TcpSocket self,
-      byte[] data,
-      int offset,
-      int size,
-      SocketSendCallback callback,
-      object state);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_AsyncSend(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_AsyncSend orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      byte[] data,
-      int offset,
-      int size,
-      SocketSendCallback callback,
-      object state);
 
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_AsyncSend Terraria_Net_Sockets_ISocket_AsyncSend
     {
@@ -306,29 +182,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// The same range rule as AsyncSend applies here. The receive callback and its state object
-    /// reach the original only through orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_AsyncReceive(
-      global::Terraria.Net.Sockets.TcpSocket self,
-      byte[] data,
-      int offset,
-      int size,
-      SocketReceiveCallback callback,
-      object state);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_AsyncReceive(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_AsyncReceive orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      byte[] data,
-      int offset,
-      int size,
-      SocketReceiveCallback callback,
-      object state);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_AsyncReceive Terraria_Net_Sockets_ISocket_AsyncReceive
     {
       add
@@ -357,19 +210,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// As with IsConnected, the hook's return value is what the caller sees, whether or not orig
-    /// was called.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Terraria_Net_Sockets_ISocket_IsDataAvailable(
-      global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Terraria_Net_Sockets_ISocket_IsDataAvailable(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_IsDataAvailable orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsDataAvailable Terraria_Net_Sockets_ISocket_IsDataAvailable
     {
       add
@@ -382,18 +222,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// A hook may return its own RemoteAddress in place of orig's result.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate RemoteAddress orig_Terraria_Net_Sockets_ISocket_GetRemoteAddress(
-      global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate RemoteAddress hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_GetRemoteAddress orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress Terraria_Net_Sockets_ISocket_GetRemoteAddress
     {
       add
@@ -405,21 +233,6 @@ namespace On.Terraria.Net.Sockets
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.GetRemoteAddress", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// The bool result comes from orig unless the hook returns its own value. The accept callback
-    /// reaches the original only through orig.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool orig_Terraria_Net_Sockets_ISocket_StartListening(
-      global::Terraria.Net.Sockets.TcpSocket self,
-      SocketConnectionAccepted callback);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate bool hook_Terraria_Net_Sockets_ISocket_StartListening(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_StartListening orig,
-      global::Terraria.Net.Sockets.TcpSocket self,
-      SocketConnectionAccepted callback);
 
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StartListening Terraria_Net_Sockets_ISocket_StartListening
     {
@@ -439,18 +252,6 @@ namespace On.Terraria.Net.Sockets
       }
     }
 
-    /// <summary>
-    /// Skipping orig here leaves the original stop logic unrun.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Terraria_Net_Sockets_ISocket_StopListening(
-      global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Terraria_Net_Sockets_ISocket_StopListening(
-      On.Terraria.Net.Sockets.TcpSocket.orig_Terraria_Net_Sockets_ISocket_StopListening orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
-
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StopListening Terraria_Net_Sockets_ISocket_StopListening
     {
       add
@@ -462,18 +263,6 @@ namespace On.Terraria.Net.Sockets
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StopListening>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StopListening", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[0], (ParameterModifier[]) null), (Delegate) value);
       }
     }
-
-    /// <summary>
-    /// ListenLoop takes no arguments, so a hook wraps the whole loop. Code placed after the orig
-    /// call runs only once orig has returned.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ListenLoop(global::Terraria.Net.Sockets.TcpSocket self);
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ListenLoop(
-      On.Terraria.Net.Sockets.TcpSocket.orig_ListenLoop orig,
-      global::Terraria.Net.Sockets.TcpSocket self);
 
     public static event On.Terraria.Net.Sockets.TcpSocket.hook_ListenLoop ListenLoop
     {

@@ -110,7 +110,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
 
 namespace On.ReLogic.Peripherals.RGB.SteelSeries {
     /// <summary>Contains callbacks for on SteelSeriesSecondaryDeviceByZone.</summary>
-    public static class SteelSeriesSecondaryDeviceByZone {
+    public static partial class SteelSeriesSecondaryDeviceByZone {
         /// <summary>
         /// orig delegates mirror the target's signature, with the instance passed first as self.
         /// Calling one runs the original body, or the next hook in the chain. EditorBrowsable Never
@@ -177,14 +177,6 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
                     null),
                 value);
         }
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> orig_TryGetEventUpdateRequest(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone self);
-        /// <summary>
-        /// The hook's return value replaces what the caller receives, so the hook must return a
-        /// list. Usually that is the list orig returned, possibly edited.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.Collections.Generic.List<Newtonsoft.Json.Linq.JObject> hook_TryGetEventUpdateRequest(orig_TryGetEventUpdateRequest orig, global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone self);
         /// <summary>Add a hook to a method.</summary>
         public static event hook_TryGetEventUpdateRequest TryGetEventUpdateRequest {
             remove => HookEndpointManager.Remove<hook_TryGetEventUpdateRequest>(

@@ -4,13 +4,13 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Terraria;
     using Terraria.GameContent.Biomes.CaveHouse;
-    using BindingFlags = System.Reflection.BindingFlags;
+    using BindingFlags = global::System.Reflection.BindingFlags;
     
     /// <summary>
     /// IL-level hook points for the static methods of the game's HouseUtils. Each event takes a
@@ -262,16 +262,16 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
 }
 namespace On.Terraria.GameContent.Biomes.CaveHouse
 {
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Terraria;
     using Terraria.GameContent.Biomes.CaveHouse;
-    using BindingFlags = System.Reflection.BindingFlags;
+    using BindingFlags = global::System.Reflection.BindingFlags;
     
     /// <summary>
     /// On-style hooks for the game's IceHouseBuilder. A handler runs in place of the target and
@@ -279,7 +279,7 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
     /// so each lookup uses BindingFlags.Instance, and every delegate carries the builder as an
     /// explicit self parameter.
     /// </summary>
-    public static class IceHouseBuilder
+    public static partial class IceHouseBuilder
     {
         /// <summary>Provides access to the event content for the hook IceHouseBuilder.ctor.</summary>
         public static event hook_ctor ctor
@@ -324,21 +324,6 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
         }
         
         /// <summary>
-        /// Hidden from editor completion because these types exist for the event signatures, not
-        /// for direct use.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder self, System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle> rooms);
-        
-        /// <summary>
-        /// A ctor hook receives self already allocated but not yet initialised by the constructor
-        /// body. If the handler never calls orig, that body does not run, and every field it would
-        /// set keeps its default value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder self, System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle> rooms);
-        
-        /// <summary>
         /// self comes first and stands in for the implicit this of the instance method. The
         /// remaining parameters follow in the method's own order.
         /// </summary>
@@ -359,13 +344,13 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Terraria;
     using Terraria.GameContent.Biomes.CaveHouse;
-    using BindingFlags = System.Reflection.BindingFlags;
+    using BindingFlags = global::System.Reflection.BindingFlags;
     
     /// <summary>
     /// IL counterpart for IceHouseBuilder. It uses hook_ctor and hook_AgeRoom from the On class of
@@ -418,23 +403,23 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
 }
 namespace On.Terraria.GameContent.Biomes.CaveHouse
 {
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Terraria;
     using Terraria.GameContent.Biomes.CaveHouse;
-    using BindingFlags = System.Reflection.BindingFlags;
+    using BindingFlags = global::System.Reflection.BindingFlags;
     
     /// <summary>
     /// Mirrors IceHouseBuilder member for member, with the same constructor and AgeRoom signatures.
     /// The delegate types here are distinct types, so a handler written for one builder cannot be
     /// attached to the other's events.
     /// </summary>
-    public static class JungleHouseBuilder
+    public static partial class JungleHouseBuilder
     {
         /// <summary>Provides access to the event content for the hook JungleHouseBuilder.ctor.</summary>
         public static event hook_ctor ctor
@@ -475,16 +460,6 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
         }
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder self, System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle> rooms);
-        
-        /// <summary>
-        /// Same rule as the ice builder: if orig is not called, the jungle builder's constructor
-        /// body is skipped.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder self, System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle> rooms);
-        
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_AgeRoom(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder self, global::Microsoft.Xna.Framework.Rectangle room);
         
         /// <summary>
@@ -501,13 +476,13 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
     using MonoMod.RuntimeDetour;
     using MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.ComponentModel;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     using Terraria;
     using Terraria.GameContent.Biomes.CaveHouse;
-    using BindingFlags = System.Reflection.BindingFlags;
+    using BindingFlags = global::System.Reflection.BindingFlags;
     
     /// <summary>
     /// IL counterpart for JungleHouseBuilder, keyed by the delegate types of the On class of the

@@ -8,7 +8,7 @@ namespace On.Microsoft.Xna.Framework.Audio
     /// two overloads, so their event names carry a parameter-type suffix; events cannot share a
     /// name. The type array given to GetMethod is what actually selects the overload.
     /// </summary>
-    public static class DynamicSoundEffectInstance
+    public static partial class DynamicSoundEffectInstance
     {
         /// <summary>
         /// This targets Dispose(bool). The flag reaches the handler as disposing, and whatever
@@ -16,8 +16,6 @@ namespace On.Microsoft.Xna.Framework.Audio
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, bool disposing);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, bool disposing);
         /// <param name="disposing">Type: System.Boolean</param>
         public static event hook_Dispose Dispose
         {
@@ -32,15 +30,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
-        /// <summary>
-        /// The handler's return value is what the caller receives. A handler that replaces this
-        /// byte-to-duration conversion and leaves GetSampleSizeInBytes alone will make the two
-        /// directions disagree.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.TimeSpan orig_GetSampleDuration(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, int sizeInBytes);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::System.TimeSpan hook_GetSampleDuration(orig_GetSampleDuration orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, int sizeInBytes);
         /// <param name="sizeInBytes">Type: System.Int32</param>
         public static event hook_GetSampleDuration GetSampleDuration
         {
@@ -55,14 +44,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSampleDuration>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("GetSampleDuration", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
-        /// <summary>
-        /// The returned int is taken as the byte count, so whatever the handler returns replaces
-        /// the original result outright.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int orig_GetSampleSizeInBytes(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, global::System.TimeSpan duration);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate int hook_GetSampleSizeInBytes(orig_GetSampleSizeInBytes orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, global::System.TimeSpan duration);
         /// <param name="duration">Type: System.TimeSpan</param>
         public static event hook_GetSampleSizeInBytes GetSampleSizeInBytes
         {
@@ -82,8 +63,6 @@ namespace On.Microsoft.Xna.Framework.Audio
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Play(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Play(orig_Play orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self);
         public static event hook_Play Play
         {
             add
@@ -95,14 +74,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Play>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("Play", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SubmitBuffer_ByteArray(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, byte[] buffer);
-        /// <summary>
-        /// The whole array is handed over. A handler can substitute a different array before
-        /// calling orig, and that array is the one submitted.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SubmitBuffer_ByteArray(orig_SubmitBuffer_ByteArray orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, byte[] buffer);
         /// <param name="buffer">Type: System.Byte[]</param>
         public static event hook_SubmitBuffer_ByteArray SubmitBuffer_ByteArray
         {
@@ -115,14 +86,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SubmitBuffer_ByteArray>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("SubmitBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SubmitBuffer_ByteArray_int_int(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, byte[] buffer, int offset, int count);
-        /// <summary>
-        /// offset and count travel with the buffer. A handler that changes them before calling orig
-        /// changes which slice the original body receives.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SubmitBuffer_ByteArray_int_int(orig_SubmitBuffer_ByteArray_int_int orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, byte[] buffer, int offset, int count);
         /// <param name="buffer">Type: System.Byte[]</param> <param name="offset">Type: System.Int32</param> <param name="count">Type: System.Int32</param>
         public static event hook_SubmitBuffer_ByteArray_int_int SubmitBuffer_ByteArray_int_int
         {
@@ -137,14 +100,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SubmitBuffer_ByteArray_int_int>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("SubmitBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte[]), typeof(int), typeof(int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SubmitFloatBufferEXT_SingleArray(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, float[] buffer);
-        /// <summary>
-        /// This is the float-sample counterpart of SubmitBuffer. The parameter is float[], not
-        /// byte[], and the events are kept separate for that reason.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SubmitFloatBufferEXT_SingleArray(orig_SubmitFloatBufferEXT_SingleArray orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, float[] buffer);
         /// <param name="buffer">Type: System.Single[]</param>
         public static event hook_SubmitFloatBufferEXT_SingleArray SubmitFloatBufferEXT_SingleArray
         {
@@ -157,10 +112,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SubmitFloatBufferEXT_SingleArray>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("SubmitFloatBufferEXT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_SubmitFloatBufferEXT_SingleArray_int_int(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, float[] buffer, int offset, int count);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SubmitFloatBufferEXT_SingleArray_int_int(orig_SubmitFloatBufferEXT_SingleArray_int_int orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, float[] buffer, int offset, int count);
         /// <param name="buffer">Type: System.Single[]</param> <param name="offset">Type: System.Int32</param> <param name="count">Type: System.Int32</param>
         public static event hook_SubmitFloatBufferEXT_SingleArray_int_int SubmitFloatBufferEXT_SingleArray_int_int
         {
@@ -175,15 +126,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SubmitFloatBufferEXT_SingleArray_int_int>(typeof(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance).GetMethod("SubmitFloatBufferEXT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float[]), typeof(int), typeof(int) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, int sampleRate, global::Microsoft.Xna.Framework.Audio.AudioChannels channels);
-        /// <summary>
-        /// This is the only constructor hooked on this type, so its event name has no suffix. A
-        /// handler can substitute sampleRate or channels before calling orig, and the instance is
-        /// then built with the substituted values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, int sampleRate, global::Microsoft.Xna.Framework.Audio.AudioChannels channels);
         /// <param name="sampleRate">Type: System.Int32</param> <param name="channels">Type: Microsoft.Xna.Framework.Audio.AudioChannels</param>
         public static event hook_ctor ctor
         {

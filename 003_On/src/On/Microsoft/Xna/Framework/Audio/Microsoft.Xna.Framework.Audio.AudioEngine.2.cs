@@ -5,24 +5,7 @@ namespace On.Microsoft.Xna.Framework.Audio {
     /// unregisters it. Both accessors must keep the same binding flags and parameter types, or
     /// removal aims at a different member.
     /// </summary>
-    public static class AudioEngine {
-        /// <summary>
-        /// The original string constructor as a handler sees it: the instance under construction
-        /// comes first, then the constructor's own parameters in declaration order.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self,
-            string settingsFile);
-        /// <summary>
-        /// A handler gets orig and chooses whether to call it. If it does not, the original
-        /// constructor body never runs and the engine's fields keep their runtime defaults.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(
-            orig_ctor_string orig,
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self,
-            string settingsFile);
+    public static partial class AudioEngine {
         /// <summary>
         /// Events cannot be overloaded, so each name carries its parameter types. ctor_string is
         /// the overload taking one string.
@@ -35,24 +18,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
             // body is a different delegate.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Microsoft.Xna.Framework.Audio.AudioEngine).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{typeof(string)}), value);
         }
-        
-        /// <summary>
-        /// Parameters follow the three-argument overload: settingsFile, lookAheadTime, rendererId.
-        /// A handler may pass other values to orig, for example a longer lookAheadTime.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_TimeSpan_string(
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self,
-            string settingsFile,
-            global::System.TimeSpan lookAheadTime,
-            string rendererId);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_TimeSpan_string(
-            orig_ctor_string_TimeSpan_string orig,
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self,
-            string settingsFile,
-            global::System.TimeSpan lookAheadTime,
-            string rendererId);
         public static event hook_ctor_string_TimeSpan_string ctor_string_TimeSpan_string {
             // The order of the type array matters. (string, TimeSpan, string) matches only that
             // overload, not one with the same types in another order.
@@ -65,10 +30,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Update(
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(
-            orig_Update orig,
             global::Microsoft.Xna.Framework.Audio.AudioEngine self);
         public static event hook_Update Update {
             // The empty type array selects the parameterless Update only. An overload that takes
@@ -83,10 +44,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Dispose(
-            global::Microsoft.Xna.Framework.Audio.AudioEngine self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(
-            orig_Dispose orig,
             global::Microsoft.Xna.Framework.Audio.AudioEngine self);
         public static event hook_Dispose Dispose {
             // The empty type array selects the parameterless Dispose only.

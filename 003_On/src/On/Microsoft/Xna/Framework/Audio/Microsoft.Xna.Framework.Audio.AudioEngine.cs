@@ -4,7 +4,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// matching orig_ delegate as its first argument, so a mod can run code before or after the real
 /// method, or skip it by not calling orig.
 /// </summary>
-public static class AudioEngine
+public static partial class AudioEngine
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.
@@ -41,20 +41,6 @@ public static class AudioEngine
     /// <param name="rendererId">A parameter to the method being hooked.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor_string_TimeSpan_string(global::On.Microsoft.Xna.Framework.Audio.AudioEngine.orig_ctor_string_TimeSpan_string orig, global::Microsoft.Xna.Framework.Audio.AudioEngine self, global::System.String settingsFile, global::System.TimeSpan lookAheadTime, global::System.String rendererId);
-
-    /// <summary>
-    /// Signature of the real Dispose that a hook_Dispose receives. The hook chooses whether the
-    /// engine is really disposed by calling it or not.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.AudioEngine self);
-
-    /// <summary>
-    /// Signature of the real Update. A hook that never calls it leaves the engine without its
-    /// per-call update.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Update(global::Microsoft.Xna.Framework.Audio.AudioEngine self);
 
     /// <summary>
     /// Signature of the real one-argument constructor. Here self is the instance under

@@ -3,7 +3,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// Hook and orig delegate pairs for Cue members. Every hook_ takes the orig_ of the same name
 /// first, followed by the hooked method's own parameters in their original order.
 /// </summary>
-public static class Cue
+public static partial class Cue
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

@@ -3,7 +3,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// Hook and orig delegate pairs for DynamicSoundEffectInstance. Note that hook_Dispose here carries
 /// a disposing flag, unlike the parameterless Dispose hooks on the other audio types.
 /// </summary>
-public static class DynamicSoundEffectInstance
+public static partial class DynamicSoundEffectInstance
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.
@@ -87,13 +87,6 @@ public static class DynamicSoundEffectInstance
     public delegate void hook_ctor(global::On.Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance.orig_ctor orig, global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, global::System.Int32 sampleRate, global::Microsoft.Xna.Framework.Audio.AudioChannels channels);
 
     /// <summary>
-    /// The original Dispose(bool) receives the disposing flag passed by the hook, which may differ
-    /// from the flag the caller gave.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, bool disposing);
-
-    /// <summary>
     /// The original GetSampleDuration takes a byte count as an Int32 and returns a TimeSpan. It is
     /// the counterpart of orig_GetSampleSizeInBytes, so a hook on one of the two can make their
     /// results disagree.
@@ -106,9 +99,6 @@ public static class DynamicSoundEffectInstance
     /// </summary>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate global::System.Int32 orig_GetSampleSizeInBytes(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self, global::System.TimeSpan duration);
-
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_Play(global::Microsoft.Xna.Framework.Audio.DynamicSoundEffectInstance self);
 
     /// <summary>
     /// The original SubmitBuffer receives a byte array from the hook. That array may be the

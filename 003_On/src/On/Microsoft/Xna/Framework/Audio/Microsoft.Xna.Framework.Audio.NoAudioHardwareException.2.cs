@@ -3,20 +3,12 @@ namespace On.Microsoft.Xna.Framework.Audio {
     /// Hooks on the exception's four constructors. Handlers run when the exception object is
     /// created, which comes before any throw, so a handler sees it before any catch block does.
     /// </summary>
-    public static class NoAudioHardwareException {
+    public static partial class NoAudioHardwareException {
         /// <summary>
         /// Parameterless constructor. self is the exception under construction.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self);
-        /// <summary>
-        /// Skipping orig skips the original constructor, including its call into the base
-        /// constructor. The fields that constructor would set stay unassigned.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(
-            orig_ctor orig,
             global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self);
         /// <summary>
         /// The empty type array selects only the parameterless constructor.
@@ -25,20 +17,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{}), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{}), value);
         }
-        
-        /// <summary>
-        /// message can be null. The handler gets exactly what the caller passed and may give orig a
-        /// different value.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string(
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
-            string message);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string(
-            orig_ctor_string orig,
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
-            string message);
         /// <summary>
         /// The type array {string} keeps this apart from the (string, Exception) overload, though
         /// both names start the same way.
@@ -47,22 +25,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_string>(typeof(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{typeof(string)}), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_string>(typeof(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, new global::System.Type[]{typeof(string)}), value);
         }
-        
-        /// <summary>
-        /// inner can be null. A handler that passes a different inner to orig changes the exception
-        /// chain that catch sites see.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_string_Exception(
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
-            string message,
-            global::System.Exception inner);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_string_Exception(
-            orig_ctor_string_Exception orig,
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
-            string message,
-            global::System.Exception inner);
         public static event hook_ctor_string_Exception ctor_string_Exception {
             // Parameter order (string, Exception) must match the constructor exactly. Reversed
             // types would match nothing.
@@ -76,16 +38,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor_SerializationInfo_StreamingContext(
-            global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
-            global::System.Runtime.Serialization.SerializationInfo info,
-            global::System.Runtime.Serialization.StreamingContext context);
-        /// <summary>
-        /// orig reads its state from info. Changing info before calling orig changes what the
-        /// rebuilt exception contains.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_SerializationInfo_StreamingContext(
-            orig_ctor_SerializationInfo_StreamingContext orig,
             global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self,
             global::System.Runtime.Serialization.SerializationInfo info,
             global::System.Runtime.Serialization.StreamingContext context);

@@ -3,7 +3,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// Hook and orig delegate pairs for the four NoAudioHardwareException constructors, one pair for
 /// each overload.
 /// </summary>
-public static class NoAudioHardwareException
+public static partial class NoAudioHardwareException
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.
@@ -41,20 +41,6 @@ public static class NoAudioHardwareException
     /// <param name="inner">A parameter to the method being hooked.</param>
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public delegate void hook_ctor_string_Exception(global::On.Microsoft.Xna.Framework.Audio.NoAudioHardwareException.orig_ctor_string_Exception orig, global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self, global::System.String message, global::System.Exception inner);
-
-    /// <summary>
-    /// The original parameterless constructor, given self. A hook that does not call it leaves the
-    /// exception instance without the real constructor's setup.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self);
-
-    /// <summary>
-    /// The original serialization constructor, receiving SerializationInfo and StreamingContext as
-    /// they were given to the hook.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    public delegate void orig_ctor_SerializationInfo_StreamingContext(global::Microsoft.Xna.Framework.Audio.NoAudioHardwareException self, global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context);
 
     /// <summary>
     /// The original constructor taking a message. A hook may pass on a different message than the

@@ -2,7 +2,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// <summary>
 /// Hook and orig delegate pairs for SoundBank members.
 /// </summary>
-public static class SoundBank
+public static partial class SoundBank
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

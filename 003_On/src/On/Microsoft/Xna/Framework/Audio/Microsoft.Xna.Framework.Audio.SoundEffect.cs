@@ -2,7 +2,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// <summary>
 /// Type definition for SoundEffect.
 /// </summary>
-public static class SoundEffect
+public static partial class SoundEffect
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

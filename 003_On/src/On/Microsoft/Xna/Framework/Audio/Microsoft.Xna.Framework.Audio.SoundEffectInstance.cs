@@ -2,7 +2,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// <summary>
 /// Type definition for SoundEffectInstance.
 /// </summary>
-public static class SoundEffectInstance
+public static partial class SoundEffectInstance
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

@@ -3,7 +3,7 @@ namespace On.Microsoft.Xna.Framework.Audio;
 /// Hook and orig delegate pairs for WaveBank. The two constructor overloads are told apart by their
 /// parameter-type suffixes.
 /// </summary>
-public static class WaveBank
+public static partial class WaveBank
 {
     /// <summary>
     /// Definition for the public API for the method hooking mechanism.

@@ -16,44 +16,21 @@ namespace On.Microsoft.Xna.Framework.Audio {
 	/// <summary>
 	/// Represents an instance of an XACT sound cue.
 	/// </summary>
-	public static class Cue {
-		/// <summary>
-		/// orig_Play is the original handed to hook_Play handlers. self comes first because Play is
-		/// an instance method.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Play(global::Microsoft.Xna.Framework.Audio.Cue self);
-		/// <summary>
-		/// A handler that does not call orig skips Cue.Play for that call.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Play(orig_Play orig, global::Microsoft.Xna.Framework.Audio.Cue self);
+	public static partial class Cue {
 		public static event hook_Play Play {
 			// Remove only detaches a hook when it gets the same delegate instance that add
 			// received.
 			add => HookEndpointManager.Add<hook_Play>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Play", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Play>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Play", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Pause(global::Microsoft.Xna.Framework.Audio.Cue self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Pause(orig_Pause orig, global::Microsoft.Xna.Framework.Audio.Cue self);
 		public static event hook_Pause Pause {
 			add => HookEndpointManager.Add<hook_Pause>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Pause", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Pause>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Pause", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Resume(global::Microsoft.Xna.Framework.Audio.Cue self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Resume(orig_Resume orig, global::Microsoft.Xna.Framework.Audio.Cue self);
 		public static event hook_Resume Resume {
 			add => HookEndpointManager.Add<hook_Resume>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Resume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Resume>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Resume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Stop(global::Microsoft.Xna.Framework.Audio.Cue self, global::Microsoft.Xna.Framework.Audio.AudioStopOptions options);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Stop(orig_Stop orig, global::Microsoft.Xna.Framework.Audio.Cue self, global::Microsoft.Xna.Framework.Audio.AudioStopOptions options);
 		public static event hook_Stop Stop {
 			// Cue hooks only the Stop that takes AudioStopOptions. The Type[] must hold exactly
 			// that enum type, and GetMethod returns null if the Stop signature differs.
@@ -63,35 +40,17 @@ namespace On.Microsoft.Xna.Framework.Audio {
 		/// <summary>
 		/// Sets a value to a user-controlled variable in the <see cref="T:Microsoft.Xna.Framework.Audio.Cue">Cue</see> instance.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SetVariable(global::Microsoft.Xna.Framework.Audio.Cue self, string name, float value);
-		/// <summary>
-		/// Sets a value to a user-controlled variable in the <see cref="T:Microsoft.Xna.Framework.Audio.Cue">Cue</see> instance.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SetVariable(orig_SetVariable orig, global::Microsoft.Xna.Framework.Audio.Cue self, string name, float value);
-		/// <summary>
-		/// Sets a value to a user-controlled variable in the <see cref="T:Microsoft.Xna.Framework.Audio.Cue">Cue</see> instance.
-		/// </summary>
 		public static event hook_SetVariable SetVariable {
 			// Order in the Type[] matters: string then float, matching name and value in
 			// orig_SetVariable and hook_SetVariable. Swapping them finds no method.
 			add => HookEndpointManager.Add<hook_SetVariable>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("SetVariable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
 			remove => HookEndpointManager.Remove<hook_SetVariable>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("SetVariable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(string), typeof(float)}, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.Cue self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::Microsoft.Xna.Framework.Audio.Cue self);
 		public static event hook_Dispose Dispose {
 			// With an empty Type[], only a parameterless Dispose matches.
 			add => HookEndpointManager.Add<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.Cue).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.Cue self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Audio.Cue self);
 		public static event hook_ctor ctor {
 			// Only the parameterless constructor is hooked. A Cue built through any other
 			// constructor does not pass through this hook, and self's constructor-assigned fields

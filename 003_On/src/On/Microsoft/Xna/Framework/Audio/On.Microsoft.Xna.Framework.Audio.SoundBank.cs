@@ -6,14 +6,8 @@ namespace On.Microsoft.Xna.Framework.Audio
     /// <summary>
     /// Contains a collection of audio cues.
     /// </summary>
-    public static class SoundBank
+    public static partial class SoundBank
     {
-        /// <summary>
-        /// This is the orig signature for the (AudioEngine, string) constructor, with the object
-        /// under construction passed first as self.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.SoundBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string filename);
         /// <summary>
         /// Initializes a new instance of the SoundBank class.
         /// </summary>
@@ -34,15 +28,6 @@ namespace On.Microsoft.Xna.Framework.Audio
             }, null), value);
         }
         /// <summary>
-        /// The handler receives the constructor arguments and passes them on to orig. It can
-        /// substitute audioEngine or filename before that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Audio.SoundBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string filename);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.Cue orig_GetCue(global::Microsoft.Xna.Framework.Audio.SoundBank self, string name);
-        /// <summary>
         /// Gets a cue by name.
         /// </summary>
         public static event hook_GetCue GetCue
@@ -58,15 +43,6 @@ namespace On.Microsoft.Xna.Framework.Audio
             }, null), value);
         }
         /// <summary>
-        /// Whatever the handler returns is what the caller of GetCue receives. Returning without
-        /// calling orig replaces the lookup entirely.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.Cue hook_GetCue(orig_GetCue orig, global::Microsoft.Xna.Framework.Audio.SoundBank self, string name);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.SoundBank self);
-        /// <summary>
         /// Immediately releases the unmanaged resources used by this object.
         /// </summary>
         public static event hook_Dispose Dispose
@@ -80,11 +56,6 @@ namespace On.Microsoft.Xna.Framework.Audio
             {
             }, null), value);
         }
-        /// <summary>
-        /// A handler that does not call orig keeps the original Dispose from running.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Microsoft.Xna.Framework.Audio.SoundBank self);
 
     }
 }

@@ -6,14 +6,8 @@ namespace On.Microsoft.Xna.Framework.Audio
     /// <summary>
     /// Represents a loaded sound resource.
     /// </summary>
-    public static class SoundEffect
+    public static partial class SoundEffect
     {
-        /// <summary>
-        /// This is the original CreateInstance as a hook sees it, with the instance passed first as
-        /// self. It is hidden from IntelliSense because mods only receive it as the orig argument.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance orig_CreateInstance(global::Microsoft.Xna.Framework.Audio.SoundEffect self);
         /// <summary>
         /// Returns a new instance of the sound and returns it to the caller. This allows
         /// properties to be set before playback begins, such as Pitch and Volume. Call
@@ -34,15 +28,6 @@ namespace On.Microsoft.Xna.Framework.Audio
             }, null), value);
         }
         /// <summary>
-        /// A handler must return an instance. Calling orig(self) runs the original, and not calling
-        /// it replaces the original outright.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffectInstance hook_CreateInstance(orig_CreateInstance orig, global::Microsoft.Xna.Framework.Audio.SoundEffect self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffect orig_FromStream(global::System.IO.Stream stream);
-        /// <summary>
         /// Loads a sound effect from a stream.
         /// </summary>
         public static event hook_FromStream FromStream
@@ -58,15 +43,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 typeof(global::System.IO.Stream)
             }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Audio.SoundEffect hook_FromStream(orig_FromStream orig, global::System.IO.Stream stream);
-
-        /// <summary>
-        /// For a constructor, self is the object under construction. orig must run for the original
-        /// constructor body to execute.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.SoundEffect self);
         /// <summary>
         /// Creates a new SoundEffect object.
         /// </summary>
@@ -80,8 +56,6 @@ namespace On.Microsoft.Xna.Framework.Audio
             {
             }, null), value);
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Audio.SoundEffect self);
 
     }
 }

@@ -17,17 +17,7 @@ namespace On.Microsoft.Xna.Framework.Audio {
 	/// <summary>
 	/// Represents an instance of an XNA sound effect.
 	/// </summary>
-	public static class SoundEffectInstance {
-		/// <summary>
-		/// Begins or resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Play(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Begins or resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Play(orig_Play orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
+	public static partial class SoundEffectInstance {
 		/// <summary>
 		/// Begins or resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
 		/// </summary>
@@ -41,30 +31,10 @@ namespace On.Microsoft.Xna.Framework.Audio {
 		/// <summary>
 		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Stop(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Stop(orig_Stop orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
 		public static event hook_Stop Stop {
 			add => HookEndpointManager.Add<hook_Stop>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Stop>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Stop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		/// <summary>
-		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Stop_bool(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self, bool immediate);
-		/// <summary>
-		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Stop_bool(orig_Stop_bool orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self, bool immediate);
 		/// <summary>
 		/// Stops playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
 		/// </summary>
@@ -79,16 +49,6 @@ namespace On.Microsoft.Xna.Framework.Audio {
 		/// <summary>
 		/// Pauses playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Pause(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Pauses playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Pause(orig_Pause orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Pauses playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
 		public static event hook_Pause Pause {
 			add => HookEndpointManager.Add<hook_Pause>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Pause", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Pause>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Pause", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
@@ -96,62 +56,20 @@ namespace On.Microsoft.Xna.Framework.Audio {
 		/// <summary>
 		/// Resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Resume(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Resume(orig_Resume orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// Resumes playback of a <see cref="T:Microsoft.Xna.Framework.Audio.SoundEffectInstance">SoundEffectInstance</see>.
-		/// </summary>
 		public static event hook_Resume Resume {
 			add => HookEndpointManager.Add<hook_Resume>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Resume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Resume>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Resume", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		/// <summary>
-		/// Hidden from IntelliSense. orig_Dispose is the original method handed to a hook_Dispose
-		/// handler, and its parameters must mirror the hooked method with the instance first.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		/// <summary>
-		/// A handler that returns without calling orig skips the original Dispose for that call.
-		/// Any cleanup it does then never happens.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose(orig_Dispose orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
 		public static event hook_Dispose Dispose {
 			add => HookEndpointManager.Add<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 			remove => HookEndpointManager.Remove<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
 		}
-		/// <summary>
-		/// disposing reaches the original only through orig, so a handler may pass a different
-		/// value than it received.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Dispose_bool(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self, bool disposing);
-		/// <summary>
-		/// Calling orig with a different disposing value changes which branch the original takes
-		/// for that call.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Dispose_bool(orig_Dispose_bool orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self, bool disposing);
 		public static event hook_Dispose_bool Dispose_bool {
 			// NonPublic lets this find Dispose(bool) even if that overload is not public. The bool
 			// Type[] keeps it apart from the parameterless Dispose hooked above.
 			add => HookEndpointManager.Add<hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
 			remove => HookEndpointManager.Remove<hook_Dispose_bool>(typeof(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance).GetMethod("Dispose", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null), value);
 		}
-		/// <summary>
-		/// self is the instance being constructed. The constructor is void, so orig_ctor returns
-		/// nothing.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Microsoft.Xna.Framework.Audio.SoundEffectInstance self);
 		public static event hook_ctor ctor {
 			// An empty Type[] picks only the parameterless instance constructor, so an instance
 			// built through any other constructor never reaches this hook. A hook here gets the

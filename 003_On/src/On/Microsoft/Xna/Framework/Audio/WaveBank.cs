@@ -9,22 +9,8 @@ namespace On.Microsoft.Xna.Framework.Audio
     /// add and remove looks the target up again by reflection, and the lookup includes both public
     /// and non-public instance members.
     /// </summary>
-    public static class WaveBank
+    public static partial class WaveBank
     {
-        /// <summary>
-        /// The orig delegate takes the instance explicitly as its first parameter. Calling it from
-        /// a handler runs the original body, or the next handler in the chain. These delegates are
-        /// hidden from the editor because callers attach through the event and never build them
-        /// directly.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::Microsoft.Xna.Framework.Audio.WaveBank self);
-        /// <summary>
-        /// A handler receives orig first. If it returns without calling orig, Dispose does nothing
-        /// beyond what the handler itself does.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::Microsoft.Xna.Framework.Audio.WaveBank self);
         public static event hook_Dispose Dispose
         {
             add
@@ -40,14 +26,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::Microsoft.Xna.Framework.Audio.WaveBank).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// Constructor hooks get an instance that is already allocated as self. Skipping orig skips
-        /// the constructor body, so the object's fields keep their default values.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_AudioEngine_string(global::Microsoft.Xna.Framework.Audio.WaveBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string nonStreamingWaveBankFilename);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_AudioEngine_string(orig_ctor_AudioEngine_string orig, global::Microsoft.Xna.Framework.Audio.WaveBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string nonStreamingWaveBankFilename);
         /// <param name="audioEngine">Type: Microsoft.Xna.Framework.Audio.AudioEngine</param>
         ///<param name="nonStreamingWaveBankFilename">Type: System.String</param>
         public static event hook_ctor_AudioEngine_string ctor_AudioEngine_string
@@ -64,14 +42,6 @@ namespace On.Microsoft.Xna.Framework.Audio
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AudioEngine_string>(typeof(global::Microsoft.Xna.Framework.Audio.WaveBank).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Audio.AudioEngine), typeof(string) }, null), value);
             }
         }
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor_AudioEngine_string_int_short(global::Microsoft.Xna.Framework.Audio.WaveBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string streamingWaveBankFilename, int offset, short packetsize);
-        /// <summary>
-        /// A handler can pass different offset or packetsize values to orig. The constructor then
-        /// sees those values instead of the caller's.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor_AudioEngine_string_int_short(orig_ctor_AudioEngine_string_int_short orig, global::Microsoft.Xna.Framework.Audio.WaveBank self, global::Microsoft.Xna.Framework.Audio.AudioEngine audioEngine, string streamingWaveBankFilename, int offset, short packetsize);
         /// <param name="audioEngine">Type: Microsoft.Xna.Framework.Audio.AudioEngine</param>
         ///<param name="streamingWaveBankFilename">Type: System.String</param>
         ///<param name="offset">Type: System.Int32</param>

@@ -7,7 +7,7 @@ namespace On.ReLogic.Localization.IME.Windows
     /// next handler. The two signatures must match parameter for parameter, or the handler cannot
     /// bind to the target.
     /// </summary>
-    public static class NativeMethods
+    public static partial class NativeMethods
     {
         /// <summary>
         /// The target is static, so there is no self parameter. A handler that never invokes orig
@@ -115,46 +115,6 @@ namespace On.ReLogic.Localization.IME.Windows
 
 namespace On.ReLogic.OS
 {
-    /// <summary>
-    /// Hooks for the shared platform object: its disposal, static constructor and instance
-    /// constructor.
-    /// </summary>
-    public static class Platform
-    {
-        /// <summary>
-        /// For instance targets, self is the object the call is made on. It comes right after orig
-        /// in the hook and must be passed on when orig is called.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose(global::ReLogic.OS.Platform self);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose(orig_Dispose orig, global::ReLogic.OS.Platform self);
-        /// <summary>
-        /// The _bool suffix keeps this overload apart from the parameterless Dispose. The two are
-        /// separate targets, so a handler on one does not run for the other.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Dispose_bool(global::ReLogic.OS.Platform self, bool disposing);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Dispose_bool(orig_Dispose_bool orig, global::ReLogic.OS.Platform self, bool disposing);
-        /// <summary>
-        /// cctor is the static constructor. It has no self and runs at most once per type
-        /// initialization, so a handler attached after that point never runs.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_cctor();
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_cctor(orig_cctor orig);
-        /// <summary>
-        /// If a constructor handler skips orig, the instance exists but nothing the original
-        /// constructor would set is set. Calling orig before reading fields on self is what makes
-        /// them valid.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::ReLogic.OS.Platform self, global::ReLogic.OS.PlatformType type);
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::ReLogic.OS.Platform self, global::ReLogic.OS.PlatformType type);
-    }
 }
 
 namespace On.ReLogic.OS.Base
@@ -217,7 +177,7 @@ namespace On.ReLogic.OS.Base
     /// Window hooks for the SDL-based service. Every instance method takes self, and most also take
     /// the XNA GameWindow being acted on.
     /// </summary>
-    public static class SDLWindowService
+    public static partial class SDLWindowService
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_Activate(global::ReLogic.OS.Base.SDLWindowService self, global::Microsoft.Xna.Framework.GameWindow window);
@@ -321,7 +281,7 @@ namespace On.ReLogic.OS.Linux
     /// Linux path service hooks. GetStoragePath here takes no subfolder and is a different target
     /// from the base overload that does.
     /// </summary>
-    public static class PathService
+    public static partial class PathService
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate string orig_GetStoragePath(global::ReLogic.OS.Linux.PathService self);
@@ -392,7 +352,7 @@ namespace On.ReLogic.OS.OSX
     /// Same role as the Linux InitializeClientServices hook, but a separate target. A handler has
     /// to be attached to each platform type it should affect.
     /// </summary>
-    public static class OsxPlatform
+    public static partial class OsxPlatform
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_InitializeClientServices(global::ReLogic.OS.OSX.OsxPlatform self, nint windowHandle);
@@ -490,7 +450,7 @@ namespace On.ReLogic.OS.OSX
     /// <summary>
     /// Only the constructor can be hooked for this type.
     /// </summary>
-    public static class WindowService
+    public static partial class WindowService
     {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::ReLogic.OS.OSX.WindowService self);
@@ -505,7 +465,7 @@ namespace On.ReLogic.OS.Windows
     /// Windows clipboard hooks. GetApartmentStateSafely and InvokeInStaThread are static and take
     /// no self.
     /// </summary>
-    public static class Clipboard
+    public static partial class Clipboard
     {
         /// <summary>
         /// Returns a System.Threading.ApartmentState. If a handler changes this value, it changes

@@ -15,7 +15,7 @@ namespace On.Terraria.GameContent.UI.Minimap
 	/// Provides methods to customize logic from <see cref="MinimapFrame"/> in the Terraria.GameContent.UI.Minimap namespace.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public static class MinimapFrame
+	public static partial class MinimapFrame
 	{
 		/// <summary>
 		/// The orig_ and hook_ pairs below share one rule: a hook gets the original routine as its
@@ -131,7 +131,7 @@ namespace On.Terraria.GameContent.UI.Minimap
 		/// Nested type: hooks on MinimapFrame.Button, kept apart from the outer frame hooks with
 		/// the same names, such as orig_ctor.
 		/// </summary>
-		public static class Button
+		public static partial class Button
 		{
 			/// <summary>
 			/// mouseDownCallback is passed to the original constructor as given. A hook can wrap it

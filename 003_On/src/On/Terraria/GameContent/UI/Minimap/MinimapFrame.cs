@@ -7,7 +7,7 @@ using Microsoft.Xna.Framework.Graphics;
 namespace On.Terraria.GameContent.UI.Minimap
 {
     /// <summary>Hooks for type <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame"/>.</summary>
-    public static class MinimapFrame
+    public static partial class MinimapFrame
     {
         /// <summary>Called from the constructor of <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame"/>; ctor.</summary>
         /// <param name="frameTexture">The 'frameTexture' parameter of the method being detoured.</param>
@@ -33,20 +33,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        /// <summary>
-        /// self comes first because the detoured constructor is an instance member. The remaining
-        /// parameters follow the constructor's declared order, so they must stay aligned with the
-        /// Type[] in the lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> frameTexture, Microsoft.Xna.Framework.Vector2 frameOffset);
-        /// <summary>
-        /// self is already allocated when the hook runs, and orig runs the constructor body with
-        /// the given frameTexture and frameOffset. If the hook never calls orig, that body does not
-        /// run for the object.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> frameTexture, Microsoft.Xna.Framework.Vector2 frameOffset);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.SetResetButton(ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}, Microsoft.Xna.Framework.Vector2)"/>; SetResetButton.</summary>
         /// <param name="hoverTexture">The 'hoverTexture' parameter of the method being detoured.</param>
@@ -64,10 +50,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetResetButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetResetButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetResetButton(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetResetButton(orig_SetResetButton orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.ResetZoom()"/>; ResetZoom.</summary>
         public static event hook_ResetZoom ResetZoom
@@ -83,18 +65,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetZoom>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("ResetZoom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        /// <summary>
-        /// EditorBrowsable(Never) only hides these from code completion. They stay public because
-        /// the public events and their handlers use them in their signatures.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ResetZoom(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        /// <summary>
-        /// A handler that skips orig leaves the zoom unreset for that call. Code before and after
-        /// orig runs around the original.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ResetZoom(orig_ResetZoom orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.SetZoomInButton(ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}, Microsoft.Xna.Framework.Vector2)"/>; SetZoomInButton.</summary>
         /// <param name="hoverTexture">The 'hoverTexture' parameter of the method being detoured.</param>
@@ -112,10 +82,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetZoomInButton(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetZoomInButton(orig_SetZoomInButton orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.ZoomInButton()"/>; ZoomInButton.</summary>
         public static event hook_ZoomInButton ZoomInButton
@@ -131,10 +97,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("ZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ZoomInButton(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ZoomInButton(orig_ZoomInButton orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.SetZoomOutButton(ReLogic.Content.Asset{Microsoft.Xna.Framework.Graphics.Texture2D}, Microsoft.Xna.Framework.Vector2)"/>; SetZoomOutButton.</summary>
         /// <param name="hoverTexture">The 'hoverTexture' parameter of the method being detoured.</param>
@@ -152,10 +114,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SetZoomOutButton(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetZoomOutButton(orig_SetZoomOutButton orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.ZoomOutButton()"/>; ZoomOutButton.</summary>
         public static event hook_ZoomOutButton ZoomOutButton
@@ -171,10 +129,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("ZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ZoomOutButton(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ZoomOutButton(orig_ZoomOutButton orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Update()"/>; Update.</summary>
         public static event hook_Update Update
@@ -188,14 +142,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        /// <summary>
-        /// Skipping orig skips the frame's own Update for that call. Anything the handler does
-        /// after orig sees the state the original left.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.DrawBackground(Microsoft.Xna.Framework.Graphics.SpriteBatch)"/>; DrawBackground.</summary>
         /// <param name="spriteBatch">The 'spriteBatch' parameter of the method being detoured.</param>
@@ -212,14 +158,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawBackground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawBackground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawBackground(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        /// <summary>
-        /// The hook receives the caller's SpriteBatch. Work done before orig runs ahead of the
-        /// original drawing, and work done after runs once it has returned.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawBackground(orig_DrawBackground orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.DrawForeground(Microsoft.Xna.Framework.Graphics.SpriteBatch)"/>; DrawForeground.</summary>
         /// <param name="spriteBatch">The 'spriteBatch' parameter of the method being detoured.</param>
@@ -234,14 +172,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawForeground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawForeground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_DrawForeground(global::Terraria.GameContent.UI.Minimap.MinimapFrame self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        /// <summary>
-        /// As with DrawBackground, skipping orig suppresses the frame's own foreground drawing for
-        /// that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_DrawForeground(orig_DrawForeground orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.GetButtonUnderMouse()"/>; GetButtonUnderMouse.</summary>
         public static event hook_GetButtonUnderMouse GetButtonUnderMouse
@@ -255,15 +185,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetButtonUnderMouse>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("GetButtonUnderMouse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button orig_GetButtonUnderMouse(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        /// <summary>
-        /// Whatever the handler returns goes to the caller of GetButtonUnderMouse. A hook that
-        /// skips orig must produce the Button itself; returning orig's result keeps the default
-        /// lookup.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button hook_GetButtonUnderMouse(orig_GetButtonUnderMouse orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.ValidateState()"/>; ValidateState.</summary>
         public static event hook_ValidateState ValidateState
@@ -279,14 +200,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ValidateState>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("ValidateState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ValidateState(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
-        /// <summary>
-        /// A handler can act before or after the original check. Skipping orig skips it entirely
-        /// for that call.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateState(orig_ValidateState orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>
         /// hc is the handler shape for anq. Its orig is hb, which takes only the frame, so a
@@ -380,7 +293,7 @@ namespace On.Terraria.GameContent.UI.Minimap
         public delegate void hf(global::Terraria.GameContent.UI.Minimap.MinimapFrame self);
 
         /// <summary>Hooks for type <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button"/>.</summary>
-        public static class Button
+        public static partial class Button
         {
             /// <summary>Called from the constructor of <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button"/>; ctor.</summary>
             /// <param name="hoverTexture">The 'hoverTexture' parameter of the method being detoured.</param>
@@ -400,19 +313,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2), typeof(Action) }, null), value);
                 }
             }
-            /// <summary>
-            /// Inside Button, orig_ctor and hook_ctor resolve to these nested declarations, which
-            /// hide the outer frame's delegates of the same names. The outer ctor event keeps its
-            /// own two-argument shape.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position, Action mouseDownCallback);
-            /// <summary>
-            /// A hook can pass a different mouseDownCallback to orig, and the constructed Button
-            /// then receives that one in place of the caller's.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D> hoverTexture, Microsoft.Xna.Framework.Vector2 position, Action mouseDownCallback);
 
             /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button.Click()"/>; Click.</summary>
             public static event hook_Click Click
@@ -428,10 +328,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Click>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Click", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Click(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self);
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Click(orig_Click orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self);
 
             /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button.Draw(Microsoft.Xna.Framework.Graphics.SpriteBatch, Microsoft.Xna.Framework.Vector2)"/>; Draw.</summary>
             /// <param name="spriteBatch">The 'spriteBatch' parameter of the method being detoured.</param>
@@ -449,14 +345,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
             }
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Draw(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, Microsoft.Xna.Framework.Vector2 parentPosition);
-            /// <summary>
-            /// parentPosition is passed through to orig unchanged unless the hook substitutes its
-            /// own, which moves where the original draws relative to its parent.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, Microsoft.Xna.Framework.Vector2 parentPosition);
 
             /// <summary>Called from <see cref="global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button.IsTouchingPoint(Microsoft.Xna.Framework.Vector2, Microsoft.Xna.Framework.Vector2)"/>; IsTouchingPoint.</summary>
             /// <param name="testPoint">The 'testPoint' parameter of the method being detoured.</param>
@@ -474,20 +362,6 @@ namespace On.Terraria.GameContent.UI.Minimap
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsTouchingPoint>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("IsTouchingPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
             }
-            /// <summary>
-            /// testPoint and parentPosition are both Vector2, so the Type[] in the lookup cannot
-            /// tell their order apart. A hook that swaps them when calling orig still compiles and
-            /// silently tests the wrong point.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_IsTouchingPoint(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, Microsoft.Xna.Framework.Vector2 testPoint, Microsoft.Xna.Framework.Vector2 parentPosition);
-            /// <summary>
-            /// The handler's bool is what the caller receives. Returning without calling orig
-            /// replaces the hit-test result for that call, so to keep the default, return what orig
-            /// returned.
-            /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_IsTouchingPoint(orig_IsTouchingPoint orig, global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button self, Microsoft.Xna.Framework.Vector2 testPoint, Microsoft.Xna.Framework.Vector2 parentPosition);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Minimap
 	/// Provides methods to customize logic from <see cref="MinimapFrameManager"/> in the Terraria.GameContent.UI.Minimap namespace.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public static class MinimapFrameManager
+	public static partial class MinimapFrameManager
 	{
 		/// <summary>
 		/// Hooks on the manager that holds the set of selectable minimap frames.

@@ -11,7 +11,7 @@ namespace On.Terraria.GameContent.UI.Minimap
 	/// Provides methods to customize logic from <see cref="MinimapFrameTemplate"/> in the Terraria.GameContent.UI.Minimap namespace.
 	/// </summary>
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	public static class MinimapFrameTemplate
+	public static partial class MinimapFrameTemplate
 	{
 		/// <summary>
 		/// The template stores the offsets and button positions for one frame. Its constructor hook

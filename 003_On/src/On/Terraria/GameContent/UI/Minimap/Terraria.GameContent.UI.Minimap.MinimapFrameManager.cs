@@ -13,7 +13,7 @@ namespace On.Terraria.GameContent.UI.Minimap {
     /// shares the game type's name, and its namespace ends the same way, so every reference to the
     /// game type is written with global:: to keep it from resolving back to this class.
     /// </summary>
-    public static class MinimapFrameManager {
+    public static partial class MinimapFrameManager {
         public static event hook_Configuration_OnLoad Configuration_OnLoad {
             // The target is found by reflection on its exact parameter list. Public | NonPublic |
             // Instance matches private instance methods but never static ones. If the game renames
@@ -73,50 +73,6 @@ namespace On.Terraria.GameContent.UI.Minimap {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        /// <summary>
-        /// Every hook_ delegate receives orig first, self second, then the target's arguments. A
-        /// handler that never invokes orig replaces the original body entirely. Calling orig(self,
-        /// obj) runs it, possibly with changed arguments, and code before or after that call wraps
-        /// it. EditorBrowsable(Never) only hides these types from code completion; they remain
-        /// public and usable.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Configuration_OnLoad(orig_Configuration_OnLoad orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Terraria.IO.Preferences obj);
-        /// <summary>
-        /// orig_ delegates describe the call that continues toward the original method, or the next
-        /// attached handler. They carry self explicitly because the target is an instance method.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Configuration_OnLoad(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Terraria.IO.Preferences obj);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Configuration_Save(orig_Configuration_Save orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Terraria.IO.Preferences obj);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Configuration_Save(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Terraria.IO.Preferences obj);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_PopulateOptionsAndLoadContent(orig_PopulateOptionsAndLoadContent orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::ReLogic.Content.AssetRequestMode mode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_PopulateOptionsAndLoadContent(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::ReLogic.Content.AssetRequestMode mode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CreateAndAdd(orig_CreateAndAdd orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, string name, global::Microsoft.Xna.Framework.Vector2 frameOffset, global::Microsoft.Xna.Framework.Vector2 resetPosition, global::Microsoft.Xna.Framework.Vector2 zoomInPosition, global::Microsoft.Xna.Framework.Vector2 zoomOutPosition, global::ReLogic.Content.AssetRequestMode mode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_CreateAndAdd(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, string name, global::Microsoft.Xna.Framework.Vector2 frameOffset, global::Microsoft.Xna.Framework.Vector2 resetPosition, global::Microsoft.Xna.Framework.Vector2 zoomInPosition, global::Microsoft.Xna.Framework.Vector2 zoomOutPosition, global::ReLogic.Content.AssetRequestMode mode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawTo(orig_DrawTo orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 position);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawTo(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 position);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawForeground(orig_DrawForeground orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawForeground(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
-        /// <summary>
-        /// A ctor handler that skips orig leaves the constructor body unrun, including field
-        /// initializers compiled into it. Fields it would set keep their default values on the new
-        /// instance.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Minimap.MinimapFrameManager self);
     }
 }
 namespace IL.Terraria.GameContent.UI.Minimap {

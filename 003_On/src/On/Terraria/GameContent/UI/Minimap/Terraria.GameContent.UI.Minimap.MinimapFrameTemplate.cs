@@ -10,7 +10,7 @@ namespace On.Terraria.GameContent.UI.Minimap {
     /// Wrapper for the game's MinimapFrameTemplate. Unlike MinimapFrameManager, its hooked
     /// constructor takes arguments.
     /// </summary>
-    public static class MinimapFrameTemplate {
+    public static partial class MinimapFrameTemplate {
         public static event hook_ctor ctor {
             // Selects the constructor whose parameters are (string, Vector2, Vector2, Vector2,
             // Vector2) in that order. A constructor with any other list is not matched. Example:
@@ -25,23 +25,6 @@ namespace On.Terraria.GameContent.UI.Minimap {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateInstance>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetRequestMode) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateInstance>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate).GetMethod("CreateInstance", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetRequestMode) }, null), value);
         }
-        /// <summary>
-        /// This hook returns a MinimapFrame, so a handler must return one, usually the result of
-        /// orig(self, mode), possibly altered. Returning a different object means the caller never
-        /// receives the frame the original would have built.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Minimap.MinimapFrame hook_CreateInstance(orig_CreateInstance orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate self, global::ReLogic.Content.AssetRequestMode mode);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Minimap.MinimapFrame orig_CreateInstance(global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate self, global::ReLogic.Content.AssetRequestMode mode);
-        /// <summary>
-        /// A constructor handler that skips orig leaves the original constructor body unrun for the
-        /// new template.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate self, string name, global::Microsoft.Xna.Framework.Vector2 frameOffset, global::Microsoft.Xna.Framework.Vector2 resetPosition, global::Microsoft.Xna.Framework.Vector2 zoomInPosition, global::Microsoft.Xna.Framework.Vector2 zoomOutPosition);
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.GameContent.UI.Minimap.MinimapFrameTemplate self, string name, global::Microsoft.Xna.Framework.Vector2 frameOffset, global::Microsoft.Xna.Framework.Vector2 resetPosition, global::Microsoft.Xna.Framework.Vector2 zoomInPosition, global::Microsoft.Xna.Framework.Vector2 zoomOutPosition);
     }
 }
 namespace IL.Terraria.GameContent.UI.Minimap {

@@ -102,7 +102,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
 	/// arguments. When several hooks are attached, each orig call runs the next hook in the chain
 	/// and finally the game body.
 	/// </summary>
-	public static class SineDungeonHall
+	public static partial class SineDungeonHall
 	{
 		public static event hook_ctor ctor
 		{
@@ -172,11 +172,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.Halls.DungeonHallSettings settings);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CalculatePlatformsAndDoors(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CalculatePlatformsAndDoors(orig_CalculatePlatformsAndDoors orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
 		/// <summary>
 		/// startPoint and endPoint are passed by value. A hook may forward different points to orig
 		/// than it received.
@@ -184,22 +180,12 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_CalculateHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_CalculateHall(orig_CalculateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint);
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_GenerateHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_GenerateHall(orig_GenerateHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data);
 		/// <summary>
 		/// generating is passed by value. Flipping it before calling orig changes only what orig
 		/// sees, not the caller's value.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SineHall(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
-		/// <summary>
-		/// The hook's parameter order is orig, self, data, startPoint, endPoint, generating.
-		/// Calling orig with the two points swapped compiles but reverses the hall.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SineHall(orig_SineHall orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHall self, global::Terraria.GameContent.Generation.Dungeon.DungeonData data, global::ReLogic.Utilities.Vector2D startPoint, global::ReLogic.Utilities.Vector2D endPoint, bool generating);
 	}
 }

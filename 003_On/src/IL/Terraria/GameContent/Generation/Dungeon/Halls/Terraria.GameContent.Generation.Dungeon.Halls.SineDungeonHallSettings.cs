@@ -48,7 +48,7 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
 	/// On-side detour for the same constructor. If the hook does not call orig, the constructor
 	/// body is skipped for every instance built while the hook is attached.
 	/// </summary>
-	public static class SineDungeonHallSettings
+	public static partial class SineDungeonHallSettings
 	{
 		public static event hook_ctor ctor
 		{
@@ -66,7 +66,5 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Halls
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_ctor(global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHallSettings self);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::Terraria.GameContent.Generation.Dungeon.Halls.SineDungeonHallSettings self);
 	}
 }
