@@ -16,7 +16,7 @@ namespace IL.Terraria {
     /// name and exact parameter types must match the real method. If they don't, GetMethod returns
     /// null and the hook call gets no method to act on.
     /// </summary>
-    public static class WorldGen {
+    public static partial class WorldGen {
         /// <summary>
         /// The first parameter is matched as a ref int via MakeByRefType. A plain typeof(int) would
         /// not match an int passed by reference, so the lookup would return null.

@@ -12,7 +12,7 @@ namespace IL.Terraria
 	/// delegate takes it back off, so a caller must keep the exact delegate instance it subscribed
 	/// with to be able to unsubscribe.
 	/// </summary>
-	public static class WorldGen {
+	public static partial class WorldGen {
 		public static event ILContext.Manipulator mfwh_tileCounterKill {
 			add {
 				// The method is found by name and an exact parameter list, so an empty type array

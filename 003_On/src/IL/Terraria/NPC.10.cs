@@ -6,7 +6,7 @@ using OTAPI;
 /// <summary>
 /// Represents a patcher for the <see cref="global::Terraria.NPC"/> type.
 /// </summary>
-public static class NPC
+public static partial class NPC
 {
     /// <summary>
     /// Each event below hands its manipulator to HookEndpointManager, which rewrites the IL of the

@@ -7,7 +7,7 @@ namespace IL.Terraria;
 /// global::Terraria.NPC because, inside namespace IL.Terraria, the bare name Terraria resolves to
 /// IL.Terraria, and Terraria.NPC would then name this class instead of the game type.
 /// </summary>
-public static class NPC {
+public static partial class NPC {
 
     /// <summary>
     /// The Static or Instance flag must match the target's kind. A lookup with Static never finds

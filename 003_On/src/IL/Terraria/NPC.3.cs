@@ -11,7 +11,7 @@ namespace IL.Terraria {
 	/// must name the same method, binding flags and parameter list, or a removal targets a
 	/// different method than the one modified.
 	/// </summary>
-	public static class NPC {
+	public static partial class NPC {
 		/// <summary>
 		/// The parameter array must list the exact types in declared order, because GetMethod picks
 		/// the overload by that list; four ints here select the overload taking four int arguments.

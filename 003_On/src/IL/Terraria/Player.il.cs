@@ -8,7 +8,7 @@ using Terraria.DataStructures;
 namespace IL.Terraria
 {
   /// <summary>Exposes public events to handle manipulating IL code for the <see cref="T:Terraria.Player" /> class.</summary>
-  public static class Player
+  public static partial class Player
   {
     /// <summary>Manipulates the IL code of the <see cref="M:Terraria.Player.OpenOyster(System.Int32)" /> method.</summary>
     public static event ILContext.Manipulator OpenOyster

@@ -12,7 +12,7 @@ namespace IL.Terraria
     /// method is looked up by reflection on every add and remove, so nothing is cached and no state
     /// is kept in this class.
     /// </summary>
-    public static class Projectile
+    public static partial class Projectile
     {
         /// <summary>Hooks for method <c>Terraria.Projectile.mfwh_FindBlockCeiling</c>.</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindBlockCeiling

@@ -5,7 +5,7 @@ namespace IL.Terraria;
 /// HookEndpointManager.Modify, and each remove hands it to Unmodify, for the method that reflection
 /// resolves by name and exact parameter list.
 /// </summary>
-public static class Projectile
+public static partial class Projectile
 {
 	/// <summary>
 	/// Subscribing rewrites the IL of this routine through the manipulator. Unsubscribing withdraws

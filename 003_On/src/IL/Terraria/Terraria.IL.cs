@@ -5,7 +5,7 @@ namespace IL.Terraria
     /// removed. The On hook type given as the generic argument must belong to that same method.
     /// Public and NonPublic are both searched, so the access level of the target does not matter.
     /// </summary>
-    public static class Player
+    public static partial class Player
     {
         /// <summary>
         /// This hook allows you to alter how a <see cref="global::Terraria.Player"/> will handle 

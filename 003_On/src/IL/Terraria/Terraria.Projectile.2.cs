@@ -10,7 +10,7 @@ namespace IL.Terraria
 	/// reflection on every add and remove, so both accessors must use the same name, binding flags
 	/// and parameter types, or a remove will miss the manipulator that was added.
 	/// </summary>
-	public static class Projectile
+	public static partial class Projectile
 	{
 		/// <summary>
 		/// Manipulators added here rewrite the IL of the parameterless instance method

@@ -7,7 +7,7 @@ using MonoMod.RuntimeDetour.HookGen;
 #pragma warning disable CS0067
 #pragma warning disable CS1591
 
-public static class WorldGen
+public static partial class WorldGen
 {
     /// <summary>
     /// The lookup includes both Public and NonPublic with Static, so a method is found whatever its

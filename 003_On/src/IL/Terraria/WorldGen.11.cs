@@ -12,7 +12,7 @@ namespace IL.Terraria {
     /// Unmodify. The event name carries a parameter-type suffix only where WorldGen has more than
     /// one overload under the same name. That keeps each overload reachable by its own event.
     /// </summary>
-    public static class WorldGen {
+    public static partial class WorldGen {
         /// <summary>
         /// The manipulator is keyed by the resolved MethodInfo and the delegate passed in. Removing
         /// therefore only undoes an add that used the same delegate instance on this same event.
