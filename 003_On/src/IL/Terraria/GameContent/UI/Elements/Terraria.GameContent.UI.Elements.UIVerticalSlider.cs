@@ -30,7 +30,7 @@ namespace IL.Terraria.GameContent.UI.Elements
     /// IL rewrite events for UIVerticalSlider. They point at the same members as the On class of
     /// the same name.
     /// </summary>
-    public static class UIVerticalSlider
+    public static partial class UIVerticalSlider
         {
             /// <summary>
             /// Rewrites the four-parameter constructor that takes the status getter, the two
