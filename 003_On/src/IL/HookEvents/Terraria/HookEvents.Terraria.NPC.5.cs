@@ -6,19 +6,19 @@ namespace IL.HookEvents.Terraria
     /// global:: prefix on every typeof is what points the lookups at the real types, so keep it on
     /// any new entry.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// This class exposes only the delegate's EndInvoke, with no ctor, Invoke or BeginInvoke
         /// events, so IL manipulators can be attached to that single method only.
         /// </summary>
-        public static class NetUpdateLowPriorityEventArgs 
+        public static partial class NetUpdateLowPriorityEventArgs 
         { 
             /// <summary>
             /// The nested class mirrors the delegate type nested in the event-args type. Each event
             /// is named after the delegate method it rewrites.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// These events have custom accessors and no backing field. Each += calls
@@ -355,7 +355,7 @@ namespace IL.HookEvents.Terraria
         /// This class exposes the args type's constructor and, for its delegate, only the
         /// constructor. There are no Invoke, BeginInvoke or EndInvoke events here.
         /// </summary>
-        public static class PushPendingDamageEventArgs 
+        public static partial class PushPendingDamageEventArgs 
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -371,7 +371,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Only the delegate's constructor can be rewritten through this class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {

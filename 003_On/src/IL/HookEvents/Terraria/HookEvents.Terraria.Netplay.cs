@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
     /// bare Terraria to this namespace itself. That is why every target and parameter type is
     /// written with global::.
     /// </summary>
-    public static class Netplay
+    public static partial class Netplay
     {
 /// <summary>
 /// The method is found by name and by its exact parameter list. That list is the sender object

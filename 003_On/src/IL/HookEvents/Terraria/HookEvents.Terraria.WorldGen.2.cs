@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria
 	/// the bare names HookEvents and Terraria would resolve to this namespace and this class, so
 	/// every target type is written with global::.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// The target is found by its name as a string on every add and remove. Renaming the Invoke

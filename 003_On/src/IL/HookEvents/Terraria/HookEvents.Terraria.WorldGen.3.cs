@@ -13,20 +13,20 @@ namespace IL.HookEvents.Terraria
     /// The generic argument of Modify and Unmodify must name the hook type for that same member, so
     /// a copied block has to change both together.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// The lookups use global:: because inside this namespace a bare HookEvents would bind to
         /// IL.HookEvents, not to the type being rewritten. The same qualifier is needed in every
         /// block below.
         /// </summary>
-        public static class UnspawnHomelessNPCEventArgs
+        public static partial class UnspawnHomelessNPCEventArgs
         {
             /// <summary>
             /// Every event in this class reflects on the same target type. Renaming that type means
             /// updating the typeof in each add and each remove.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing attaches an ILContext.Manipulator that rewrites the IL body of the
@@ -405,7 +405,7 @@ namespace IL.HookEvents.Terraria
         /// The class lists a constructor, Invoke and BeginInvoke rewrite point for its delegate,
         /// each resolved the same way as above.
         /// </summary>
-        public static class FindAnyHomelessTownNPCEventArgs
+        public static partial class FindAnyHomelessTownNPCEventArgs
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -426,7 +426,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// The same pairing rule applies here: each remove mirrors its add exactly.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {

@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
     /// event in it edits the IL of one member of that type. Subscribing passes the manipulator to
     /// HookEndpointManager.Modify, and unsubscribing passes it to Unmodify.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         public static class GenerateWorldEventArgs
         {
@@ -350,7 +350,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// The delegate here receives the list of generation passes.
         /// </summary>
-        public static class DisablePassesForSpecialSeedsEventArgs
+        public static partial class DisablePassesForSpecialSeedsEventArgs
         {
             public static event ILContext.Manipulator ctor
             {
@@ -367,7 +367,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Only the constructor and Invoke of this delegate type get events here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event ILContext.Manipulator ctor
                 {

@@ -7,11 +7,11 @@ namespace IL.HookEvents.Terraria
     /// spells the type whose member it rewrites. Every event is static, so adding or removing a
     /// rewriter needs no instance.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
-        public static class PlaceActuatorEventArgs
+        public static partial class PlaceActuatorEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// A delegate's BeginInvoke takes its Invoke parameters followed by AsyncCallback
@@ -199,7 +199,7 @@ namespace IL.HookEvents.Terraria
         /// a bool. BeginInvoke therefore takes eight parameters: that list plus AsyncCallback and
         /// object.
         /// </summary>
-        public static class AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs
+        public static partial class AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -207,7 +207,7 @@ namespace IL.HookEvents.Terraria
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, Type.EmptyTypes, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, Type.EmptyTypes, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
             }
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event MonoMod.Cil.ILContext.Manipulator ctor
                 {

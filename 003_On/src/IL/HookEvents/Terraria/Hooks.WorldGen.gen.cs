@@ -29,7 +29,7 @@ namespace IL.HookEvents.Terraria
     /// that invoker's instructions. Unsubscribing passes the same manipulator to Unmodify. Nothing
     /// is cached, so every add and every remove repeats the reflection lookup.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// As with any C# event, removal only matches a delegate equal to the one that was added.

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria
     /// the path of an event here matches the path of the member it rewrites. Each add and remove
     /// finds its target member by reflection when it runs.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// Public and non-public instance members are both searched, so a lookup succeeds whatever
@@ -22,9 +22,9 @@ namespace IL.HookEvents.Terraria
         /// Holds the hook for the original-method delegate of the knockback multiplier argument
         /// object.
         /// </summary>
-        public static class GetKnockbackMultiplier_ScaledByDifficultyEventArgs
+        public static partial class GetKnockbackMultiplier_ScaledByDifficultyEventArgs
         {
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
 
                 /// <summary>
@@ -241,7 +241,7 @@ namespace IL.HookEvents.Terraria
         /// Exposes the constructor of the multi-lerp projectile argument type through the same
         /// parameterless lookup used for the other argument types.
         /// </summary>
-        public static class GetAttackDamage_ForProjectiles_MultiLerpEventArgs
+        public static partial class GetAttackDamage_ForProjectiles_MultiLerpEventArgs
         {
             public static event MonoMod.Cil.ILContext.Manipulator? ctor
             {

@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria {
 /// HookEvents.Terraria.NetMessage through HookEndpointManager. The generic argument is the matching
 /// On hook_ delegate type, so the IL hook and the On hook share one endpoint per target.
 /// </summary>
-public static class NetMessage {
+public static partial class NetMessage {
   /// <summary>
   /// Three events target three separate Invoke methods that differ only in arity: five, four and
   /// three Int32 values before the TileChangeType. Each event's type list must keep its own count,

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
     /// Unmodify. Every accessor finds its target by exact name and exact parameter types, so these
     /// lists must be kept in step with the target's declarations.
     /// </summary>
-    public static class Liquid
+    public static partial class Liquid
     {
         /// <summary>
         /// Targets InvokeNetSendLiquid(object, OriginalMethodDelegate, int, int). The On

@@ -14,12 +14,6 @@ using Terraria.Utilities;
 
 namespace IL.HookEvents.Terraria
 {
-    /// <summary>
-	/// Provides some IL-editing-related utilities.
-	/// </summary>
-    public static partial class NPC
-    {
-    }
     partial class NPC
     {
         /// <summary>
@@ -494,7 +488,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
 		/// This class represents the event arguments sent by the hook <c>checkDead</c> via <see cref="On.HookEvents.Terraria.NPC.checkDead"/>.
 		/// </summary>
-        public static class checkDeadEventArgs
+        public static partial class checkDeadEventArgs
         {
             /// <summary>
 			/// This event adds IL editing capabilities for the <c>ctor</c> method of <c>HookEvents.Terraria.NPC.checkDeadEventArgs</c>
@@ -518,7 +512,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
 			/// This class represents the original method delegate of the <c>ctor</c> method.
 			/// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
 				/// This event adds IL editing capabilities for the <c>ctor</c> method of <c>HookEvents.Terraria.NPC.checkDeadEventArgs.OriginalMethodDelegate</c>

@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria
     /// OriginalMethodDelegate a static class of the same name here. Each member is an event whose
     /// accessors forward straight to HookEndpointManager. No delegate is stored in this class.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// IL manipulators for UpdateNPC_BuffApplyVFXEventArgs. The matching On.* delegate type is
@@ -242,7 +242,7 @@ namespace IL.HookEvents.Terraria
         /// The same outer constructor hook for ApplyEelWhipDoTEventArgs, again limited to the
         /// parameterless constructor.
         /// </summary>
-        public static class ApplyEelWhipDoTEventArgs
+        public static partial class ApplyEelWhipDoTEventArgs
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -253,7 +253,7 @@ namespace IL.HookEvents.Terraria
             /// Only the constructor and Invoke of this delegate are exposed, so BeginInvoke and
             /// EndInvoke cannot be rewritten through this class.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// The (object, nint) constructor signature, as for the other delegates. Add and

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria
     /// HookEventsTerraria alias declared above the namespace. Inside this class a bare NPC names
     /// this class, which is why the game type is written as global::Terraria.NPC.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// Adding a manipulator passes it, together with the reflected

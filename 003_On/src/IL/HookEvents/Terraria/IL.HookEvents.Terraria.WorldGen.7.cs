@@ -7,20 +7,20 @@ namespace IL.HookEvents.Terraria;
 /// prefix has no global::, so a namespace or type named On declared under IL or IL.HookEvents would
 /// take over that name.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
   /// <summary>
   /// The nested class names copy the hooked types' names exactly, so a manipulator is attached
   /// through the same path that names its target. Here only the async pair of this type's delegate
   /// can be rewritten.
   /// </summary>
-  public static class MoveTownNPCEventArgs
+  public static partial class MoveTownNPCEventArgs
   {
     /// <summary>
     /// This nested type has the shape of a delegate: an (object, nint) constructor, Invoke,
     /// BeginInvoke and EndInvoke. Each event below rewrites one of those members.
     /// </summary>
-    public static class OriginalMethodDelegate
+    public static partial class OriginalMethodDelegate
     {
       /// <summary>
       /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and an object state.

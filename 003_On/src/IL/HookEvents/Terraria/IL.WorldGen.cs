@@ -10,20 +10,20 @@ namespace IL.HookEvents.Terraria
     /// HookEndpointManager.Modify, which rewrites the IL of the member found by reflection. Each
     /// remove passes it to Unmodify.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// The members hooked are found through typeof on the same-named type under
         /// global::HookEvents.Terraria.WorldGen. Renaming either side alone breaks the lookup.
         /// </summary>
-        public static class GetItemDrop_BathtubsEventArgs
+        public static partial class GetItemDrop_BathtubsEventArgs
         {
             /// <summary>
             /// Every lookup in these classes uses Public | NonPublic | Instance without Static.
             /// Non-public instance members can match, but a static method with the same name and
             /// parameters never does.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Invoke is matched by its exact parameter list, a single int. If the delegate's
@@ -192,7 +192,7 @@ namespace IL.HookEvents.Terraria
         /// Constructor, Invoke and BeginInvoke are exposed for the platforms delegate. The lookups
         /// follow the same signatures as the other furniture types.
         /// </summary>
-        public static class GetItemDrop_PlatformsEventArgs
+        public static partial class GetItemDrop_PlatformsEventArgs
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -200,7 +200,7 @@ namespace IL.HookEvents.Terraria
                 remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
             }
 
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event MonoMod.Cil.ILContext.Manipulator ctor
                 {

@@ -17,7 +17,7 @@ namespace IL.HookEvents.Terraria
 	/// namespace also declares a class named Item, so an unqualified HookEvents.Terraria.Item would
 	/// resolve inside IL.HookEvents.Terraria instead.
 	/// </summary>
-	public static class Item
+	public static partial class Item
 	{
 		/// <summary>
 		/// Handlers are ILContext.Manipulator callbacks. They edit the IL of the target method when

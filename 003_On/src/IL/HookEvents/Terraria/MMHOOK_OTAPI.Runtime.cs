@@ -10,18 +10,18 @@ namespace IL.HookEvents.Terraria
     /// resolves its target member by reflection on every add and remove. Nothing is cached, so
     /// every subscription and unsubscription pays for one lookup.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// Exposes the EndInvoke rewrite of this type's OriginalMethodDelegate, and nothing else.
         /// </summary>
-        public static class IsOpenDoorAnchorFrameEventArgs
+        public static partial class IsOpenDoorAnchorFrameEventArgs
         {
             /// <summary>
             /// The EndInvoke rewrite targets the delegate type nested inside the EventArgs class,
             /// not a method on the EventArgs class itself.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing passes the manipulator to Modify, which rewrites the body of
@@ -562,7 +562,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// Exposes only the rewrite of this EventArgs type's parameterless constructor.
         /// </summary>
-        public static class GetItemSource_FromTileBreakEventArgs
+        public static partial class GetItemSource_FromTileBreakEventArgs
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {

@@ -5,7 +5,7 @@ namespace IL.HookEvents.Terraria
 {
     /// <summary>Provides IL events for the <see cref="global::HookEvents.Terraria.NPC"/> class.</summary>
 #pragma warning disable CS0067 // event is never used
-    public static class NPC
+    public static partial class NPC
     {
         /// <inheritdoc cref="global::HookEvents.Terraria.NPC.InvokeRerollVariationForNPCType"/>
         public static event ILContext.Manipulator InvokeRerollVariationForNPCType

@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Generated IL hooks for events in <see cref="global::HookEvents.Terraria.NPC"/>.
     /// </summary>
-    public static class NPC
+    public static partial class NPC
     {
         /// <summary>
         /// Each event here has no backing field. Subscribing hands the manipulator straight to

@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria
 	/// manipulator. Adding a handler registers a body rewrite through HookEndpointManager.Modify,
 	/// and removing it calls Unmodify with the same method and hook delegate type.
 	/// </summary>
-	public static class NPC
+	public static partial class NPC
 	{
 		/// <summary>
 		/// The method name is matched case-sensitively, so the lower-case "buff" must stay spelled

@@ -13,13 +13,13 @@ namespace IL.HookEvents.Terraria
 	/// HookEndpointManager for the resolved method, and removing it unregisters it. The target is
 	/// reflected afresh on every add and remove; nothing is cached.
 	/// </summary>
-	public static class NPC
+	public static partial class NPC
 	{
 		/// <summary>
 		/// Only the nested delegate's members are exposed. No constructor event exists for this
 		/// args type itself, unlike the other args types.
 		/// </summary>
-		public static class ScaleStats_ByPlayerCountEventArgs
+		public static partial class ScaleStats_ByPlayerCountEventArgs
 		{
 			public static class OriginalMethodDelegate
 			{
@@ -428,7 +428,7 @@ namespace IL.HookEvents.Terraria
 		/// <summary>
 		/// The args type exposes its parameterless constructor.
 		/// </summary>
-		public static class AI_AttemptToFindTeleportSpotEventArgs
+		public static partial class AI_AttemptToFindTeleportSpotEventArgs
 		{
 			public static event ILContext.Manipulator ctor
 			{
@@ -446,7 +446,7 @@ namespace IL.HookEvents.Terraria
 			/// Only the delegate's constructor is exposed here. No Invoke, BeginInvoke or EndInvoke
 			/// events are declared.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event ILContext.Manipulator ctor
 				{

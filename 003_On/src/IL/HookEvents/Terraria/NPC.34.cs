@@ -5,13 +5,13 @@ namespace IL.HookEvents.Terraria
 	/// Terraria. Inside it, a plain HookEvents.Terraria.NPC or Terraria.NPC would bind to this
 	/// class instead, so every outside type is written with global:: and that prefix must stay.
 	/// </summary>
-	public static class NPC
+	public static partial class NPC
 	{
 		/// <summary>
 		/// Only the nested OriginalMethodDelegate type of this event-args class gets rewrite
 		/// events; the event-args type itself has none here.
 		/// </summary>
-		public static class AI_003_Gnomes_ShouldTurnToStoneEventArgs
+		public static partial class AI_003_Gnomes_ShouldTurnToStoneEventArgs
 		{
 			/// <summary>
 			/// These events rewrite the runtime-provided members of the OriginalMethodDelegate
@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria
 			/// lookups pass Instance. Public together with NonPublic lets them match whatever their
 			/// visibility.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// No backing field is kept here. Each add and remove goes straight to the hook
@@ -370,7 +370,7 @@ namespace IL.HookEvents.Terraria
 		/// The layout is the same. Its delegate's Invoke takes no parameters, so its lookups use
 		/// empty or trailing-only arrays like the gnome delegate's.
 		/// </summary>
-		public static class AI_001_SlimesEventArgs
+		public static partial class AI_001_SlimesEventArgs
 		{
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
@@ -383,7 +383,7 @@ namespace IL.HookEvents.Terraria
 					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_001_SlimesEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_001_SlimesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0]  , null), (global::System.Delegate)value);
 				}
 			}
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{

@@ -3,17 +3,17 @@ namespace IL.HookEvents.Terraria
 	/// <summary>
 	/// IL hook classes for the class HookEvents.Terraria.NPC
 	/// </summary>
-	public static class NPC
+	public static partial class NPC
 	{
 		/// <summary>
 		/// IL hook classes for the class: <see cref="global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs" />
 		/// </summary>
-		public static class TryTeleportingCaughtMysticFrogEventArgs
+		public static partial class TryTeleportingCaughtMysticFrogEventArgs
 		{
 			/// <summary>
 			/// IL hook classes for the delegate property: <see cref="global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate" />
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// IL hook event for the method: <see cref="global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback, object)" />
@@ -336,7 +336,7 @@ namespace IL.HookEvents.Terraria
 		/// <summary>
 		/// IL hook classes for the class: <see cref="global::HookEvents.Terraria.NPC.ApplyInteraction_InnerEventArgs" />
 		/// </summary>
-		public static class ApplyInteraction_InnerEventArgs
+		public static partial class ApplyInteraction_InnerEventArgs
 		{
 			/// <summary>
 			/// IL hook event for the method: <see cref="global::HookEvents.Terraria.NPC.ApplyInteraction_InnerEventArgs.ApplyInteraction_InnerEventArgs()" />

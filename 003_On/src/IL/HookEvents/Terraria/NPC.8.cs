@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria {
     /// and HookEvents.Terraria.NPC would resolve to a namespace under IL rather than the wrapper
     /// type. Removing any global:: prefix changes which type is meant, or stops the file compiling.
     /// </summary>
-    public static class NPC {
+    public static partial class NPC {
         /// <summary>
         /// Each event has only add and remove accessors and no backing delegate. Nothing here keeps
         /// a list of subscribers, so these events cannot be raised or compared with null, even from

@@ -8,18 +8,18 @@ namespace IL.HookEvents.Terraria {
     /// global::HookEvents.Terraria.NetMessage, and its events rewrite the IL of that type's
     /// members.
     /// </summary>
-    public static class NetMessage {
+    public static partial class NetMessage {
         /// <summary>
         /// The class name spells out the delegate's parameter list: four Int32 followed by
         /// TileChangeType. The Invoke and BeginInvoke arrays below must list exactly these, in this
         /// order.
         /// </summary>
-        public static class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs {
+        public static partial class SendTileSquare_Int32_Int32_Int32_Int32_TileChangeTypeEventArgs {
             /// <summary>
             /// Only Invoke, BeginInvoke and EndInvoke are exposed for this delegate. Each needs its
             /// own subscription, since rewriting one leaves the other two unchanged.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// These custom accessors have no backing field, so nothing is stored and the event
                 /// is never raised. Subscribing with += runs only the Modify call, and -= runs only
@@ -202,7 +202,7 @@ namespace IL.HookEvents.Terraria {
         /// The resync delegate takes one Microsoft.Xna.Framework.Rectangle. Every member hooked
         /// here is reached through typeof(ResyncTiles_RectangleEventArgs) or its nested delegate.
         /// </summary>
-        public static class ResyncTiles_RectangleEventArgs {
+        public static partial class ResyncTiles_RectangleEventArgs {
             /// <summary>
             /// This selects the parameterless constructor of the resync args type, which every
             /// construction of those args runs.
@@ -215,7 +215,7 @@ namespace IL.HookEvents.Terraria {
             /// Like the other delegate classes, this one exposes four separately hooked members.
             /// Manipulating Invoke does not touch BeginInvoke.
             /// </summary>
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// This hooks the delegate constructor (target, method pointer). Every creation of
                 /// the resync delegate runs the rewritten body.

@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria
   /// HookEndpointManager.Modify for that wrapper, and unsubscribing passes it to Unmodify. The
   /// class keeps no state of its own.
   /// </summary>
-  public static class Netplay
+  public static partial class Netplay
   {
     /// <summary>
     /// The events use custom add and remove accessors with no backing field, so callers can only

@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria {
     /// per helper type, so the path to an event names the hooked type. The hook delegate types
     /// passed to Modify and Unmodify come from On.HookEvents with the same nesting.
     /// </summary>
-    public static class Projectile {
+    public static partial class Projectile {
         /// <summary>
         /// Instance is included and Static is not, so only instance members are found. Every target
         /// here is an instance member: the constructors and the delegate methods Invoke,
@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria {
         /// These are hooks for the delegate type nested in AI_147_Celeb2RocketEventArgs. Each event
         /// edits the IL of one member of that delegate.
         /// </summary>
-        public static class AI_147_Celeb2RocketEventArgs {
+        public static partial class AI_147_Celeb2RocketEventArgs {
             /// <summary>
             /// A delegate type's members are its constructor, Invoke, BeginInvoke and EndInvoke,
             /// and each one listed here has its own event.

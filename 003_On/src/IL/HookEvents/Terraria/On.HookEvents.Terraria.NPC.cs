@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria
 	/// event-args type of HookEvents.Terraria.NPC, and each event rewrites the IL body of one
 	/// member through an ILContext.Manipulator.
 	/// </summary>
-	public static class NPC
+	public static partial class NPC
 	{
 		public static class GetAvailableNPCSlotEventArgs
 		{
@@ -183,7 +183,7 @@ namespace IL.HookEvents.Terraria
 				}
 			}
 		}
-		public static class UnlockOrExchangePetEventArgs
+		public static partial class UnlockOrExchangePetEventArgs
 		{
 			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
@@ -195,7 +195,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// Only the constructor and Invoke are hooked for this delegate.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 				{

@@ -10,19 +10,19 @@ namespace IL.HookEvents.Terraria
     /// The nested static classes mirror the nesting of the target types, so each event sits at the
     /// same path as the member it rewrites.
     /// </summary>
-    public static class Projectile
+    public static partial class Projectile
     {
         /// <summary>
         /// Through this class only the delegate's BeginInvoke and EndInvoke can be rewritten.
         /// </summary>
-        public static class FindStardustDragonHeadOfOwnerEventArgs
+        public static partial class FindStardustDragonHeadOfOwnerEventArgs
         {
 
             /// <summary>
             /// This class stands for the delegate type declared inside the event-args class of the
             /// same name, not for a delegate defined here.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// These events are static because the rewrite applies to the method body itself,

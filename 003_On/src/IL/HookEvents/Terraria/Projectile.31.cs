@@ -20,11 +20,11 @@ namespace IL.HookEvents.Terraria
 	/// manipulator to HookEndpointManager, so all registration state lives there and nothing is
 	/// cached in this class.
 	/// </summary>
-	public static class Projectile
+	public static partial class Projectile
 	{
-		public static class AI_156_ThinkEventArgs
+		public static partial class AI_156_ThinkEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// A += runs Modify on the target method, so the manipulator edits its IL. A -=

@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
     /// GetMethod without IgnoreCase compares names case-sensitively and returns a method only if
     /// its parameter types match in order.
     /// </summary>
-    public static class Projectile
+    public static partial class Projectile
     {
         /// <summary>
         /// Adding passes the dispatcher and the manipulator to HookEndpointManager.Modify, and

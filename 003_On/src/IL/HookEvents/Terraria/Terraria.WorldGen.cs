@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
     /// HookEvents.Terraria.WorldGen would resolve to this class itself rather than the type whose
     /// members are being edited.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// This group exposes no ctor event, either for the outer type or for its delegate. Only

@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
     /// global::HookEvents.Terraria.WorldGen. No event has a backing field, so subscribers are held
     /// only by HookEndpointManager, and this class can neither raise nor list them.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace IL.HookEvents.Terraria;
 /// or enumerated from C#; subscribing is its only effect. Every add and remove repeats the
 /// reflection lookup, and nothing is cached in this class.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
     /// <summary>
     /// Handlers are IL manipulators that HookEndpointManager applies to the dispatcher's body. They

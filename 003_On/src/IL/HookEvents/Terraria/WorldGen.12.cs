@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria;
 /// <see cref="MonoMod.Cil.ILContext.Manipulator"/>. It must receive the <see cref="ILContext"/>
 /// as a parameter and return void.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
     /// <inheritdoc cref="On.HookEvents.Terraria.WorldGen.InvokeNearFriendlyWall"/>
     public static event ILContext.Manipulator InvokeNearFriendlyWall

@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria;
 /// Each pairs with the On hook delegate of the same name. Subscribing applies a manipulator, and
 /// unsubscribing removes it.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
     /// <summary>
     /// The event's name matches the target method's name only by convention. The string passed to

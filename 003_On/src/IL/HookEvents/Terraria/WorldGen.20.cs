@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria;
 /// body of that Invoke method. The IL prefix on the namespace keeps these events apart from any
 /// other events with the same names on the hook type.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
     /// <summary>
     /// Every event here follows one shape. Adding a callback passes it to

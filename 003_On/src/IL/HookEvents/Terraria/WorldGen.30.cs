@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
     /// would bind to IL.HookEvents, so the typeof would name these hook classes instead of the
     /// target types.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// This type exposes only its delegate's EndInvoke. Its constructor and the delegate's
@@ -354,7 +354,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// Only the parameterless constructor of this type can be rewritten through this class.
         /// </summary>
-        public static class placeLavaTrapEventArgs
+        public static partial class placeLavaTrapEventArgs
         {
             public static event ILContext.Manipulator ctor
             {

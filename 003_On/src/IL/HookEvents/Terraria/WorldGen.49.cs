@@ -12,15 +12,15 @@ namespace IL.HookEvents.Terraria
 	/// IL.HookEvents.Terraria a bare HookEvents would bind to IL.HookEvents, and WorldGen to this
 	/// class.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// The class name spells out the hooked overload's parameter list, including the Point
 		/// passed by reference, so one overload is chosen among several of the same name.
 		/// </summary>
-		public static class AddBuriedChest_Int32_Int32_PointByRef_Int32_Boolean_Int32_Boolean_UInt16EventArgs
+		public static partial class AddBuriedChest_Int32_Int32_PointByRef_Int32_Boolean_Int32_Boolean_UInt16EventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// Adding a handler gives the manipulator to HookEndpointManager to rewrite the IL
@@ -117,11 +117,11 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static class OpenDoorEventArgs
+		public static partial class OpenDoorEventArgs
 		{
 			public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value); remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value); }
 
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value); remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.OpenDoorEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(object), typeof(IntPtr)}, null), value); }
 				/// <summary>

@@ -5,19 +5,19 @@ namespace IL.HookEvents.Terraria
 	/// events for the type of the same name, and each event is paired with the On hook delegate of
 	/// the same member name. Renaming a class or event here breaks that pairing.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
     {
         /// <summary>
         /// For this type, only the BeginInvoke and EndInvoke methods of its nested delegate are
         /// exposed.
         /// </summary>
-        public static class UpdateStalagtiteStyleEventArgs
+        public static partial class UpdateStalagtiteStyleEventArgs
         {
             /// <summary>
             /// Events in the OriginalMethodDelegate classes target members of the delegate type
             /// itself, not the game routine the delegate wraps.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 /// <summary>
                 /// Subscribing passes the manipulator to the endpoint manager, which rewrites the
@@ -513,7 +513,7 @@ namespace IL.HookEvents.Terraria
         /// The type has a parameterless constructor event, and its nested delegate exposes a
         /// constructor, Invoke and BeginInvoke.
         /// </summary>
-        public static class GetStalactiteEchoDropEventArgs
+        public static partial class GetStalactiteEchoDropEventArgs
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
@@ -535,7 +535,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// This delegate's Invoke takes three value parameters and no by-ref ones.
             /// </summary>
-            public static class OriginalMethodDelegate
+            public static partial class OriginalMethodDelegate
             {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {

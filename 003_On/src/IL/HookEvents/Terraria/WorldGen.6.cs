@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria {
 	/// <summary>
 	/// Allows you to manipulate HookEvents.Terraria.WorldGen methods.
 	/// </summary>
-	public static class WorldGen {
+	public static partial class WorldGen {
 		/// <summary>
 		/// Each event here has explicit add and remove accessors and no backing field, so this
 		/// class never stores or raises its subscribers; the hook endpoint manager keeps them. The

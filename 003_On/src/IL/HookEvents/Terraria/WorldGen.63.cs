@@ -7,15 +7,15 @@ namespace IL.HookEvents.Terraria
 	/// events accept IL manipulators, and the On hook type given as the type argument must belong
 	/// to the same member as the method found by reflection.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// Only the delegate's Invoke, BeginInvoke and EndInvoke can be rewritten here. Neither the
 		/// args type's constructor nor the delegate's constructor has an event in this class.
 		/// </summary>
-		public static class SwitchFountainEventArgs
+		public static partial class SwitchFountainEventArgs
 		{
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <summary>
 				/// This event has no backing field. Every subscription goes straight to

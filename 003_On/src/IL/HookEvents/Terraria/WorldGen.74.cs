@@ -3,17 +3,17 @@ namespace IL.HookEvents.Terraria {
 	/// Mirrors the nesting of the HookEvents.Terraria.WorldGen types. Each nested class stands for
 	/// one event-argument type, and each event on it targets one member of that type.
 	/// </summary>
-	public static class WorldGen {
+	public static partial class WorldGen {
 		/// <summary>
 		/// For this type, only the delegate's EndInvoke is exposed.
 		/// </summary>
-		public static class TryKillingReplaceableTileEventArgs {
+		public static partial class TryKillingReplaceableTileEventArgs {
 			/// <summary>
 			/// Each OriginalMethodDelegate class stands for the delegate type of the same name
 			/// inside its event-argument type. Its events rewrite that delegate type's own members,
 			/// selected through the typeof target.
 			/// </summary>
-			public static class OriginalMethodDelegate {
+			public static partial class OriginalMethodDelegate {
 				/// <summary>
 				/// Subscribing attaches an IL manipulator to the delegate's EndInvoke, and
 				/// unsubscribing detaches it. The generic argument names the matching On hook
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria {
 		/// <summary>
 		/// This type exposes only its parameterless constructor.
 		/// </summary>
-		public static class KillWall_CheckFailureEventArgs {
+		public static partial class KillWall_CheckFailureEventArgs {
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				// An empty Type array again selects the parameterless instance constructor, public
 				// or not.

@@ -7,7 +7,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Defines the IL hooks for the <see cref="global::HookEvents.Terraria.WorldGen"/> class.
     /// </summary>
-    public static class WorldGen
+    public static partial class WorldGen
     {
         /// <summary>
         /// Manipulates the IL of the <see cref="global::HookEvents.Terraria.WorldGen.InvokeRandHousePicture(object, global::HookEvents.Terraria.WorldGen.RandHousePictureEventArgs.OriginalMethodDelegate)" /> method.

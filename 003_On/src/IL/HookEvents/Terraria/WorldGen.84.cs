@@ -12,12 +12,12 @@ namespace IL.HookEvents.Terraria;
 /// each event rewrites one member of it. The events have no backing field, so nothing is stored
 /// here: every add and remove goes straight to HookEndpointManager.
 /// </summary>
-public static class WorldGen
+public static partial class WorldGen
 {
 	/// <summary>
 	/// Manipulators here reach only the nested OriginalMethodDelegate's members.
 	/// </summary>
-	public static class SolidTile3_PointEventArgs
+	public static partial class SolidTile3_PointEventArgs
 	{
 		/// <summary>
 		/// Rewriting this delegate type's members changes every instance of it, not one subscriber.
@@ -400,7 +400,7 @@ public static class WorldGen
 	/// <summary>
 	/// Hooks for the SolidTile2 overload taking two ints.
 	/// </summary>
-	public static class SolidTile2_Int32_Int32EventArgs
+	public static partial class SolidTile2_Int32_Int32EventArgs
 	{
 		public static event Manipulator ctor
 		{
@@ -417,7 +417,7 @@ public static class WorldGen
 		/// <summary>
 		/// Only the constructor and Invoke of this delegate can be rewritten from here.
 		/// </summary>
-		public static class OriginalMethodDelegate
+		public static partial class OriginalMethodDelegate
 		{
 			public static event Manipulator ctor
 			{

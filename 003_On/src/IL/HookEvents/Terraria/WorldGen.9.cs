@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria
 	/// or test them for null. Each event pairs with the method of the same name on the root
 	/// HookEvents.Terraria.WorldGen type.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// Subscribing registers an IL manipulator for the static InvokePlaceSign target, and

@@ -10,19 +10,19 @@ namespace IL.HookEvents.Terraria
 	/// path as the member it rewrites. Adding a handler applies the IL change and removing it
 	/// reverts it; these classes keep no state of their own.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// Only the original-method delegate of this args type has rewrite events here. Its Invoke
 		/// takes a ref int, an ITile and a bool.
 		/// </summary>
-		public static class StopMergingByInvsibilityEventArgs
+		public static partial class StopMergingByInvsibilityEventArgs
 		{
 			/// <summary>
 			/// These events rewrite the methods of the delegate type itself, not the game method
 			/// the delegate wraps.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <inheritdoc cref="On.HookEvents.Terraria.WorldGen.StopMergingByInvsibilityEventArgs"/>
 				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria
 		/// <summary>
 		/// Its original-method delegate exposes only constructor and Invoke events.
 		/// </summary>
-		public static class CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs
+		public static partial class CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs
 		{
 			/// <inheritdoc cref="On.HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs"/>
 			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
@@ -210,7 +210,7 @@ namespace IL.HookEvents.Terraria
 			/// Invoke takes two ints followed by four by-ref bools, so the lookup below needs all
 			/// six types in that order.
 			/// </summary>
-			public static class OriginalMethodDelegate
+			public static partial class OriginalMethodDelegate
 			{
 				/// <inheritdoc cref="On.HookEvents.Terraria.WorldGen.CheckProjectilePressurePad_GetPossiblePlacementDirectionsEventArgs.OriginalMethodDelegate"/>
 				public static event global::MonoMod.Cil.ILContext.Manipulator ctor

@@ -15,7 +15,7 @@ namespace IL.HookEvents.Terraria
 	/// WorldGen. Nothing is stored here. Every accessor forwards straight to HookEndpointManager,
 	/// which holds the registered rewrites.
 	/// </summary>
-	public static class WorldGen
+	public static partial class WorldGen
 	{
 		/// <summary>
 		/// Events for the argument type of the NetworkText and Vector4 overload, and for the

@@ -10,9 +10,9 @@ using System.Reflection;
 
 
 namespace IL.HookEvents.Terraria{
-    public static class NPC{
-        public static class TryAddingRepeatedBuffEventArgs {
-            public static class OriginalMethodDelegate {
+    public static partial class NPC{
+        public static partial class TryAddingRepeatedBuffEventArgs {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// <para><b>Signature:</b> NPC.TryAddingRepeatedBuffEventArgs.OriginalMethodDelegate.EndInvoke(IAsyncResult result)</para>
                 /// </summary>
@@ -178,7 +178,7 @@ namespace IL.HookEvents.Terraria{
                 }
             }
         }
-        public static class GetAlphaEventArgs {
+        public static partial class GetAlphaEventArgs {
             /// <summary>
             /// <para><b>Signature:</b> NPC.GetAlphaEventArgs..ctor()</para>
             /// </summary>
@@ -186,7 +186,7 @@ namespace IL.HookEvents.Terraria{
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAlphaEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAlphaEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAlphaEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAlphaEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null), value);
             }
-            public static class OriginalMethodDelegate {
+            public static partial class OriginalMethodDelegate {
                 /// <summary>
                 /// <para><b>Signature:</b> NPC.GetAlphaEventArgs.OriginalMethodDelegate..ctor(object object, IntPtr method)</para>
                 /// </summary>

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria.IO
     /// that prefix, HookEvents.Terraria.IO.WorldFile resolves inside IL.HookEvents and names this
     /// class instead.
     /// </summary>
-    public static class WorldFile
+    public static partial class WorldFile
     {
         /// <summary>
         /// Each event here pairs with the static wrapper of the same name on the global HookEvents

@@ -9,13 +9,13 @@ namespace IL.Terraria.GameContent.Creative {
   /// event's add and remove accessors apply or withdraw an IL manipulator on one method of that
   /// type.
   /// </summary>
-  public static class CreativePowers {
+  public static partial class CreativePowers {
     
     /// <summary>
     /// This class exposes three methods of ModifyTimeRate: ValidateWorld and two mouse-over updates
     /// that take a UIElement.
     /// </summary>
-    public static class ModifyTimeRate {
+    public static partial class ModifyTimeRate {
       
       /// <summary>
       /// This event exposes the time-rate power's ValidateWorld. DifficultySliderPower has its own

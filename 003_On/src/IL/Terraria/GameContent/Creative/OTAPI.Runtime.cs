@@ -12,7 +12,7 @@ namespace IL.Terraria.GameContent.Creative
     /// name string and the parameter types decide which method is rewritten, not the event's own
     /// name.
     /// </summary>
-    public static class CreativePowers
+    public static partial class CreativePowers
     {
         /// <summary>
         /// Only instance members are matched, so static methods and the static constructor are
@@ -75,7 +75,7 @@ namespace IL.Terraria.GameContent.Creative
             public static event MonoMod.Cil.ILContext.Manipulator ctor { add { HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower.hook_ctor>(FindConstructor(typeof(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower)), value); } remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower.hook_ctor>(FindConstructor(typeof(global::Terraria.GameContent.Creative.CreativePowers.APerPlayerTogglePower)), value); } }
         }
 
-        public static class APerPlayerSliderPower
+        public static partial class APerPlayerSliderPower
         {
             /// <summary>
             /// Looks up members on APerPlayerSliderPower with the shared instance,

@@ -381,26 +381,6 @@ namespace On.ReLogic.Peripherals.RGB
 }
 namespace IL.ReLogic.Peripherals.RGB
 {
-    public static class IntRgbGameValueTracker
-    {
-        /// <summary>Add a manipulator to all methods of type <see cref="global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker"/> which match the members of this delegate.</summary>
-        public static event ILContext.Manipulator WriteValueToData
-        {
-            add => HookEndpointManager.Modify(typeof(global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker).GetMethod("WriteValueToData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker).GetMethod("WriteValueToData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
-        }
-
-        /// <summary>Add a manipulator to all methods of type <see cref="global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker"/> which match the members of this delegate.</summary>
-        public static event ILContext.Manipulator ctor
-        {
-            add => HookEndpointManager.Modify(typeof(global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
-            {
-            }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::ReLogic.Peripherals.RGB.IntRgbGameValueTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
-            {
-            }, null), value);
-        }
-    }
 }
 namespace IL.ReLogic.Text
 {

@@ -58,45 +58,4 @@ namespace On.Terraria.GameContent.Achievements
 }
 namespace IL.Terraria.GameContent.Achievements
 {
-    /// <summary>
-    /// Manipulators here rewrite the target's IL rather than wrapping calls, and the type argument
-    /// names the matching On hook delegate.
-    /// </summary>
-    public static class CustomIntCondition
-    {
-        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
-        {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
-            // Unmodify only undoes a manipulator when it is given the same instance that Modify
-            // received.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_ctor>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator Clear
-        {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Clear>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Clear", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator Load
-        {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Load>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Newtonsoft.Json.Linq.JObject) }, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator CreateAchievementTracker
-        {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_CreateAchievementTracker>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("CreateAchievementTracker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator Create
-        {
-            // This must resolve the same static Create(string, int) as the On event, or the two
-            // events address different members or none.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Create>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Create", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(string), typeof(int) }, null), value);
-        }
-        public static event global::MonoMod.Cil.ILContext.Manipulator Complete
-        {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Achievements.CustomIntCondition.hook_Complete>(typeof(global::Terraria.GameContent.Achievements.CustomIntCondition).GetMethod("Complete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        }
-    }
 }

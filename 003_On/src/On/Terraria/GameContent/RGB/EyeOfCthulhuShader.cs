@@ -67,40 +67,4 @@ namespace On.Terraria.GameContent.RGB {
     }
 }
 namespace IL.Terraria.GameContent.RGB {
-    /// <summary>
-    /// The IL events rewrite instructions of the same three members. Each Modify call names the On
-    /// hook type for its member, so both classes must change together.
-    /// </summary>
-    public static class EyeOfCthulhuShader {
-        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessHighDetail {
-            add {
-                // The Manipulator receives ProcessHighDetail's body. Any stack changes it makes
-                // must still fit the method's four parameters and void return.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            }
-            remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            }
-        }
-
-        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessLowDetail {
-            add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            }
-            remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            }
-        }
-
-        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add {
-                // Editing the constructor's IL can alter how the three colors are stored. It runs
-                // on the body, not around it as an On handler would.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
-            }
-            remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.RGB.EyeOfCthulhuShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeOfCthulhuShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
-            }
-        }
-    }
 }

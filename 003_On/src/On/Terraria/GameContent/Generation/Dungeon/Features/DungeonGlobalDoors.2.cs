@@ -114,48 +114,4 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Features
 
 namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 {
-	/// <summary>
-	/// Contains static events that allow the IL of the <see cref="global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors" /> class to be modified.
-	/// </summary>
-	public static class DungeonGlobalDoors
-	{
-		/// <summary>
-		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.#ctor(Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings)" />.
-		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
-		{
-			// This takes an IL manipulator, with hook_ctor only as the type argument. The
-			// constructor lookup is the same as the On ctor event's.
-			add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings),], null), value);
-			// Unmodify needs the manipulator that was passed to Modify. Its lookup must stay
-			// identical to the one above.
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings),], null), value);
-		}
-
-		/// <summary>
-		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.GenerateFeature(Terraria.GameContent.Generation.Dungeon.DungeonData)" />.
-		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GenerateFeature
-		{
-			// This uses the same name and single DungeonData type as the On GenerateFeature event,
-			// so the IL edit and the detour address one method.
-			add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_GenerateFeature>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetMethod("GenerateFeature", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData),], null), value);
-			// This mirrors the add accessor. A change to the name or the types belongs in both
-			// places.
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_GenerateFeature>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetMethod("GenerateFeature", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData),], null), value);
-		}
-
-		/// <summary>
-		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.Doors(Terraria.GameContent.Generation.Dungeon.DungeonData)" />.
-		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Doors
-		{
-			// The type argument is hook_Doors, matching the void Doors method. The manipulator
-			// works on the body and never receives orig.
-			add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_Doors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetMethod("Doors", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData),], null), value);
-			// Removal uses the same lookup as the add accessor. Pass the same manipulator instance
-			// that was added.
-			remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors.hook_Doors>(typeof(global::Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalDoors).GetMethod("Doors", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData),], null), value);
-		}
-	}
 }
