@@ -21,7 +21,7 @@ namespace IL.Terraria
         /// Four Vector2. Subscribing with += runs add and registers the manipulator on this method;
         /// -= runs remove.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CheckLinevLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckLinevLine
         {
             // The lookup is redone on every add and every remove, and nothing is cached between
             // calls. Public | NonPublic | Static finds the routine whatever its access level.
@@ -38,7 +38,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CheckLinevLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator DistFromSeg
+        public static event global::MonoMod.Cil.ILContext.Manipulator DistFromSeg
         {
             // Three Vector2, a double, then a float by reference. The fourth entry is double, not
             // float; typeof(float) in that slot would match no DistFromSeg method.
@@ -46,28 +46,28 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("DistFromSeg", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(double), typeof(float).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator PointOnLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator PointOnLine
         {
             // Three Vector2.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("PointOnLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("PointOnLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator OneDimensionalIntersection
+        public static event global::MonoMod.Cil.ILContext.Manipulator OneDimensionalIntersection
         {
             // Four Vector2.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("OneDimensionalIntersection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("OneDimensionalIntersection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator FindOverlapPoints
+        public static event global::MonoMod.Cil.ILContext.Manipulator FindOverlapPoints
         {
             // Two floats and nothing else.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("FindOverlapPoints", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("FindOverlapPoints", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CheckAABBvAABBCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckAABBvAABBCollision
         {
             // Shares its four-Vector2 list with CheckLinevLine and OneDimensionalIntersection;
             // only the name separates them.
@@ -75,7 +75,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvAABBCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator collisionOutcode
+        public static event global::MonoMod.Cil.ILContext.Manipulator collisionOutcode
         {
             // The lowercase name matches the target's casing, which the case-sensitive lookup
             // requires. It takes three Vector2.
@@ -88,7 +88,7 @@ namespace IL.Terraria
         /// needed because the ..._float_refSingle event targets the same method name with two more
         /// parameters.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision_Vector2_Vector2_Vector2_Vector2
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision_Vector2_Vector2_Vector2_Vector2
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
@@ -98,7 +98,7 @@ namespace IL.Terraria
         /// CheckAABBvLineCollision2 is a separate method name, not an overload. It needs no type
         /// suffix even though its four-Vector2 list is the same as the overload above.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision2
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision2
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision2", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
@@ -109,7 +109,7 @@ namespace IL.Terraria
         /// typeof(float).MakeByRefType() stands for that last parameter. Reflection gives ref and
         /// out parameters the same by-ref type, so this matches either form.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision_Vector2_Vector2_Vector2_Vector2_float_refSingle
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckAABBvLineCollision_Vector2_Vector2_Vector2_Vector2_float_refSingle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CheckAABBvLineCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float).MakeByRefType() }, null), value);
@@ -119,7 +119,7 @@ namespace IL.Terraria
         /// CanHit has four overloads here; each suffix lists its parameter types so that each event
         /// binds one of them. This one takes two Entity values.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHit_Entity_Entity
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHit_Entity_Entity
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.Entity) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.Entity) }, null), value);
@@ -129,7 +129,7 @@ namespace IL.Terraria
         /// An Entity and an NPCAimedTarget, with no TileActionAttempt; it is distinct from
         /// CanHit_Entity_NPCAimedTarget_TileActionAttempt.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHit_Entity_NPCAimedTarget
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHit_Entity_NPCAimedTarget
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.DataStructures.NPCAimedTarget) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.DataStructures.NPCAimedTarget) }, null), value);
@@ -138,7 +138,7 @@ namespace IL.Terraria
         /// <summary>
         /// Position and two ints for each side, as Vector2, int, int repeated.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHit_Vector2_int_int_Vector2_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHit_Vector2_int_int_Vector2_int_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
@@ -148,7 +148,7 @@ namespace IL.Terraria
         /// The same shape with Point in place of Vector2. The two are different types, so neither
         /// event binds the other's method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHit_Point_int_int_Point_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHit_Point_int_int_Point_int_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int) }, null), value);
@@ -157,7 +157,7 @@ namespace IL.Terraria
         /// <summary>
         /// One of two CanHitWithCheck overloads, taking two Entity values and a TileActionAttempt.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHitWithCheck_Entity_Entity_TileActionAttempt
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHitWithCheck_Entity_Entity_TileActionAttempt
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHitWithCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.Entity), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHitWithCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.Entity), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
@@ -168,7 +168,7 @@ namespace IL.Terraria
         /// CanHitWithCheck; the string passed is "CanHit". It takes an Entity, an NPCAimedTarget
         /// and a TileActionAttempt, one parameter more than CanHit_Entity_NPCAimedTarget.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHit_Entity_NPCAimedTarget_TileActionAttempt
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHit_Entity_NPCAimedTarget_TileActionAttempt
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.DataStructures.NPCAimedTarget), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Terraria.DataStructures.NPCAimedTarget), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
@@ -178,7 +178,7 @@ namespace IL.Terraria
         /// The other CanHitWithCheck overload, taking Vector2, int, int twice and then a
         /// TileActionAttempt.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHitWithCheck_Vector2_int_int_Vector2_int_int_TileActionAttempt
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHitWithCheck_Vector2_int_int_Vector2_int_int_TileActionAttempt
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHitWithCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHitWithCheck", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Terraria.Utils.TileActionAttempt) }, null), value);
@@ -189,13 +189,13 @@ namespace IL.Terraria
         /// CanHit_Vector2_int_int_Vector2_int_int. Only the name string tells the two targets
         /// apart.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanHitLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanHitLine
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanHitLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanHitLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitLine
         {
             // Six ints, a List<Point>, then a Point by reference. typeof(List<Point>) is a closed
             // generic type and matches only a parameter with that exact element type.
@@ -203,7 +203,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(List<global::Microsoft.Xna.Framework.Point>), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AnyWallOfTypeOnLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator AnyWallOfTypeOnLine
         {
             // Four ints and a ushort. The last entry must stay ushort, since typeof(int) there
             // matches no method.
@@ -211,42 +211,42 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("AnyWallOfTypeOnLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(ushort) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitSpecificWallSubstep
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitSpecificWallSubstep
         {
             // Two ints and a ushort, with the same ushort rule as AnyWallOfTypeOnLine.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HitSpecificWallSubstep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitSpecificWallSubstep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(ushort) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitLineWall
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitLineWall
         {
             // Four ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HitLineWall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitLineWall", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitWallSubstep
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitWallSubstep
         {
             // Two ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HitWallSubstep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitWallSubstep", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator EmptyTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator EmptyTile
         {
             // Two ints and a bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("EmptyTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("EmptyTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator DrownCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrownCollision
         {
             // A Vector2, two ints, a float and a bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("DrownCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("DrownCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsWorldPointSolid
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsWorldPointSolid
         {
             // A Vector2 and a bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("IsWorldPointSolid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(bool) }, null), value);
@@ -257,7 +257,7 @@ namespace IL.Terraria
         /// GetWaterLine with a Point and a float by reference. Its sibling takes the coordinates as
         /// two ints instead.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetWaterLine_Point_refSingle
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetWaterLine_Point_refSingle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(float).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(float).MakeByRefType() }, null), value);
@@ -266,7 +266,7 @@ namespace IL.Terraria
         /// <summary>
         /// GetWaterLine with two ints and a float by reference.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetWaterLine_int_int_refSingle
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetWaterLine_int_int_refSingle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(float).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetWaterLine", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(float).MakeByRefType() }, null), value);
@@ -276,7 +276,7 @@ namespace IL.Terraria
         /// GetWaterLineIterate with a Point and a float by reference, paired with the two-int
         /// overload below.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetWaterLineIterate_Point_refSingle
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetWaterLineIterate_Point_refSingle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetWaterLineIterate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(float).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetWaterLineIterate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(float).MakeByRefType() }, null), value);
@@ -285,34 +285,34 @@ namespace IL.Terraria
         /// <summary>
         /// GetWaterLineIterate with two ints and a float by reference.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetWaterLineIterate_int_int_refSingle
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetWaterLineIterate_int_int_refSingle
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetWaterLineIterate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(float).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetWaterLineIterate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(float).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator WetCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator WetCollision
         {
             // Vector2, int, int; LavaCollision has the same list, and the name picks the target.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("WetCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("WetCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator LavaCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator LavaCollision
         {
             // Vector2, int, int, the same list as WetCollision.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("LavaCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("LavaCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator WalkDownSlope
+        public static event global::MonoMod.Cil.ILContext.Manipulator WalkDownSlope
         {
             // Two Vector2, two ints and a float.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("WalkDownSlope", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("WalkDownSlope", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(float) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SlopeCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator SlopeCollision
         {
             // Two Vector2, two ints, a float and two bools. This is noSlopeCollision's list with a
             // float inserted before the bools.
@@ -320,7 +320,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SlopeCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(float), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator noSlopeCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator noSlopeCollision
         {
             // The lowercase name follows the target. Two Vector2, two ints and two bools.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("noSlopeCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
@@ -340,14 +340,14 @@ namespace IL.Terraria
             /// its target. Reordering or retyping any of the six entries makes the lookup find
             /// nothing.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision.TileContact).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Collision.TileContactSide), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision.TileContact).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Collision.TileContactSide), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator BuildTileContacts
+        public static event global::MonoMod.Cil.ILContext.Manipulator BuildTileContacts
         {
             // The list element type is the game's nested Terraria.Collision.TileContact, reached
             // through global::. The static class IL.Terraria.Collision.TileContact declared above
@@ -357,7 +357,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("BuildTileContacts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(List<global::Terraria.Collision.TileContact>) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TileCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator TileCollision
         {
             // Ten parameters in this order: two Vector2, two ints, two bools, an int, then three
             // bools. Order matters as much as types, because the bools and ints interleave.
@@ -365,28 +365,28 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("TileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TileCollisionInStepsOf16
+        public static event global::MonoMod.Cil.ILContext.Manipulator TileCollisionInStepsOf16
         {
             // Two Vector2, a float, then two ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("TileCollisionInStepsOf16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("TileCollisionInStepsOf16", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TryChangingSizeFromBottomCenter
+        public static event global::MonoMod.Cil.ILContext.Manipulator TryChangingSizeFromBottomCenter
         {
             // A Rectangle by value, two ints, then a Rectangle by reference as the last parameter.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("TryChangingSizeFromBottomCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("TryChangingSizeFromBottomCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsClearSpotTest
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsClearSpotTest
         {
             // Nine parameters: Vector2, float, two ints, two bools, an int, two bools.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("IsClearSpotTest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(bool), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("IsClearSpotTest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator FindCollisionTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator FindCollisionTile
         {
             // A leading int, then the same nine parameters as IsClearSpotTest in the same order.
             // Keep the two lists aligned with their own targets, not with each other.
@@ -394,7 +394,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("FindCollisionTile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator FindCollisionDirection
+        public static event global::MonoMod.Cil.ILContext.Manipulator FindCollisionDirection
         {
             // The first parameter is an int by reference, followed by a Vector2, two ints, two
             // bools and an int. By-ref entries can sit anywhere in the list, and each must carry
@@ -407,7 +407,7 @@ namespace IL.Terraria
         /// SolidCollision without the trailing bool. Its sibling differs only by that bool, so the
         /// suffix is the only thing that distinguishes the events.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidCollision_Vector2_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidCollision_Vector2_int_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
@@ -416,83 +416,83 @@ namespace IL.Terraria
         /// <summary>
         /// SolidCollision with a trailing bool after the Vector2 and two ints.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidCollision_Vector2_int_int_bool
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidCollision_Vector2_int_int_bool
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator WaterCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator WaterCollision
         {
             // Two Vector2, two ints and three bools.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("WaterCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("WaterCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AnyCollisionWithSpecificTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator AnyCollisionWithSpecificTiles
         {
             // A bool[] sits between the two ints and the trailing bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("AnyCollisionWithSpecificTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool[]), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("AnyCollisionWithSpecificTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool[]), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AnyCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator AnyCollision
         {
             // Two Vector2, two ints and a bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("AnyCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("AnyCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitTilesInACircle
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitTilesInACircle
         {
             // Two Vector2 and two ints, the same list as HitTiles and StickyTiles.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HitTilesInACircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitTilesInACircle", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HitTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator HitTiles
         {
             // Two Vector2 and two ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HitTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HitTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AnyHurtingTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator AnyHurtingTiles
         {
             // A Vector2 and two ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("AnyHurtingTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("AnyHurtingTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HurtTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator HurtTiles
         {
             // A Vector2, two ints and a Player.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("HurtTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Terraria.Player) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("HurtTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Terraria.Player) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CanTileHurt
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanTileHurt
         {
             // A ushort first, then two ints and a Player.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("CanTileHurt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(ushort), typeof(int), typeof(int), typeof(global::Terraria.Player) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("CanTileHurt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(ushort), typeof(int), typeof(int), typeof(global::Terraria.Player) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SwitchTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator SwitchTiles
         {
             // An Entity, a Vector2, two ints, another Vector2 and an int.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SwitchTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SwitchTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator StickyTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator StickyTiles
         {
             // Two Vector2 and two ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("StickyTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("StickyTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SolidTilesVersatile
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidTilesVersatile
         {
             // Same four-int list as SolidTiles_int_int_int_int; the method name alone separates
             // them.
@@ -504,7 +504,7 @@ namespace IL.Terraria
         /// SolidTiles has four overloads: Vector2 or four ints, each with or without a trailing
         /// bool. This is the Vector2, int, int form.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidTiles_Vector2_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidTiles_Vector2_int_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int) }, null), value);
@@ -513,7 +513,7 @@ namespace IL.Terraria
         /// <summary>
         /// The four-int form, without the bool.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidTiles_int_int_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidTiles_int_int_int_int
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
@@ -522,7 +522,7 @@ namespace IL.Terraria
         /// <summary>
         /// The Vector2, int, int form with a trailing bool.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidTiles_Vector2_int_int_bool
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidTiles_Vector2_int_int_bool
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool) }, null), value);
@@ -531,20 +531,20 @@ namespace IL.Terraria
         /// <summary>
         /// The four-int form with a trailing bool.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SolidTiles_int_int_int_int_bool
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidTiles_int_int_int_int_bool
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SolidFullTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator SolidFullTiles
         {
             // Two Vector2.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("SolidFullTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("SolidFullTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator StepDown
+        public static event global::MonoMod.Cil.ILContext.Manipulator StepDown
         {
             // The first two Vector2 and the two floats are by reference; the two ints between
             // them, the int after the floats, and the trailing bool are by value.
@@ -552,7 +552,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("StepDown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(int), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator StepUp
+        public static event global::MonoMod.Cil.ILContext.Manipulator StepUp
         {
             // Same list as StepDown plus a trailing int. The names differ, so no suffix is needed
             // to tell them apart.
@@ -560,56 +560,56 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("StepUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(int), typeof(bool), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InTileBounds
+        public static event global::MonoMod.Cil.ILContext.Manipulator InTileBounds
         {
             // Six ints.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("InTileBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("InTileBounds", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetTileRotation
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetTileRotation
         {
             // A single Vector2.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetTileRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetTileRotation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetEntityEdgeTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetEntityEdgeTiles
         {
             // A List<Point> comes first, followed by an Entity and four bools.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetEntityEdgeTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(List<global::Microsoft.Xna.Framework.Point>), typeof(global::Terraria.Entity), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetEntityEdgeTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(List<global::Microsoft.Xna.Framework.Point>), typeof(global::Terraria.Entity), typeof(bool), typeof(bool), typeof(bool), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ApplyConveyorBeltMovementToVelocity
+        public static event global::MonoMod.Cil.ILContext.Manipulator ApplyConveyorBeltMovementToVelocity
         {
             // A WorldItem followed by a Vector2 by reference.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("ApplyConveyorBeltMovementToVelocity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.WorldItem), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("ApplyConveyorBeltMovementToVelocity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.WorldItem), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator StepConveyorBelt
+        public static event global::MonoMod.Cil.ILContext.Manipulator StepConveyorBelt
         {
             // An Entity, a float and a bool.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("StepConveyorBelt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(float), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("StepConveyorBelt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(float), typeof(bool) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TryFindingConveyorBeltRising
+        public static event global::MonoMod.Cil.ILContext.Manipulator TryFindingConveyorBeltRising
         {
             // An Entity and a float.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("TryFindingConveyorBeltRising", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("TryFindingConveyorBeltRising", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Entity), typeof(float) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetTilesIn
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetTilesIn
         {
             // Two Vector2.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("GetTilesIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("GetTilesIn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ExpandVertically
+        public static event global::MonoMod.Cil.ILContext.Manipulator ExpandVertically
         {
             // Two ints by value, then two ints by reference, then two more by value. Dropping
             // MakeByRefType from the third or fourth entry would make the lookup miss.
@@ -617,14 +617,14 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("ExpandVertically", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AdvancedTileCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator AdvancedTileCollision
         {
             // Starts with a bool[], then two Vector2, two ints, two bools and an int.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetMethod("AdvancedTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool[]), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("AdvancedTileCollision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool[]), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator LaserScan
+        public static event global::MonoMod.Cil.ILContext.Manipulator LaserScan
         {
             // Two Vector2, two floats and a float[] passed by value, unlike AimingLaserScan's
             // by-ref array.
@@ -632,7 +632,7 @@ namespace IL.Terraria
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetMethod("LaserScan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float[]) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AimingLaserScan
+        public static event global::MonoMod.Cil.ILContext.Manipulator AimingLaserScan
         {
             // Two Vector2, a float, an int, then a Vector2 by reference and a float[] by
             // reference. For the last entry MakeByRefType is applied to the array type, because
@@ -647,7 +647,7 @@ namespace IL.Terraria
         /// static type initializer is not reached this way. The event is called ctor because a
         /// constructor has no method name to mirror.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.Collision).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.Collision).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);

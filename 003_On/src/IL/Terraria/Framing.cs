@@ -1,8 +1,8 @@
 namespace IL.Terraria
 {
-	using MonoMod.Cil;
-	using MonoMod.RuntimeDetour.HookGen;
-	using System.Reflection;
+	using global::MonoMod.Cil;
+	using global::MonoMod.RuntimeDetour.HookGen;
+	using global::System.Reflection;
 
 	/// <summary>
 	/// Each event resolves its target by exact name and parameter types, so a renamed routine or

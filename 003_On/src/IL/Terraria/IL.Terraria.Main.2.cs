@@ -2,8 +2,8 @@ namespace IL.Terraria;
 
 using System;
 using global::System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class Main
 {

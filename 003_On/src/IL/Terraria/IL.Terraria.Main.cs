@@ -6,7 +6,7 @@ namespace IL.Terraria;
 public static partial class Main
 {
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInterface_2_SmartCursorTargets
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInterface_2_SmartCursorTargets
     {
         // Looks up a static method by name with an empty parameter array, so only a parameterless
         // overload matches. The reflection lookup runs again on every subscription and is not
@@ -20,7 +20,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInterface_1_1_DrawEmoteBubblesInWorld
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInterface_1_1_DrawEmoteBubblesInWorld
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawInterface_1_1_DrawEmoteBubblesInWorld>(typeof(global::Terraria.Main).GetMethod("DrawInterface_1_1_DrawEmoteBubblesInWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -28,7 +28,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInterface_1_2_DrawEntityMarkersInWorld
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInterface_1_2_DrawEntityMarkersInWorld
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawInterface_1_2_DrawEntityMarkersInWorld>(typeof(global::Terraria.Main).GetMethod("DrawInterface_1_2_DrawEntityMarkersInWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -36,7 +36,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? MouseOversClear
+    public static event global::MonoMod.Cil.ILContext.Manipulator? MouseOversClear
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_MouseOversClear>(typeof(global::Terraria.Main).GetMethod("MouseOversClear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -44,7 +44,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ItemIconCacheUpdate
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ItemIconCacheUpdate
     {
         // Takes one int, so the array holds typeof(int). An empty array would ask for a
         // parameterless overload instead.
@@ -53,7 +53,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ItemIconCacheVerification
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ItemIconCacheVerification
     {
         // Static with no parameters. The sibling ItemIconCacheUpdate is the overload-free form
         // that takes an int.
@@ -62,7 +62,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawWallOfFish
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawWallOfFish
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawWallOfFish>(typeof(global::Terraria.Main).GetMethod("DrawWallOfFish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -70,7 +70,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawWallOfStars
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawWallOfStars
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawWallOfStars>(typeof(global::Terraria.Main).GetMethod("DrawWallOfStars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -78,7 +78,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawSmartCursor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawSmartCursor
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawSmartCursor>(typeof(global::Terraria.Main).GetMethod("DrawSmartCursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -86,7 +86,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawSmartInteract
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawSmartInteract
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_DrawSmartInteract>(typeof(global::Terraria.Main).GetMethod("DrawSmartInteract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -94,7 +94,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInterface_30_Hotbar
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInterface_30_Hotbar
     {
         // Instance rather than Static, because the binding flags must follow how the target is
         // declared. A Static-only search never returns an instance method, so a wrong flag leaves
@@ -104,7 +104,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GUIChatDraw
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GUIChatDraw
     {
         // Instance method with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_GUIChatDraw>(typeof(global::Terraria.Main).GetMethod("GUIChatDraw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -112,7 +112,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GetDrawInfoAccCount
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GetDrawInfoAccCount
     {
         // Static, unlike DrawInfoAccs just below, which is an instance method. Neighbouring
         // members of the same feature do not share one binding.
@@ -121,7 +121,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInfoAccs
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInfoAccs
     {
         // Instance method with no parameters. Name lookup is exact, so this does not also match
         // DrawInfoAccs_AdjustInfoTextColorsForNPC.
@@ -130,7 +130,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInfoAccs_AdjustInfoTextColorsForNPC
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInfoAccs_AdjustInfoTextColorsForNPC
     {
         // Both Color parameters are by reference, so MakeByRefType is required. A plain
         // typeof(Color) does not match a by-ref parameter, and the lookup would find nothing.
@@ -140,7 +140,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GetInfoAccIconPosition
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GetInfoAccIconPosition
     {
         // Signature is (int, int, by-ref int, by-ref int). The last two entries carry
         // MakeByRefType because they are ref or out in the target. Changing either one to a plain
@@ -150,7 +150,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawBuilderAccToggles
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawBuilderAccToggles
     {
         // Instance method taking one Vector2 by value, which is why this entry has no
         // MakeByRefType.
@@ -159,7 +159,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GetBuilderAccsCountToShow
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GetBuilderAccsCountToShow
     {
         // One Player followed by three by-ref ints. The count, order and by-ref marking of all
         // four entries must match the declaration exactly.
@@ -168,7 +168,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? CheckInvasionProgressDisplay
+    public static event global::MonoMod.Cil.ILContext.Manipulator? CheckInvasionProgressDisplay
     {
         // Static with no parameters.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Main.hook_CheckInvasionProgressDisplay>(typeof(global::Terraria.Main).GetMethod("CheckInvasionProgressDisplay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null), value);
@@ -176,7 +176,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? SyncAnInvasion
+    public static event global::MonoMod.Cil.ILContext.Manipulator? SyncAnInvasion
     {
         // Single int parameter. Keep this array in step with the remove accessor below, since both
         // must resolve the same method.
@@ -185,7 +185,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ReportInvasionProgress
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ReportInvasionProgress
     {
         // Four int parameters in declaration order. Adding or dropping one makes the lookup find
         // nothing.
@@ -194,7 +194,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DrawInvasionProgress
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DrawInvasionProgress
     {
         // Static with no parameters. It is a different method from CheckInvasionProgressDisplay,
         // and modifying one does not touch the other.
@@ -203,7 +203,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? QuitGame
+    public static event global::MonoMod.Cil.ILContext.Manipulator? QuitGame
     {
         // Instance method with no parameters. The static teardown routine is hooked separately
         // through TryDisposingEverything.
@@ -212,7 +212,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Main_Exiting
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Main_Exiting
     {
         // The target is an instance member with the standard event-handler shape (object,
         // EventArgs). Both the Instance flag and these two types are needed to find it.
@@ -221,7 +221,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? TryDisposingEverything
+    public static event global::MonoMod.Cil.ILContext.Manipulator? TryDisposingEverything
     {
         // Static with no parameters. This is a separate method from QuitGame and Main_Exiting, so
         // each needs its own hook.
@@ -230,7 +230,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? randColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? randColor
     {
         // Instance method with no parameters. The flag follows the declaration, not the lower-case
         // name.
@@ -239,7 +239,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? hslToRgb_Vector3
+    public static event global::MonoMod.Cil.ILContext.Manipulator? hslToRgb_Vector3
     {
         // hslToRgb has more than one overload, so the event and the hook type carry a _Vector3
         // suffix. The name passed to GetMethod stays plain "hslToRgb", and the single Vector3
@@ -251,7 +251,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? hslToRgb_float_float_float_byte
+    public static event global::MonoMod.Cil.ILContext.Manipulator? hslToRgb_float_float_float_byte
     {
         // Same method name as the Vector3 hook above. Only this parameter list of (float, float,
         // float, byte) tells the two overloads apart, so the array must list exactly these four
@@ -262,7 +262,7 @@ public static partial class Main
     }
 
     /// <summary>Allows you to manipulate trough MonoMod.Cil IL code when the original method runs.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? hue2rgb
+    public static event global::MonoMod.Cil.ILContext.Manipulator? hue2rgb
     {
         // This collection expression builds the same Type[] as the new Type[] { ... } form used
         // elsewhere. The three doubles select hue2rgb(double, double, double).

@@ -8,7 +8,7 @@ public static partial class NPC
     /// only the overload that takes no parameters, not "any overload". Subscribers must detach with
     /// the same delegate instance they attached, because removal is keyed on that delegate.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_Slimes
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_Slimes
     {
         add
         {
@@ -28,7 +28,7 @@ public static partial class NPC
     /// <summary>
     /// Parameterless instance target. The empty type array must stay in both accessors.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_SetRainbowSlimeColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_SetRainbowSlimeColor
     {
         add
         {
@@ -39,7 +39,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_001_SetRainbowSlimeColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_SetRainbowSlimeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_Slimes_GenerateItemInsideBody
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_001_Slimes_GenerateItemInsideBody
     {
         add
         {
@@ -56,7 +56,7 @@ public static partial class NPC
     /// Parameterless instance target. The name string alone selects it, so renaming the game method
     /// means updating both accessors here.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_110_Betsy
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_110_Betsy
     {
         add
         {
@@ -67,7 +67,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_110_Betsy>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_110_Betsy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_FindNearbyBook
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_FindNearbyBook
     {
         add
         {
@@ -84,7 +84,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_FindNearbyBook>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_FindNearbyBook", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(bool), typeof(bool) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_026_Unicorns
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_026_Unicorns
     {
         add
         {
@@ -95,7 +95,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_026_Unicorns>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_026_Unicorns", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_107_ImprovedWalkers
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_107_ImprovedWalkers
     {
         add
         {
@@ -106,7 +106,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_107_ImprovedWalkers>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_107_ImprovedWalkers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_084_LunaticCultist
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_084_LunaticCultist
     {
         add
         {
@@ -117,7 +117,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_084_LunaticCultist>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_084_LunaticCultist", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_108_DivingFlyer
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_108_DivingFlyer
     {
         add
         {
@@ -128,7 +128,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_108_DivingFlyer>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_108_DivingFlyer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_109_DarkMage
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_109_DarkMage
     {
         add
         {
@@ -139,7 +139,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_109_DarkMage>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_109_DarkMage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_111_DD2LightningBug
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_111_DD2LightningBug
     {
         add
         {
@@ -150,7 +150,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_AI_111_DD2LightningBug>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_111_DD2LightningBug", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_ReflectProjectiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ReflectProjectiles
     {
         add
         {
@@ -163,7 +163,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_ReflectProjectiles>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_CanReflectProjectile
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CanReflectProjectile
     {
         add
         {
@@ -177,7 +177,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_CanReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_CanReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_BloodNautilus_GetMouthPositionAndRotation
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_BloodNautilus_GetMouthPositionAndRotation
     {
         add
         {
@@ -193,7 +193,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_BloodNautilus_GetMouthPositionAndRotation>(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_GetMouthPositionAndRotation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_ReflectProjectile
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ReflectProjectile
     {
         add
         {
@@ -207,7 +207,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_ReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetShootingFrame
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetShootingFrame
     {
         add
         {
@@ -220,7 +220,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetShootingFrame>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShootingFrame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetSwingStats
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetSwingStats
     {
         add
         {
@@ -234,7 +234,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_TweakSwingStats
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TweakSwingStats
     {
         add
         {
@@ -250,7 +250,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_TweakSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_TweakSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_UsesPartyHat
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UsesPartyHat
     {
         add
         {
@@ -261,7 +261,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_UsesPartyHat>(typeof(global::Terraria.NPC).GetMethod("mfwh_UsesPartyHat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetPartyHatColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetPartyHatColor
     {
         add
         {
@@ -272,7 +272,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_GetPartyHatColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetPartyHatColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_SetFrameSize
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SetFrameSize
     {
         add
         {
@@ -283,7 +283,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_SetFrameSize>(typeof(global::Terraria.NPC).GetMethod("mfwh_SetFrameSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_RedHatSkeletronAdjustmentsEnabled
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_RedHatSkeletronAdjustmentsEnabled
     {
         add
         {
@@ -298,7 +298,7 @@ public static partial class NPC
     /// Parameterless instance target. An overload of the same name that takes parameters is not
     /// matched by the empty type list.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame
     {
         add
         {
@@ -312,7 +312,7 @@ public static partial class NPC
     /// <summary>
     /// Unlike most events here, this target is static, and its flags reflect that.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_FromSequence
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_FromSequence
     {
         add
         {
@@ -332,7 +332,7 @@ public static partial class NPC
     /// Static target taking one int. The two attack frame events after it share this shape and
     /// differ only by name.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack1Frame
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack1Frame
     {
         add
         {
@@ -346,7 +346,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_FindFrame_Deerclops_GetAttack1Frame>(typeof(global::Terraria.NPC).GetMethod("mfwh_FindFrame_Deerclops_GetAttack1Frame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack2Frame
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack2Frame
     {
         add
         {
@@ -359,7 +359,7 @@ public static partial class NPC
             MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_mfwh_FindFrame_Deerclops_GetAttack2Frame>(typeof(global::Terraria.NPC).GetMethod("mfwh_FindFrame_Deerclops_GetAttack2Frame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
         }
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack3Frame
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindFrame_Deerclops_GetAttack3Frame
     {
         add
         {

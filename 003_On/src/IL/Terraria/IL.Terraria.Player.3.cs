@@ -1,11 +1,11 @@
 namespace IL.Terraria;
 using Vector2 = Microsoft.Xna.Framework.Vector2;
 using Rectangle = Microsoft.Xna.Framework.Rectangle;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 public static partial class Player
 {

@@ -2,7 +2,7 @@ namespace IL.Terraria;
 
 using System;
 using global::MonoMod.Cil;
-using System.Reflection;
+using global::System.Reflection;
 using global::MonoMod.RuntimeDetour.HookGen;
 using global::MonoMod.RuntimeDetour;
 

@@ -1,11 +1,11 @@
 namespace IL.Terraria {
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Terraria;
-    using Terraria.Enums;
+    using global::Terraria.Enums;
     using Terraria.Localization;
 
     #pragma warning disable CS0067

@@ -45,7 +45,7 @@ namespace IL.Terraria
 		/// The lookup searches both public and non-public members, so these hooks keep resolving
 		/// whatever the access modifier of the target method.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_StartCachingType
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_StartCachingType
 		{
 			// Subscribing passes the manipulator to HookEndpointManager.Modify against the static
 			// mfwh_StartCachingType(int); unsubscribing must resolve the identical method, or

@@ -9,7 +9,7 @@ namespace IL.Terraria
     /// </summary>
     public static class Lighting
     {
-        public static event MonoMod.Cil.ILContext.Manipulator Initialize
+        public static event global::MonoMod.Cil.ILContext.Manipulator Initialize
         {
             add
             {
@@ -32,7 +32,7 @@ namespace IL.Terraria
         /// The hook_ type argument names the On-side delegate for the same routine. It must
         /// describe the same overload the reflection lookup finds.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator LightTiles
+        public static event global::MonoMod.Cil.ILContext.Manipulator LightTiles
         {
             add
             {
@@ -46,7 +46,7 @@ namespace IL.Terraria
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateGlobalBrightness
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateGlobalBrightness
         {
             add
             {
@@ -62,7 +62,7 @@ namespace IL.Terraria
         /// The Brightness routine is resolved by its two int parameters. If another overload is
         /// added with different parameter types, this lookup still finds only this signature.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Brightness
+        public static event global::MonoMod.Cil.ILContext.Manipulator Brightness
         {
             add
             {
@@ -74,7 +74,7 @@ namespace IL.Terraria
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetSubLight
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSubLight
         {
             add
             {
@@ -92,7 +92,7 @@ namespace IL.Terraria
         /// overload. The Type array in each accessor is what picks the overload, not the event
         /// name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_Vector3
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_Vector3
         {
             add
             {
@@ -110,7 +110,7 @@ namespace IL.Terraria
         /// This overload takes the position as a Vector2 and the colour as three floats. The array
         /// has four entries, and those four must match exactly.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_float_float_float
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_float_float_float
         {
             add
             {
@@ -127,7 +127,7 @@ namespace IL.Terraria
         /// AddLight_int_int_float_float_float only in the types at positions three to five, so the
         /// arrays of the two must be kept distinct.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddLight_int_int_int_float
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddLight_int_int_int_float
         {
             add
             {
@@ -143,7 +143,7 @@ namespace IL.Terraria
         /// The Vector2 plus int overload. The int is matched by type only, and its meaning does not
         /// affect the lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddLight_Vector2_int
         {
             add
             {
@@ -159,7 +159,7 @@ namespace IL.Terraria
         /// Two int coordinates and three floats. This is five parameters, which sets it apart from
         /// the four-parameter int overload above.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddLight_int_int_float_float_float
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddLight_int_int_float_float_float
         {
             add
             {
@@ -171,7 +171,7 @@ namespace IL.Terraria
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator NextLightMode
+        public static event global::MonoMod.Cil.ILContext.Manipulator NextLightMode
         {
             add
             {
@@ -183,7 +183,7 @@ namespace IL.Terraria
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Clear
+        public static event global::MonoMod.Cil.ILContext.Manipulator Clear
         {
             add
             {
@@ -200,7 +200,7 @@ namespace IL.Terraria
         /// parameters in each lookup. The suffix on each event name records that same parameter
         /// list.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor_Point
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor_Point
         {
             add
             {
@@ -216,7 +216,7 @@ namespace IL.Terraria
         /// Point plus Color. The lookup requires both parameters in this order, so it does not
         /// reach the single-Point overload.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor_Point_Color
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor_Point_Color
         {
             add
             {
@@ -232,7 +232,7 @@ namespace IL.Terraria
         /// Two int coordinates and a Color. GetColorClamped below uses the same parameter list but
         /// a different method name, so the name string is what separates the two.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor_int_int_Color
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor_int_int_Color
         {
             add
             {
@@ -248,7 +248,7 @@ namespace IL.Terraria
         /// Same parameter types as GetColor_int_int_Color. Only the name "GetColorClamped" selects
         /// this routine.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColorClamped
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColorClamped
         {
             add
             {
@@ -264,7 +264,7 @@ namespace IL.Terraria
         /// The two-int overload. Declaring it last among the GetColor events has no effect, because
         /// each lookup is exact on its parameter types.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor_int_int
         {
             add
             {
@@ -280,7 +280,7 @@ namespace IL.Terraria
         /// The third parameter is a by-ref array, so the lookup must use MakeByRefType. A plain
         /// Color[] type would not match a ref parameter and GetMethod would return null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor9Slice_int_int_refColorArray
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor9Slice_int_int_refColorArray
         {
             add
             {
@@ -298,7 +298,7 @@ namespace IL.Terraria
         /// The Vector3[] variant of GetColor9Slice. Its lookup is identical to the Color[] one
         /// apart from the array element type.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor9Slice_int_int_refVector3Array
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor9Slice_int_int_refVector3Array
         {
             add
             {
@@ -314,7 +314,7 @@ namespace IL.Terraria
         /// VertexColors is passed by ref, followed by a float. Both the ref-ness and the position
         /// of each parameter are part of the match.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetCornerColors
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetCornerColors
         {
             add
             {
@@ -330,7 +330,7 @@ namespace IL.Terraria
         /// The GetColor4Slice overloads follow the same by-ref array pattern as GetColor9Slice. The
         /// Color[] and Vector3[] element types again separate the two.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor4Slice_int_int_refColorArray
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor4Slice_int_int_refColorArray
         {
             add
             {
@@ -346,7 +346,7 @@ namespace IL.Terraria
         /// The Vector3[] variant. It must be kept apart from the Color[] event, or one add could
         /// end up paired with the other's remove.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetColor4Slice_int_int_refVector3Array
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetColor4Slice_int_int_refVector3Array
         {
             add
             {
@@ -361,7 +361,7 @@ namespace IL.Terraria
         /// <summary>
         /// A parameterless static routine, so an empty Type array selects it.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator AddGameplaySnapshotComponents
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddGameplaySnapshotComponents
         {
             add
             {
@@ -378,7 +378,7 @@ namespace IL.Terraria
         /// is the only instance member targeted in this class, and it is the parameterless
         /// constructor only. A static type initializer would not be found by this lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -12,7 +12,7 @@ namespace IL.Terraria
 		/// Unmodify with the same method. The generic argument names the On-side delegate type
 		/// paired with the method.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DrawClothesWindow
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawClothesWindow
 		{
 			add
 			{
@@ -28,7 +28,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawClothesWindow>(typeof(global::Terraria.Main).GetMethod("DrawClothesWindow", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_Tests
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_Tests
 		{
 			add
 			{
@@ -41,7 +41,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_Tests>(typeof(global::Terraria.Main).GetMethod("DrawInterface_Tests", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator SetupDrawInterfaceLayers
+		public static event global::MonoMod.Cil.ILContext.Manipulator SetupDrawInterfaceLayers
 		{
 			add
 			{
@@ -54,7 +54,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_SetupDrawInterfaceLayers>(typeof(global::Terraria.Main).GetMethod("SetupDrawInterfaceLayers", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface
 		{
 			add
 			{
@@ -67,7 +67,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface>(typeof(global::Terraria.Main).GetMethod("DrawInterface", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GameTime) }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawWallOfCopperShortswords
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawWallOfCopperShortswords
 		{
 			add
 			{
@@ -80,7 +80,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawWallOfCopperShortswords>(typeof(global::Terraria.Main).GetMethod("DrawWallOfCopperShortswords", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawWallOfBoulders
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawWallOfBoulders
 		{
 			add
 			{
@@ -91,7 +91,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawWallOfBoulders>(typeof(global::Terraria.Main).GetMethod("DrawWallOfBoulders", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_41_InterfaceLogic4
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_41_InterfaceLogic4
 		{
 			add
 			{
@@ -105,7 +105,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_41_InterfaceLogic4>(typeof(global::Terraria.Main).GetMethod("DrawInterface_41_InterfaceLogic4", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawSpectatingControlHint
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawSpectatingControlHint
 		{
 			add
 			{
@@ -118,7 +118,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawSpectatingControlHint>(typeof(global::Terraria.Main).GetMethod("DrawSpectatingControlHint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawPendingMouseText
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawPendingMouseText
 		{
 			add
 			{
@@ -129,7 +129,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawPendingMouseText>(typeof(global::Terraria.Main).GetMethod("DrawPendingMouseText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_40_InteractItemIcon
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_40_InteractItemIcon
 		{
 			add
 			{
@@ -142,7 +142,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_40_InteractItemIcon>(typeof(global::Terraria.Main).GetMethod("DrawInterface_40_InteractItemIcon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator TryGetAmmo
+		public static event global::MonoMod.Cil.ILContext.Manipulator TryGetAmmo
 		{
 			add
 			{
@@ -160,7 +160,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryGetAmmo>(typeof(global::Terraria.Main).GetMethod("TryGetAmmo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Item), typeof(global::Terraria.Item).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_39_MouseOver
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_39_MouseOver
 		{
 			add
 			{
@@ -171,7 +171,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_39_MouseOver>(typeof(global::Terraria.Main).GetMethod("DrawInterface_39_MouseOver", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator PerformHousingCheck
+		public static event global::MonoMod.Cil.ILContext.Manipulator PerformHousingCheck
 		{
 			add
 			{
@@ -183,7 +183,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_PerformHousingCheck>(typeof(global::Terraria.Main).GetMethod("PerformHousingCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator TryMovingNPC
+		public static event global::MonoMod.Cil.ILContext.Manipulator TryMovingNPC
 		{
 			add
 			{
@@ -196,7 +196,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_TryMovingNPC>(typeof(global::Terraria.Main).GetMethod("TryMovingNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_38_MouseCarriedObject
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_38_MouseCarriedObject
 		{
 			add
 			{
@@ -207,7 +207,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_38_MouseCarriedObject>(typeof(global::Terraria.Main).GetMethod("DrawInterface_38_MouseCarriedObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_37_DebugStuff
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_37_DebugStuff
 		{
 			add
 			{
@@ -219,7 +219,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_37_DebugStuff>(typeof(global::Terraria.Main).GetMethod("DrawInterface_37_DebugStuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_36_Cursor
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_36_Cursor
 		{
 			add
 			{
@@ -230,7 +230,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_36_Cursor>(typeof(global::Terraria.Main).GetMethod("DrawInterface_36_Cursor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_35_YouDied
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_35_YouDied
 		{
 			add
 			{
@@ -241,7 +241,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_35_YouDied>(typeof(global::Terraria.Main).GetMethod("DrawInterface_35_YouDied", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_34_PlayerChat
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_34_PlayerChat
 		{
 			add
 			{
@@ -253,7 +253,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_34_PlayerChat>(typeof(global::Terraria.Main).GetMethod("DrawInterface_34_PlayerChat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_33_MouseText
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_33_MouseText
 		{
 			add
 			{
@@ -264,7 +264,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_33_MouseText>(typeof(global::Terraria.Main).GetMethod("DrawInterface_33_MouseText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_InstrumentMouseText
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_InstrumentMouseText
 		{
 			add
 			{
@@ -275,7 +275,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_InstrumentMouseText>(typeof(global::Terraria.Main).GetMethod("DrawInterface_InstrumentMouseText", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_32_GamepadRadialHotbars
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_32_GamepadRadialHotbars
 		{
 			add
 			{
@@ -287,7 +287,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_32_GamepadRadialHotbars>(typeof(global::Terraria.Main).GetMethod("DrawInterface_32_GamepadRadialHotbars", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_31_BuilderAccToggles
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_31_BuilderAccToggles
 		{
 			add
 			{
@@ -299,7 +299,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_31_BuilderAccToggles>(typeof(global::Terraria.Main).GetMethod("DrawInterface_31_BuilderAccToggles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_29B_ControlHints
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_29B_ControlHints
 		{
 			add
 			{
@@ -310,7 +310,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_29B_ControlHints>(typeof(global::Terraria.Main).GetMethod("DrawInterface_29B_ControlHints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator IsSettingsButtonPushedToSide
+		public static event global::MonoMod.Cil.ILContext.Manipulator IsSettingsButtonPushedToSide
 		{
 			add
 			{
@@ -323,7 +323,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_IsSettingsButtonPushedToSide>(typeof(global::Terraria.Main).GetMethod("IsSettingsButtonPushedToSide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator RefreshSettingsButtonStatus
+		public static event global::MonoMod.Cil.ILContext.Manipulator RefreshSettingsButtonStatus
 		{
 			add
 			{
@@ -336,7 +336,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_RefreshSettingsButtonStatus>(typeof(global::Terraria.Main).GetMethod("RefreshSettingsButtonStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType() }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawInterface_29_SettingsButton
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawInterface_29_SettingsButton
 		{
 			add
 			{
@@ -349,7 +349,7 @@ namespace IL.Terraria
 				HookEndpointManager.Unmodify<On.Terraria.Main.hook_DrawInterface_29_SettingsButton>(typeof(global::Terraria.Main).GetMethod("DrawInterface_29_SettingsButton", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator DrawSettingButton
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawSettingButton
 		{
 			add
 			{

@@ -7,7 +7,7 @@ namespace IL.Terraria
         /// projectile, a player and a Vector2. Several add-ons can subscribe to the same event.
         /// Each one gets its own chance to edit the instructions.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FlailChains
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FlailChains
         {
             // The add accessor asks HookEndpointManager to rewrite the IL of the routine found by
             // reflection. The handler gets an ILContext for that body and can change it in place.
@@ -25,7 +25,7 @@ namespace IL.Terraria
         /// what tells it apart from the routine above, so the two lookups must keep their different
         /// type arrays.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FlailChains_Old
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FlailChains_Old
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_FlailChains_Old>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FlailChains_Old", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_FlailChains_Old>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FlailChains_Old", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
@@ -34,12 +34,12 @@ namespace IL.Terraria
         /// The target takes an int and a Color passed by value. Because no by-ref type is used,
         /// this lookup finds only a signature whose Color parameter is not ref or out.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_TryApplyingPlayerStringColor
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TryApplyingPlayerStringColor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_TryApplyingPlayerStringColor>(typeof(global::Terraria.Main).GetMethod("mfwh_TryApplyingPlayerStringColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Color) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_TryApplyingPlayerStringColor>(typeof(global::Terraria.Main).GetMethod("mfwh_TryApplyingPlayerStringColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(Microsoft.Xna.Framework.Color) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FishingLine
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FishingLine
         {
             // Both float parameters are looked up with MakeByRefType, so this matches only an
             // overload whose two floats are passed by reference. A plain typeof(float) here would
@@ -53,7 +53,7 @@ namespace IL.Terraria
         /// therefore relies only on the name, the binding flags and the exact parameter types
         /// given.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_StardustGuardianPunching
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_StardustGuardianPunching
         {
             // This hook and every one after it up to the slime whip searches with
             // BindingFlags.Instance, unlike the static lookups above it. The flag has to match how
@@ -62,12 +62,12 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_StardustGuardianPunching>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_StardustGuardianPunching", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_StardustGuardianPunching>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_StardustGuardianPunching", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_PiercingStarlight
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_PiercingStarlight
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_PiercingStarlight>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_PiercingStarlight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_PiercingStarlight>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_PiercingStarlight", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FairyQueenLance
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FairyQueenLance
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_FairyQueenLance>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FairyQueenLance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_FairyQueenLance>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FairyQueenLance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
@@ -77,19 +77,19 @@ namespace IL.Terraria
         /// method name tells the routines apart, so a renamed target needs the string updated in
         /// both accessors.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FairyQueenRangedItemShot
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_FairyQueenRangedItemShot
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_FairyQueenRangedItemShot>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FairyQueenRangedItemShot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_FairyQueenRangedItemShot>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_FairyQueenRangedItemShot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_EmpressBlade
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_EmpressBlade
         {
             // The empress blade lookup needs a float after the projectile. A routine with the same
             // name that takes only a projectile would not be picked.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_EmpressBlade>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_EmpressBlade", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_EmpressBlade>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_EmpressBlade", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(float) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_CoolWhipMinion
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawProj_CoolWhipMinion
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawProj_CoolWhipMinion>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_CoolWhipMinion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawProj_CoolWhipMinion>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawProj_CoolWhipMinion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
@@ -99,12 +99,12 @@ namespace IL.Terraria
         /// in this string, or in the target, breaks both subscribing and unsubscribing at the same
         /// moment.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawMurderAurora
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawMurderAurora
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawMurderAurora>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMurderAurora", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawMurderAurora>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawMurderAurora", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip
         {
             // The base whip routine is an instance method that takes a projectile and a player.
             // The per-whip helpers that follow are static and take a list of Vector2 points, so
@@ -112,7 +112,7 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(global::Terraria.Player) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_SlimeWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_SlimeWhip
         {
             // From here on every whip helper is looked up with BindingFlags.Static, and each takes
             // a System.Collections.Generic.List of Vector2. The list type in the lookup has to be
@@ -120,7 +120,7 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_SlimeWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_SlimeWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_SlimeWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_SlimeWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_GenericWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_GenericWhip
         {
             // The generic, flower and constellation whip helpers take an extra int and two floats
             // after the point list. These lookups have five parameter types, while the
@@ -129,47 +129,47 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_GenericWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_GenericWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_GenericWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_GenericWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_FlowerWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_FlowerWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_FlowerWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_FlowerWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_FlowerWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_FlowerWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_Constellation
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_Constellation
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_Constellation>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_Constellation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_Constellation>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_Constellation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>), typeof(int), typeof(float), typeof(float) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_MoonLordWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_MoonLordWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_MoonLordWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_MoonLordWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_MoonLordWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_MoonLordWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_MeteorWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_MeteorWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_MeteorWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_MeteorWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_MeteorWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_MeteorWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_EelWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_EelWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_EelWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_EelWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_EelWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_EelWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_BoneWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_BoneWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_BoneWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_BoneWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_BoneWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_BoneWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_CoolWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_CoolWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_CoolWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_CoolWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_CoolWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_CoolWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_FireWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_FireWhip
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWhip_FireWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_FireWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.hook_mfwh_DrawWhip_FireWhip>(typeof(global::Terraria.Main).GetMethod("mfwh_DrawWhip_FireWhip", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector2>) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_RainbowWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawWhip_RainbowWhip
         {
             // The rainbow whip helper is the only static whip helper with a Player between the
             // projectile and the point list. Its order is projectile, player, list, and moving the

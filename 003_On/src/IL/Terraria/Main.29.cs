@@ -11,7 +11,7 @@ namespace IL.Terraria
 		/// rather than cached, so the two reflection calls must stay identical or a remove would
 		/// target a different method than its add did.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_hslToRgb_float_float_float_byte
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_hslToRgb_float_float_float_byte
 		{
 			add
 			{
@@ -33,7 +33,7 @@ namespace IL.Terraria
 		/// Lookup is by exact name and exact signature (double, double, double). If either changes
 		/// on Terraria.Main, GetMethod returns null rather than picking a near match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_hue2rgb
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_hue2rgb
 		{
 			add
 			{
@@ -51,7 +51,7 @@ namespace IL.Terraria
 		/// The single Color parameter is Microsoft.Xna.Framework.Color. A Color type from another
 		/// namespace would not match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_rgbToHsl
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_rgbToHsl
 		{
 			add
 			{
@@ -67,7 +67,7 @@ namespace IL.Terraria
 		/// Matches only the (Vector2, bool) signature, searching static members both public and
 		/// non-public.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawCursor
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawCursor
 		{
 			add
 			{
@@ -83,7 +83,7 @@ namespace IL.Terraria
 		/// An empty Type array matches only the parameterless overload, not "any overload". The
 		/// same holds for every event below that passes new Type[] { }.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_ClearSmartInteract
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ClearSmartInteract
 		{
 			add
 			{
@@ -98,7 +98,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static lookup with one bool parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawThickCursor
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawThickCursor
 		{
 			add
 			{
@@ -115,7 +115,7 @@ namespace IL.Terraria
 		/// applies to the instance method; a static method of the same name and signature would not
 		/// be found.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnCharacterNamed
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnCharacterNamed
 		{
 			add
 			{
@@ -132,7 +132,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Instance method taking one string.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSeedSelected
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSeedSelected
 		{
 			add
 			{
@@ -147,7 +147,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Instance method taking one string.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnWorldNamed
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnWorldNamed
 		{
 			add
 			{
@@ -162,7 +162,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, one int parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_CreateGoToMenuEvent
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CreateGoToMenuEvent
 		{
 			add
 			{
@@ -178,7 +178,7 @@ namespace IL.Terraria
 		/// Targets the compiled getter name mfwh_get_ScreenSize. That is a method, so GetMethod can
 		/// find it; the property itself is not looked up.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_ScreenSize
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_ScreenSize
 		{
 			add
 			{
@@ -193,7 +193,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_GoToWorldSelect
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GoToWorldSelect
 		{
 			add
 			{
@@ -208,7 +208,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_StartClientGameplay
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_StartClientGameplay
 		{
 			add
 			{
@@ -223,7 +223,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_ReleaseHostAndPlayProcess
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ReleaseHostAndPlayProcess
 		{
 			add
 			{
@@ -238,7 +238,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Two string parameters, in this order. Swapping or dropping one breaks the match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_SanitizePathArgument
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SanitizePathArgument
 		{
 			add
 			{
@@ -254,7 +254,7 @@ namespace IL.Terraria
 		/// Instance method taking GameTime. It is the only Instance lookup in this file with a
 		/// non-string parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawMenu
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawMenu
 		{
 			add
 			{
@@ -269,7 +269,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_CycleFrameSkipMode
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CycleFrameSkipMode
 		{
 			add
 			{
@@ -286,7 +286,7 @@ namespace IL.Terraria
 		/// Only the parameter arrays tell them apart: this one takes a string, and the event name
 		/// ends in _string to keep the two events distinct.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPasswordFromRequest_string
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPasswordFromRequest_string
 		{
 			add
 			{
@@ -304,7 +304,7 @@ namespace IL.Terraria
 		/// Same routine name as the event above, but the empty Type array selects the parameterless
 		/// overload. Adding a parameter here would collide with the _string event's target.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPasswordFromRequest
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPasswordFromRequest
 		{
 			add
 			{
@@ -321,7 +321,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_CanceledGivingServerPassword
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CanceledGivingServerPassword
 		{
 			add
 			{
@@ -337,7 +337,7 @@ namespace IL.Terraria
 		/// Instance method taking one string. Unlike the FromRequest events above, this lookup uses
 		/// Instance.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPassword
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPassword
 		{
 			add
 			{
@@ -352,7 +352,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_NewToken
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_NewToken
 		{
 			add
 			{
@@ -367,7 +367,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_HostAndPlay
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_HostAndPlay
 		{
 			add
 			{
@@ -382,7 +382,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, parameterless.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_ExitServerPasswordMenu
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ExitServerPasswordMenu
 		{
 			add
 			{
@@ -397,7 +397,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, one string parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsGoodPortAddress
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsGoodPortAddress
 		{
 			add
 			{
@@ -412,7 +412,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, one string parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPort
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerPort
 		{
 			add
 			{
@@ -427,7 +427,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// Static, one string parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerIP
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OnSubmitServerIP
 		{
 			add
 			{
@@ -443,7 +443,7 @@ namespace IL.Terraria
 		/// Takes an Xna Color followed by a float. Both the parameter order and the Color's
 		/// namespace are part of the match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_DrawSocialMediaButtons
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DrawSocialMediaButtons
 		{
 			add
 			{

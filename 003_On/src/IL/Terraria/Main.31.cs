@@ -10,7 +10,7 @@ public static partial class Main
     /// rewrites the body of Main.mfwh_CalculateWaterStyle(bool). Removing it passes the same
     /// delegate to Unmodify.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_CalculateWaterStyle
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_CalculateWaterStyle
     {
         // Each accessor looks up the target again by name, binding flags and exact parameter
         // types. Type.GetMethod returns null when nothing matches that signature, so these three
@@ -40,7 +40,7 @@ public static partial class Main
     /// This targets the static mfwh_IsLiquidStyleWater(int), and its add and remove accessors use
     /// the same lookup.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_IsLiquidStyleWater
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_IsLiquidStyleWater
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_IsLiquidStyleWater>(
             typeof(global::Terraria.Main)
@@ -64,7 +64,7 @@ public static partial class Main
     /// This targets the instance method mfwh_DrawWaters(bool). The manipulator changes the method
     /// body itself, so the edit applies to every Main instance and not to a single object.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWaters
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWaters
     {
         // Instance is used here instead of Static because the target is an instance method. If
         // this flag disagrees with how the method is declared, GetMethod finds nothing even when
@@ -90,7 +90,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance mfwh_DrawLiquid(bool, int, float, bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawLiquid
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawLiquid
     {
         // The four parameter types are matched in order. Reordering them, or leaving one out,
         // selects a different overload or none at all.
@@ -115,7 +115,7 @@ public static partial class Main
     /// <summary>
     /// This targets the static mfwh_DrawTileInWater(Vector2, int, int).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawTileInWater
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawTileInWater
     {
         // Vector2 comes from Microsoft.Xna.Framework, so the lookup depends on the same framework
         // assembly that Main itself is compiled against.
@@ -141,7 +141,7 @@ public static partial class Main
     /// This targets the instance mfwh_oldDrawWater(bool, int, float). It has a different parameter
     /// list from mfwh_DrawLiquid, so the two must not be swapped.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_oldDrawWater
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_oldDrawWater
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_oldDrawWater>(
             typeof(global::Terraria.Main)
@@ -164,7 +164,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance mfwh_DrawBlack(bool, bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawBlack
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawBlack
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawBlack>(
             typeof(global::Terraria.Main)
@@ -187,7 +187,7 @@ public static partial class Main
     /// <summary>
     /// This targets the static, parameterless mfwh_ShouldShowInvisibleBlocksAndWalls.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_ShouldShowInvisibleBlocksAndWalls
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ShouldShowInvisibleBlocksAndWalls
     {
         // An empty type array matches only the overload that takes no parameters. It does not act
         // as a wildcard, so any overload with arguments is never chosen here.
@@ -212,7 +212,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance mfwh_DrawWalls(bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWalls
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWalls
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWalls>(
             typeof(global::Terraria.Main)
@@ -235,7 +235,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_ApplyPendingBackgroundTargetSwap.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_ApplyPendingBackgroundTargetSwap
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ApplyPendingBackgroundTargetSwap
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ApplyPendingBackgroundTargetSwap>(
             typeof(global::Terraria.Main)
@@ -259,7 +259,7 @@ public static partial class Main
     /// This targets the instance, parameterless mfwh_RenderWallsAndBlacks. It is hooked separately
     /// from mfwh_RenderWalls and mfwh_RenderBlacks.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWallsAndBlacks
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWallsAndBlacks
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWallsAndBlacks>(
             typeof(global::Terraria.Main)
@@ -282,7 +282,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_RenderBlacks.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_RenderBlacks
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderBlacks
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderBlacks>(
             typeof(global::Terraria.Main)
@@ -305,7 +305,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_RenderWalls.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWalls
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_RenderWalls
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_RenderWalls>(
             typeof(global::Terraria.Main)
@@ -325,7 +325,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_ReleaseTargets
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ReleaseTargets
     {
         // The lookup is the same as in the other accessors; only the position of value differs in
         // the layout. The generic argument still has to name hook_mfwh_ReleaseTargets so that add
@@ -349,7 +349,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_EnsureRenderTargetContent.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_EnsureRenderTargetContent
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_EnsureRenderTargetContent
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_EnsureRenderTargetContent>(
             typeof(global::Terraria.Main)
@@ -370,7 +370,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_InitTargets.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_InitTargets
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_InitTargets
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_InitTargets>(
             typeof(global::Terraria.Main)
@@ -393,7 +393,7 @@ public static partial class Main
     /// <summary>
     /// This targets the instance, parameterless mfwh_DrawWires.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWires
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_DrawWires
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_DrawWires>(
             typeof(global::Terraria.Main)
@@ -416,7 +416,7 @@ public static partial class Main
     /// <summary>
     /// This targets the static mfwh_ConvertPaintIdToTileShaderIndex(int, bool, bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_ConvertPaintIdToTileShaderIndex
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ConvertPaintIdToTileShaderIndex
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ConvertPaintIdToTileShaderIndex>(
             typeof(global::Terraria.Main)
@@ -439,7 +439,7 @@ public static partial class Main
     /// <summary>
     /// This targets the static mfwh_ResetWindCounter(bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_ResetWindCounter
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_ResetWindCounter
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_ResetWindCounter>(
             typeof(global::Terraria.Main)
@@ -460,7 +460,7 @@ public static partial class Main
     /// <summary>
     /// This targets the static mfwh_NewLightning(bool, bool).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_NewLightning
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_NewLightning
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_NewLightning>(
             typeof(global::Terraria.Main)
@@ -478,7 +478,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_UpdateWeather
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_UpdateWeather
     {
         // GameTime is the framework's timing type. It is matched together with an int, in that
         // order, to pick the instance method mfwh_UpdateWeather.
@@ -504,7 +504,7 @@ public static partial class Main
     /// The Load events from here on all target instance methods that take a single int. Only the
     /// method name and the delegate type argument tell them apart, so both must change together.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadBackground
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadBackground
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadBackground>(
             typeof(global::Terraria.Main)
@@ -524,7 +524,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadItem
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadItem>(
             typeof(global::Terraria.Main)
@@ -544,7 +544,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadNPC
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadNPC
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadNPC>(
             typeof(global::Terraria.Main)
@@ -564,7 +564,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadProjectile
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadProjectile
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadProjectile>(
             typeof(global::Terraria.Main)
@@ -584,7 +584,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadGore
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadGore
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadGore>(
             typeof(global::Terraria.Main)
@@ -604,7 +604,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadWall
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadWall
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadWall>(
             typeof(global::Terraria.Main)
@@ -624,7 +624,7 @@ public static partial class Main
         );
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator? mfwh_LoadTiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator? mfwh_LoadTiles
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.hook_mfwh_LoadTiles>(
             typeof(global::Terraria.Main)

@@ -1,7 +1,7 @@
 namespace IL.Terraria
 {
     using System;
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
 
     using On.Terraria;
 

@@ -11,7 +11,7 @@ namespace IL.Terraria
         /// returns null and the failure only shows up when a mod subscribes, not when this class
         /// loads.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_ShouldEmpressBeEnraged
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ShouldEmpressBeEnraged
         {
             // Adding a rewriter hands the found method and the delegate to
             // HookEndpointManager.Modify, which keeps the edit applied until the same delegate is
@@ -27,19 +27,19 @@ namespace IL.Terraria
         /// each event's flag has to agree with how the target is declared or the lookup finds
         /// nothing.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_HallowBoss
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_HallowBoss
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_120_HallowBoss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_120_HallowBoss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_HallowBoss_DashTo
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_HallowBoss_DashTo
         {
             // Overloads are told apart only by the Type array, so this one resolves solely to the
             // variant taking a single Vector2 argument.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_120_HallowBoss_DashTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_120_HallowBoss_DashTo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_Boss_CanShootExtraAt
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_Boss_CanShootExtraAt
         {
             // The parameter types must follow the declared order exactly: three ints, then a
             // float, then a bool. Swapping the float and bool, for example, would match a
@@ -47,24 +47,24 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_Boss_CanShootExtraAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_Boss_CanShootExtraAt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_119_Dandelion
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_119_Dandelion
         {
             // An empty Type array selects only the overload with no parameters; an instance method
             // with the same name that takes arguments is not picked up by this event.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_119_Dandelion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_119_Dandelion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_118_Seahorses
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_118_Seahorses
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_118_Seahorses", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_118_Seahorses", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_117_BloodNautilus
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_117_BloodNautilus
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_117_BloodNautilus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_117_BloodNautilus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_BloodNautilus_CallForHelp
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_BloodNautilus_CallForHelp
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_CallForHelp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_CallForHelp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -73,39 +73,39 @@ namespace IL.Terraria
         /// The name keeps the compiled get_ prefix because the target is a property getter, and
         /// reflection lists getters as ordinary methods under that name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_TooWindyForButterflies
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_TooWindyForButterflies
         {
             // Static flag: the getter belongs to the type, so a rewrite applies to every read of
             // the property rather than to one creature.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_get_TooWindyForButterflies", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_get_TooWindyForButterflies", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_116_WaterStriders
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_116_WaterStriders
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_116_WaterStriders", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_116_WaterStriders", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_115_LadyBugs
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_115_LadyBugs
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_115_LadyBugs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_115_LadyBugs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_114_Dragonflies
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_114_Dragonflies
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_114_Dragonflies", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_114_Dragonflies", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_113_WindyBalloon
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_113_WindyBalloon
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_113_WindyBalloon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_113_WindyBalloon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_113_WindyBalloon_GetSlaveNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_113_WindyBalloon_GetSlaveNPC
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_113_WindyBalloon_GetSlaveNPC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_113_WindyBalloon_GetSlaveNPC", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_112_FairyCritter
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_112_FairyCritter
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_112_FairyCritter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_112_FairyCritter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -114,14 +114,14 @@ namespace IL.Terraria
         /// This and the other Static-bound events reach routines that take no NPC instance, so a
         /// rewriter working on their code has no instance argument to load.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_FairyEffects
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FairyEffects
         {
             // The two parameter types, a Vector2 followed by an int, are part of the key;
             // reversing them leaves GetMethod with no match.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_FairyEffects", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_FairyEffects", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetBirdFlightRecommendation
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetBirdFlightRecommendation
         {
             // The last two parameters are by-reference bools, so MakeByRefType is required; plain
             // typeof(bool) would not match a ref or out parameter and the lookup would come back
@@ -129,29 +129,29 @@ namespace IL.Terraria
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetBirdFlightRecommendation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetBirdFlightRecommendation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Point), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetFairyCircleOffset
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetFairyCircleOffset
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetFairyCircleOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetFairyCircleOffset", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetFairyTreasureCoords
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetFairyTreasureCoords
         {
             // The single parameter is a Point passed by reference, hence MakeByRefType; a rewriter
             // that writes to it changes the caller's value, not a copy.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetFairyTreasureCoords", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType() }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetFairyTreasureCoords", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType() }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_069_DukeFishron
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_069_DukeFishron
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_069_DukeFishron", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_069_DukeFishron", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_037_Destroyer
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_037_Destroyer
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_037_Destroyer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_037_Destroyer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_005_EaterOfSouls
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_005_EaterOfSouls
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_005_EaterOfSouls", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_005_EaterOfSouls", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -160,7 +160,7 @@ namespace IL.Terraria
         /// The single parameter has the same type as the declaring class, so the rewritten method
         /// receives a second NPC alongside the instance it runs on.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_CopyInteractions
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CopyInteractions
         {
             // The lookup names global::Terraria.NPC because inside this namespace a bare NPC would
             // resolve to this static hook class, not the game type.
@@ -171,17 +171,17 @@ namespace IL.Terraria
         /// The three count routines below are Static with no parameters, so a rewrite changes the
         /// value every caller reads, not just one boss's.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetEaterOfWorldsSegmentsCount
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetEaterOfWorldsSegmentsCount
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetEaterOfWorldsSegmentsCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetEaterOfWorldsSegmentsCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetBrainOfCthuluCreepersCount
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetBrainOfCthuluCreepersCount
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetBrainOfCthuluCreepersCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetBrainOfCthuluCreepersCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetDestroyerSegmentsCount
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetDestroyerSegmentsCount
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetDestroyerSegmentsCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetDestroyerSegmentsCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { }, null), value);
@@ -190,7 +190,7 @@ namespace IL.Terraria
         /// Like the other entries, this event only alters the compiled body of the named routine;
         /// callers are unchanged and pick up the rewritten code through the same call.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetMechQueenCenter
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetMechQueenCenter
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMechQueenCenter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMechQueenCenter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);

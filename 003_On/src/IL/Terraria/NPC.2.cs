@@ -13,7 +13,7 @@ public static partial class NPC {
     /// The Static or Instance flag must match the target's kind. A lookup with Static never finds
     /// an instance method, and the reverse is also true. This target is looked up as static.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetActivePlayerCount {
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetActivePlayerCount {
         // The target is looked up by reflection on every add and remove and is never cached.
         // GetMethod with an explicit type array selects only the overload whose parameters match
         // exactly, and Array.Empty means the parameterless overload, not any overload. When
@@ -26,19 +26,19 @@ public static partial class NPC {
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("GetActivePlayerCount", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator ScaleStats_ForExpertHardmode {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ScaleStats_ForExpertHardmode {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ScaleStats_ForExpertHardmode", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ScaleStats_ForExpertHardmode", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator ScaleStats_ByPlayerCount {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ScaleStats_ByPlayerCount {
         // This target is an instance method with one int parameter. GetStatScalingFactors below is
         // static, so each event's flags follow its own target rather than a shared rule.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ScaleStats_ByPlayerCount", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ScaleStats_ByPlayerCount", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetStatScalingFactors {
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetStatScalingFactors {
         // Ref and out parameters must be listed as by-ref types. A plain typeof(float) would not
         // match them, and the lookup would find nothing. For example, a signature (int, ref float,
         // ref float) is written as { int, float&, float& }, which is what MakeByRefType produces
@@ -47,7 +47,7 @@ public static partial class NPC {
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("GetStatScalingFactors", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int), typeof(float).MakeByRefType(), typeof(float).MakeByRefType() }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetNPCLocation {
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetNPCLocation {
         // The type array is positional. This entry matches only a static method with exactly five
         // parameters in this order: int, bool, bool, by-ref int, by-ref Vector2. Reordering the
         // two bools against the ints, or dropping a MakeByRefType, stops it matching.
@@ -55,14 +55,14 @@ public static partial class NPC {
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("GetNPCLocation", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int), typeof(bool), typeof(bool), typeof(int).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator PopAllAttachedProjectilesAndTakeDamageForThem {
+    public static event global::MonoMod.Cil.ILContext.Manipulator PopAllAttachedProjectilesAndTakeDamageForThem {
         // This target is a parameterless instance method. Overloads with parameters, if any exist,
         // are not reached by this event.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("PopAllAttachedProjectilesAndTakeDamageForThem", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("PopAllAttachedProjectilesAndTakeDamageForThem", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpot {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpot {
         // The first parameter is a by-ref Vector2, followed by five ints and two bools, eight in
         // all. Any change in count, order or by-ref-ness on the game side stops this entry from
         // matching.
@@ -70,103 +70,103 @@ public static partial class NPC {
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_AttemptToFindTeleportSpot", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpotNearBooks {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpotNearBooks {
         // Point is passed by value and Vector2 by reference. Only the Vector2 entry takes
         // MakeByRefType.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_AttemptToFindTeleportSpotNearBooks", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_AttemptToFindTeleportSpotNearBooks", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpotNearBooks_SearchWall {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_AttemptToFindTeleportSpotNearBooks_SearchWall {
         // The last two parameters are by-ref (Vector2 and bool), and the first three are passed by
         // value. Both by-ref entries are needed for the overload to match.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_AttemptToFindTeleportSpotNearBooks_SearchWall", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_AttemptToFindTeleportSpotNearBooks_SearchWall", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType() }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TransformElderSlime {
+    public static event global::MonoMod.Cil.ILContext.Manipulator TransformElderSlime {
         // This target is static and takes one int. The Instance flag would not find it.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("TransformElderSlime", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("TransformElderSlime", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TransformCopperSlime {
+    public static event global::MonoMod.Cil.ILContext.Manipulator TransformCopperSlime {
         // This target is static with one int parameter, the same shape as the entry above. Only
         // the name string differs.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("TransformCopperSlime", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("TransformCopperSlime", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator HaveDryadDoStardewAnimation {
+    public static event global::MonoMod.Cil.ILContext.Manipulator HaveDryadDoStardewAnimation {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("HaveDryadDoStardewAnimation", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("HaveDryadDoStardewAnimation", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_047_GolemFist {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_047_GolemFist {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_047_GolemFist", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_047_GolemFist", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_045_Golem {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_045_Golem {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_045_Golem", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_045_Golem", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator SpawnMechQueen {
+    public static event global::MonoMod.Cil.ILContext.Manipulator SpawnMechQueen {
         // This target is static and takes one int. The lookup matches no instance overload and no
         // overload of another arity.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("SpawnMechQueen", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("SpawnMechQueen", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator IsCritterThatIsHostileToPlayers {
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsCritterThatIsHostileToPlayers {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("IsCritterThatIsHostileToPlayers", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("IsCritterThatIsHostileToPlayers", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI {
         // Lookup is by exact name, so this event reaches only the parameterless instance method
         // named AI. It does not reach the AI_-prefixed methods, which have their own events.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator MoonLord_SpawnTrueEyeOfCthulhu {
+    public static event global::MonoMod.Cil.ILContext.Manipulator MoonLord_SpawnTrueEyeOfCthulhu {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("MoonLord_SpawnTrueEyeOfCthulhu", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("MoonLord_SpawnTrueEyeOfCthulhu", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_077_MoonLordCore {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_077_MoonLordCore {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_077_MoonLordCore", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_077_MoonLordCore", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_078_MoonLordHands {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_078_MoonLordHands {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_078_MoonLordHands", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_078_MoonLordHands", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_079_MoonLordHead {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_079_MoonLordHead {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_079_MoonLordHead", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_079_MoonLordHead", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_081_TrueEyeOfCthulhu {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_081_TrueEyeOfCthulhu {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_081_TrueEyeOfCthulhu", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_081_TrueEyeOfCthulhu", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator ClearTarget {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ClearTarget {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ClearTarget", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("ClearTarget", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_127_Pal {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_127_Pal {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_127_Pal_GiveRewerd {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_127_Pal_GiveRewerd {
         // The string literal is what binds, so it must match the game method's name character for
         // character. The event name only labels the hook for subscribers and plays no part in the
         // lookup.
@@ -174,14 +174,14 @@ public static partial class NPC {
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal_GiveRewerd", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, global::System.Array.Empty<global::System.Type>(), null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_127_Pal_SummonAttacker {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_127_Pal_SummonAttacker {
         // This target is an instance method with a single int parameter. The parameterless
         // AI_127_Pal above is a separate overload with its own event.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal_SummonAttacker", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal_SummonAttacker", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(int) }, null)), (System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator AI_127_Pal_TryUnpackNPC {
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_127_Pal_TryUnpackNPC {
         // typeof(float) matches only a Single parameter. A method taking double would not be found
         // by this entry.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)(typeof(global::Terraria.NPC).GetMethod("AI_127_Pal_TryUnpackNPC", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance), null, new global::System.Type[] { typeof(float) }, null)), (System.Delegate)value);

@@ -10,7 +10,7 @@ public static partial class NPC
     /// withdrawal targets a different method, or none at all, and the rewriter registered by add
     /// stays in place.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetMoonEventPointScalar
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetMoonEventPointScalar
     {
         // The empty Type array asks for the overload with no parameters. Passing null instead
         // would make GetMethod ignore parameters, and it would throw AmbiguousMatchException if
@@ -30,7 +30,7 @@ public static partial class NPC
     /// Instance method with no parameters. Add and remove must both keep the Instance flag and the
     /// empty parameter list.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CheckProgressFrostMoon
+    public static event global::MonoMod.Cil.ILContext.Manipulator CheckProgressFrostMoon
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressFrostMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressFrostMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -44,7 +44,7 @@ public static partial class NPC
     /// Same lookup shape as CheckProgressFrostMoon, an instance method with no parameters, applied
     /// to the pumpkin moon method.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CheckProgressPumpkinMoon
+    public static event global::MonoMod.Cil.ILContext.Manipulator CheckProgressPumpkinMoon
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CheckProgressPumpkinMoon>(typeof(global::Terraria.NPC).GetMethod("CheckProgressPumpkinMoon", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -58,7 +58,7 @@ public static partial class NPC
     /// Parameterless instance lookup. A rewriter here changes the body of AnyInteractions for every
     /// NPC instance, not for one NPC.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator AnyInteractions
+    public static event global::MonoMod.Cil.ILContext.Manipulator AnyInteractions
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_AnyInteractions>(typeof(global::Terraria.NPC).GetMethod("AnyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -72,7 +72,7 @@ public static partial class NPC
     /// Parameterless instance lookup. The rewriter edits the IL of this method once, so the change
     /// applies to every NPC that calls it afterwards.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator IsDamageDodgeable
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsDamageDodgeable
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsDamageDodgeable>(typeof(global::Terraria.NPC).GetMethod("IsDamageDodgeable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -87,7 +87,7 @@ public static partial class NPC
     /// in the lookup, so the event uses BindingFlags.Static and a by-ref bool type instead of
     /// Instance and a plain bool.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator SetEventFlagCleared
+    public static event global::MonoMod.Cil.ILContext.Manipulator SetEventFlagCleared
     {
         // MakeByRefType gives the type "bool&" that a ref or out bool parameter has in metadata. A
         // plain typeof(bool) would not match this signature, so GetMethod would return null and no
@@ -110,7 +110,7 @@ public static partial class NPC
     /// This target is static with a single int parameter, so the lookup uses Static. If the game
     /// method ever became an instance method, this lookup would return null.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator OnGameEventClearedForTheFirstTime
+    public static event global::MonoMod.Cil.ILContext.Manipulator OnGameEventClearedForTheFirstTime
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
@@ -127,7 +127,7 @@ public static partial class NPC
     /// NPCLoot_DropItems and NPCLoot_DropMoney, are separate methods with their own events. A
     /// rewriter on this event changes only the body of this one method.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot>(typeof(global::Terraria.NPC).GetMethod("NPCLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -141,7 +141,7 @@ public static partial class NPC
     /// Parameterless instance lookup. Both the add and the remove accessor must name this exact
     /// method for the withdrawal to take effect.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator IsNPCValidForBestiaryKillCredit
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsNPCValidForBestiaryKillCredit
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_IsNPCValidForBestiaryKillCredit>(typeof(global::Terraria.NPC).GetMethod("IsNPCValidForBestiaryKillCredit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -155,7 +155,7 @@ public static partial class NPC
     /// The single Player parameter is part of the lookup. If the game method gains or loses a
     /// parameter, GetMethod returns null and Modify gets no method to rewrite.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents_BeforeLoot
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_BeforeLoot
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_BeforeLoot>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_BeforeLoot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -171,7 +171,7 @@ public static partial class NPC
     /// The lookup requires the Player parameter. Any overload of NPCLoot_DropItems without it is
     /// not affected by this event.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropItems
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropItems
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropItems>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -187,7 +187,7 @@ public static partial class NPC
     /// This target is static and takes no parameters. Its flags differ from most of the events
     /// around it, so copying a neighbouring event's lookup would miss it.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ResetBadgerHatTime
+    public static event global::MonoMod.Cil.ILContext.Manipulator ResetBadgerHatTime
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ResetBadgerHatTime>(typeof(global::Terraria.NPC).GetMethod("ResetBadgerHatTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {
@@ -202,7 +202,7 @@ public static partial class NPC
     /// DoDeathEvents_SummonDungeonSpirit, which take a Player. Keep each event's parameter list
     /// tied to its own target and do not copy it from a neighbour.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents_DropBossPotionsAndHearts
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_DropBossPotionsAndHearts
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_DropBossPotionsAndHearts>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_DropBossPotionsAndHearts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -215,7 +215,7 @@ public static partial class NPC
     /// <summary>
     /// Parameterless instance lookup, the same shape as DoDeathEvents_DropBossPotionsAndHearts.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents_CelebrateBossDeath
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_CelebrateBossDeath
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_CelebrateBossDeath>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_CelebrateBossDeath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -229,7 +229,7 @@ public static partial class NPC
     /// Parameterless instance lookup. The rewriter applies to the method body as a whole, not to a
     /// single call site.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CreateBrickBoxForWallOfFlesh
+    public static event global::MonoMod.Cil.ILContext.Manipulator CreateBrickBoxForWallOfFlesh
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_CreateBrickBoxForWallOfFlesh>(typeof(global::Terraria.NPC).GetMethod("CreateBrickBoxForWallOfFlesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -242,7 +242,7 @@ public static partial class NPC
     /// <summary>
     /// The lookup takes one Player parameter, matching the other Player-taking death-event steps.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents_SummonDungeonSpirit
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_SummonDungeonSpirit
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_SummonDungeonSpirit>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_SummonDungeonSpirit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -258,7 +258,7 @@ public static partial class NPC
     /// The lookup takes one Player parameter. Add and remove must keep that parameter list
     /// identical.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents_AdvanceSlimeRain
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents_AdvanceSlimeRain
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents_AdvanceSlimeRain>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents_AdvanceSlimeRain", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -273,7 +273,7 @@ public static partial class NPC
     /// <summary>
     /// The lookup takes one Player parameter, as in the other heal and life-and-mana drop steps.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHeals
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHeals
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHeals>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHeals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -290,7 +290,7 @@ public static partial class NPC
     /// method's body. The DoDeathEvents_ helper methods keep their own bodies unless their own
     /// events are used.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoDeathEvents
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoDeathEvents
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_DoDeathEvents>(typeof(global::Terraria.NPC).GetMethod("DoDeathEvents", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -305,7 +305,7 @@ public static partial class NPC
     /// <summary>
     /// Parameterless instance lookup.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ViolentlySpawnNerdySlime
+    public static event global::MonoMod.Cil.ILContext.Manipulator ViolentlySpawnNerdySlime
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_ViolentlySpawnNerdySlime>(typeof(global::Terraria.NPC).GetMethod("ViolentlySpawnNerdySlime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -318,7 +318,7 @@ public static partial class NPC
     /// <summary>
     /// The lookup takes one Player parameter, as NPCLoot_DropHeals does.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropCommonLifeAndMana
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropCommonLifeAndMana
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropCommonLifeAndMana>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropCommonLifeAndMana", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -335,7 +335,7 @@ public static partial class NPC
     /// parameterless instance methods. The money, heal and common life-and-mana steps, by contrast,
     /// take a Player.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropDungeonStuff
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropDungeonStuff
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropDungeonStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropDungeonStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -345,7 +345,7 @@ public static partial class NPC
         }, null), (global::System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropTempleTraps
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropTempleTraps
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropTempleTraps>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropTempleTraps", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -355,7 +355,7 @@ public static partial class NPC
         }, null), (global::System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropLihzahrdStuff
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropLihzahrdStuff
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropLihzahrdStuff>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropLihzahrdStuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -365,7 +365,7 @@ public static partial class NPC
         }, null), (global::System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropAltar
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropAltar
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropAltar>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropAltar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -375,7 +375,7 @@ public static partial class NPC
         }, null), (global::System.Delegate)value);
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHellforge
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropHellforge
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropHellforge>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropHellforge", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -390,7 +390,7 @@ public static partial class NPC
     /// method's stack and signature consistent, because the game still calls it with one Player
     /// argument.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator NPCLoot_DropMoney
+    public static event global::MonoMod.Cil.ILContext.Manipulator NPCLoot_DropMoney
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_NPCLoot_DropMoney>(typeof(global::Terraria.NPC).GetMethod("NPCLoot_DropMoney", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -407,7 +407,7 @@ public static partial class NPC
     /// typeof(int). If the flag or the parameter type drifts from the game method, GetMethod finds
     /// nothing.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetStackForSlimeItemDrop
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetStackForSlimeItemDrop
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.hook_GetStackForSlimeItemDrop>(typeof(global::Terraria.NPC).GetMethod("GetStackForSlimeItemDrop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]
         {

@@ -46,7 +46,7 @@ namespace IL.Terraria
         /// handler withdraws it. The event has no backing field; HookEndpointManager keeps every
         /// registration.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator RequestBuffRemoval
+        public static event global::MonoMod.Cil.ILContext.Manipulator RequestBuffRemoval
         {
             add
             {
@@ -71,7 +71,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_RequestBuffRemoval>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator DelBuff
+        public static event global::MonoMod.Cil.ILContext.Manipulator DelBuff
         {
             add
             {
@@ -92,7 +92,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_DelBuff>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator getRect
+        public static event global::MonoMod.Cil.ILContext.Manipulator getRect
         {
             add
             {
@@ -110,7 +110,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_getRect>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator CanBeChasedBy
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanBeChasedBy
         {
             add
             {
@@ -132,7 +132,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CanBeChasedBy>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator HittableForOnHitRewards
+        public static event global::MonoMod.Cil.ILContext.Manipulator HittableForOnHitRewards
         {
             add
             {
@@ -147,7 +147,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_HittableForOnHitRewards>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator moneyPing
+        public static event global::MonoMod.Cil.ILContext.Manipulator moneyPing
         {
             add
             {
@@ -164,7 +164,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_moneyPing>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator IdleSounds
+        public static event global::MonoMod.Cil.ILContext.Manipulator IdleSounds
         {
             add
             {
@@ -179,7 +179,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_IdleSounds>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateAltTexture
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateAltTexture
         {
             add
             {
@@ -194,7 +194,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_UpdateAltTexture>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator MakeTransitionEffectsForTextureChanges
+        public static event global::MonoMod.Cil.ILContext.Manipulator MakeTransitionEffectsForTextureChanges
         {
             add
             {
@@ -214,7 +214,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_MakeTransitionEffectsForTextureChanges>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ResetNetOffsets
+        public static event global::MonoMod.Cil.ILContext.Manipulator ResetNetOffsets
         {
             add
             {
@@ -233,7 +233,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_ResetNetOffsets>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateNPC
         {
             add
             {
@@ -252,7 +252,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_UpdateNPC>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator CheckDialogue
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckDialogue
         {
             add
             {
@@ -267,7 +267,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_CheckDialogue>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator SubAI_HandleTemporaryCatchableNPCPlayerInvulnerability
+        public static event global::MonoMod.Cil.ILContext.Manipulator SubAI_HandleTemporaryCatchableNPCPlayerInvulnerability
         {
             add
             {
@@ -282,7 +282,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_SubAI_HandleTemporaryCatchableNPCPlayerInvulnerability>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator TrySyncingUniqueTownNPCData
+        public static event global::MonoMod.Cil.ILContext.Manipulator TrySyncingUniqueTownNPCData
         {
             add
             {
@@ -299,7 +299,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_TrySyncingUniqueTownNPCData>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator NetUpdateIgnoreSpamLimit
+        public static event global::MonoMod.Cil.ILContext.Manipulator NetUpdateIgnoreSpamLimit
         {
             add
             {
@@ -314,7 +314,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NetUpdateIgnoreSpamLimit>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator NetUpdateLowPriority
+        public static event global::MonoMod.Cil.ILContext.Manipulator NetUpdateLowPriority
         {
             add
             {
@@ -329,7 +329,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_NetUpdateLowPriority>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateNetworkCode
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateNetworkCode
         {
             add
             {
@@ -348,7 +348,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_UpdateNetworkCode>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator StreamUpdatesToNearbyPlayers
+        public static event global::MonoMod.Cil.ILContext.Manipulator StreamUpdatesToNearbyPlayers
         {
             add
             {
@@ -363,7 +363,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_StreamUpdatesToNearbyPlayers>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator RecheckSectionsForSkippedUpdates
+        public static event global::MonoMod.Cil.ILContext.Manipulator RecheckSectionsForSkippedUpdates
         {
             add
             {
@@ -378,7 +378,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_RecheckSectionsForSkippedUpdates>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator PushPendingDamage
+        public static event global::MonoMod.Cil.ILContext.Manipulator PushPendingDamage
         {
             add
             {
@@ -398,7 +398,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_PushPendingDamage>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator AddStrikeDamage
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddStrikeDamage
         {
             add
             {
@@ -419,7 +419,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_AddStrikeDamage>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator SetStrikePhaseChange
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetStrikePhaseChange
         {
             add
             {
@@ -436,7 +436,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_SetStrikePhaseChange>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator AckDamage
+        public static event global::MonoMod.Cil.ILContext.Manipulator AckDamage
         {
             add
             {
@@ -453,7 +453,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_AckDamage>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetPendingDamage
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetPendingDamage
         {
             add
             {
@@ -483,7 +483,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetPendingDamage>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetItemSource_Misc
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetItemSource_Misc
         {
             add
             {
@@ -500,7 +500,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetItemSource_Misc>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCRelease
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCRelease
         {
             add
             {
@@ -521,7 +521,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetSpawnSource_NPCRelease>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCCatch
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCCatch
         {
             add
             {
@@ -538,7 +538,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetSpawnSource_NPCCatch>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCHurt
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSpawnSource_NPCHurt
         {
             add
             {
@@ -553,7 +553,7 @@ namespace IL.Terraria
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.hook_GetSpawnSource_NPCHurt>(member, value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetSpawnSource_ForProjectile
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSpawnSource_ForProjectile
         {
             add
             {

@@ -9,7 +9,7 @@ namespace IL.Terraria
             /// Terraria.NPC.Spawner. The generic argument is the matching On hook delegate type,
             /// which serves as the key that ties this IL rewrite to the same method's On hooks.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Spawning_SandstoneCheck
+            public static event global::MonoMod.Cil.ILContext.Manipulator Spawning_SandstoneCheck
             {
                 // The lookup includes non-public and static members. The parameter array must
                 // match the target's signature exactly; if it doesn't, GetMethod returns null and
@@ -25,7 +25,7 @@ namespace IL.Terraria
             /// This event follows the same pattern as the one above with a different target. The
             /// name and the (int, int) signature must both stay in step with the game method.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Spawning_FlyingAntlionCheck
+            public static event global::MonoMod.Cil.ILContext.Manipulator Spawning_FlyingAntlionCheck
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_Spawning_FlyingAntlionCheck>(typeof(global::Terraria.NPC.Spawner).GetMethod("Spawning_FlyingAntlionCheck", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -35,7 +35,7 @@ namespace IL.Terraria
             /// This target takes a single int. A one-element parameter array resolves only that
             /// overload.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator RollDragonflyType
+            public static event global::MonoMod.Cil.ILContext.Manipulator RollDragonflyType
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_RollDragonflyType>(typeof(global::Terraria.NPC.Spawner).GetMethod("RollDragonflyType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
@@ -45,7 +45,7 @@ namespace IL.Terraria
             /// The third parameter is bool[], so the set is passed in as an array. An overload with
             /// a different third type would not match.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SpawnTileOrAboveHasAnyWallInSet
+            public static event global::MonoMod.Cil.ILContext.Manipulator SpawnTileOrAboveHasAnyWallInSet
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnTileOrAboveHasAnyWallInSet>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnTileOrAboveHasAnyWallInSet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool[])], null), value);
@@ -55,7 +55,7 @@ namespace IL.Terraria
             /// Both the add and remove accessors of this event list (int, int). If only one side is
             /// edited, the removal resolves a different method or none at all.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SharkSpawnChance
+            public static event global::MonoMod.Cil.ILContext.Manipulator SharkSpawnChance
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SharkSpawnChance>(typeof(global::Terraria.NPC.Spawner).GetMethod("SharkSpawnChance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -64,7 +64,7 @@ namespace IL.Terraria
             /// <summary>
             /// The lookup uses Static. It finds the method only while the game declares it static.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator CanSpawnDevourer
+            public static event global::MonoMod.Cil.ILContext.Manipulator CanSpawnDevourer
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CanSpawnDevourer>(typeof(global::Terraria.NPC.Spawner).GetMethod("CanSpawnDevourer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int)], null), value);
@@ -75,7 +75,7 @@ namespace IL.Terraria
             /// parameter is by reference, built with MakeByRefType; a plain typeof(int) would match
             /// no method.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetZombieSettings
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetZombieSettings
             {
                 // The order of the four by-ref types (int, bool, int, int) is part of the
                 // signature match. Swapping any two of them breaks the lookup.
@@ -87,7 +87,7 @@ namespace IL.Terraria
             /// This is an instance method. The instance it runs on is not listed among the
             /// parameter types, only (int, int).
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SpawnFrog
+            public static event global::MonoMod.Cil.ILContext.Manipulator SpawnFrog
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFrog>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFrog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -96,7 +96,7 @@ namespace IL.Terraria
             /// <summary>
             /// The bool comes first, then two ints. The lookup matches on position as well as type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetBasicSlimeToSpawn
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetBasicSlimeToSpawn
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetBasicSlimeToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetBasicSlimeToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(bool), typeof(int), typeof(int)], null), value);
@@ -106,7 +106,7 @@ namespace IL.Terraria
             /// Type.EmptyTypes selects the overload that takes no parameters. If the game adds
             /// arguments to this method, the lookup stops matching.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetBasicSlimeToSpawn_ChanceToBeHolidaySlime
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetBasicSlimeToSpawn_ChanceToBeHolidaySlime
             {
                 // Both accessors must pass EmptyTypes so that add and remove resolve the same
                 // MethodInfo.
@@ -118,7 +118,7 @@ namespace IL.Terraria
             /// This lookup is parameterless like the one above. Only the name and the static
             /// binding distinguish the target.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetGemBunnyToSpawn
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetGemBunnyToSpawn
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemBunnyToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemBunnyToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
@@ -128,7 +128,7 @@ namespace IL.Terraria
             /// This is a static, parameterless target. The same rules apply as for
             /// GetGemBunnyToSpawn.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetGemSquirrelToSpawn
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetGemSquirrelToSpawn
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_GetGemSquirrelToSpawn>(typeof(global::Terraria.NPC.Spawner).GetMethod("GetGemSquirrelToSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null), value);
@@ -138,7 +138,7 @@ namespace IL.Terraria
             /// This is an instance method with signature (int, int, bool, int). The bool sits
             /// third, and the order has to match the declaration.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundGnomes
+            public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundGnomes
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundGnomes>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundGnomes", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(bool), typeof(int)], null), value);
@@ -148,7 +148,7 @@ namespace IL.Terraria
             /// The lookup is static (int, int), unlike the instance checks around it. If the
             /// binding flag is changed to Instance, this lookup fails.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator CheckToSpawnSpider
+            public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnSpider
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnSpider>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnSpider", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -157,7 +157,7 @@ namespace IL.Terraria
             /// <summary>
             /// This is an instance method taking three ints.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator CheckToSpawnRockGolem
+            public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnRockGolem
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnRockGolem>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnRockGolem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int)], null), value);
@@ -167,7 +167,7 @@ namespace IL.Terraria
             /// This is an instance (int, int) target. The binding flags and types must both match
             /// for the manipulator to be registered.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundFairy
+            public static event global::MonoMod.Cil.ILContext.Manipulator CheckToSpawnUndergroundFairy
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_CheckToSpawnUndergroundFairy>(typeof(global::Terraria.NPC.Spawner).GetMethod("CheckToSpawnUndergroundFairy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -176,7 +176,7 @@ namespace IL.Terraria
             /// <summary>
             /// This is an instance method with two int parameters.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SpawnLavaBaitCritters
+            public static event global::MonoMod.Cil.ILContext.Manipulator SpawnLavaBaitCritters
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnLavaBaitCritters>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnLavaBaitCritters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -186,7 +186,7 @@ namespace IL.Terraria
             /// The last parameter is a by-ref int, written as MakeByRefType. The ref result
             /// produced by the game method stays visible to any IL rewrite registered here.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator FindGroundTile
+            public static event global::MonoMod.Cil.ILContext.Manipulator FindGroundTile
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_FindGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("FindGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
@@ -195,7 +195,7 @@ namespace IL.Terraria
             /// <summary>
             /// This is a static (int, int) lookup.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator IsValidSpawningGroundTile
+            public static event global::MonoMod.Cil.ILContext.Manipulator IsValidSpawningGroundTile
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_IsValidSpawningGroundTile>(typeof(global::Terraria.NPC.Spawner).GetMethod("IsValidSpawningGroundTile", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
@@ -205,7 +205,7 @@ namespace IL.Terraria
             /// The parameter is a Terraria.Player. The global:: qualifier keeps the name from
             /// resolving to the IL.Terraria or On.Terraria namespaces that share the same path.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SlimeRainSpawns
+            public static event global::MonoMod.Cil.ILContext.Manipulator SlimeRainSpawns
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SlimeRainSpawns>(typeof(global::Terraria.NPC.Spawner).GetMethod("SlimeRainSpawns", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
@@ -215,7 +215,7 @@ namespace IL.Terraria
             /// This is a static method taking a Player. It has the same shape as SlimeRainSpawns,
             /// so only the name tells the two lookups apart.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator SpawnFaelings
+            public static event global::MonoMod.Cil.ILContext.Manipulator SpawnFaelings
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NPC.Spawner.hook_SpawnFaelings>(typeof(global::Terraria.NPC.Spawner).GetMethod("SpawnFaelings", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(global::Terraria.Player)], null), value);

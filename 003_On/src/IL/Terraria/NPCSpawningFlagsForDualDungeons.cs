@@ -10,7 +10,7 @@ namespace IL.Terraria
         /// The manipulator edits the body of CanScan. It does not wrap the call the way an On hook
         /// does.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CanScan
+        public static event global::MonoMod.Cil.ILContext.Manipulator CanScan
         {
             // The signature is resolved the same way as the On hook, with Instance binding and
             // (int, int) parameters. A mismatch leaves nothing to modify.
@@ -22,7 +22,7 @@ namespace IL.Terraria
         /// This event rewrites the IL of ScanZonesFor. The same rule applies: subscribe and
         /// unsubscribe with one delegate instance.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ScanZonesFor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ScanZonesFor
         {
             // The Instance and (int, int) lookup has to match the game's ScanZonesFor declaration.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.NPCSpawningFlagsForDualDungeons.hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);

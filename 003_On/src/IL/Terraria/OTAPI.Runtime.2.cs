@@ -4,7 +4,7 @@ namespace IL.Terraria
 {
 	public static partial class Main
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_set_rand
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_set_rand
 		{
 			// The generic argument is the On-side hook delegate for the same target, not a
 			// Manipulator type. MonoMod uses it to pair this IL edit with the matching method.
@@ -22,14 +22,14 @@ namespace IL.Terraria
 		/// </summary>
 		public static class RandomSwap
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator Swap
+			public static event global::MonoMod.Cil.ILContext.Manipulator Swap
 			{
 				// Swap is static and takes a single UnifiedRandom. Its IL edits apply to every
 				// caller, because the method body itself is rewritten.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Swap>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Swap>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Swap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1] { typeof(global::Terraria.Utilities.UnifiedRandom) }, null), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Dispose
+			public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
 			{
 				// Dispose is an instance method, so the flags use Instance rather than Static.
 				// Using Static here would find no match. The empty type array restricts the lookup
@@ -37,7 +37,7 @@ namespace IL.Terraria
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Main.RandomSwap.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Main.RandomSwap.hook_Dispose>((System.Reflection.MethodBase)typeof(global::Terraria.Main.RandomSwap).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[0] {  }, null), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// GetConstructor with an empty type array targets the parameterless instance
 				// constructor only. Any overload with parameters is ignored.
@@ -47,7 +47,7 @@ namespace IL.Terraria
 		}
 		public static class NativeMethods
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator SetThreadExecutionState
+			public static event global::MonoMod.Cil.ILContext.Manipulator SetThreadExecutionState
 			{
 				// The lookup requires a uint parameter. An edit here changes the native call's
 				// managed entry point, and it affects every caller of the method.
@@ -136,7 +136,7 @@ namespace IL.Terraria
 	/// </summary>
 	public static class ResolutionChangeEvent
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// IL edits rewrite the constructor body, and MonoMod regenerates the method each time
 			// one is added or removed. Every manipulator attached to this target is re-run on each
@@ -145,12 +145,12 @@ namespace IL.Terraria
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator Invoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(int), typeof(int) }, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[4]
 			{
@@ -161,7 +161,7 @@ namespace IL.Terraria
 				typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)
 			}, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 		{
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.ResolutionChangeEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.ResolutionChangeEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[1] { typeof(IAsyncResult) }, null), value);
@@ -242,14 +242,14 @@ namespace IL.Terraria
 {
 	public static class TileChangeReceivedEvent
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// Modify applies instruction edits to the constructor body. Unmodify needs the
 			// identical Manipulator reference to undo them.
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.TileChangeReceivedEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[2] { typeof(object), typeof(IntPtr) }, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator Invoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
 			// The lookup must list the same four types as the On-side Invoke event, so that both
 			// resolve one method.
@@ -262,7 +262,7 @@ namespace IL.Terraria
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType)
 			}, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 		{
 			// This type list must stay identical to the On-side BeginInvoke lookup.
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.TileChangeReceivedEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.TileChangeReceivedEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[6]
@@ -274,7 +274,7 @@ namespace IL.Terraria
 				typeof(int), typeof(int), typeof(int), typeof(global::Terraria.ID.TileChangeType), typeof(AsyncCallback), typeof(object)
 			}, null), value);
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 		{
 			// Edits here apply to the EndInvoke body for every TileChangeReceivedEvent instance,
 			// not only one delegate.

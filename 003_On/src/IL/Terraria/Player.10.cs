@@ -16,7 +16,7 @@ namespace IL.Terraria {
 		/// calls Unmodify with the same method and the same delegate. The generic argument is the
 		/// matching On hook delegate type, which ties this IL event to its On counterpart.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator AnimatePlayerAndGetItemFrame {
+		public static event global::MonoMod.Cil.ILContext.Manipulator AnimatePlayerAndGetItemFrame {
 			add {
 				// The method is resolved by name, binding flags and exact parameter types: float,
 				// then Item. If the target's signature changes, this lookup yields null and no
@@ -39,7 +39,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// This event is the IL hook for the opacity of the placement preview.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetPlacementPreviewOpacity {
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetPlacementPreviewOpacity {
 			add {
 				// An empty Type array asks GetMethod for the overload with no parameters. It does
 				// not mean "any overload", so a parameterless GetPlacementPreviewOpacity must
@@ -52,7 +52,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator UpdatePlacementPreview {
+		public static event global::MonoMod.Cil.ILContext.Manipulator UpdatePlacementPreview {
 			add {
 				// Only the single-parameter Item overload of UpdatePlacementPreview is targeted.
 				// Other overloads with the same name are ignored.
@@ -70,7 +70,7 @@ namespace IL.Terraria {
 		/// This event hooks the method that chooses what a tile placement produces. Four of its
 		/// parameters are by-ref outputs that the method writes through.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator FigureOutWhatToPlace {
+		public static event global::MonoMod.Cil.ILContext.Manipulator FigureOutWhatToPlace {
 			add {
 				// The by-ref types from MakeByRefType must match the target's ref or out
 				// parameters exactly. A plain typeof(int) would not match an int passed by
@@ -103,7 +103,7 @@ namespace IL.Terraria {
 		/// Manipulators on ItemCheck_OwnerOnlyCode rewrite item-use logic for a single call. The
 		/// context struct is shared by reference, so edits to it reach the caller.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_OwnerOnlyCode {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_OwnerOnlyCode {
 			add {
 				// ItemCheckContext is passed by reference, so its type is made by-ref here.
 				// Rectangle is a struct passed by value and is matched as a plain type.
@@ -123,7 +123,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_EmitFoodParticles {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_EmitFoodParticles {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_EmitFoodParticles>(typeof(global::Terraria.Player).GetMethod("ItemCheck_EmitFoodParticles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item)
@@ -135,7 +135,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_EmitDrinkParticles {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_EmitDrinkParticles {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_EmitDrinkParticles>(typeof(global::Terraria.Player).GetMethod("ItemCheck_EmitDrinkParticles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item)
@@ -151,7 +151,7 @@ namespace IL.Terraria {
 		/// The int parameter comes before the Item parameter. Order matters to GetMethod, and the
 		/// reverse order would not match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_UseBossSpawners {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_UseBossSpawners {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_UseBossSpawners>(typeof(global::Terraria.Player).GetMethod("ItemCheck_UseBossSpawners", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(int),
@@ -165,7 +165,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_UseEventItems {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_UseEventItems {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_UseEventItems>(typeof(global::Terraria.Player).GetMethod("ItemCheck_UseEventItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item)
@@ -177,7 +177,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_ReleaseCritter {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_ReleaseCritter {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_ReleaseCritter>(typeof(global::Terraria.Player).GetMethod("ItemCheck_ReleaseCritter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item)
@@ -193,7 +193,7 @@ namespace IL.Terraria {
 		/// The PvP and NPC melee hooks share the parameter list Item, Rectangle, int, float. The
 		/// method name alone is what decides which one is patched.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_MeleeHitPVP {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_MeleeHitPVP {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_MeleeHitPVP>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MeleeHitPVP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item),
@@ -215,7 +215,7 @@ namespace IL.Terraria {
 		/// Volcano_TrySpawningVolcano takes a trailing Rectangle after the two floats. That is one
 		/// parameter more than the similar TentacleSpike and BloodButcherer lookups.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Volcano_TrySpawningVolcano {
+		public static event global::MonoMod.Cil.ILContext.Manipulator Volcano_TrySpawningVolcano {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_Volcano_TrySpawningVolcano>(typeof(global::Terraria.Player).GetMethod("Volcano_TrySpawningVolcano", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.NPC),
@@ -235,7 +235,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator TentacleSpike_TrySpiking {
+		public static event global::MonoMod.Cil.ILContext.Manipulator TentacleSpike_TrySpiking {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_TentacleSpike_TrySpiking>(typeof(global::Terraria.Player).GetMethod("TentacleSpike_TrySpiking", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.NPC),
@@ -253,7 +253,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator BloodButcherer_TryButchering {
+		public static event global::MonoMod.Cil.ILContext.Manipulator BloodButcherer_TryButchering {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_BloodButcherer_TryButchering>(typeof(global::Terraria.Player).GetMethod("BloodButcherer_TryButchering", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.NPC),
@@ -275,7 +275,7 @@ namespace IL.Terraria {
 		/// BatBat_TryLifeLeeching is matched on Entity, not NPC or Player. A narrower parameter
 		/// type in the lookup would fail to find the method.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator BatBat_TryLifeLeeching {
+		public static event global::MonoMod.Cil.ILContext.Manipulator BatBat_TryLifeLeeching {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_BatBat_TryLifeLeeching>(typeof(global::Terraria.Player).GetMethod("BatBat_TryLifeLeeching", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Entity)
@@ -290,7 +290,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// HasNPCBannerBuff is an instance method taking one int.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator HasNPCBannerBuff {
+		public static event global::MonoMod.Cil.ILContext.Manipulator HasNPCBannerBuff {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_HasNPCBannerBuff>(typeof(global::Terraria.Player).GetMethod("HasNPCBannerBuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(int)
@@ -302,7 +302,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator ResetNPCSlotData {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ResetNPCSlotData {
 			add {
 				// ResetNPCSlotData is looked up with BindingFlags.Static rather than Instance.
 				// Switching it to Instance would make GetMethod return null, because the method is
@@ -321,7 +321,7 @@ namespace IL.Terraria {
 		/// ResetMeleeHitCooldowns and UpdateMeleeHitCooldowns are both instance methods with no
 		/// parameters. Each is therefore matched by name alone.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ResetMeleeHitCooldowns {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ResetMeleeHitCooldowns {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ResetMeleeHitCooldowns>(typeof(global::Terraria.Player).GetMethod("ResetMeleeHitCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 }, null), value);
@@ -331,7 +331,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator UpdateMeleeHitCooldowns {
+		public static event global::MonoMod.Cil.ILContext.Manipulator UpdateMeleeHitCooldowns {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_UpdateMeleeHitCooldowns>(typeof(global::Terraria.Player).GetMethod("UpdateMeleeHitCooldowns", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 }, null), value);
@@ -344,7 +344,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// CanHitNPCWithMeleeHit takes one int, matched here as the only parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CanHitNPCWithMeleeHit {
+		public static event global::MonoMod.Cil.ILContext.Manipulator CanHitNPCWithMeleeHit {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_CanHitNPCWithMeleeHit>(typeof(global::Terraria.Player).GetMethod("CanHitNPCWithMeleeHit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(int)
@@ -359,7 +359,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// SetMeleeHitCooldown takes two int parameters, and both must be listed in order.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator SetMeleeHitCooldown {
+		public static event global::MonoMod.Cil.ILContext.Manipulator SetMeleeHitCooldown {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_SetMeleeHitCooldown>(typeof(global::Terraria.Player).GetMethod("SetMeleeHitCooldown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(int),
@@ -376,7 +376,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// The NPC melee hook matches the PvP hook's parameter list exactly.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ItemCheck_MeleeHitNPCs {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ItemCheck_MeleeHitNPCs {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ItemCheck_MeleeHitNPCs>(typeof(global::Terraria.Player).GetMethod("ItemCheck_MeleeHitNPCs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item),
@@ -397,7 +397,7 @@ namespace IL.Terraria {
 		/// <summary>
 		/// TakeDamageFromJellyfish is an instance method with one int parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator TakeDamageFromJellyfish {
+		public static event global::MonoMod.Cil.ILContext.Manipulator TakeDamageFromJellyfish {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_TakeDamageFromJellyfish>(typeof(global::Terraria.Player).GetMethod("TakeDamageFromJellyfish", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(int)
@@ -413,7 +413,7 @@ namespace IL.Terraria {
 		/// ProcessHitAgainstNPC adds a final int to the melee parameter list, so five types must be
 		/// given.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ProcessHitAgainstNPC {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ProcessHitAgainstNPC {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ProcessHitAgainstNPC>(typeof(global::Terraria.Player).GetMethod("ProcessHitAgainstNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 	typeof(global::Terraria.Item),
@@ -433,7 +433,7 @@ namespace IL.Terraria {
 }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator GetNanoFlaskDamageBoost {
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetNanoFlaskDamageBoost {
 			add {
 				// GetNanoFlaskDamageBoost is static and takes no parameters. Both the Static flag
 				// and the empty type array are needed to select it.
@@ -449,7 +449,7 @@ namespace IL.Terraria {
 		/// ApplyAttackCooldown is an instance method with no parameters. Adding the Static flag
 		/// here would make the lookup return null.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ApplyAttackCooldown {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ApplyAttackCooldown {
 			add {
 				HookEndpointManager.Modify<global::On.Terraria.Player.hook_ApplyAttackCooldown>(typeof(global::Terraria.Player).GetMethod("ApplyAttackCooldown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
 }, null), value);

@@ -1,7 +1,7 @@
 namespace IL.Terraria
 {
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
 
     public static partial class Player
     {
@@ -13,7 +13,7 @@ namespace IL.Terraria
         /// the int? and both floats are by reference, and leaving that off makes GetMethod match
         /// nothing and return null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetGrapplingForces
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetGrapplingForces
         {
             // The lookup is repeated on every add rather than cached, so both accessors must keep
             // an identical name, binding flags and parameter list, or remove will target a
@@ -32,7 +32,7 @@ namespace IL.Terraria
         /// The parameter array holds one bool, so only the overload of RefreshMovementAbilities
         /// taking exactly that signature is matched.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator RefreshMovementAbilities
+        public static event global::MonoMod.Cil.ILContext.Manipulator RefreshMovementAbilities
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_RefreshMovementAbilities>(typeof(global::Terraria.Player).GetMethod("RefreshMovementAbilities", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
@@ -46,7 +46,7 @@ namespace IL.Terraria
         /// Type.EmptyTypes restricts the match to the parameterless overload; any overload taking
         /// arguments is ignored by this lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator RefreshDoubleJumps
+        public static event global::MonoMod.Cil.ILContext.Manipulator RefreshDoubleJumps
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_RefreshDoubleJumps>(typeof(global::Terraria.Player).GetMethod("RefreshDoubleJumps", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -56,7 +56,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator StickyMovement
+        public static event global::MonoMod.Cil.ILContext.Manipulator StickyMovement
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_StickyMovement>(typeof(global::Terraria.Player).GetMethod("StickyMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -70,7 +70,7 @@ namespace IL.Terraria
         /// Unlike a plain GetMethod by name, passing a type array never throws
         /// AmbiguousMatchException when overloads exist; it returns the exact match or null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator HasLockedInventory
+        public static event global::MonoMod.Cil.ILContext.Manipulator HasLockedInventory
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_HasLockedInventory>(typeof(global::Terraria.Player).GetMethod("HasLockedInventory", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -80,7 +80,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsLockedFromCrafting
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsLockedFromCrafting
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsLockedFromCrafting>(typeof(global::Terraria.Player).GetMethod("IsLockedFromCrafting", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -90,7 +90,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsStackingItems
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsStackingItems
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsStackingItems>(typeof(global::Terraria.Player).GetMethod("IsStackingItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -104,7 +104,7 @@ namespace IL.Terraria
         /// LockNetSlot is looked up with a single int parameter, and an overload with another
         /// signature would not be patched by this event.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator LockNetSlot
+        public static event global::MonoMod.Cil.ILContext.Manipulator LockNetSlot
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_LockNetSlot>(typeof(global::Terraria.Player).GetMethod("LockNetSlot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null)
@@ -114,7 +114,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateNearbyInteractableProjectilesList
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateNearbyInteractableProjectilesList
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_UpdateNearbyInteractableProjectilesList>(typeof(global::Terraria.Player).GetMethod("UpdateNearbyInteractableProjectilesList", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -128,7 +128,7 @@ namespace IL.Terraria
         /// The Projectile and Vector2 parameters are both by value here, so neither is wrapped with
         /// MakeByRefType; changing either to ref in the target would break this lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator IsProjectileInteractableAndInInteractionRange
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsProjectileInteractableAndInInteractionRange
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_IsProjectileInteractableAndInInteractionRange>(typeof(global::Terraria.Player).GetMethod("IsProjectileInteractableAndInInteractionRange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile), typeof(Microsoft.Xna.Framework.Vector2) }, null)
@@ -142,7 +142,7 @@ namespace IL.Terraria
         /// The member name is lower camel case as it appears on Player, and reflection matching is
         /// case sensitive, so the string must keep that exact casing.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator useVoidBag
+        public static event global::MonoMod.Cil.ILContext.Manipulator useVoidBag
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_useVoidBag>(typeof(global::Terraria.Player).GetMethod("useVoidBag", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -152,7 +152,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator QuickStackAllChests
+        public static event global::MonoMod.Cil.ILContext.Manipulator QuickStackAllChests
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_QuickStackAllChests>(typeof(global::Terraria.Player).GetMethod("QuickStackAllChests", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -162,7 +162,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CheckDrowning
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckDrowning
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckDrowning>(typeof(global::Terraria.Player).GetMethod("CheckDrowning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -172,7 +172,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CheckCrackedBrickBreak
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckCrackedBrickBreak
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckCrackedBrickBreak>(typeof(global::Terraria.Player).GetMethod("CheckCrackedBrickBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -182,7 +182,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CheckIceBreak
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckIceBreak
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CheckIceBreak>(typeof(global::Terraria.Player).GetMethod("CheckIceBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -192,7 +192,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SlopeDownMovement
+        public static event global::MonoMod.Cil.ILContext.Manipulator SlopeDownMovement
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_SlopeDownMovement>(typeof(global::Terraria.Player).GetMethod("SlopeDownMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -206,7 +206,7 @@ namespace IL.Terraria
         /// WetCollision is matched on two bools followed by a float, and order matters, since
         /// GetMethod compares parameter types position by position.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator WetCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator WetCollision
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_WetCollision>(typeof(global::Terraria.Player).GetMethod("WetCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool), typeof(float) }, null)
@@ -216,7 +216,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TryFloatingInFluid
+        public static event global::MonoMod.Cil.ILContext.Manipulator TryFloatingInFluid
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TryFloatingInFluid>(typeof(global::Terraria.Player).GetMethod("TryFloatingInFluid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -230,7 +230,7 @@ namespace IL.Terraria
         /// DryCollision and SlopingCollision share the same two bool signature, but each lookup is
         /// keyed by its own name, so the two events never patch each other's method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DryCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator DryCollision
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_DryCollision>(typeof(global::Terraria.Player).GetMethod("DryCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
@@ -243,7 +243,7 @@ namespace IL.Terraria
         /// <summary>
         /// Two Vector2 values and two bools, all by value, select this TileCollision overload.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator TileCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator TileCollision
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TileCollision>(typeof(global::Terraria.Player).GetMethod("TileCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(bool), typeof(bool) }, null)
@@ -258,7 +258,7 @@ namespace IL.Terraria
         /// interface type and not a concrete tile type. The last three parameters are by reference,
         /// two ints and a Vector2, and each needs MakeByRefType or nothing is found.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator TouchBlockSurfaceCenter
+        public static event global::MonoMod.Cil.ILContext.Manipulator TouchBlockSurfaceCenter
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_TouchBlockSurfaceCenter>(typeof(global::Terraria.Player).GetMethod("TouchBlockSurfaceCenter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null)
@@ -268,7 +268,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SlopingCollision
+        public static event global::MonoMod.Cil.ILContext.Manipulator SlopingCollision
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_SlopingCollision>(typeof(global::Terraria.Player).GetMethod("SlopingCollision", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(bool) }, null)
@@ -278,7 +278,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator FloorVisuals
+        public static event global::MonoMod.Cil.ILContext.Manipulator FloorVisuals
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_FloorVisuals>(typeof(global::Terraria.Player).GetMethod("FloorVisuals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool) }, null)
@@ -288,7 +288,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ResetFloorFlags
+        public static event global::MonoMod.Cil.ILContext.Manipulator ResetFloorFlags
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_ResetFloorFlags>(typeof(global::Terraria.Player).GetMethod("ResetFloorFlags", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -303,7 +303,7 @@ namespace IL.Terraria
         /// Instance, because GetFloorTile is looked up as a static member; with Instance it would
         /// not be found.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetFloorTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFloorTile
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_GetFloorTile>(typeof(global::Terraria.Player).GetMethod("GetFloorTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
@@ -317,7 +317,7 @@ namespace IL.Terraria
         /// GetFloorTileType is also looked up as static with two int parameters, and it must keep
         /// the Static flag in both accessors, the same as GetFloorTile.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetFloorTileType
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFloorTileType
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_GetFloorTileType>(typeof(global::Terraria.Player).GetMethod("GetFloorTileType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null)
@@ -331,7 +331,7 @@ namespace IL.Terraria
         /// MakeFloorDust is matched on a bool followed by four ints, and all five must stay in this
         /// order.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator MakeFloorDust
+        public static event global::MonoMod.Cil.ILContext.Manipulator MakeFloorDust
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_MakeFloorDust>(typeof(global::Terraria.Player).GetMethod("MakeFloorDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(int), typeof(int), typeof(int) }, null)
@@ -341,7 +341,7 @@ namespace IL.Terraria
                 , value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator BordersMovement
+        public static event global::MonoMod.Cil.ILContext.Manipulator BordersMovement
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_BordersMovement>(typeof(global::Terraria.Player).GetMethod("BordersMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)
@@ -355,7 +355,7 @@ namespace IL.Terraria
         /// CollectTaxes is found as a parameterless instance method, the same pattern as the other
         /// Type.EmptyTypes events above.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CollectTaxes
+        public static event global::MonoMod.Cil.ILContext.Manipulator CollectTaxes
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.Terraria.Player.hook_CollectTaxes>(typeof(global::Terraria.Player).GetMethod("CollectTaxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null)

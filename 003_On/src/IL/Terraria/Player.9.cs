@@ -12,7 +12,7 @@ public static partial class Player
     /// event must name the same method and parameter types, or the remove would look up a different
     /// target than the add used.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator PetAnimal
+    public static event global::MonoMod.Cil.ILContext.Manipulator PetAnimal
     {
         add
         {
@@ -37,7 +37,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CanSnapToPosition
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanSnapToPosition
     {
         add
         {
@@ -55,7 +55,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TryAllowingSnappingToPosition
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryAllowingSnappingToPosition
     {
         add
         {
@@ -83,7 +83,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator StopVanityActions
+    public static event global::MonoMod.Cil.ILContext.Manipulator StopVanityActions
     {
         add
         {
@@ -101,7 +101,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator StopPettingAnimal
+    public static event global::MonoMod.Cil.ILContext.Manipulator StopPettingAnimal
     {
         add
         {
@@ -115,7 +115,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator UpdatePettingAnimal
+    public static event global::MonoMod.Cil.ILContext.Manipulator UpdatePettingAnimal
     {
         add
         {
@@ -127,7 +127,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetCurrentContainer
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetCurrentContainer
     {
         add
         {
@@ -139,7 +139,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator OpenChest
+    public static event global::MonoMod.Cil.ILContext.Manipulator OpenChest
     {
         add
         {
@@ -163,7 +163,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CloseSign
+    public static event global::MonoMod.Cil.ILContext.Manipulator CloseSign
     {
         add
         {
@@ -181,7 +181,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator OpenSign
+    public static event global::MonoMod.Cil.ILContext.Manipulator OpenSign
     {
         add
         {
@@ -199,7 +199,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator LaunchMinecartHook
+    public static event global::MonoMod.Cil.ILContext.Manipulator LaunchMinecartHook
     {
         add
         {
@@ -221,7 +221,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator RemoveAllGrapplingHooks
+    public static event global::MonoMod.Cil.ILContext.Manipulator RemoveAllGrapplingHooks
     {
         add
         {
@@ -235,7 +235,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator RemoveAllFishingBobbers
+    public static event global::MonoMod.Cil.ILContext.Manipulator RemoveAllFishingBobbers
     {
         add
         {
@@ -247,7 +247,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TileInteractionsMouseOver
+    public static event global::MonoMod.Cil.ILContext.Manipulator TileInteractionsMouseOver
     {
         add
         {
@@ -270,7 +270,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator ChatColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ChatColor
     {
         add
         {
@@ -282,7 +282,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TileInteractionsMouseOver_Containers
+    public static event global::MonoMod.Cil.ILContext.Manipulator TileInteractionsMouseOver_Containers
     {
         add
         {
@@ -304,7 +304,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TryLandingOnDetonator
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryLandingOnDetonator
     {
         add
         {
@@ -316,7 +316,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator TryBouncingBlocks
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryBouncingBlocks
     {
         add
         {
@@ -334,7 +334,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CanAcceptItemIntoInventory_WorldItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanAcceptItemIntoInventory_WorldItem
     {
         add
         {
@@ -357,7 +357,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CanAcceptItemIntoInventory_Item
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanAcceptItemIntoInventory_Item
     {
         add
         {
@@ -380,7 +380,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GrabItems
+    public static event global::MonoMod.Cil.ILContext.Manipulator GrabItems
     {
         add
         {
@@ -398,7 +398,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator PullItem_ToVoidVault
+    public static event global::MonoMod.Cil.ILContext.Manipulator PullItem_ToVoidVault
     {
         add
         {
@@ -418,7 +418,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator PullItem_Common
+    public static event global::MonoMod.Cil.ILContext.Manipulator PullItem_Common
     {
         add
         {
@@ -440,7 +440,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator PullItem_Pickup
+    public static event global::MonoMod.Cil.ILContext.Manipulator PullItem_Pickup
     {
         add
         {
@@ -464,7 +464,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator PickupItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator PickupItem
     {
         add
         {
@@ -482,7 +482,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Heal
+    public static event global::MonoMod.Cil.ILContext.Manipulator Heal
     {
         add
         {
@@ -502,7 +502,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetItemGrabRange_WorldItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetItemGrabRange_WorldItem
     {
         add
         {
@@ -522,7 +522,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetItemGrabRange_Item
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetItemGrabRange_Item
     {
         add
         {
@@ -542,7 +542,7 @@ public static partial class Player
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator SellItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator SellItem
     {
         add
         {

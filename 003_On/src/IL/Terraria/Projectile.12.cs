@@ -18,7 +18,7 @@ namespace IL.Terraria
 		/// calls Unmodify. Both look the method up with the same name, binding flags and parameter
 		/// types, so removing a handler resolves the same MethodInfo the add used.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_009_MagicMissiles
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_009_MagicMissiles
 		{
 			add
 			{
@@ -41,7 +41,7 @@ namespace IL.Terraria
 		/// This is a different method from the one without the suffix, so each takes its own
 		/// handler. Subscribing to one never rewrites the other.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_009_MagicMissiles_Old
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_009_MagicMissiles_Old
 		{
 			add
 			{
@@ -54,7 +54,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_HandleMovementCollision
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_HandleMovementCollision
 		{
 			add
 			{
@@ -72,7 +72,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_ResetLocalNPCHitImmunity
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ResetLocalNPCHitImmunity
 		{
 			add
 			{
@@ -87,7 +87,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails
 		{
 			add
 			{
@@ -100,7 +100,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_HandleMovementCollision_Old
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_HandleMovementCollision_Old
 		{
 			add
 			{
@@ -115,7 +115,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails_Old
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails_Old
 		{
 			add
 			{
@@ -128,7 +128,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails_Dust
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_015_Flails_Dust
 		{
 			add
 			{
@@ -143,7 +143,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_100_Medusa
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_100_Medusa
 		{
 			add
 			{
@@ -156,7 +156,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_StardustGuardian
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_StardustGuardian
 		{
 			add
 			{
@@ -169,7 +169,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_StardustGuardian_FindTarget
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_120_StardustGuardian_FindTarget
 		{
 			add
 			{
@@ -187,7 +187,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_180_FairyQueenSunDance
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_180_FairyQueenSunDance
 		{
 			add
 			{
@@ -200,7 +200,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_179_FairyQueenLance
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_179_FairyQueenLance
 		{
 			add
 			{
@@ -213,7 +213,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_176_EdgyLightning
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_176_EdgyLightning
 		{
 			add
 			{
@@ -226,7 +226,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindTargetWithinRange
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindTargetWithinRange
 		{
 			add
 			{
@@ -241,7 +241,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_177_IceWhipSlicer
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_177_IceWhipSlicer
 		{
 			add
 			{
@@ -254,7 +254,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_178_FireExplosion
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_178_FireExplosion
 		{
 			add
 			{
@@ -267,7 +267,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_175_TitaniumStormShards
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_175_TitaniumStormShards
 		{
 			add
 			{
@@ -280,7 +280,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_174_MultisegmentPet
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_174_MultisegmentPet
 		{
 			add
 			{
@@ -293,7 +293,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_173_HallowBossRainbowTrail
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_173_HallowBossRainbowTrail
 		{
 			add
 			{
@@ -306,7 +306,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_173_GetColor
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_173_GetColor
 		{
 			add
 			{
@@ -319,7 +319,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_171_HallowBossRainbowStreak
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_171_HallowBossRainbowStreak
 		{
 			add
 			{
@@ -332,7 +332,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_171_GetColor
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_171_GetColor
 		{
 			add
 			{
@@ -345,7 +345,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_HallowBossRainbowPelletStorm
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_HallowBossRainbowPelletStorm
 		{
 			add
 			{
@@ -358,7 +358,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_GetPelletStormsCount
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_GetPelletStormsCount
 		{
 			add
 			{
@@ -373,7 +373,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_GetPelletStormInfo
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AI_172_GetPelletStormInfo
 		{
 			add
 			{

@@ -13,7 +13,7 @@ namespace IL.Terraria
         /// argument. That type must describe the same signature as the reflected target, so
         /// renaming or retyping one side needs the other changed too.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // An empty Type array selects only the parameterless constructor. Overloads that take
             // arguments are ignored, so a manipulator added here changes only that constructor's
@@ -25,7 +25,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_ctor>(typeof(global::Terraria.Projectile).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_Name
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_Name
         {
             // NonPublic and Public are both set, so the lookup finds the target whatever its
             // access level. Instance limits the lookup to non-static members, matching a property
@@ -34,7 +34,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_Name>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_Name", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsNPCIndexImmuneToProjectileType
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsNPCIndexImmuneToProjectileType
         {
             // This target is static, so the flags use Static rather than Instance. With Instance,
             // GetMethod would find nothing. Both int parameters are listed in order, because
@@ -43,7 +43,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_IsNPCIndexImmuneToProjectileType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_IsNPCIndexImmuneToProjectileType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_ResetNPCSlotData
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ResetNPCSlotData
         {
             // The lookup is static with one int parameter. Add and remove must keep this signature
             // identical, or a registered manipulator could never be removed.
@@ -51,7 +51,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetNPCSlotData>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_ResetStaticImmunityMatching
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ResetStaticImmunityMatching
         {
             // The single parameter is a 64-bit integer. Passing typeof(int) here would not match,
             // and the lookup would return null.
@@ -59,7 +59,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ResetStaticImmunityMatching>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ResetStaticImmunityMatching", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int64) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_TryLookup
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TryLookup
         {
             // The second parameter is a by-ref Projectile, so its type must come from
             // MakeByRefType. A plain typeof(Projectile) would not match the signature, and
@@ -70,7 +70,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_TryLookup>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TryLookup", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.DataStructures.ProjectileKey), typeof(global::Terraria.Projectile).MakeByRefType() }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_ClearAll
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ClearAll
         {
             // This is a static target with no parameters. The empty Type array still matters,
             // because it rules out any overload that takes arguments.
@@ -78,7 +78,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ClearAll>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ClearAll", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddGameplaySnapshotComponents
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddGameplaySnapshotComponents
         {
             // Static, parameterless target. The method is looked up again on every add and remove;
             // no MethodBase is cached between the two calls.
@@ -86,7 +86,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_AddGameplaySnapshotComponents>(typeof(global::Terraria.Projectile).GetMethod("mfwh_AddGameplaySnapshotComponents", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_WipableTurret
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_WipableTurret
         {
             // Parameterless instance getter. The name string is not checked at compile time, so a
             // typo only shows up when a manipulator is added.
@@ -94,7 +94,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_WipableTurret>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_WipableTurret", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_TurretShouldPersist
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TurretShouldPersist
         {
             // Parameterless instance method. It follows the same resolve-then-modify pattern as
             // the other events.
@@ -102,13 +102,13 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_TurretShouldPersist>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TurretShouldPersist", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_Opacity
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_Opacity
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_get_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_set_Opacity
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_set_Opacity
         {
             // The setter takes a float. The Type array must list System.Single for GetMethod to
             // pick the setter instead of failing.
@@ -116,19 +116,19 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_Opacity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_Opacity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Single) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_IndexForVisuals
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_IndexForVisuals
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_get_IndexForVisuals>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_IndexForVisuals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_IndexForVisuals>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_IndexForVisuals", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_MaxUpdates
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_MaxUpdates
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_get_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_set_MaxUpdates
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_set_MaxUpdates
         {
             // The setter's int parameter is listed explicitly. An empty array would look for a
             // parameterless method of this name, which the setter is not.
@@ -136,13 +136,13 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_set_MaxUpdates>(typeof(global::Terraria.Projectile).GetMethod("mfwh_set_MaxUpdates", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_get_OwnerMinionAttackTargetNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_get_OwnerMinionAttackTargetNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_get_OwnerMinionAttackTargetNPC>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_OwnerMinionAttackTargetNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_get_OwnerMinionAttackTargetNPC>(typeof(global::Terraria.Projectile).GetMethod("mfwh_get_OwnerMinionAttackTargetNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_TransformType
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_TransformType
         {
             // Instance method with one int parameter. The same parameter list appears in both
             // accessors so they resolve one method.
@@ -150,7 +150,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_TransformType>(typeof(global::Terraria.Projectile).GetMethod("mfwh_TransformType", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_SetDefaults
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SetDefaults
         {
             // Instance method taking a single int. Like every event here, the name string must
             // match the member name exactly, since reflection lookups are case-sensitive by
@@ -159,7 +159,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_SetDefaults>(typeof(global::Terraria.Projectile).GetMethod("mfwh_SetDefaults", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_UseGroupStaticImmunity
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UseGroupStaticImmunity
         {
             // The one int parameter is part of the lookup key. An overload with another parameter
             // list would not be reached by this event.
@@ -167,7 +167,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_UseGroupStaticImmunity>(typeof(global::Terraria.Projectile).GetMethod("mfwh_UseGroupStaticImmunity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Int32) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_ApplyGemStaffStats
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ApplyGemStaffStats
         {
             // Parameterless instance method. Manipulators registered here rewrite its instruction
             // body, not the body of any caller.
@@ -175,7 +175,7 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_ApplyGemStaffStats>(typeof(global::Terraria.Projectile).GetMethod("mfwh_ApplyGemStaffStats", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToSpray
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToSpray
         {
             // This is the first of several parameterless DefaultTo instance methods. Each one is
             // resolved on its own by its exact name.
@@ -183,43 +183,43 @@ namespace IL.Terraria
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToSpray>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToSpray", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToWhip
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToWhip
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToWhip>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToWhip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToWhip>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToWhip", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToSpear
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToSpear
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToSpear>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToSpear", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToSpear>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToSpear", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToDrillOrChainsaw
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToDrillOrChainsaw
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToDrillOrChainsaw>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToDrillOrChainsaw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToDrillOrChainsaw>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToDrillOrChainsaw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToKite
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToKite
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToKite>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToKite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToKite>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToKite", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToFlail
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToFlail
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToFlail>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToFlail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToFlail>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToFlail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToYoyo
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToYoyo
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToYoyo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToYoyo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToYoyo>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToYoyo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToShortsword
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DefaultToShortsword
         {
             add => HookEndpointManager.Modify<On.Terraria.Projectile.hook_mfwh_DefaultToShortsword>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToShortsword", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.Projectile.hook_mfwh_DefaultToShortsword>(typeof(global::Terraria.Projectile).GetMethod("mfwh_DefaultToShortsword", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {}, null), value);

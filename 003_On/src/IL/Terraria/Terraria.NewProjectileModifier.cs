@@ -3,7 +3,7 @@ namespace IL.Terraria
 	#pragma warning disable CS0436 // Type conflicts with imported type
 	using On;
 	using System;
-	using System.Reflection;
+	using global::System.Reflection;
 	
 	/// <summary>
 	/// IL manipulators for the same four members of NewProjectileModifier. They pair with the On
@@ -11,7 +11,7 @@ namespace IL.Terraria
 	/// </summary>
 	public static class NewProjectileModifier
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
@@ -44,7 +44,7 @@ namespace IL.Terraria
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_ctor>(m, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator Invoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
 			add
 			{
@@ -77,7 +77,7 @@ namespace IL.Terraria
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_Invoke>(m, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 		{
 			add
 			{
@@ -114,7 +114,7 @@ namespace IL.Terraria
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.NewProjectileModifier.hook_BeginInvoke>(m, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 		{
 			add
 			{

@@ -3,7 +3,7 @@ namespace IL.Terraria
 	#pragma warning disable CS0436 // Type conflicts with imported type
 	using On;
 	using System;
-	using System.Reflection;
+	using global::System.Reflection;
 	
 	/// <summary>
 	/// IL hooks for Terraria.Projectile and its nested types. Each event resolves its target by
@@ -17,7 +17,7 @@ namespace IL.Terraria
 		/// mfwh_IsInteractable. An empty type array restricts the lookup to the overload with no
 		/// parameters.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsInteractable
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsInteractable
 		{
 			add
 			{
@@ -53,7 +53,7 @@ namespace IL.Terraria
 		/// rewritten. Changing that type in the target without changing it here makes the lookup
 		/// fail.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetAlpha
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetAlpha
 		{
 			add
 			{
@@ -91,7 +91,7 @@ namespace IL.Terraria
 		/// DeclaredOnly is not set, so an inherited method can match if this type declares none by
 		/// that name.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator mfwh_ToString
+		public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ToString
 		{
 			add
 			{
@@ -127,7 +127,7 @@ namespace IL.Terraria
 			/// GetConstructor with Instance finds only the instance constructor taking one Single.
 			/// A static constructor is never matched.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -160,7 +160,7 @@ namespace IL.Terraria
 			/// This is the parameterless instance GetDamageMultiplier. An overload with parameters
 			/// would need its own event, because the empty type array excludes it.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator GetDamageMultiplier
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetDamageMultiplier
 			{
 				add
 				{
@@ -195,7 +195,7 @@ namespace IL.Terraria
 			/// The parameter types must be Tuple&lt;int, float&gt; exactly. A reordered or
 			/// value-tuple signature makes GetMethod return null.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator Compare
+			public static event global::MonoMod.Cil.ILContext.Manipulator Compare
 			{
 				add
 				{
@@ -231,7 +231,7 @@ namespace IL.Terraria
 			/// <summary>
 			/// This targets the parameterless instance constructor.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -261,7 +261,7 @@ namespace IL.Terraria
 		/// </summary>
 		public static class HallowBossPelletStormInfo
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator GetBulletProgress
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetBulletProgress
 			{
 				add
 				{
@@ -296,7 +296,7 @@ namespace IL.Terraria
 			/// IsValid and GetBulletProgress share the single Int32 signature, so only the name
 			/// tells them apart.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator IsValid
+			public static event global::MonoMod.Cil.ILContext.Manipulator IsValid
 			{
 				add
 				{
@@ -330,7 +330,7 @@ namespace IL.Terraria
 			/// <summary>
 			/// The parameter order is Int32 then Vector2. Swapping it in the array finds no method.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator GetBulletPosition
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetBulletPosition
 			{
 				add
 				{
@@ -363,7 +363,7 @@ namespace IL.Terraria
 					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Projectile.HallowBossPelletStormInfo.hook_GetBulletPosition>(m, value);
 				}
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator GetBulletHitbox
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetBulletHitbox
 			{
 				add
 				{
@@ -402,7 +402,7 @@ namespace IL.Terraria
 		/// </summary>
 		public static class AI_001_Features
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{

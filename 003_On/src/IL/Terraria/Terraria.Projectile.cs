@@ -12,7 +12,7 @@ public static partial class Projectile
     /// is found by name, binding flags and an exact parameter type array. So the array must match
     /// the target's signature exactly, or GetMethod finds a different overload or returns null.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator AI_137_LightningAura_CanHit
+    public static event global::MonoMod.Cil.ILContext.Manipulator AI_137_LightningAura_CanHit
     {
         add
         {
@@ -33,7 +33,7 @@ public static partial class Projectile
     /// An empty Type array selects only the parameterless overload of this name. A lookup without
     /// types would throw AmbiguousMatchException if overloads existed.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetScarabBombDigDirectionSnap8
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetScarabBombDigDirectionSnap8
     {
         add
         {
@@ -45,7 +45,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetFirstFractalColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetFirstFractalColor
     {
         add
         {
@@ -61,7 +61,7 @@ public static partial class Projectile
     /// The parameter list Point, float and Utils.TileActionAttempt pins the exact overload. If any
     /// of these types changes, the add and remove lookups must both be updated together.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks
+    public static event global::MonoMod.Cil.ILContext.Manipulator Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricks
     {
         add
         {
@@ -83,7 +83,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator LavaBoulderExplosion
+    public static event global::MonoMod.Cil.ILContext.Manipulator LavaBoulderExplosion
     {
         add
         {
@@ -99,7 +99,7 @@ public static partial class Projectile
     /// The single NPC parameter is part of the lookup. An overload of IsAttachedTo with other
     /// parameters would not be selected.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator IsAttachedTo
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsAttachedTo
     {
         add
         {
@@ -111,7 +111,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator BoulderExplosion
+    public static event global::MonoMod.Cil.ILContext.Manipulator BoulderExplosion
     {
         add
         {
@@ -123,7 +123,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator SpawnWebs
+    public static event global::MonoMod.Cil.ILContext.Manipulator SpawnWebs
     {
         add
         {
@@ -135,7 +135,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Kill_SpiderBoulder_SpawnSpider
+    public static event global::MonoMod.Cil.ILContext.Manipulator Kill_SpiderBoulder_SpawnSpider
     {
         add
         {
@@ -151,7 +151,7 @@ public static partial class Projectile
     /// Kill is looked up with no parameters, so only the parameterless Kill is rewritten. The
     /// Kill_* helpers have their own events and are not covered by this one.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Kill
+    public static event global::MonoMod.Cil.ILContext.Manipulator Kill
     {
         add
         {
@@ -163,7 +163,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Kill_ExplodeTiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator Kill_ExplodeTiles
     {
         add
         {
@@ -175,7 +175,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Kill_Bombs_DoUsualKillCode
+    public static event global::MonoMod.Cil.ILContext.Manipulator Kill_Bombs_DoUsualKillCode
     {
         add
         {
@@ -192,7 +192,7 @@ public static partial class Projectile
     /// SpawnLightningLiquidElectrificationParticles. The overload taking two ints has its own
     /// event.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator SpawnLightningLiquidElectrificationParticles
+    public static event global::MonoMod.Cil.ILContext.Manipulator SpawnLightningLiquidElectrificationParticles
     {
         add
         {
@@ -209,7 +209,7 @@ public static partial class Projectile
     /// name. The reflection lookup still uses the plain method name with two int parameters, and
     /// the hook type is hook_SpawnLightningLiquidElectrificationParticles_int_int.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator SpawnLightningLiquidElectrificationParticles_int_int
+    public static event global::MonoMod.Cil.ILContext.Manipulator SpawnLightningLiquidElectrificationParticles_int_int
     {
         add
         {
@@ -229,7 +229,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator DropGeodeGems
+    public static event global::MonoMod.Cil.ILContext.Manipulator DropGeodeGems
     {
         add
         {
@@ -241,7 +241,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator DoRainbowCrystalStaffExplosion
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoRainbowCrystalStaffExplosion
     {
         add
         {
@@ -257,7 +257,7 @@ public static partial class Projectile
     /// The lookup uses a Vector2 followed by five ints. The order of the types matters, because
     /// GetMethod matches the parameters by position.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ShouldWallExplode
+    public static event global::MonoMod.Cil.ILContext.Manipulator ShouldWallExplode
     {
         add
         {
@@ -285,7 +285,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetFloatingDaggerMinionGlowColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetFloatingDaggerMinionGlowColor
     {
         add
         {
@@ -300,7 +300,7 @@ public static partial class Projectile
     /// <summary>
     /// The target takes two ints and a bool, in that order.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CanExplodeTile
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanExplodeTile
     {
         add
         {
@@ -326,7 +326,7 @@ public static partial class Projectile
     /// The target takes a Vector2, five ints and two bools. Dropping or reordering any entry
     /// changes which method, if any, is found.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ExplodeTiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator ExplodeTiles
     {
         add
         {
@@ -362,7 +362,7 @@ public static partial class Projectile
     /// This lookup uses the same Vector2-plus-five-ints shape as ShouldWallExplode, but a different
     /// name. Keep the two lookups separate when editing.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ExplodeCrackedTiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator ExplodeCrackedTiles
     {
         add
         {
@@ -390,7 +390,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator IsSentryBeingCarried
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsSentryBeingCarried
     {
         add
         {
@@ -402,7 +402,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CanGetPickedUpBySentryBackpack
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanGetPickedUpBySentryBackpack
     {
         add
         {
@@ -414,7 +414,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator SetAsSelectedSentryBackpackTarget
+    public static event global::MonoMod.Cil.ILContext.Manipulator SetAsSelectedSentryBackpackTarget
     {
         add
         {
@@ -430,7 +430,7 @@ public static partial class Projectile
     /// The parameter is by reference (int&amp;). MakeByRefType is required here, because
     /// typeof(int) would not match a ref or out parameter and the lookup would fail.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator TryGetContainerIndex
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryGetContainerIndex
     {
         add
         {
@@ -442,7 +442,7 @@ public static partial class Projectile
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator IsInteractable
+    public static event global::MonoMod.Cil.ILContext.Manipulator IsInteractable
     {
         add
         {
@@ -458,7 +458,7 @@ public static partial class Projectile
     /// The single Color parameter selects the GetAlpha overload taking
     /// Microsoft.Xna.Framework.Color.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetAlpha
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetAlpha
     {
         add
         {
@@ -475,7 +475,7 @@ public static partial class Projectile
     /// event, not a method, so it does not override anything. The reflection lookup with Instance
     /// and no parameters targets the ToString that Projectile itself declares or inherits.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ToString
+    public static event global::MonoMod.Cil.ILContext.Manipulator ToString
     {
         add
         {

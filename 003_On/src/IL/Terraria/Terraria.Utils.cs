@@ -9,7 +9,7 @@ namespace IL.Terraria
 		/// IL manipulator event for the Rectangle overload of DrawNotificationIcon. The suffix in
 		/// the event name lists the parameter types, so each overload gets its own event.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DrawNotificationIcon_SpriteBatch_Rectangle_float_bool
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawNotificationIcon_SpriteBatch_Rectangle_float_bool
 		{
 			add
 			{
@@ -44,7 +44,7 @@ namespace IL.Terraria
 		/// Separate event for the Vector2 overload, whose last parameter is a float. The Rectangle
 		/// overload has no such parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DrawNotificationIcon_SpriteBatch_Vector2_float_bool_float
+		public static event global::MonoMod.Cil.ILContext.Manipulator DrawNotificationIcon_SpriteBatch_Vector2_float_bool_float
 		{
 			add
 			{
@@ -78,7 +78,7 @@ namespace IL.Terraria
 		/// HookEndpointManager.Modify, and remove hands it to Unmodify, keyed by the resolved
 		/// MethodInfo.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ConstrainedToPointInRectangle
+		public static event global::MonoMod.Cil.ILContext.Manipulator ConstrainedToPointInRectangle
 		{
 			add
 			{
@@ -104,7 +104,7 @@ namespace IL.Terraria
 		/// IL manipulator event for CheckForGoodTeleportationSpot_CheckNoInvalidTiles. Its settings
 		/// parameter is the nested RandomTeleportationAttemptSettings type.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CheckForGoodTeleportationSpot_CheckNoInvalidTiles
+		public static event global::MonoMod.Cil.ILContext.Manipulator CheckForGoodTeleportationSpot_CheckNoInvalidTiles
 		{
 			add
 			{
@@ -133,7 +133,7 @@ namespace IL.Terraria
 		/// IL manipulator event for CheckForGoodTeleportationSpot, which takes six parameters,
 		/// starting with a by-ref bool.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CheckForGoodTeleportationSpot
+		public static event global::MonoMod.Cil.ILContext.Manipulator CheckForGoodTeleportationSpot
 		{
 			add
 			{
@@ -170,7 +170,7 @@ namespace IL.Terraria
 		/// IL manipulator event for GetChaseResults. Its four parameters, in order, are Vector2,
 		/// float, Vector2, Vector2.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetChaseResults
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetChaseResults
 		{
 			add
 			{
@@ -194,7 +194,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator GetJumpForce
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetJumpForce
 		{
 			add
 			{
@@ -216,7 +216,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator GetJumpTimeToApex
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetJumpTimeToApex
 		{
 			add
 			{
@@ -236,7 +236,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator FactorAcceleration
+		public static event global::MonoMod.Cil.ILContext.Manipulator FactorAcceleration
 		{
 			add
 			{
@@ -266,7 +266,7 @@ namespace IL.Terraria
 		/// IL manipulator event for SolveQuadratic. Its two trailing by-ref parameters must be
 		/// preserved in both accessors.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator SolveQuadratic
+		public static event global::MonoMod.Cil.ILContext.Manipulator SolveQuadratic
 		{
 			add
 			{
@@ -300,7 +300,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// IL manipulator event for the double overload of GetLerpValue.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetLerpValue_double_double_double_bool
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetLerpValue_double_double_double_bool
 		{
 			add
 			{
@@ -330,7 +330,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// IL manipulator event for the parameterless GetDayTimeAs24FloatStartingFromMidnight.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetDayTimeAs24FloatStartingFromMidnight
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetDayTimeAs24FloatStartingFromMidnight
 		{
 			add
 			{
@@ -344,7 +344,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator GetDayTimeAsDirectionIn24HClock
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetDayTimeAsDirectionIn24HClock
 		{
 			add
 			{
@@ -362,7 +362,7 @@ namespace IL.Terraria
 		/// The _float suffix keeps this event's name from clashing with the parameterless
 		/// overload's event.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetDayTimeAsDirectionIn24HClock_float
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetDayTimeAsDirectionIn24HClock_float
 		{
 			add
 			{
@@ -375,7 +375,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ConvertMonoArgsToDotNet
+		public static event global::MonoMod.Cil.ILContext.Manipulator ConvertMonoArgsToDotNet
 		{
 			add
 			{
@@ -389,7 +389,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator LineRectangleDistance
+		public static event global::MonoMod.Cil.ILContext.Manipulator LineRectangleDistance
 		{
 			add
 			{
@@ -417,7 +417,7 @@ namespace IL.Terraria
 		/// IL manipulator event for WordwrapStringSmart. Its Color parameter comes second, unlike
 		/// in the other wordwrap methods.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator WordwrapStringSmart
+		public static event global::MonoMod.Cil.ILContext.Manipulator WordwrapStringSmart
 		{
 			add
 			{
@@ -449,7 +449,7 @@ namespace IL.Terraria
 		/// IL manipulator event for WordwrapString. It shares its full signature with
 		/// WordwrapStringLegacy.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator WordwrapString
+		public static event global::MonoMod.Cil.ILContext.Manipulator WordwrapString
 		{
 			add
 			{
@@ -477,7 +477,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator WordwrapStringLegacy
+		public static event global::MonoMod.Cil.ILContext.Manipulator WordwrapStringLegacy
 		{
 			add
 			{
@@ -505,7 +505,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator CenteredRectangle_Vector2_Vector2
+		public static event global::MonoMod.Cil.ILContext.Manipulator CenteredRectangle_Vector2_Vector2
 		{
 			add
 			{
@@ -527,7 +527,7 @@ namespace IL.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator CenteredRectangle_Point_Point
+		public static event global::MonoMod.Cil.ILContext.Manipulator CenteredRectangle_Point_Point
 		{
 			add
 			{
@@ -553,7 +553,7 @@ namespace IL.Terraria
 		/// The Including lookup takes a Rectangle and a Point. Any other argument types select no
 		/// method.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Including
+		public static event global::MonoMod.Cil.ILContext.Manipulator Including
 		{
 			add
 			{
@@ -577,7 +577,7 @@ namespace IL.Terraria
 		/// The lookup name keeps the spelling Vector2FromElipse. Writing it any other way would
 		/// match no method.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Vector2FromElipse
+		public static event global::MonoMod.Cil.ILContext.Manipulator Vector2FromElipse
 		{
 			add
 			{
@@ -600,7 +600,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// IL manipulator event for FloatIntersect.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator FloatIntersect
+		public static event global::MonoMod.Cil.ILContext.Manipulator FloatIntersect
 		{
 			add
 			{
@@ -637,7 +637,7 @@ namespace IL.Terraria
 		/// <summary>
 		/// IL manipulator event for DoubleIntersect.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DoubleIntersect
+		public static event global::MonoMod.Cil.ILContext.Manipulator DoubleIntersect
 		{
 			add
 			{

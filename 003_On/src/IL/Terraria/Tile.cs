@@ -22,18 +22,18 @@ public static class Tile
     /// Public and NonPublic are both set so that a lookup still finds its member when that member
     /// is not public. Leaving out NonPublic would make such lookups return null.
     /// </summary>
-    private const System.Reflection.BindingFlags InstanceFlags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+    private const global::System.Reflection.BindingFlags InstanceFlags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
     /// <summary>
     /// This matches InstanceFlags except that it selects static members. It is used only for
     /// SmoothSlope, which InstanceFlags would not find.
     /// </summary>
-    private const System.Reflection.BindingFlags StaticFlags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+    private const global::System.Reflection.BindingFlags StaticFlags = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static;
 
     /// <summary>
     /// This asks for the parameterless constructor only. If the type has no such constructor, the
     /// call returns null and that null goes to Modify and Unmodify.
     /// </summary>
-    private static System.Reflection.MethodBase Constructor()
+    private static global::System.Reflection.MethodBase Constructor()
         => typeof(global::Terraria.Tile).GetConstructor(InstanceFlags, null, System.Type.EmptyTypes, null);
 
     /// <summary>
@@ -42,14 +42,14 @@ public static class Tile
     /// array. With no types given, the array is empty and only the zero-parameter overload matches.
     /// A failed lookup returns null and does not throw here.
     /// </summary>
-    private static System.Reflection.MethodBase Method(string name, params System.Type[] parameterTypes)
+    private static global::System.Reflection.MethodBase Method(string name, params global::System.Type[] parameterTypes)
         => typeof(global::Terraria.Tile).GetMethod(name, InstanceFlags, null, parameterTypes, null);
 
     /// <summary>
     /// This is the static counterpart of Method. It will not find an instance member, even one with
     /// the same name and signature.
     /// </summary>
-    private static System.Reflection.MethodBase StaticMethod(string name, params System.Type[] parameterTypes)
+    private static global::System.Reflection.MethodBase StaticMethod(string name, params global::System.Type[] parameterTypes)
         => typeof(global::Terraria.Tile).GetMethod(name, StaticFlags, null, parameterTypes, null);
 
     /// <summary>

@@ -4,7 +4,7 @@ namespace IL.Terraria {
   /// <summary>MonoMod hook container for <see cref="Terraria.Utils"/>.</summary>
   public static partial class Utils {
     /// <summary>Attach IL modifications to run during calls made to <c>BottomRight</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator BottomRight {
+    public static event global::MonoMod.Cil.ILContext.Manipulator BottomRight {
       // The parameter type array selects exactly one overload of BottomRight. Changing the array,
       // or adding an overload with the same name and parameters, changes which method the rewrite
       // lands on. Public, NonPublic and Static are all set so the lookup matches the static helper
@@ -24,7 +24,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>TopLeftDouble</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator TopLeftDouble {
+    public static event global::MonoMod.Cil.ILContext.Manipulator TopLeftDouble {
       // The name and parameter types must stay the same as in the remove accessor below. Otherwise
       // add and remove resolve different methods, and the rewrite can never be detached through
       // this event.
@@ -42,7 +42,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>TopRightDouble</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator TopRightDouble {
+    public static event global::MonoMod.Cil.ILContext.Manipulator TopRightDouble {
       // The hook_TopRightDouble type argument has to correspond to the reflected method. Pairing
       // it with the wrong overload would tie the rewrite to a delegate signature that does not
       // match the target.
@@ -60,7 +60,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>BottomLeftDouble</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator BottomLeftDouble {
+    public static event global::MonoMod.Cil.ILContext.Manipulator BottomLeftDouble {
       // Like the other corner helpers, this targets the single-Rectangle overload. A Vector2 or
       // Vector2D variant with the same name would need its own event and its own type array.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -77,7 +77,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>BottomRightDouble</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator BottomRightDouble {
+    public static event global::MonoMod.Cil.ILContext.Manipulator BottomRightDouble {
       // BottomRightDouble is a separate method from BottomRight. Each has its own hook type, so a
       // rewrite on one does not affect the other.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -94,7 +94,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Center</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Center {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Center {
       // Center is looked up by a Rectangle argument only. Any Center overload taking other types
       // is left untouched by this event.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -111,7 +111,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Size(Rectangle)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Size_Rectangle {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Size_Rectangle {
       // The event is named Size_Rectangle because the method name Size alone does not identify the
       // overload. The suffix mirrors the parameter list used in the type array.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -128,7 +128,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Distance(Rectangle, Vector2)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Distance_Rectangle_Vector2 {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Distance_Rectangle_Vector2 {
       // There are two Distance overloads with a Rectangle first argument. The second parameter
       // type, Vector2 here, is what keeps this event apart from Distance_Rectangle_Vector2D.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -145,7 +145,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Distance(Rectangle, Vector2D)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Distance_Rectangle_Vector2D {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Distance_Rectangle_Vector2D {
       // This is the double-precision companion of the event above. It targets the Distance
       // overload whose second parameter is ReLogic's Vector2D.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -162,7 +162,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ClosestPointInRect</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ClosestPointInRect {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ClosestPointInRect {
       // ClosestPointInRect is resolved by its Rectangle and Vector2 parameters. The hook type
       // hook_ClosestPointInRect keys the rewrite chain for this method.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -178,7 +178,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Modified</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Modified {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Modified {
       // Modified takes a Rectangle and four ints. All four int entries are needed in the type
       // array, and dropping or reordering any of them breaks the exact-signature match.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -195,7 +195,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>IntersectsConeFastInaccurate</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator IntersectsConeFastInaccurate {
+    public static event global::MonoMod.Cil.ILContext.Manipulator IntersectsConeFastInaccurate {
       // The two cone tests share the parameter list (Rectangle, Vector2, float, float, float), so
       // only the method name string tells them apart.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -212,7 +212,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>IntersectsConeSlowMoreAccurate</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator IntersectsConeSlowMoreAccurate {
+    public static event global::MonoMod.Cil.ILContext.Manipulator IntersectsConeSlowMoreAccurate {
       // This has the same signature as IntersectsConeFastInaccurate, so a rewrite here changes
       // only the slow variant. Callers of the fast one are unaffected.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -229,7 +229,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>DoesFitInCone</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator DoesFitInCone {
+    public static event global::MonoMod.Cil.ILContext.Manipulator DoesFitInCone {
       // DoesFitInCone takes two Vector2 values and three floats, with no Rectangle. Its type array
       // therefore differs from the two intersect tests.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -245,7 +245,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ToRotation(Vector2)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ToRotation_Vector2 {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ToRotation_Vector2 {
       // ToRotation has Vector2 and Vector2D overloads. This event fixes the Vector2 one through
       // its single-element type array.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -262,7 +262,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ToRotation(Vector2D)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ToRotation_Vector2D {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ToRotation_Vector2D {
       // This targets the Vector2D overload of ToRotation, kept apart from ToRotation_Vector2 by
       // the ReLogic parameter type.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -278,7 +278,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ToRotationVector2</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ToRotationVector2 {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ToRotationVector2 {
       // ToRotationVector2 takes a float. The double-taking counterpart is the separately named
       // ToRotationVector2D, not an overload of this method.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -294,7 +294,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ToRotationVector2D</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ToRotationVector2D {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ToRotationVector2D {
       // ToRotationVector2D is looked up with a double parameter. Supplying float instead would
       // find no method under this name.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -310,7 +310,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>RotatedBy(Vector2, double, Vector2)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator RotatedBy_Vector2_double_Vector2 {
+    public static event global::MonoMod.Cil.ILContext.Manipulator RotatedBy_Vector2_double_Vector2 {
       // The three-argument RotatedBy overload takes a vector, a double angle and a Vector2 centre.
       // All three types are needed to pick it.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -326,7 +326,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>RotatedBy(Vector2D, double, Vector2D)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator RotatedBy_Vector2D_double_Vector2D {
+    public static event global::MonoMod.Cil.ILContext.Manipulator RotatedBy_Vector2D_double_Vector2D {
       // This is the Vector2D form of RotatedBy. Both vector positions use ReLogic's Vector2D while
       // the angle stays double.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -343,7 +343,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>RotatedByRandom</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator RotatedByRandom {
+    public static event global::MonoMod.Cil.ILContext.Manipulator RotatedByRandom {
       // RotatedByRandom is matched by a Vector2 and a double.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
           On.Terraria.Utils.hook_RotatedByRandom>(
@@ -358,7 +358,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Floor</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Floor {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Floor {
       // Floor is resolved for the Vector2 overload only.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
           On.Terraria.Utils.hook_Floor>(
@@ -373,7 +373,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>HasNaNs</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator HasNaNs {
+    public static event global::MonoMod.Cil.ILContext.Manipulator HasNaNs {
       // HasNaNs is resolved for a Vector2 argument. Overloads taking other types are not covered
       // by this event.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -389,7 +389,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>Between</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Between {
+    public static event global::MonoMod.Cil.ILContext.Manipulator Between {
       // Between takes three Vector2 values, and the type array must list all three.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
           On.Terraria.Utils.hook_Between>(
@@ -404,7 +404,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ScaledBy(Vector2, Vector2)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ScaledBy_Vector2_Vector2 {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ScaledBy_Vector2_Vector2 {
       // ScaledBy has two overloads. This one scales by a Vector2, and the suffix Vector2_Vector2
       // mirrors its type array.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<
@@ -420,7 +420,7 @@ namespace IL.Terraria {
       );
     }
     /// <summary>Attach IL modifications to run during calls made to <c>ScaledBy(Vector2, float, float)</c>.</summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ScaledBy_Vector2_float_float {
+    public static event global::MonoMod.Cil.ILContext.Manipulator ScaledBy_Vector2_float_float {
       // This is the ScaledBy overload that takes separate float factors. The two float entries
       // distinguish it from the Vector2-factor form.
       add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<

@@ -10,7 +10,7 @@ namespace IL.Terraria
         /// accessors look it up by its single CtrlTypes parameter. If that signature changes, the
         /// lookup no longer finds it, so the parameter list here must follow the target.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ConsoleCtrlCheck
+        public static event global::MonoMod.Cil.ILContext.Manipulator ConsoleCtrlCheck
         {
             // The generic argument names the matching On hook delegate type, which ties this IL
             // edit to the same endpoint that method hooks use.
@@ -27,7 +27,7 @@ namespace IL.Terraria
         /// This targets SetConsoleCtrlHandler(HandlerRoutine, bool). Both parameter types are
         /// listed so that only this exact overload is matched.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SetConsoleCtrlHandler
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetConsoleCtrlHandler
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WindowsLaunch.hook_SetConsoleCtrlHandler>(
                 typeof(global::Terraria.WindowsLaunch).GetMethod(@"SetConsoleCtrlHandler", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(global::Terraria.WindowsLaunch.HandlerRoutine), typeof(bool)], null), value);
@@ -39,7 +39,7 @@ namespace IL.Terraria
         /// This targets the entry point taking string[]. NonPublic is included so the lookup still
         /// matches if Main is not public.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Main
+        public static event global::MonoMod.Cil.ILContext.Manipulator Main
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WindowsLaunch.hook_Main>(
                 typeof(global::Terraria.WindowsLaunch).GetMethod(@"Main", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(string[])], null), value);
@@ -56,7 +56,7 @@ namespace IL.Terraria
             /// These events edit the methods of the HandlerRoutine delegate type itself, not the
             /// launcher, so each lookup uses Instance rather than Static binding.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // A delegate's constructor takes the target object and a native-sized method
                 // pointer, which is why it is matched on (object, nint).
@@ -70,7 +70,7 @@ namespace IL.Terraria
             /// Invoke takes the same CtrlTypes argument as ConsoleCtrlCheck, so edits here apply to
             /// every call made through a HandlerRoutine instance.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WindowsLaunch.HandlerRoutine.hook_Invoke>(
                     typeof(global::Terraria.WindowsLaunch.HandlerRoutine).GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.WindowsLaunch.CtrlTypes)], null), value);
@@ -78,7 +78,7 @@ namespace IL.Terraria
                     typeof(global::Terraria.WindowsLaunch.HandlerRoutine).GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.WindowsLaunch.CtrlTypes)], null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // BeginInvoke is matched on the delegate's own argument followed by the
                 // AsyncCallback and state object that the async pattern appends.
@@ -88,7 +88,7 @@ namespace IL.Terraria
                     typeof(global::Terraria.WindowsLaunch.HandlerRoutine).GetMethod(@"BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.WindowsLaunch.CtrlTypes), typeof(global::System.AsyncCallback), typeof(object)], null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult, so its lookup has no CtrlTypes parameter.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WindowsLaunch.HandlerRoutine.hook_EndInvoke>(

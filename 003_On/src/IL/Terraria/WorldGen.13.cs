@@ -48,7 +48,7 @@ namespace IL.Terraria
         /// The name passed to GetMethod comes from nameof on the event itself, so renaming an event
         /// also changes which method is looked up.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetNPCSource_TileBreak
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetNPCSource_TileBreak
         {
             // The parameter type array picks one overload by exact signature. This one matches
             // (int, int). If the target method's parameters change, this array must change with
@@ -68,7 +68,7 @@ namespace IL.Terraria
         /// This uses the same (int, int) lookup as the tile-break source event. Only the name and
         /// the hook type argument differ.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetNPCSource_ShakeTree
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetNPCSource_ShakeTree
         {
             // The generic argument names the matching On.Terraria.WorldGen hook delegate type.
             // Keep it paired with this event's target method.
@@ -80,7 +80,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetProjectileSource_ShakeTree
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetProjectileSource_ShakeTree
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_GetProjectileSource_ShakeTree>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_GetProjectileSource_ShakeTree), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -90,7 +90,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetItemSource_ShakeTree
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetItemSource_ShakeTree
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_GetItemSource_ShakeTree>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_GetItemSource_ShakeTree), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -104,7 +104,7 @@ namespace IL.Terraria
         /// This target takes four parameters in the order (int, int, bool, Player). The order in
         /// the type array must match the declared parameter order exactly.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetProjectileSource_PlayerOrWires
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetProjectileSource_PlayerOrWires
         {
             // Player is written with global:: because this code sits in namespace IL.Terraria.
             // Without the prefix, Terraria would resolve against that enclosing namespace and not
@@ -127,7 +127,7 @@ namespace IL.Terraria
         /// The liquid events target separate static routines, each found by its own exact
         /// signature. Editing one does not touch the others.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_EmptyLiquid
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_EmptyLiquid
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_EmptyLiquid>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_EmptyLiquid), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -140,7 +140,7 @@ namespace IL.Terraria
         /// PlaceLiquid is matched by (int, int, byte, byte). Passing int in place of byte here
         /// would fail to match, because GetMethod compares parameter types exactly.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_PlaceLiquid
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_PlaceLiquid
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_PlaceLiquid>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_PlaceLiquid), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(byte), typeof(byte) }, null),
@@ -154,7 +154,7 @@ namespace IL.Terraria
         /// The first parameter is TileChangeType from Terraria.ID, written with global:: for the
         /// same namespace reason as Player above.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_PlayLiquidChangeSound
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_PlayLiquidChangeSound
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_PlayLiquidChangeSound>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_PlayLiquidChangeSound), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.ID.TileChangeType), typeof(int), typeof(int), typeof(int) }, null),
@@ -168,7 +168,7 @@ namespace IL.Terraria
         /// Its (int, int) signature is the same as EmptyLiquid's. The two lookups differ only by
         /// name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetLiquidChangeType
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetLiquidChangeType
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_GetLiquidChangeType>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_GetLiquidChangeType), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -186,7 +186,7 @@ namespace IL.Terraria
         /// MoveTownNPC is matched by (int, int, int, IRoomCheckFeedback). The interface type must
         /// appear exactly as declared, not as a class that implements it.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_MoveTownNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_MoveTownNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_MoveTownNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_MoveTownNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(global::Terraria.DataStructures.IRoomCheckFeedback) }, null),
@@ -200,7 +200,7 @@ namespace IL.Terraria
         /// moveRoom keeps its lower-case name because nameof copies this event's name into the
         /// lookup. Capitalising the event would break the match with the game method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_moveRoom
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_moveRoom
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_moveRoom>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_moveRoom), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null),
@@ -214,7 +214,7 @@ namespace IL.Terraria
         /// IsNPCEvictable and kickOut both take a single int. Their lookups are told apart only by
         /// name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsNPCEvictable
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsNPCEvictable
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsNPCEvictable>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_IsNPCEvictable), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null),
@@ -224,7 +224,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_kickOut
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_kickOut
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_kickOut>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_kickOut), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null),
@@ -238,7 +238,7 @@ namespace IL.Terraria
         /// This event and the one ending in _Old share the (int, int) signature. The name string
         /// alone decides which method is edited.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsThereASpawnablePrioritizedTownNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsThereASpawnablePrioritizedTownNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsThereASpawnablePrioritizedTownNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_IsThereASpawnablePrioritizedTownNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -252,7 +252,7 @@ namespace IL.Terraria
         /// This must stay a separate event. Adding a manipulator to one of the two
         /// prioritized-spawn methods never affects the other.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsThereASpawnablePrioritizedTownNPC_Old
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsThereASpawnablePrioritizedTownNPC_Old
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsThereASpawnablePrioritizedTownNPC_Old>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_IsThereASpawnablePrioritizedTownNPC_Old), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null),
@@ -262,7 +262,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_CheckSpecialTownNPCSpawningConditions
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CheckSpecialTownNPCSpawningConditions
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_CheckSpecialTownNPCSpawningConditions>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_CheckSpecialTownNPCSpawningConditions), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null),
@@ -276,7 +276,7 @@ namespace IL.Terraria
         /// An empty type array selects the overload with no parameters. If the target gains a
         /// parameter, or a parameterless overload disappears, the lookup stops matching.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_UnspawnTravelNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UnspawnTravelNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_UnspawnTravelNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_UnspawnTravelNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),
@@ -290,7 +290,7 @@ namespace IL.Terraria
         /// The homeless and travel spawn and unspawn events below all rely on that same
         /// parameterless lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_SpawnHomelessNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SpawnHomelessNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_SpawnHomelessNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_SpawnHomelessNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),
@@ -300,7 +300,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_UnspawnHomelessNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UnspawnHomelessNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_UnspawnHomelessNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_UnspawnHomelessNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),
@@ -310,7 +310,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_SpawnTravelNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SpawnTravelNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_SpawnTravelNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_SpawnTravelNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),
@@ -323,7 +323,7 @@ namespace IL.Terraria
         /// <summary>
         /// SpawnTownNPC is matched by (int, int, bool), in that order.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_SpawnTownNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_SpawnTownNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_SpawnTownNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_SpawnTownNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(bool) }, null),
@@ -337,7 +337,7 @@ namespace IL.Terraria
         /// FindNPCLookingForHomeThatCanMoveIn takes one int, while FindAnyHomelessTownNPC below
         /// takes one bool. Each array must keep its own type.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindNPCLookingForHomeThatCanMoveIn
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindNPCLookingForHomeThatCanMoveIn
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_FindNPCLookingForHomeThatCanMoveIn>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_FindNPCLookingForHomeThatCanMoveIn), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int) }, null),
@@ -347,7 +347,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_FindAnyHomelessTownNPC
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_FindAnyHomelessTownNPC
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_FindAnyHomelessTownNPC>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_FindAnyHomelessTownNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(bool) }, null),
@@ -361,7 +361,7 @@ namespace IL.Terraria
         /// IsRoomConsideredAlreadyOccupied uses the same (int, int, int) shape as moveRoom. The
         /// name is the only thing that separates them.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsRoomConsideredAlreadyOccupied
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsRoomConsideredAlreadyOccupied
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsRoomConsideredAlreadyOccupied>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_IsRoomConsideredAlreadyOccupied), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null),
@@ -375,7 +375,7 @@ namespace IL.Terraria
         /// The achievement check and RoomNeeds are both parameterless targets. The empty arrays in
         /// add and remove must stay in step.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_CheckAchievement_RealEstateAndTownSlimes
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_CheckAchievement_RealEstateAndTownSlimes
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_CheckAchievement_RealEstateAndTownSlimes>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_CheckAchievement_RealEstateAndTownSlimes), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),
@@ -385,7 +385,7 @@ namespace IL.Terraria
                 value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator mfwh_RoomNeeds
+        public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_RoomNeeds
         {
             add => HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_RoomNeeds>(
                 typeof(global::Terraria.WorldGen).GetMethod(nameof(mfwh_RoomNeeds), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { }, null),

@@ -8,7 +8,7 @@ public static partial class WorldGen
     /// and use the same hook delegate type. Otherwise Unmodify would not match the registration
     /// made by Modify, and the rewrite would stay attached.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_Shimmerator
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_Shimmerator
     {
         // The binding flags include both Public and NonPublic, so the lookup succeeds whatever the
         // routine's accessibility. Instance is absent, so only static routines can match. The
@@ -22,12 +22,12 @@ public static partial class WorldGen
     /// This has the same shape as mfwh_Shimmerator but uses a separate hook delegate type and takes
     /// only (int, int).
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_ShimmeratorNext
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ShimmeratorNext
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_ShimmeratorNext", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_ShimmeratorNext", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_DungeonDesertCleanup
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_DungeonDesertCleanup
     {
         // The single int parameter is the whole signature. Adding an overload with one int to
         // WorldGen would not change this match, but a second single-parameter overload of another
@@ -35,26 +35,26 @@ public static partial class WorldGen
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_DungeonDesertCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_DungeonDesertCleanup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_RandHellPicture
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_RandHellPicture
     {
         // The empty array matches only a parameterless overload. Passing null instead would not go
         // through this overload of GetMethod, since it requires a non-null types array.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHellPicture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHellPicture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_RandHousePictureDesert
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_RandHousePictureDesert
     {
         // A parameterless lookup is used here, the same as for mfwh_RandHellPicture.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHousePictureDesert", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHousePictureDesert", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_RandHousePicture
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_RandHousePicture
     {
         // A parameterless lookup is used here as well.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHousePicture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_RandHousePicture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_PlaceSandTrap
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_PlaceSandTrap
     {
         // The (int, int) parameter list is matched exactly.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_PlaceSandTrap>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_PlaceSandTrap", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
@@ -66,7 +66,7 @@ public static partial class WorldGen
     /// that each overload gets its own event. Renaming the event must leave the string unchanged,
     /// and changing the string alters which routine is rewritten.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_Point_int_bool_int
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_Point_int_bool_int
     {
         // The explicit parameter type array picks one overload out of three of the same name.
         // Without it, GetMethod would throw AmbiguousMatchException. With a list that matches no
@@ -74,13 +74,13 @@ public static partial class WorldGen
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(Microsoft.Xna.Framework.Point), typeof(int), typeof(bool), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(Microsoft.Xna.Framework.Point), typeof(int), typeof(bool), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsChestRigged
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsChestRigged
     {
         // The (int, int) parameter list is matched exactly.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsChestRigged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsChestRigged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsUndergroundDesert
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsUndergroundDesert
     {
         // The (int, int) signature is matched exactly. The generic argument to Modify names the
         // hook delegate for this routine, and it must correspond to the MethodBase passed
@@ -88,20 +88,20 @@ public static partial class WorldGen
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsUndergroundDesert", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsUndergroundDesert", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsDungeon
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsDungeon
     {
         // This uses the same (int, int) exact match as the other position checks.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsDungeon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsDungeon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetDungeonLootAndChestStyle
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetDungeonLootAndChestStyle
     {
         // Both trailing int parameters are passed by reference, so each needs MakeByRefType.
         // GetMethod matches parameter types exactly, so the plain int would not find this routine.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_GetDungeonLootAndChestStyle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_GetDungeonLootAndChestStyle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsLockedDungeonBiomeChest
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsLockedDungeonBiomeChest
     {
         // The first parameter is ushort and the second is int. The order matters to GetMethod just
         // as the types do.
@@ -113,7 +113,7 @@ public static partial class WorldGen
     /// ushort). The suffix on the event name spells out that list, which must stay in step with the
     /// typeof array below.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_int_int_int_bool_int_bool_ushort
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_int_int_int_bool_int_bool_ushort
     {
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int), typeof(bool), typeof(int), typeof(bool), typeof(ushort)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int), typeof(bool), typeof(int), typeof(bool), typeof(ushort)], null), value);
@@ -123,14 +123,14 @@ public static partial class WorldGen
     /// Point in third position. "refPoint" in the event name stands for
     /// typeof(Point).MakeByRefType().
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort
     {
         // GetMethod treats Point and Point& as different types. Dropping MakeByRefType here would
         // make the lookup fail or select a different overload.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool), typeof(int), typeof(bool), typeof(ushort)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddBuriedChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(int), typeof(bool), typeof(int), typeof(bool), typeof(ushort)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddVoiceChangeItemToChest
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddVoiceChangeItemToChest
     {
         // The second parameter is a by-reference int, hence MakeByRefType. Chest is given with
         // global:: so that it resolves to the game's type and not to anything in the IL.Terraria
@@ -138,67 +138,67 @@ public static partial class WorldGen
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddVoiceChangeItemToChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Terraria.Chest), typeof(int).MakeByRefType()], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddVoiceChangeItemToChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Terraria.Chest), typeof(int).MakeByRefType()], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_AddMonsterVoiceChangeItemToChest
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_AddMonsterVoiceChangeItemToChest
     {
         // This has the same signature shape as mfwh_AddVoiceChangeItemToChest, a Chest and a
         // by-reference int, and the same lookup rules apply.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddMonsterVoiceChangeItemToChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Terraria.Chest), typeof(int).MakeByRefType()], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_AddMonsterVoiceChangeItemToChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(global::Terraria.Chest), typeof(int).MakeByRefType()], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_UnlockDoor
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_UnlockDoor
     {
         // The (int, int) parameter list is matched exactly.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_UnlockDoor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_UnlockDoor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_OpenDoor
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_OpenDoor
     {
         // The routine takes three int parameters. A two-int overload added later would not be
         // picked up by this lookup.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_OpenDoor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_OpenDoor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_Check1xX
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_Check1xX
     {
         // The third parameter is short here, whereas mfwh_Check2xX uses ushort. GetMethod does not
         // apply numeric conversions, so these types must match the declared ones exactly.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_Check1xX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(short)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_Check1xX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(short)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_ValidateTileSquareIsActiveAndOfType
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_ValidateTileSquareIsActiveAndOfType
     {
         // The routine takes five int parameters, all of which must be listed for the lookup to
         // succeed.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_ValidateTileSquareIsActiveAndOfType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_ValidateTileSquareIsActiveAndOfType", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_GetRandomStatueStyleForStatueMimics
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_GetRandomStatueStyleForStatueMimics
     {
         // The empty types array restricts the match to the zero-parameter form of this routine.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_GetRandomStatueStyleForStatueMimics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_GetRandomStatueStyleForStatueMimics", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_StatueStyleToItem
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_StatueStyleToItem
     {
         // There is a single int parameter. The routine is static and is matched regardless of
         // visibility.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_StatueStyleToItem>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_StatueStyleToItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_StatueStyleToItem>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_StatueStyleToItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_Check2xX
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_Check2xX
     {
         // The third parameter is ushort, unlike the short in mfwh_Check1xX. Swapping them would
         // make the lookup miss.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_Check2xX>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_Check2xX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(ushort)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_Check2xX>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_Check2xX", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int), typeof(ushort)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_IsBelowANonHammeredPlatform
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_IsBelowANonHammeredPlatform
     {
         // The (int, int) parameter list is matched exactly.
         add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldGen.hook_mfwh_IsBelowANonHammeredPlatform>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsBelowANonHammeredPlatform", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
         remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldGen.hook_mfwh_IsBelowANonHammeredPlatform>(typeof(global::Terraria.WorldGen).GetMethod("mfwh_IsBelowANonHammeredPlatform", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, [typeof(int), typeof(int)], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator mfwh_PlaceTight
+    public static event global::MonoMod.Cil.ILContext.Manipulator mfwh_PlaceTight
     {
         // The parameter list is (int, int, bool). The bool must be listed, or GetMethod will find
         // no routine with only two ints by this name unless such an overload exists.

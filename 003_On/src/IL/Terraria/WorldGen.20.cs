@@ -1,8 +1,8 @@
 namespace IL.Terraria
 {
     using System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     
     
     public static partial class WorldGen

@@ -1,7 +1,7 @@
 namespace IL.Terraria
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     
     public static partial class WorldGen
     {

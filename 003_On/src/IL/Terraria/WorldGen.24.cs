@@ -4,7 +4,7 @@ namespace IL.Terraria;
 using Type = global::System.Type;
 using Assembly = global::System.Reflection.Assembly;
 using Console = global::System.Console;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using Terraria;
 #pragma warning restore CS0436 // Type conflicts with imported type
 public static partial class WorldGen

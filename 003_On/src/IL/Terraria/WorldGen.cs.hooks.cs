@@ -9,7 +9,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method, using an ILContext as a parameter.</summary>
             /// <remarks>This delegate is used for modifying IL code dynamically at runtime.</remarks>
             /// <param name="il">The ILContext that represents the IL manipulation context.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoErrorWorldShuffleBlocks
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoErrorWorldShuffleBlocks
             {
                 // Using += on this event runs this accessor, which passes the rewriter straight to
                 // the hook manager. The event keeps no delegate of its own, so this class has
@@ -36,7 +36,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used to modify the behavior of methods at runtime by manipulating their IL code.</remarks>
             /// <param name="il">The IL context of the method being manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator ErrorWorldSwapTiles
+            public static event global::MonoMod.Cil.ILContext.Manipulator ErrorWorldSwapTiles
             {
                 // Attaching patches only ErrorWorldSwapTiles, the routine given two tiles.
                 // DoErrorWorldShuffleBlocks has its own event and is not reached through this one.
@@ -64,7 +64,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates intermediate language (IL) code of a target method.</summary>
             /// <remarks>This delegate is used for dynamically modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context representing the method being manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoErrorWorldFinish
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoErrorWorldFinish
             {
                 add
                 {
@@ -84,7 +84,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that represents the IL code of the method to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoErrorWorldFindChestItem
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoErrorWorldFindChestItem
             {
                 add
                 {
@@ -103,7 +103,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the IL code of methods at runtime, allowing for dynamic changes in behavior without altering the original source code.</remarks>
             /// <param name="il">The IL context that contains information about the method being manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoExtraLiquidAddLiquid
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoExtraLiquidAddLiquid
             {
                 add
                 {
@@ -121,7 +121,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by altering their IL code.</remarks>
             /// <param name="il">The IL context that contains the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoExtraLiquidAddBubbleBlocks
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoExtraLiquidAddBubbleBlocks
             {
                 add
                 {
@@ -140,7 +140,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates IL code to alter the behavior of a target method.</summary>
             /// <remarks>This delegate is used for modifying the IL code of methods at runtime.</remarks>
             /// <param name="il">The ILContext that represents the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator IsConsideredTheSpawnArea
+            public static event global::MonoMod.Cil.ILContext.Manipulator IsConsideredTheSpawnArea
             {
                 // Attaching rewrites IsConsideredTheSpawnArea itself, so every caller of that
                 // check sees the rewritten body, not just one generation step.
@@ -165,7 +165,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that represents the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoExtraLiquidFinish
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoExtraLiquidFinish
             {
                 add
                 {
@@ -183,7 +183,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that represents the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoRainsForAYear
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoRainsForAYear
             {
                 add
                 {
@@ -201,7 +201,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that contains the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoRandomSpawn
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoRandomSpawn
             {
                 add
                 {
@@ -220,7 +220,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that contains the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoStartInHardmode
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoStartInHardmode
             {
                 add
                 {
@@ -238,7 +238,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that represents the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoNoInfection
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoNoInfection
             {
                 add
                 {
@@ -256,7 +256,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying method implementations at runtime.</remarks>
             /// <param name="il">The interface providing access to the method's IL body.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoHallowOnSurface
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoHallowOnSurface
             {
                 add
                 {
@@ -274,7 +274,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used to modify the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that represents the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoWorldIsInfected
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoWorldIsInfected
             {
                 add
                 {
@@ -292,7 +292,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that contains the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoSurfaceIsInSpace
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoSurfaceIsInSpace
             {
                 add
                 {
@@ -310,7 +310,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that represents the method being manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoSurfaceIsMushrooms
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoSurfaceIsMushrooms
             {
                 add
                 {
@@ -328,7 +328,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the intermediate language (IL) code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that represents the IL code of the method to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoWorldIsFrozenFinish
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoWorldIsFrozenFinish
             {
                 add
                 {
@@ -347,7 +347,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used to modify the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that provides access to the IL code of the target method.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoWorldIsFrozen
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoWorldIsFrozen
             {
                 add
                 {
@@ -365,7 +365,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that represents the method being manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesertFinish
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesertFinish
             {
                 add
                 {
@@ -385,7 +385,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that represents the IL code of the method to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesert
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesert
             {
                 add
                 {
@@ -403,7 +403,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying method implementations at runtime.</remarks>
             /// <param name="il">An instance of ILContext that provides access to the method's IL code.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesertNoSurfaceCleanup
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoSurfaceIsDesertNoSurfaceCleanup
             {
                 add
                 {
@@ -421,7 +421,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The IL context that represents the method's IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoNoSpiderCavesILiedMoreSpiderCaves
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoNoSpiderCavesILiedMoreSpiderCaves
             {
                 add
                 {
@@ -439,7 +439,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by altering their IL code.</remarks>
             /// <param name="il">The ILContext that provides access to the method's IL code for manipulation.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoActuallyNoTraps_IsConsideredTreasure
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoActuallyNoTraps_IsConsideredTreasure
             {
                 // Attaching rewrites the treasure check itself, so every call to
                 // DoActuallyNoTraps_IsConsideredTreasure runs the patched body.
@@ -462,7 +462,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that provides access to the method's IL code for manipulation.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoActuallyNoTraps
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoActuallyNoTraps
             {
                 add
                 {
@@ -481,7 +481,7 @@ namespace IL.Terraria
             /// <summary>Represents a method to manipulate the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that contains the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoRainbowStuff
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoRainbowStuff
             {
                 add
                 {
@@ -499,7 +499,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">An instance of ILContext that provides access to the method's IL code for manipulation.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoDigExtraHoles
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoDigExtraHoles
             {
                 add
                 {
@@ -517,7 +517,7 @@ namespace IL.Terraria
             /// <summary>Represents a method that manipulates the IL code of a target method.</summary>
             /// <remarks>This delegate is used for modifying the behavior of methods at runtime by changing their IL code.</remarks>
             /// <param name="il">The ILContext that represents the IL code to be manipulated.</param>
-            public static event MonoMod.Cil.ILContext.Manipulator DoRoundLandMasses
+            public static event global::MonoMod.Cil.ILContext.Manipulator DoRoundLandMasses
             {
                 add
                 {

@@ -8,7 +8,7 @@ namespace IL.HookEvents.Terraria
             /// This hooks the parameterless instance constructor, public or not. Add and remove use
             /// identical lookups so that Unmodify targets the member Modify changed.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_119_DandelionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_119_DandelionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance,null,new global::System.Type[]{},null), value);

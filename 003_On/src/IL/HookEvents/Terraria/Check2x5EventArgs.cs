@@ -11,7 +11,7 @@ public static partial class WorldGen
 			/// removing it takes that rewrite back out. Handlers can be added and removed at any
 			/// time during the run.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -32,7 +32,7 @@ public static partial class WorldGen
 			/// BeginInvoke takes Invoke's three ints, then AsyncCallback and a state object: five
 			/// types in all.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -48,7 +48,7 @@ public static partial class WorldGen
 			/// <summary>
 			/// EndInvoke takes only the IAsyncResult that BeginInvoke returned.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{

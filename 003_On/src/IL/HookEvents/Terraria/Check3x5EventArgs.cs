@@ -15,7 +15,7 @@ public static partial class WorldGen
 			/// object and IntPtr. Hooking it edits how the delegate instance is built, not the call
 			/// it later makes.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -32,7 +32,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -49,7 +49,7 @@ public static partial class WorldGen
 			/// The first three types mirror Invoke; AsyncCallback and the state object follow, for
 			/// five in total.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -65,7 +65,7 @@ public static partial class WorldGen
 			/// <summary>
 			/// The single IAsyncResult parameter ties this to the result of BeginInvoke above.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{
@@ -83,7 +83,7 @@ public static partial class WorldGen
 		/// This event targets the Check3x5EventArgs class's own constructor, not the nested
 		/// delegate's.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{

@@ -14,7 +14,7 @@ public static partial class WorldGen
 			/// The (object, IntPtr) pair is the target-and-function-pointer constructor every
 			/// delegate type has.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -31,7 +31,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -48,7 +48,7 @@ public static partial class WorldGen
 			/// Five types: Invoke's three ints, then AsyncCallback and the state object. Dropping
 			/// either trailing type makes the lookup miss.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -61,7 +61,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{
@@ -79,7 +79,7 @@ public static partial class WorldGen
 		/// This event is for the Check3x6EventArgs constructor itself, separate from the nested
 		/// delegate's constructor above.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{

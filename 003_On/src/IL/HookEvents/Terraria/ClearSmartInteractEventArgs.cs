@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
             /// Targets the parameterless constructor. An empty Type array means zero parameters,
             /// not "any overload".
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria
                 /// Delegate constructors take the bound target and a function pointer. For a static
                 /// method, the target passed is null.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -51,7 +51,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -69,7 +69,7 @@ namespace IL.HookEvents.Terraria
                 /// With no Invoke parameters, BeginInvoke reduces to just the callback and the
                 /// state object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -85,7 +85,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke takes the IAsyncResult from BeginInvoke. Its return type follows
                 /// Invoke and plays no part in this lookup.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

@@ -14,7 +14,7 @@ namespace IL.HookEvents.Terraria
             /// selects the overload with no parameters, and GetConstructor returns null if there is
             /// none.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -42,7 +42,7 @@ namespace IL.HookEvents.Terraria
                 /// A delegate type's constructor always takes the target object and a native
                 /// function pointer, hence object and IntPtr.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -58,7 +58,7 @@ namespace IL.HookEvents.Terraria
                 /// The Type array mirrors Invoke exactly: Vector2, then bool. Any drift in order or
                 /// type makes GetMethod return null.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -74,7 +74,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke repeats the Invoke parameters and appends the callback and state, so
                 /// (Vector2, bool) becomes (Vector2, bool, AsyncCallback, object).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -90,7 +90,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke has a single IAsyncResult parameter, regardless of the Invoke
                 /// arguments.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

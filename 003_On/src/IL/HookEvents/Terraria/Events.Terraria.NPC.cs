@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria {
                 /// both. Otherwise removal resolves a different member from the one that was
                 /// modified.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // Only an exact parameter list matches, here a single IAsyncResult. GetMethod
                     // returns null when no member fits, and that null goes straight to Modify. The
                     // type argument names the On-hook delegate type that pairs with this member
@@ -33,7 +33,7 @@ namespace IL.HookEvents.Terraria {
             /// This targets the event-args constructor itself, so a manipulator changes how every
             /// instance of this args type is built.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 // An empty Type array selects the parameterless constructor. The flags include
                 // NonPublic, so the constructor is found whatever its visibility. The flags omit
                 // Static, so a static constructor is never picked up.
@@ -51,7 +51,7 @@ namespace IL.HookEvents.Terraria {
                 /// Delegate constructors take the target object and a native function pointer. That
                 /// is why this one is looked up with (Object, IntPtr) rather than an empty list.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // This Object, IntPtr pair is the same for every OriginalMethodDelegate in
                     // this file, because it does not depend on the delegate's own parameters.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria {
                 /// change in the original method's parameters must be reflected in this Type array
                 /// and in BeginInvoke below.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // The lookup is by the literal name "Invoke" plus the parameter types. The
                     // name alone is not enough to pick the member.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Int32) }, null), value);
@@ -72,7 +72,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke takes Invoke's parameters followed by AsyncCallback and Object. With
                 /// Invoke(Int32) the list becomes (Int32, AsyncCallback, Object).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // If Invoke gains or loses a parameter, this three-entry list must change in
                     // step, or GetMethod no longer finds BeginInvoke.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria {
                 /// EndInvoke always takes just the IAsyncResult, whatever Invoke's parameters are.
                 /// Its lookup is identical across all delegates in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.OnGameEventClearedForTheFirstTimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
@@ -97,7 +97,7 @@ namespace IL.HookEvents.Terraria {
             /// This selects the parameterless constructor of NPCLootEventArgs. Any constructor with
             /// parameters is not covered by this event.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
             }
@@ -109,14 +109,14 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// The delegate constructor shape is (Object, IntPtr), as for every delegate here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// An empty Type array matches only an Invoke with no parameters.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 }
@@ -124,7 +124,7 @@ namespace IL.HookEvents.Terraria {
                 /// With a parameterless Invoke, BeginInvoke is just (AsyncCallback, Object), two
                 /// entries rather than three.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // This must stay aligned with the empty Invoke list above. Adding a parameter
                     // to Invoke means inserting its type before AsyncCallback here.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
@@ -133,7 +133,7 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// EndInvoke is looked up by IAsyncResult alone, as for the other delegates.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.NPCLootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
@@ -146,7 +146,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// This targets only the parameterless constructor of the args type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
             }
@@ -157,28 +157,28 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// The delegate constructor is resolved by (Object, IntPtr).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// An empty parameter list matches only a parameterless Invoke.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 }
                 /// <summary>
                 /// With no Invoke parameters, only AsyncCallback and Object remain.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
                 }
                 /// <summary>
                 /// This has the same single IAsyncResult parameter as every EndInvoke in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.IsNPCValidForBestiaryKillCreditEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
@@ -192,7 +192,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// This rewrites the parameterless constructor of the args type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
             }
@@ -205,7 +205,7 @@ namespace IL.HookEvents.Terraria {
                 /// The delegate constructor is again (Object, IntPtr), independent of the Player
                 /// parameter.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria {
                 /// Terraria.Player is written with global:: so it resolves to the game type and not
                 /// to anything under this nested Terraria namespace.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // The lookup needs the exact Player type. A subclass or a different Player
                     // type does not match.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::Terraria.Player) }, null), value);
@@ -223,7 +223,7 @@ namespace IL.HookEvents.Terraria {
                 /// With Invoke(Player), BeginInvoke is (Player, AsyncCallback, Object). Player
                 /// comes first, in Invoke's order.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // This must keep the same Player entry as Invoke, or this lookup stops
                     // matching while Invoke still does.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(global::Terraria.Player), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
@@ -232,7 +232,7 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// EndInvoke takes IAsyncResult only, so it is unaffected by the Player parameter.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.DoDeathEvents_BeforeLootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.IAsyncResult) }, null), value);
                 }
@@ -242,7 +242,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// This targets the parameterless constructor of NPCLoot_DropItemsEventArgs.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { }, null), value);
             }
@@ -251,7 +251,7 @@ namespace IL.HookEvents.Terraria {
                 /// Only the delegate constructor is declared in this class, resolved by (Object,
                 /// IntPtr) like the others.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.NPCLoot_DropItemsEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), null, new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
                 }

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
                 /// followed by AsyncCallback and object, seven types in all. A lookup by Type array
                 /// matches only that exact sequence and yields null for any other.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The same manipulator instance given to add has to be passed to remove to
                     // undo it, as with any C# event.
@@ -38,7 +38,7 @@ namespace IL.HookEvents.Terraria
                 /// are. Its lookup is therefore the same for every delegate in this file except for
                 /// the declaring type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -66,7 +66,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class DefaultToThrownWeaponEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -87,7 +87,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -105,7 +105,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -122,7 +122,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// One IAsyncResult parameter, as for every EndInvoke hook in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -161,7 +161,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class DefaultToTorchEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -185,7 +185,7 @@ namespace IL.HookEvents.Terraria
                 /// event-args constructor hook is the ctor event directly under
                 /// DefaultToTorchEventArgs.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -232,7 +232,7 @@ namespace IL.HookEvents.Terraria
                 /// Same single-parameter EndInvoke lookup as for the other delegates, differing
                 /// only in the declaring type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -259,7 +259,7 @@ namespace IL.HookEvents.Terraria
             /// Targets the parameterless constructor of the event-args type. Its delegate's
             /// constructor is hooked separately under OriginalMethodDelegate.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -281,7 +281,7 @@ namespace IL.HookEvents.Terraria
                 /// Rewrites the delegate constructor's body, not the code that creates the
                 /// delegate.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -297,7 +297,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -313,7 +313,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -330,7 +330,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke lookup for the (int, int) placeable-tile delegate. It is the same
                 /// shape as the UInt16_Int32 one but on a distinct type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -351,7 +351,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class DefaultToPlaceableTile_UInt16_Int32EventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -370,7 +370,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -383,7 +383,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -399,7 +399,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -418,7 +418,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// EndInvoke lookup for the (ushort, int) placeable-tile delegate.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

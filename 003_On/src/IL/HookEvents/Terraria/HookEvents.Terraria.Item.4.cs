@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria
                 /// unsubscribing passes it to Unmodify. The type argument is the matching On-side
                 /// hook_EndInvoke type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // The add and remove accessors must name the same method with the same flags,
                     // the same parameter types and the same hook_ type argument. If they differ,
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
             /// This event is named ctor because a constructor has no callable name. For the same
             /// reason, it is found with GetConstructor rather than by name with GetMethod.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor 
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
             {
                 // An empty Type[] selects the parameterless constructor. Instance keeps the static
                 // constructor out of the match, and Public | NonPublic keeps the match if the
@@ -60,7 +60,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate 
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // A delegate type's constructor takes the target object and a native method
                     // pointer, so (object, IntPtr) is the signature to match. An empty Type[] here
@@ -73,7 +73,7 @@ namespace IL.HookEvents.Terraria
                 /// The method name is a plain string, so renaming Invoke on the target type is not
                 /// caught at compile time. The lookup would simply find nothing.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Parameter types are matched exactly and in order. The array must follow the
                     // delegate's Invoke signature, and any mismatch makes GetMethod return null
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke takes the Invoke parameters in order, followed by an
                     // AsyncCallback and a state object. For example, Invoke(int, int) gives
@@ -92,7 +92,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DebugTrySettingManaCostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // None of the Invoke parameters is ref or out, so EndInvoke takes only the
                     // IAsyncResult. This list does not change when the Invoke parameter types
@@ -113,7 +113,7 @@ namespace IL.HookEvents.Terraria
             /// This targets the parameterless instance constructor of OnCreatedEventArgs, using the
             /// same flags as the other event-args constructors.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor 
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
             {
                 // Modify and Unmodify receive the same constructor lookup, so the manipulator
                 // passed in as value is added and taken off for one constructor.
@@ -122,7 +122,7 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate 
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The signature is the same (object, IntPtr) pair as every delegate
                     // constructor in this file, because it does not depend on the Invoke
@@ -131,7 +131,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Every type is written with global:: because, inside namespace
                     // IL.HookEvents.Terraria, a bare HookEvents or Terraria would bind to this
@@ -142,7 +142,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.DataStructures.ItemCreationContext)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The list is the single ItemCreationContext from Invoke, followed by the
                     // callback and the state object.
@@ -150,7 +150,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.OnCreatedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.DataStructures.ItemCreationContext), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // This takes only IAsyncResult, since ItemCreationContext is passed by value
                     // in Invoke.
@@ -169,14 +169,14 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// This targets the parameterless instance constructor of ResetStatsEventArgs.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor 
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             public static class OriginalMethodDelegate 
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The two parameters match any delegate constructor, so this lookup is the
                     // same across every nested delegate class.
@@ -184,7 +184,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The single int must stay the only entry, or this lookup and the BeginInvoke
                     // one below both stop matching.
@@ -192,14 +192,14 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // For example, Invoke(int) gives BeginInvoke(int, AsyncCallback, object).
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // This takes only IAsyncResult, because the int in Invoke is passed by value.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.IAsyncResult)}, null), value);
@@ -217,20 +217,20 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// This targets the parameterless instance constructor of GetPhaseColorEventArgs.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor 
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             public static class OriginalMethodDelegate 
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The order (int, bool) must match the delegate's Invoke exactly. A
                     // bool-then-int array would return null.
@@ -238,7 +238,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Boolean)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // For example, Invoke(int, bool) gives BeginInvoke(int, bool, AsyncCallback,
                     // object).
@@ -246,7 +246,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // This takes only IAsyncResult, because neither Invoke parameter is
                     // by-reference.
@@ -263,14 +263,14 @@ namespace IL.HookEvents.Terraria
             /// It is kept apart from GetPhaseColorEventArgs so each type's constructor can be
             /// rewritten on its own.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor 
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor 
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }
             public static partial class OriginalMethodDelegate 
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // This uses the delegate-constructor signature (object, IntPtr), matched the
                     // same way as in the other nested classes.

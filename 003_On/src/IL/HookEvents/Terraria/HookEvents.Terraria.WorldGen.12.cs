@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
                 /// no backing field, so it cannot be raised or read; it can only attach or detach
                 /// an IL manipulator.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // The type argument names the On-side hook delegate for this same EndInvoke
                     // member, which keeps the IL and On declarations paired. The cast to
@@ -37,7 +37,7 @@ namespace IL.HookEvents.Terraria
             /// This targets the constructor of PlaceChandEventArgs itself. The nested delegate's
             /// constructor is a separate member with its own ctor event below.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The empty Type[] selects only the parameterless constructor. Public | NonPublic
                 // finds it whatever its accessibility, and Instance keeps the static type
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // A delegate constructor takes the target object and a native function
                     // pointer, not any of Invoke's parameters. That is why this lookup asks for
@@ -64,7 +64,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate)?.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // GetMethod with a Type[] matches an overload only by its exact parameter
                     // list, so (int, int, ushort, int) must stay identical to the delegate's
@@ -76,7 +76,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate)?.GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
                     // state object. This array is therefore Invoke's array with those two types
@@ -87,7 +87,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.PlaceChandEventArgs.OriginalMethodDelegate)?.GetMethod(@"BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult that BeginInvoke returned. Its lookup
                     // is therefore the same for every delegate here, whatever Invoke's parameters
@@ -106,7 +106,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class CheckChandEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.CheckChandEventArgs.hook_ctor>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.CheckChandEventArgs)?.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null)), (global::System.Delegate)value);
                 // This repeats the parameterless-constructor lookup from the add accessor so that
@@ -116,7 +116,7 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // This is the delegate-constructor signature (target object, function
                     // pointer), the same for every delegate type in this file.
@@ -124,7 +124,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate)?.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Here Invoke takes three ints, unlike
                     // PlaceChandEventArgs.OriginalMethodDelegate.Invoke, whose third parameter is
@@ -134,7 +134,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate)?.GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This is the three-int Invoke list with AsyncCallback and object appended. It
                     // must follow the Invoke lookup above if that one changes.
@@ -142,7 +142,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.CheckChandEventArgs.OriginalMethodDelegate)?.GetMethod(@"BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Only the IAsyncResult parameter is matched here. It is the same for every
                     // delegate type in this file.
@@ -158,7 +158,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class Check4x4EventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The type argument names this class's own On hook_ctor, not the hook_ctor of
                 // CheckChandEventArgs. Each endpoint pairs with the hook type for the same member.
@@ -168,7 +168,7 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // This is the delegate constructor (object, nint), not the parameterless
                     // constructor of the outer Check4x4EventArgs.
@@ -176,7 +176,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate)?.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // This matches Invoke by the exact list (int, int, int). A change to the
                     // delegate's declared parameters makes GetMethod return null.
@@ -184,7 +184,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate)?.GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This is Invoke's three ints followed by AsyncCallback and object. It must be
                     // kept in step with the Invoke lookup.
@@ -192,7 +192,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate)?.GetMethod(@"BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke's lookup uses only IAsyncResult, whatever Invoke's parameters are.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check4x4EventArgs.OriginalMethodDelegate)?.GetMethod(@"EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)value);
@@ -207,7 +207,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class Check3x3EventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The empty Type[] matches only the parameterless constructor. Instance excludes
                 // the static type initializer.
@@ -217,7 +217,7 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Delegate constructors take (object, nint), so this lookup is the same for
                     // every OriginalMethodDelegate here.
@@ -225,7 +225,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate)?.GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // This matches Invoke by the exact (int, int, int) list, so it must change if
                     // the delegate's parameters change.
@@ -233,7 +233,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate)?.GetMethod(@"Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This lists Invoke's parameters plus the AsyncCallback and state object that
                     // BeginInvoke always appends.
@@ -241,7 +241,7 @@ namespace IL.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate)?.GetMethod(@"BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null)), (global::System.Delegate)value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // The remove accessor below repeats this lookup and must stay identical to it.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)(typeof(global::HookEvents.Terraria.WorldGen.Check3x3EventArgs.OriginalMethodDelegate)?.GetMethod(@"EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), (global::System.Delegate)value);
@@ -255,7 +255,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Only the parameterless constructor of Check2x5EventArgs is hooked by this event.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The generic argument must name the hook_ctor of Check2x5EventArgs so that it
                 // pairs with this constructor's endpoint.
@@ -268,7 +268,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// This hooks the nested delegate's (object, nint) constructor, not its Invoke.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The lookup asks for the target object and native function pointer that every
                     // delegate constructor takes.

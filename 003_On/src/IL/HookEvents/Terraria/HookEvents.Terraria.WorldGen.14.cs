@@ -22,7 +22,7 @@ namespace IL.HookEvents.Terraria {
 			/// The manipulator given here receives the parameterless constructor of the event-args
 			/// class to rewrite.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					// The empty Type array selects only the parameterless constructor. NonPublic
 					// together with Public finds it whatever its visibility, and Instance leaves
@@ -40,7 +40,7 @@ namespace IL.HookEvents.Terraria {
 			/// BeginInvoke and EndInvoke methods that every delegate declares.
 			/// </summary>
 			public static class OriginalMethodDelegate {
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						// A delegate type's constructor takes the target object and a native
 						// function pointer, so (object, IntPtr) is the signature that finds it.
@@ -53,7 +53,7 @@ namespace IL.HookEvents.Terraria {
 				/// Manipulators added here rewrite the delegate's Invoke method, not the method the
 				/// delegate points to.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						// Invoke's parameter list, two ints here, is the delegate's own signature.
 						// The BeginInvoke lookup below starts with the same list, so both have to
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						// BeginInvoke is Invoke's parameters followed by AsyncCallback and object,
 						// so two ints become four entries.
@@ -70,7 +70,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
@@ -83,14 +83,14 @@ namespace IL.HookEvents.Terraria {
 		/// takes two ints, so the lookups differ only in the types they name.
 		/// </summary>
 		public static class KillTile_ShouldDropSeedsEventArgs {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 			}
 			public static class OriginalMethodDelegate {
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						// The generic argument must name this class's hook_ctor and not one from a
 						// neighbouring class. The reflected constructor and the hook type then
@@ -99,19 +99,19 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_ShouldDropSeedsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
@@ -125,14 +125,14 @@ namespace IL.HookEvents.Terraria {
 		/// Invoke and BeginInvoke lookups in both accessors.
 		/// </summary>
 		public static class KillTile_GetTreeDropsEventArgs {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 			}
 			public static class OriginalMethodDelegate {
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						// The constructor lookup ignores Invoke's by-ref parameters, because a
 						// delegate constructor's signature never depends on the delegate's
@@ -141,7 +141,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						// The by-ref entries from MakeByRefType are required because this Invoke
 						// takes two bool and two int parameters by reference. A lookup listing
@@ -153,7 +153,7 @@ namespace IL.HookEvents.Terraria {
 					// the same Invoke the manipulator was attached to.
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Boolean).MakeByRefType(), typeof(System.Boolean).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType()}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						// BeginInvoke repeats Invoke's seven parameters, by-ref marks included,
 						// and then adds AsyncCallback and object, for nine entries. Each position
@@ -162,7 +162,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.Boolean).MakeByRefType(), typeof(System.Boolean).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType(), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_GetTreeDropsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
@@ -175,14 +175,14 @@ namespace IL.HookEvents.Terraria {
 		/// the Invoke and BeginInvoke lookups.
 		/// </summary>
 		public static class KillTile_DropBaitEventArgs {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 			}
 			public static class OriginalMethodDelegate {
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						// As with the other delegates, only the target object and function pointer
 						// identify the constructor. That holds however many parameters Invoke
@@ -191,7 +191,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Object), typeof(System.IntPtr)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						// This Invoke takes an ITile after the two ints. GetMethod matches
 						// parameter types exactly, so the interface has to be named as the
@@ -200,7 +200,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						// Three Invoke parameters plus AsyncCallback and object make five entries,
 						// in that order.
@@ -208,7 +208,7 @@ namespace IL.HookEvents.Terraria {
 					}
 					remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.ITile), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_DropBaitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(System.IAsyncResult)}, null), value);
 					}
@@ -221,14 +221,14 @@ namespace IL.HookEvents.Terraria {
 			/// Only constructor hooks are declared for this class and its OriginalMethodDelegate.
 			/// They pair Modify and Unmodify the same way as the classes above.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 				}
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.WorldGen.KillTile_PlaySoundsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{}, null), value);
 			}
 			public static partial class OriginalMethodDelegate {
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						// The lookup is the same (object, IntPtr) delegate constructor lookup as
 						// the other classes use. The generic argument names this class's own

@@ -15,7 +15,7 @@ namespace IL.HookEvents.Terraria
 		/// the target's parameters in order: the sender as object, the original-method delegate,
 		/// then the original arguments (here three ints).
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckJunglePlant
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckJunglePlant
 		{
 			// Modify rewrites the body of the Invoke method itself, so a manipulator sees the
 			// dispatch code that calls the original delegate. The generic argument must be the On
@@ -52,7 +52,7 @@ namespace IL.HookEvents.Terraria
 		/// This has the same shape as InvokeCheckJunglePlant. Only the method name, hook type and
 		/// OriginalMethodDelegate differ, and all three must name the same event (CheckSuper).
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckSuper
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckSuper
 		{
 			add
 			{
@@ -81,7 +81,7 @@ namespace IL.HookEvents.Terraria
 		/// The name string, hook_InvokeCheck2x2 and Check2x2EventArgs must all refer to the same
 		/// method. A copy-paste slip in one of them still compiles.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck2x2
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck2x2
 		{
 			add
 			{
@@ -111,7 +111,7 @@ namespace IL.HookEvents.Terraria
 		/// int used by the Check* events would point the lookup at a signature this method does not
 		/// have.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckBoulderChest
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckBoulderChest
 		{
 			add
 			{
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria
 		/// would mean IL.HookEvents.Terraria. The original takes a single tile interface, not
 		/// coordinates.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeIsAContainer
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsAContainer
 		{
 			add
 			{
@@ -169,7 +169,7 @@ namespace IL.HookEvents.Terraria
 		/// Rectangle, matching the original's optional area argument. Position matters as much as
 		/// type, since several ints sit on each side of the double.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeOreRunner
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeOreRunner
 		{
 			add
 			{
@@ -215,7 +215,7 @@ namespace IL.HookEvents.Terraria
 		/// InvokeCheckBoulderChest and InvokeSwitchCannon. Only the name string tells these lookups
 		/// apart.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeSmashAltar
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSmashAltar
 		{
 			add
 			{
@@ -242,7 +242,7 @@ namespace IL.HookEvents.Terraria
 		/// The Check3x1, Check3x2, Check3x4, Check5x4 and Check6x3 events all use three ints. The
 		/// name string and event-args type are what must change when one is copied from another.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck3x1
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck3x1
 		{
 			add
 			{
@@ -267,7 +267,7 @@ namespace IL.HookEvents.Terraria
 				}, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck3x2
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck3x2
 		{
 			add
 			{
@@ -296,7 +296,7 @@ namespace IL.HookEvents.Terraria
 		/// The original takes a single int. A manipulator attached here rewrites only the Invoke
 		/// wrapper for dresser drops, not the campfire one below.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetItemDrop_Dressers
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetItemDrop_Dressers
 		{
 			add
 			{
@@ -321,7 +321,7 @@ namespace IL.HookEvents.Terraria
 		/// This has the same one-int shape as InvokeGetItemDrop_Dressers, so the two lookups differ
 		/// only by name and delegate type.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetCampfireItemDrop
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetCampfireItemDrop
 		{
 			add
 			{
@@ -342,7 +342,7 @@ namespace IL.HookEvents.Terraria
 				}, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck3x4
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck3x4
 		{
 			add
 			{
@@ -367,7 +367,7 @@ namespace IL.HookEvents.Terraria
 				}, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck5x4
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck5x4
 		{
 			add
 			{
@@ -392,7 +392,7 @@ namespace IL.HookEvents.Terraria
 				}, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheck6x3
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheck6x3
 		{
 			add
 			{
@@ -421,7 +421,7 @@ namespace IL.HookEvents.Terraria
 		/// The third original argument is a ushort, not an int: int, int, ushort, int, int.
 		/// InvokePlace4x2 shares this exact list.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePlace6x3
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlace6x3
 		{
 			add
 			{
@@ -456,7 +456,7 @@ namespace IL.HookEvents.Terraria
 		/// This has the same five-argument shape as InvokePlace6x3. Keep both arrays in step with
 		/// their own targets, not with each other, if one target changes.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePlace4x2
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlace4x2
 		{
 			add
 			{
@@ -489,7 +489,7 @@ namespace IL.HookEvents.Terraria
 		/// The original takes five ints, a float, an int and a bool, in that order. The float and
 		/// bool are the only non-int entries, and their positions are part of the match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeShootFromCannon
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeShootFromCannon
 		{
 			add
 			{
@@ -528,7 +528,7 @@ namespace IL.HookEvents.Terraria
 		/// The original takes no arguments of its own, so only the sender and the delegate are
 		/// listed. An empty tail here is correct, not an omission.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeBunnyCannonCanFire
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeBunnyCannonCanFire
 		{
 			add
 			{
@@ -552,7 +552,7 @@ namespace IL.HookEvents.Terraria
 		/// <summary>
 		/// This uses two ints, like InvokeSmashAltar and InvokeCheckBoulderChest.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeSwitchCannon
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSwitchCannon
 		{
 			add
 			{
@@ -579,7 +579,7 @@ namespace IL.HookEvents.Terraria
 		/// This uses three ints, like the Check*x* events. It is separate from InvokeSwitchCannon
 		/// and InvokePlaceCannon, and each needs its own manipulator.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckCannon
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckCannon
 		{
 			add
 			{
@@ -608,7 +608,7 @@ namespace IL.HookEvents.Terraria
 		/// The original takes int, int, ushort, int. It is one int shorter than the Place6x3 and
 		/// Place4x2 lists, so those arrays are not a template for this one.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePlaceCannon
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlaceCannon
 		{
 			add
 			{

@@ -1,5 +1,5 @@
 namespace IL.HookEvents.Terraria {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     
     public static partial class WorldGen {
@@ -18,7 +18,7 @@ namespace IL.HookEvents.Terraria {
                 /// and a native function pointer (object, nint). The type list must stay exactly
                 /// these two entries.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(object),
@@ -37,7 +37,7 @@ namespace IL.HookEvents.Terraria {
                 /// Invoke takes two ints here. The type array must list the parameters in order,
                 /// because GetMethod returns null when no method matches exactly.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(int),
@@ -54,7 +54,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke takes Invoke's parameters followed by AsyncCallback and a state
                 /// object. Two ints plus those two gives four entries.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(int),
@@ -75,7 +75,7 @@ namespace IL.HookEvents.Terraria {
                 /// EndInvoke takes only the IAsyncResult returned by BeginInvoke, whatever Invoke's
                 /// parameters are.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::System.IAsyncResult)}, null), value);

@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria
                 /// The flags include Instance because EndInvoke is an instance method of the
                 /// delegate type. GetMethod finds nothing unless Instance or Static is set.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Subscribing hands the manipulator to Modify together with the reflected
                     // EndInvoke. Because the event is static, the edit targets that method for the
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
             /// type. NonPublic is included so the lookup still matches if that constructor is not
             /// public.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -63,7 +63,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -90,7 +90,7 @@ namespace IL.HookEvents.Terraria
                 /// lookup by name alone would throw AmbiguousMatchException if an overload with the
                 /// same name existed.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -129,7 +129,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -175,7 +175,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke is looked up by a single IAsyncResult parameter, the same as every
                 /// EndInvoke event in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -206,7 +206,7 @@ namespace IL.HookEvents.Terraria
             /// This selects the parameterless constructor, so a manipulator edits how the
             /// event-argument object is built.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -219,7 +219,7 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -240,7 +240,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -268,7 +268,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -300,7 +300,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -331,7 +331,7 @@ namespace IL.HookEvents.Terraria
             /// This is the same parameterless-constructor lookup as the other event-argument types.
             /// Keep it in step with the remove accessor below.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -344,7 +344,7 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -365,7 +365,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -390,7 +390,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -417,7 +417,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -448,7 +448,7 @@ namespace IL.HookEvents.Terraria
             /// This is the parameterless constructor of this event-argument type, found even if it
             /// is not public.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -461,7 +461,7 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -482,7 +482,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -506,7 +506,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -533,7 +533,7 @@ namespace IL.HookEvents.Terraria
                         }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

@@ -1,5 +1,5 @@
 namespace IL.HookEvents.Terraria {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     
     public static partial class WorldGen {
@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// Parameterless constructor of MoveTownNPCEventArgs, selected by the empty type array.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0] {}, null), value);
                 }
@@ -26,7 +26,7 @@ namespace IL.HookEvents.Terraria {
                 /// Delegate constructor taking an object target and an nint function pointer, the
                 /// shape shared by all delegate types.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(object),
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria {
                 /// GetMethod matches parameter types by position, so moving the interface entry
                 /// would find no method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.MoveTownNPCEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(int),

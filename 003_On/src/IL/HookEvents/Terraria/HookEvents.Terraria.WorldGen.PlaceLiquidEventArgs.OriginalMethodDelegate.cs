@@ -1,5 +1,5 @@
 namespace IL.HookEvents.Terraria {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     
     public static partial class WorldGen {
@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// The empty Type array selects the parameterless instance constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0] {}, null), value);
                 }
@@ -33,7 +33,7 @@ namespace IL.HookEvents.Terraria {
                 /// (object, nint) is the constructor every delegate type has: the target instance
                 /// and the function pointer.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(object),
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria {
                 /// Invoke takes two ints and then two bytes, in that order. Swapping an int entry
                 /// with a byte entry would leave GetMethod with no match.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(int),
@@ -72,7 +72,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke extends Invoke's four parameters with AsyncCallback and object,
                 /// giving six entries.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(int),
@@ -96,7 +96,7 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// EndInvoke's only parameter is IAsyncResult, independent of Invoke's list.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::System.IAsyncResult)}, null), value);

@@ -1,5 +1,5 @@
 namespace IL.HookEvents.Terraria {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     
     public static partial class WorldGen {
@@ -15,7 +15,7 @@ namespace IL.HookEvents.Terraria {
             /// NonPublic are both set, so the lookup does not depend on the constructor's
             /// visibility.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[0] {}, null), value);
                 }
@@ -35,7 +35,7 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// Delegate constructor taking an object target and an nint function pointer.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(object),
@@ -52,7 +52,7 @@ namespace IL.HookEvents.Terraria {
                 /// Invoke takes TileChangeType first and then three ints. The enum type must be
                 /// listed as itself, not as int, for GetMethod to match.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Terraria.ID.TileChangeType),
@@ -74,7 +74,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke takes Invoke's four parameters followed by AsyncCallback and object.
                 /// For example, (TileChangeType, int, int, int) becomes six entries.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::Terraria.ID.TileChangeType),
@@ -100,7 +100,7 @@ namespace IL.HookEvents.Terraria {
                 /// <summary>
                 /// EndInvoke takes only the IAsyncResult from BeginInvoke.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlayLiquidChangeSoundEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
                                 typeof(global::System.IAsyncResult)}, null), value);

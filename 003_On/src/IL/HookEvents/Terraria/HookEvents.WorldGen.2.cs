@@ -18,7 +18,7 @@ namespace IL.HookEvents.Terraria
                 /// and object. Here that is (int, int, AsyncCallback, object): two ints from the
                 /// delegate plus the two asynchronous-call slots.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The target is written as global::HookEvents... because inside namespace
                     // IL.HookEvents.Terraria a bare HookEvents.Terraria.WorldGen would bind to
@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
                     // different method, or none, than the one the rewriter was attached to.
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceActuatorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(object)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke on any delegate takes only the IAsyncResult that BeginInvoke
                     // returned. That is why this list is the same in every class of this file,
@@ -51,7 +51,7 @@ namespace IL.HookEvents.Terraria
             /// Despite its name, this event targets the instance constructor that GetConstructor
             /// resolves, not a method called ctor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Type.EmptyTypes restricts the lookup to the parameterless instance constructor.
                 // A constructor with parameters on this type is never what this event resolves.
@@ -60,7 +60,7 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Every delegate constructor takes a target object and a method pointer, so
                     // (object, nint) is the fixed signature for each OriginalMethodDelegate
@@ -69,7 +69,7 @@ namespace IL.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Public | NonPublic | Instance finds Invoke whatever its visibility, but
                     // never a static method. Invoke, BeginInvoke and EndInvoke are instance
@@ -77,14 +77,14 @@ namespace IL.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Same two-int prefix as Invoke above, followed by the async slots. If
                     // Invoke's list changes, this list must change with it.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(object)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.KillActuatorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(object)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Identical to the EndInvoke lookup of every other delegate in this file. Only
                     // the hook_EndInvoke type argument and the declaring type differ.
@@ -99,7 +99,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class AddWireEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The generic argument must be the hook_ctor type nested under the same class path
                 // as the looked-up type. For example, AddWireEventArgs.hook_ctor pairs with the
@@ -114,7 +114,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Same (object, nint) constructor as the other OriginalMethodDelegate types.
                     // Only the declaring type and the hook_ctor type argument change from class to
@@ -122,21 +122,21 @@ namespace IL.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // AddWire's Invoke takes three ints, so the BeginInvoke lookup below takes
                     // five parameters: (int, int, int, AsyncCallback, object).
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Three ints from Invoke come first, then AsyncCallback and object, five
                     // entries in total.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(object)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int),typeof(System.AsyncCallback),typeof(object)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(System.IAsyncResult)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(System.IAsyncResult)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
@@ -151,7 +151,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Type.EmptyTypes selects the parameterless constructor of this event-args type.
                 // The OriginalMethodDelegate constructor below is a separate target with its own
@@ -161,14 +161,14 @@ namespace IL.HookEvents.Terraria
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The constructor lookup stays (object, nint) even though Invoke takes Point
                     // values. Delegate constructors never carry the Invoke parameters.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Point is Microsoft.Xna.Framework.Point, written with global:: for the same
                     // name-binding reason as the HookEvents types. A lookup that named any other
@@ -176,7 +176,7 @@ namespace IL.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point),typeof(global::Microsoft.Xna.Framework.Point),typeof(int),typeof(bool)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(global::Microsoft.Xna.Framework.Point),typeof(global::Microsoft.Xna.Framework.Point),typeof(int),typeof(bool)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Six entries: the four Invoke parameters (Point, Point, int, bool), then
                     // AsyncCallback and object.
@@ -187,7 +187,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke keeps its single IAsyncResult parameter even though this delegate
                 /// takes Point arguments.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(System.IAsyncResult)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Point_Point_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(System.IAsyncResult)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
@@ -201,7 +201,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static partial class AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // A parameterless lookup, as for the other event-args types in this file.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, Type.EmptyTypes, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
@@ -209,7 +209,7 @@ namespace IL.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(object),typeof(nint)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
@@ -218,7 +218,7 @@ namespace IL.HookEvents.Terraria
                 /// These six types are the overload's own parameter list. Each delegate member
                 /// lookup in this class builds on it.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The order of the five ints must match the delegate exactly. Reflection
                     // matches by position, so a list with the same types in a different order
@@ -226,7 +226,7 @@ namespace IL.HookEvents.Terraria
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int),typeof(int),typeof(int),typeof(bool)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.AddWireFromPointToPoint_Int32_Int32_Int32_Int32_Int32_BooleanEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new Type[] {typeof(int),typeof(int),typeof(int),typeof(int),typeof(int),typeof(bool)}, (System.Reflection.ParameterModifier[])null)!, (Delegate)value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Eight entries: five int, one bool, AsyncCallback, object. Dropping or
                     // reordering any one of them leaves GetMethod with no match.

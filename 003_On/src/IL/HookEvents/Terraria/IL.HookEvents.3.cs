@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
                 /// A manipulator attached here rewrites the delegate's EndInvoke, which takes the
                 /// IAsyncResult that BeginInvoke returned.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     // The global:: prefix is required. Inside namespace IL.HookEvents.Terraria, an
                     // unqualified HookEvents resolves to IL.HookEvents, so the lookup would find
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
             /// Only a parameterless constructor is looked up (Type.EmptyTypes). If the argument
             /// type's constructor gains parameters, this type list must change with it.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
@@ -71,7 +71,7 @@ namespace IL.HookEvents.Terraria
                 /// Delegate constructors take the target object and a native-int function pointer,
                 /// which is why the signature is (object, nint).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -81,7 +81,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke takes one float. The type list must match the delegate's parameters
                 /// exactly, or the lookup finds no method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float) }, null), value);
@@ -91,7 +91,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke takes Invoke's parameters followed by the AsyncCallback and the
                 /// caller's state object, in that order.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
@@ -101,7 +101,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke takes only the IAsyncResult. The return type is not part of the
                 /// lookup, so changing it needs no edit here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ScaledByDifficultyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class GetAttackDamage_CappedAtMasterEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
@@ -123,7 +123,7 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
@@ -133,19 +133,19 @@ namespace IL.HookEvents.Terraria
                 /// Takes one float, like the scaled-by-difficulty Invoke. Both type lists must
                 /// follow their own delegate's signature.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_CappedAtMasterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
@@ -159,7 +159,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class GetAttackDamage_LerpBetweenFinalValuesEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
@@ -167,13 +167,13 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // The types are positional and must follow the delegate's parameter order. A
                     // delegate whose parameters changed type or count would no longer match.
@@ -181,7 +181,7 @@ namespace IL.HookEvents.Terraria
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // Both floats come first, then the callback and state, so this list is one
                     // entry longer than the single-float BeginInvoke lookups.
@@ -189,7 +189,7 @@ namespace IL.HookEvents.Terraria
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_LerpBetweenFinalValuesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
@@ -203,7 +203,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class GetAttackDamage_ForProjectilesEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
@@ -211,25 +211,25 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetConstructor(AnyInstance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", AnyInstance, null, new Type[] { typeof(IAsyncResult) }, null), value);
@@ -243,7 +243,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static partial class GetAttackDamage_ForProjectiles_MultiLerpEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.GetAttackDamage_ForProjectiles_MultiLerpEventArgs).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);

@@ -7,8 +7,8 @@ namespace IL.HookEvents.Terraria {
     using global::Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
     using Microsoft.Xna.Framework.Input;
-    using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
 
     public static partial class Main {
         /// <summary>

@@ -25,7 +25,7 @@ public static partial class NetMessage {
   /// three Int32 values before the TileChangeType. Each event's type list must keep its own count,
   /// or it resolves to the wrong method or to none.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_Int32_Int32_TileChangeType {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_Int32_Int32_TileChangeType {
     add {
       // The Type[] must list the target's parameters exactly and in order, with the object and
       // OriginalMethodDelegate entries first and the game arguments after them. GetMethod returns
@@ -69,7 +69,7 @@ public static partial class NetMessage {
   /// This is the four-Int32 overload. Its type list differs from its neighbours only in the count
   /// of Int32 entries.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_Int32_TileChangeType {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_Int32_TileChangeType {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendTileSquare_Int32_Int32_Int32_Int32_TileChangeType>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendTileSquare_Int32_Int32_Int32_Int32_TileChangeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -102,7 +102,7 @@ public static partial class NetMessage {
   /// <summary>
   /// This is the three-Int32 overload. Keep exactly three Int32 entries before TileChangeType.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_TileChangeType {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendTileSquare_Int32_Int32_Int32_TileChangeType {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendTileSquare_Int32_Int32_Int32_TileChangeType>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendTileSquare_Int32_Int32_Int32_TileChangeType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -136,7 +136,7 @@ public static partial class NetMessage {
   /// InvokeDoesPlayerSlotCountAsAHost share the same one-Int32 shape. Here only the name and the
   /// OriginalMethodDelegate type select the target.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendTravelShop {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendTravelShop {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendTravelShop>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendTravelShop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -158,7 +158,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendAnglerQuest {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendAnglerQuest {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendAnglerQuest>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendAnglerQuest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -184,7 +184,7 @@ public static partial class NetMessage {
   /// Rectangle is passed as typeof(Rectangle), which only matches a by-value parameter. A ref or
   /// out Rectangle would need MakeByRefType().
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeResyncTiles_Rectangle {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResyncTiles_Rectangle {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeResyncTiles_Rectangle>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeResyncTiles_Rectangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -210,7 +210,7 @@ public static partial class NetMessage {
   /// This differs from InvokeResyncTiles_Rectangle only by the leading Int32. Both type lists must
   /// keep their own shape, or each could resolve to the other's target or to none.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeResyncTiles_Int32_Rectangle {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResyncTiles_Int32_Rectangle {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeResyncTiles_Int32_Rectangle>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeResyncTiles_Int32_Rectangle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -239,7 +239,7 @@ public static partial class NetMessage {
   /// InvokeSyncOnePlayer all take three Int32 after the two fixed parameters. Their lookups are
   /// told apart only by name and by the EventArgs delegate type.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendSection {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendSection {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendSection>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -265,7 +265,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncChestContentsForSection {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncChestContentsForSection {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncChestContentsForSection>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncChestContentsForSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -291,7 +291,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncNPCsForSection {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncNPCsForSection {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncNPCsForSection>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncNPCsForSection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -321,7 +321,7 @@ public static partial class NetMessage {
   /// GetMethod matches names case-sensitively unless BindingFlags.IgnoreCase is set. The lower-case
   /// "g" in "InvokegreetPlayer" must be kept exactly as written.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokegreetPlayer {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokegreetPlayer {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokegreetPlayer>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokegreetPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -347,7 +347,7 @@ public static partial class NetMessage {
   /// As with InvokegreetPlayer, the lower-case "s" in "InvokesendWater" must match the target's
   /// name exactly, because the lookup is case-sensitive.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokesendWater {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokesendWater {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokesendWater>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokesendWater", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -371,7 +371,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncDisconnectedPlayer {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncDisconnectedPlayer {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncDisconnectedPlayer>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncDisconnectedPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -393,7 +393,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncConnectedPlayer {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncConnectedPlayer {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncConnectedPlayer>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncConnectedPlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -415,7 +415,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSendNPCHousesAndTravelShop {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSendNPCHousesAndTravelShop {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSendNPCHousesAndTravelShop>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSendNPCHousesAndTravelShop", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -441,7 +441,7 @@ public static partial class NetMessage {
   /// This target takes only the object and OriginalMethodDelegate parameters and no game arguments.
   /// The type list must therefore have exactly two entries.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeEnsureLocalPlayerIsPresent {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeEnsureLocalPlayerIsPresent {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeEnsureLocalPlayerIsPresent>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeEnsureLocalPlayerIsPresent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -461,7 +461,7 @@ public static partial class NetMessage {
       );
     }
   }
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeDoesPlayerSlotCountAsAHost {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDoesPlayerSlotCountAsAHost {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeDoesPlayerSlotCountAsAHost>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeDoesPlayerSlotCountAsAHost", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -487,7 +487,7 @@ public static partial class NetMessage {
   /// This lookup differs from InvokeSyncOnePlayer_ItemArray in both name and parameter list. Keep
   /// each type list tied to its own name.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncOnePlayer {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncOnePlayer {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncOnePlayer>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncOnePlayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -518,7 +518,7 @@ public static partial class NetMessage {
   /// params array of another element type. The Item[] sits fourth, between the three Int32 values
   /// and the last Int32.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator InvokeSyncOnePlayer_ItemArray {
+  public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSyncOnePlayer_ItemArray {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_InvokeSyncOnePlayer_ItemArray>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("InvokeSyncOnePlayer_ItemArray", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{
@@ -553,7 +553,7 @@ public static partial class NetMessage {
   /// then three Single, then three Int32. Because GetMethod matches position by position, swapping
   /// a Single and an Int32 makes the lookup fail without any compile error.
   /// </summary>
-  public static event MonoMod.Cil.ILContext.Manipulator Invokeorig_SendData {
+  public static event global::MonoMod.Cil.ILContext.Manipulator Invokeorig_SendData {
     add {
       HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.hook_Invokeorig_SendData>(
         /* orig */  typeof(global::HookEvents.Terraria.NetMessage).GetMethod("Invokeorig_SendData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]{

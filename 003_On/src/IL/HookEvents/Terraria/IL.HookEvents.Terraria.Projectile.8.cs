@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria {
                 /// Rewrites the IL of EndInvoke on the FindBlockCeilingEventArgs delegate. Each
                 /// manipulator is applied on add and withdrawn on remove.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // The cast to MethodBase lets one Modify call take either a MethodInfo or a
                     // ConstructorInfo. The type argument names the hook delegate for this same
                     // member. When copying a block, change it together with the reflected type and
@@ -28,7 +28,7 @@ namespace IL.HookEvents.Terraria {
             /// Subscribing passes the manipulator to Modify for the event-args constructor. The
             /// manipulator edits the body through the ILContext it receives.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 // Instance must be in the flags, or GetConstructor finds no instance constructor.
                 // Public and NonPublic together make the match independent of the constructor's
                 // accessibility. The empty type array selects only the parameterless constructor.
@@ -40,26 +40,26 @@ namespace IL.HookEvents.Terraria {
             /// accessor looks the member up again on every add and remove rather than caching it.
             /// </summary>
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     // A delegate constructor takes the target object and a function pointer, so
                     // the lookup lists Object then IntPtr. Change either type and GetConstructor
                     // returns null.
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // The empty list means this Invoke takes no arguments. If the delegate gained
                     // a parameter, the type would have to be added here in both add and remove.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // With no delegate parameters, BeginInvoke has just the callback and the state
                     // object.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // The IAsyncResult is the one BeginInvoke returned for the same call. The
                     // delegate's parameters never reappear here.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_150_GolfClubHelperEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -71,7 +71,7 @@ namespace IL.HookEvents.Terraria {
         /// Same layout as the golf club helper events, for GetCeleb2ColorEventArgs.
         /// </summary>
         public static class GetCeleb2ColorEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
             }
@@ -80,21 +80,21 @@ namespace IL.HookEvents.Terraria {
             /// match the golf club helper ones.
             /// </summary>
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // The trailing Object is caller state, handed back through the IAsyncResult
                     // that BeginInvoke returns.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.GetCeleb2ColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
@@ -104,26 +104,26 @@ namespace IL.HookEvents.Terraria {
         /// Same layout for AI_007_GrapplingHooksEventArgs.
         /// </summary>
         public static class AI_007_GrapplingHooksEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
             }
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // The grappling hook delegate takes no arguments, unlike the
                     // CanTileBeLatchedOnTo delegate, so its type list stays empty.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
@@ -134,31 +134,31 @@ namespace IL.HookEvents.Terraria {
         /// delegate takes an ITile, which changes the Invoke and BeginInvoke lookups.
         /// </summary>
         public static class AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);
             }
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // This is the same (Object, IntPtr) shape as every delegate constructor. The
                     // ITile parameter belongs to Invoke and BeginInvoke, not here.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // Invoke mirrors the delegate's own signature, here a single ITile. GetMethod
                     // with a type list only matches an exact parameter list and returns null
                     // otherwise.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::Terraria.ITile) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // BeginInvoke takes the delegate's own parameters first and the AsyncCallback
                     // and state object last, so ITile leads the list.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // EndInvoke takes only the IAsyncResult, whatever the delegate's parameters,
                     // so this list is the same as in the other EndInvoke lookups.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_007_GrapplingHooks_CanTileBeLatchedOnToEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -170,7 +170,7 @@ namespace IL.HookEvents.Terraria {
             /// <summary>
             /// Rewrites the parameterless constructor of AI_147_Celeb2RocketEventArgs.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 // The constructor is found by an empty parameter list, like the other event-args
                 // constructors. A constructor with parameters would not match.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs).GetConstructor((System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public), null, new global::System.Type[] { }, null), value);

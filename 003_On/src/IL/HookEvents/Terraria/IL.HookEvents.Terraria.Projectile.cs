@@ -19,7 +19,7 @@ public static partial class Projectile {
 		/// The type argument is the On hook delegate declared for this same constructor. It must
 		/// name the hook for this exact target, not one from a neighbouring class.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			// Each subscribe resolves the target by reflection and hands it to
 			// HookEndpointManager.Modify along with the manipulator that rewrites its IL. The
 			// empty type array picks only the parameterless instance constructor. NonPublic is
@@ -36,27 +36,27 @@ public static partial class Projectile {
 		/// Subscribing to one rewrites only that member.
 		/// </summary>
 		public static class OriginalMethodDelegate {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				// Every delegate type has an (object, IntPtr) constructor: the target instance and
 				// then the method pointer. The order must stay as written for GetConstructor to
 				// match.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 				// GetMethod with a type array matches parameter types exactly. The empty array
 				// fits an Invoke with no arguments. If the delegate gains parameters, this array
 				// and the one in remove must both follow, or the lookup returns null.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 				// BeginInvoke takes the delegate's own parameters followed by AsyncCallback and a
 				// state object. With a parameterless Invoke, only those two remain.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(AsyncCallback), typeof(object)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(AsyncCallback), typeof(object)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 				// EndInvoke is looked up by its IAsyncResult parameter alone, with the same flags
 				// as the other members.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
@@ -69,17 +69,17 @@ public static partial class Projectile {
 		/// This follows the same pattern as CutTilesEventArgs.ctor. The parameterless instance
 		/// constructor is resolved again on removal with identical flags.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesAtEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.CutTilesAtEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 		}
 		public static partial class OriginalMethodDelegate {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				// This uses the same (object, IntPtr) lookup as the other delegate constructors.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 				// Invoke here takes a Vector2 and then two ints. The array must list them in that
 				// order to match.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.CutTilesAtEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(Vector2), typeof(int), typeof(int)]), value);
@@ -93,28 +93,28 @@ public static partial class Projectile {
 	/// delegate takes a Vector2.
 	/// </summary>
 	public static class SummonSuperStarSlashEventArgs {
-		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 		}
 		public static class OriginalMethodDelegate {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 				// The single Vector2 parameter of Invoke is the whole type list. Adding or
 				// reordering parameters on the delegate means updating both accessors.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(Vector2)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(Vector2)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 				// The Vector2 comes first, mirroring Invoke, and is followed by the AsyncCallback
 				// and state object.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(Vector2), typeof(AsyncCallback), typeof(object)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(Vector2), typeof(AsyncCallback), typeof(object)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonSuperStarSlashEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 			}
@@ -125,24 +125,24 @@ public static partial class Projectile {
 	/// so Invoke and BeginInvoke use the same type lists as CutTilesEventArgs.
 	/// </summary>
 	public static class SummonMonkGhastEventArgs {
-		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 		}
 		public static class OriginalMethodDelegate {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(AsyncCallback), typeof(object)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(AsyncCallback), typeof(object)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.SummonMonkGhastEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 			}
@@ -154,31 +154,31 @@ public static partial class Projectile {
 	/// written.
 	/// </summary>
 	public static class ModifyStellarTuneDamageEventArgs {
-		public static event MonoMod.Cil.ILContext.Manipulator ctor {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [ ]), value);
 		}
 		public static class OriginalMethodDelegate {
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				// The delegate constructor is still (object, IntPtr), even though Invoke takes a
 				// ref int. The delegate's own parameters never appear in this lookup.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(object), typeof(IntPtr)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 				// The delegate takes its int by reference, so the lookup needs
 				// typeof(int).MakeByRefType(). A plain typeof(int) would not match the parameter,
 				// and GetMethod would return null.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(int).MakeByRefType()]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(int).MakeByRefType()]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 				// BeginInvoke repeats the by-ref int before the trailing AsyncCallback and state
 				// object, so the same MakeByRefType entry is required here as well.
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(int).MakeByRefType(), typeof(AsyncCallback), typeof(object)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(int).MakeByRefType(), typeof(AsyncCallback), typeof(object)]), value);
 			}
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.ModifyStellarTuneDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, [typeof(IAsyncResult)]), value);
 			}

@@ -1,6 +1,6 @@
 namespace IL.HookEvents.Terraria {
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using HookEndpointManager = global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
     using MethodInfo = global::System.Reflection.MethodInfo;
     using ILContext = global::MonoMod.Cil.ILContext;

@@ -3,11 +3,11 @@ using MonoMod.Cil;
 namespace IL.HookEvents.Terraria
 {
 	using System;
-	using MonoMod.RuntimeDetour;
-	using MonoMod.RuntimeDetour.HookGen;
-	using MonoMod.Cil;
-	using System.Reflection;
-	using System.Reflection.Emit;
+	using global::MonoMod.RuntimeDetour;
+	using global::MonoMod.RuntimeDetour.HookGen;
+	using global::MonoMod.Cil;
+	using global::System.Reflection;
+	using global::System.Reflection.Emit;
 	using OTAPI;
 	using global::Terraria;
 	using global::Terraria.IO;

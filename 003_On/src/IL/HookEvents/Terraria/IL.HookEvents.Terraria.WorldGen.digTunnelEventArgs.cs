@@ -16,7 +16,7 @@ public static partial class WorldGen
         /// <summary>
         /// Targets the parameterless constructor only.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -25,14 +25,14 @@ public static partial class WorldGen
 
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // (object, nint) is the target and function pointer that every delegate
                 // constructor takes, independent of the seven-parameter Invoke below.
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // The delegate takes four doubles, two ints and a bool, in that order. The Type
                 // array must follow the same order, because GetMethod matches parameters by
@@ -42,14 +42,14 @@ public static partial class WorldGen
                 // a different method from the one that was modified.
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(int), typeof(int), typeof(bool) }, null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // The seven Invoke parameter types come first, then AsyncCallback and the state
                 // object, nine in all.
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(double), typeof(double), typeof(int), typeof(int), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.digTunnelEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
                 /// not affect the lookup. Instance is required because Invoke, BeginInvoke and
                 /// EndInvoke are instance methods on the delegate type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The add accessor runs when a caller writes +=. It hands the manipulator
                     // straight to Modify, with no local bookkeeping.
@@ -46,7 +46,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke is a separate method from Invoke. A manipulator attached here does
                 /// not touch Invoke's IL.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -72,7 +72,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke is resolved with a single IAsyncResult parameter. That matches the
                 /// parameter BeginInvoke's result is passed back through.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -106,7 +106,7 @@ namespace IL.HookEvents.Terraria
             /// C# identifier. Attaching here rewrites the constructor's IL, so the change affects
             /// every instance created afterwards.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -135,7 +135,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -161,7 +161,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Only the instance Invoke with no parameters matches this lookup.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -180,7 +180,7 @@ namespace IL.HookEvents.Terraria
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Attach and detach here use the IAsyncResult-only signature of EndInvoke.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -235,7 +235,7 @@ namespace IL.HookEvents.Terraria
             /// The event-args constructor is parameterless, so the same empty Type array is used in
             /// both add and remove.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -264,7 +264,7 @@ namespace IL.HookEvents.Terraria
                 /// The delegate constructor lookup is the same (object, nint) pair as in the other
                 /// nested delegate types.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -287,7 +287,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke(int) is the one shape in this file where Invoke takes an argument. Every
                 /// lookup below in this class depends on it.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -312,7 +312,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// BeginInvoke puts the int first, before AsyncCallback and object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -337,7 +337,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// EndInvoke carries no int, because only IAsyncResult is passed back.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -370,7 +370,7 @@ namespace IL.HookEvents.Terraria
             /// This looks up the parameterless instance constructor. A static constructor is never
             /// matched because Static is not among the flags.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -395,7 +395,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -417,7 +417,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// This is a zero-parameter Invoke and is resolved with an empty Type array.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -439,7 +439,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// BeginInvoke has only the two async parameters here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -461,7 +461,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// EndInvoke is resolved with IAsyncResult alone.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -488,7 +488,7 @@ namespace IL.HookEvents.Terraria
             /// This event rewrites the parameterless instance constructor of this event-args type.
             /// Removing it needs the same manipulator instance that was added.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -513,7 +513,7 @@ namespace IL.HookEvents.Terraria
                 /// The delegate constructor is resolved with (object, nint), the signature every
                 /// delegate type's constructor has.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -536,7 +536,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke is resolved with an empty Type array, so only a zero-parameter Invoke is
                 /// matched.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -559,7 +559,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke is resolved as (AsyncCallback, object) because Invoke has no
                 /// parameters of its own to come first.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {

@@ -30,7 +30,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke takes anything else, GetMethod returns null, so this Type[] must follow
                 /// the delegate's signature.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The global:: prefix is required. Inside namespace IL.HookEvents.Terraria, an
                     // unqualified HookEvents.Terraria.WorldGen would resolve to this IL-side class
@@ -42,7 +42,7 @@ namespace IL.HookEvents.Terraria
                     // MethodInfo.
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke's parameters are Invoke's int followed by the AsyncCallback and
                     // state object pair. If Invoke's parameters change, this list has to change
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BathtubsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult returned by BeginInvoke, because the
                     // single int is an input parameter and not a ref or out one.
@@ -67,7 +67,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Hooks the event-args type's own constructor rather than its delegate's.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The empty Type[] selects the parameterless instance constructor. If the type has
                 // no such constructor, GetConstructor returns null.
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
                 /// This constructor belongs to the delegate type. Every delegate is constructed
                 /// from a target object and a native-sized function pointer, hence (object, nint).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The nint parameter is the method pointer and the object is the instance it
                     // is bound to, null for a static target. Hooking here sees every instance of
@@ -95,17 +95,17 @@ namespace IL.HookEvents.Terraria
                 /// Same exact-signature rule as the other Invoke hooks: one int parameter, instance
                 /// only.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_WorkbenchesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
@@ -121,7 +121,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class GetItemDrop_ChairEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
                 remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
@@ -129,23 +129,23 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChairEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
@@ -157,7 +157,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class GetItemDrop_ToiletEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
                 remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
@@ -165,23 +165,23 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ToiletEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
@@ -194,7 +194,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static partial class GetItemDrop_PlatformsEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
                 remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { }, null), value); }
@@ -202,13 +202,13 @@ namespace IL.HookEvents.Terraria
 
             public static partial class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
@@ -217,7 +217,7 @@ namespace IL.HookEvents.Terraria
                 /// Lookup identical in shape to the other BeginInvoke hooks: int, AsyncCallback,
                 /// object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PlatformsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }

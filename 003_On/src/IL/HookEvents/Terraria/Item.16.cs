@@ -18,7 +18,7 @@ namespace IL.HookEvents.Terraria
 			/// handler is given an ILContext over the targeted constructor's body to rewrite its
 			/// instructions.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -57,7 +57,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(object), typeof(nint)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -72,7 +72,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -87,7 +87,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(AsyncCallback), typeof(object)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -108,7 +108,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class SerializeEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -125,7 +125,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -136,7 +136,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(object), typeof(nint)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -149,7 +149,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(BinaryWriter), typeof(bool)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -164,7 +164,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(BinaryWriter), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -185,7 +185,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class DeserializeFromEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -209,7 +209,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(object), typeof(nint)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -223,7 +223,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(BinaryReader), typeof(bool)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -236,7 +236,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.DeserializeFromEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(BinaryReader), typeof(bool), typeof(AsyncCallback), typeof(object)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -255,7 +255,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class get_IsCurrencyEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -270,7 +270,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -281,7 +281,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(object), typeof(nint)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -295,7 +295,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -306,7 +306,7 @@ namespace IL.HookEvents.Terraria
 						global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.get_IsCurrencyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, Type.DefaultBinder, new Type[]{typeof(AsyncCallback), typeof(object)}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -325,7 +325,7 @@ namespace IL.HookEvents.Terraria
 			/// This class and its nested delegate class are declared partial. Any other part shares
 			/// the same members, so event names must stay unique across all parts.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -338,7 +338,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static partial class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -353,7 +353,7 @@ namespace IL.HookEvents.Terraria
 				/// Invoke takes no arguments here, so the lookup uses an empty Type array, as the
 				/// constructor lookup above does.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -367,7 +367,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Only AsyncCallback and object, since Invoke contributes no parameters.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{

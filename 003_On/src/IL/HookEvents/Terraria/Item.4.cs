@@ -9,7 +9,7 @@ namespace IL.HookEvents.Terraria
         /// subscriber is an ILContext.Manipulator, and the reflection lookup in the accessors runs
         /// again on every add and remove because nothing is cached.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetAlpha
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetAlpha
         {
             // Subscribing registers the manipulator with HookEndpointManager against the
             // InvokeGetAlpha dispatcher on global::HookEvents.Terraria.Item. The IL being
@@ -32,7 +32,7 @@ namespace IL.HookEvents.Terraria
         /// Every type path here starts with global::. Inside namespace IL.HookEvents.Terraria, a
         /// bare HookEvents or Terraria would resolve to this namespace's own members instead.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetColor
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetColor
         {
             // Static has to be among the flags, because with neither Instance nor Static GetMethod
             // matches nothing. Public and NonPublic are both set so the lookup holds whichever
@@ -51,7 +51,7 @@ namespace IL.HookEvents.Terraria
         /// <summary>
         /// The floats and the int follow the delegate in the dispatcher's order, with object first.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeMechSpawn
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeMechSpawn
         {
             // The first parameter in this list is object, not Terraria.Item. The exact-type lookup
             // needs object in that slot, and the same holds for every event below whose list opens
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria
         /// "InvokebuyPrice" is matched case-sensitively because IgnoreCase is not among the flags.
         /// The lower-case b has to stay as it stands, and the same applies to InvokesellPrice.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokebuyPrice
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokebuyPrice
         {
             // After the delegate come four ints, in the dispatcher's own order. Swapping two of
             // them still compiles, but the lookup will no longer match.
@@ -80,7 +80,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokebuyPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokesellPrice
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokesellPrice
         {
             // This has the same shape as InvokebuyPrice. When copying between the two, change the
             // name string, the generic On hook type and the OriginalMethodDelegate type together
@@ -93,7 +93,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokesellPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetRandomVoiceItem
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetRandomVoiceItem
         {
             // Only object and the delegate are listed, so the dispatcher carries no further
             // arguments.
@@ -105,7 +105,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCanShimmer
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanShimmer
         {
             // An Item plus the delegate is the whole signature. Many events here share this
             // two-entry shape, so the name string alone picks the method.
@@ -117,7 +117,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeFindDecraftAmount
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFindDecraftAmount
         {
             // This is the same two-entry shape as InvokeCanShimmer, and the name string decides
             // the target.
@@ -129,7 +129,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetShimmerEquivalentType
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetShimmerEquivalentType
         {
             // The trailing bool is part of the signature. Leaving it out makes the lookup search
             // for a two-parameter method and find nothing.
@@ -141,7 +141,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate), typeof(bool)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeFixAgainstExploit
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFixAgainstExploit
         {
             // This is the same two-entry shape again. Keep the name string and both delegate types
             // consistent.
@@ -153,7 +153,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetFlexibleTileWand
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetFlexibleTileWand
         {
             // This is the same two-entry shape, so a mistyped name string makes GetMethod return
             // null.
@@ -165,7 +165,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeTryAddStack
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTryAddStack
         {
             // The two ints after the delegate are separate parameters, and both must be listed.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
@@ -176,7 +176,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCanPassivelyStackInWorld
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanPassivelyStackInWorld
         {
             // This is the same two-entry shape. InvokeCanPassivelyStackInWorld is unrelated to
             // InvokeCanStack, whose first slot is object and which takes two Items.
@@ -188,7 +188,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetDrawHitbox
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetDrawHitbox
         {
             // The int comes before the Player. The Player type is global::Terraria.Player, not
             // anything under HookEvents.
@@ -200,7 +200,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.Player)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeDefaultAssignNewItemsToPlayer
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDefaultAssignNewItemsToPlayer
         {
             // The list holds a single int after the delegate, with object in the first slot.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
@@ -211,7 +211,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate), typeof(int)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeRequestNewItem
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeRequestNewItem
         {
             // This list has ten entries, and each position must match the dispatcher's parameter
             // in that position. The optional position is Nullable<Vector2>, and a plain Vector2
@@ -227,7 +227,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePickAnItemSlotToSpawnItemOn
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePickAnItemSlotToSpawnItemOn
         {
             // Like InvokeGetRandomVoiceItem, this lists only object and the delegate.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
@@ -238,7 +238,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeClone
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClone
         {
             // InvokeClone and InvokeDeepClone both take only an Item and their delegate. The name
             // string and the delegate types are all that distinguish them.
@@ -250,7 +250,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeDeepClone
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDeepClone
         {
             // This must name DeepClone in the string and in both delegate types, or subscriptions
             // land on the shallow clone dispatcher.
@@ -262,7 +262,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeIsNotTheSameAs
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsNotTheSameAs
         {
             // The list is the subject Item, the delegate and the Item it is compared with.
             // InvokeIsNetStateDifferent uses exactly the same types, so only the name string keeps
@@ -275,7 +275,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeIsNetStateDifferent
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsNetStateDifferent
         {
             // The parameter types here match InvokeIsNotTheSameAs exactly. A wrong name string
             // would silently bind this event to the other dispatcher.
@@ -287,7 +287,7 @@ namespace IL.HookEvents.Terraria
                     typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCanStack
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanStack
         {
             // After object come two Item parameters, and their order must follow the dispatcher's.
             // Two identical types in a row cannot reveal a swap through the lookup itself.

@@ -10,7 +10,7 @@ public static partial class Liquid
     /// the same target. Remove must receive the same delegate instance that was added. A second
     /// lambda with an identical body is a different delegate and will not match.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeDelWater
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDelWater
     {
         // The target is chosen by its exact parameter list (object, the nested
         // OriginalMethodDelegate type, int), searched among static methods of any visibility. If
@@ -34,7 +34,7 @@ public static partial class Liquid
         /// The event is named ctor because the runtime constructor name .ctor is not a valid C#
         /// identifier.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The empty type array, together with the Instance flag, selects only the
             // parameterless instance constructor. Any other constructor overload is never chosen.
@@ -51,7 +51,7 @@ public static partial class Liquid
         /// </summary>
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // A delegate constructor always takes (object, IntPtr): the target instance and a
                 // pointer to the method. This lookup is therefore identical for every delegate,
@@ -64,7 +64,7 @@ public static partial class Liquid
             /// The generic argument to Modify and Unmodify names the matching hook delegate type
             /// for this same member. Keep the two paired whenever the reflected member changes.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // The parameter types must match the delegate's Invoke exactly, here (int, int).
                 // If the delegate's signature changes, this list and the BeginInvoke list below
@@ -73,7 +73,7 @@ public static partial class Liquid
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // BeginInvoke takes Invoke's parameters followed by AsyncCallback and object. For
                 // Invoke(int, int) that gives (int, int, AsyncCallback, object). For Invoke(bool)
@@ -82,7 +82,7 @@ public static partial class Liquid
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // EndInvoke always takes a single IAsyncResult, so this list never follows
                 // Invoke's parameters. It stays the same even when the delegate signature changes.
@@ -98,7 +98,7 @@ public static partial class Liquid
     /// </summary>
     public static class tilesIgnoreWaterEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
             remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
@@ -106,13 +106,13 @@ public static partial class Liquid
 
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // This single bool must also lead the BeginInvoke list below. Changing one list
                 // without the other leaves one of the two accessors unresolved.
@@ -120,13 +120,13 @@ public static partial class Liquid
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
@@ -141,7 +141,7 @@ public static partial class Liquid
     /// </summary>
     public static class worldGenTilesIgnoreWaterEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
             remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
@@ -149,25 +149,25 @@ public static partial class Liquid
 
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
@@ -181,7 +181,7 @@ public static partial class Liquid
     /// </summary>
     public static class ReInitEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
             remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
@@ -189,13 +189,13 @@ public static partial class Liquid
 
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // An empty type array matches only a parameterless Invoke. If the delegate gains a
                 // parameter, this lookup returns null.
@@ -203,7 +203,7 @@ public static partial class Liquid
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // With no Invoke parameters, BeginInvoke reduces to just the trailing pair
                 // (AsyncCallback, object).
@@ -211,7 +211,7 @@ public static partial class Liquid
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
@@ -221,7 +221,7 @@ public static partial class Liquid
 
     public static partial class QuickWaterEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The parameterless instance constructor is resolved in the same way as for the other
             // event-argument types. Add and remove must stay identical apart from Modify versus
@@ -232,7 +232,7 @@ public static partial class Liquid
 
         public static partial class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The lookup uses the fixed (object, IntPtr) delegate constructor shape again, so
                 // it does not depend on this delegate's Invoke signature.

@@ -2,8 +2,8 @@
 
 namespace IL.HookEvents.Terraria
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::System;
     using Reflection = global::System.Reflection;
 

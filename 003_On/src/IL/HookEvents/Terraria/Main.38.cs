@@ -16,7 +16,7 @@ public static partial class Main
         /// Targets only the parameterless instance constructor. Type.EmptyTypes means no
         /// constructor that takes arguments can match.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The generic argument is the matching On hook delegate type, which ties this IL edit
             // to the same endpoint the On-style hooks use for this constructor. Public and
@@ -36,7 +36,7 @@ public static partial class Main
         /// </summary>
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // (object, nint) is the standard delegate constructor shape: the target instance,
                 // null for a static method, and a native pointer to the bound method. Any other
@@ -44,7 +44,7 @@ public static partial class Main
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // Invoke carries this delegate's own parameters: a sender object and the
                 // PreparingDeviceSettingsEventArgs from Microsoft.Xna.Framework. If the delegate's
@@ -52,7 +52,7 @@ public static partial class Main
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // BeginInvoke takes Invoke's parameters followed by AsyncCallback and a state
                 // object. Here that gives four types: object, PreparingDeviceSettingsEventArgs,
@@ -60,7 +60,7 @@ public static partial class Main
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetMonitorOnceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs), typeof(AsyncCallback), typeof(object)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult returned by BeginInvoke, whatever Invoke's
                 // parameters are. This list is therefore the same for every delegate in the file.
@@ -75,33 +75,33 @@ public static partial class Main
     /// </summary>
     public static class SetDisplayMonitorEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // Invoke here has no parameters, so Type.EmptyTypes is the matching list. An
                 // Invoke with any parameters would not be found by this lookup.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // Because Invoke is parameterless, BeginInvoke reduces to the callback and state
                 // pair alone.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetDisplayMonitorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -114,29 +114,29 @@ public static partial class Main
     /// </summary>
     public static class SetTileValueEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetTileValueEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -149,33 +149,33 @@ public static partial class Main
     /// </summary>
     public static class SetTitleEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
         public static class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // The bool is the only Invoke parameter. A same-named Invoke without it, or with
                 // more parameters, would not match.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // Invoke's bool comes first, then AsyncCallback and the state object, giving three
                 // types.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.SetTitleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -189,14 +189,14 @@ public static partial class Main
         /// partial, so other partial parts may declare further members. Names added there must not
         /// clash with the events declared here.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
         }
         public static partial class OriginalMethodDelegate
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
@@ -205,7 +205,7 @@ public static partial class Main
             /// Parameterless Invoke, the same shape as the display-monitor and tile-value
             /// delegates, so Type.EmptyTypes is the matching list.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
@@ -214,7 +214,7 @@ public static partial class Main
             /// Callback and state only, matching the parameterless Invoke above. If Invoke ever
             /// gains parameters, they go before these two, in both accessors.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.ResetGameCounterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(AsyncCallback), typeof(object)], null), value);

@@ -13,7 +13,7 @@ public static partial class Main
         /// Attaching a manipulator changes the constructor body for every caller, not only for code
         /// belonging to the subscriber. Detaching the same delegate instance undoes that change.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The global:: prefix is required. Inside this namespace a bare
             // HookEvents.Terraria.Main would bind to IL.HookEvents.Terraria.Main, which is this
@@ -37,7 +37,7 @@ public static partial class Main
         public static class OriginalMethodDelegate
         {
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // A delegate constructor takes the target object and a native function pointer,
                 // which is why the types are object and nint (nint is System.IntPtr). If either
@@ -57,7 +57,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // These parameter types must match the delegate's Invoke signature exactly and in
                 // order: IAsset, then Exception. Reflection applies no conversions here, so any
@@ -76,7 +76,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
                 // object, so 2 + 2 = 4 types.
@@ -96,7 +96,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult because none of the Invoke parameters are
                 // ref or out, so there is nothing to hand back through it.
@@ -117,7 +117,7 @@ public static partial class Main
         /// Public | NonPublic | Instance finds the constructor whatever its visibility, but never a
         /// static constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
@@ -138,7 +138,7 @@ public static partial class Main
             /// The delegate constructor has the same (object, nint) shape for every delegate type,
             /// whatever that delegate's parameters are.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -152,7 +152,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // The order matters: the content source comes first, then the two strings.
                 // Swapping the two strings still matches because they have the same type, so only
@@ -171,7 +171,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // Three Invoke parameters plus the callback and state make 3 + 2 = 5 types. Keep
                 // this list in step with the Invoke list above.
@@ -197,7 +197,7 @@ public static partial class Main
             /// EndInvoke has the same single-parameter form as the other delegates because Invoke
             /// again has no ref or out parameters.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.ContentFileUpdatedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -216,7 +216,7 @@ public static partial class Main
     /// </summary>
     public static class LoadContentEventArgs
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContentEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
@@ -233,7 +233,7 @@ public static partial class Main
         public static class OriginalMethodDelegate
         {
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContentEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -247,7 +247,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // An empty type array matches only an Invoke that takes no parameters. If
                 // parameters are added to the delegate later, this returns null.
@@ -262,7 +262,7 @@ public static partial class Main
             /// <summary>
             /// BeginInvoke still has its two fixed trailing parameters even when Invoke has none.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // With no Invoke parameters, the list reduces to just the AsyncCallback and the
                 // state object, so 0 + 2 = 2 types.
@@ -282,7 +282,7 @@ public static partial class Main
             /// EndInvoke always takes the IAsyncResult that BeginInvoke returned, so this list does
             /// not depend on the Invoke parameters.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContentEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -306,7 +306,7 @@ public static partial class Main
         /// LoadContentEventArgs one. Copying a block without changing the type would hook the wrong
         /// constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_ShadersEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
@@ -322,7 +322,7 @@ public static partial class Main
             /// <summary>
             /// The delegate constructor signature is fixed, as it is for the other holders.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_ShadersEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -339,7 +339,7 @@ public static partial class Main
             /// <summary>
             /// An empty list matches a parameterless Invoke, as in the content-loading delegate.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_ShadersEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -353,7 +353,7 @@ public static partial class Main
             /// The callback and state pair are the whole parameter list here, because Invoke has no
             /// arguments to prepend.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_ShadersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -367,7 +367,7 @@ public static partial class Main
                 }, null), value);
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_ShadersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -386,7 +386,7 @@ public static partial class Main
         /// This class is declared partial, unlike its siblings, so members may also be declared in
         /// other parts. Its events follow the same lookup pattern.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_TryEnteringHiDefEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
             {
@@ -402,7 +402,7 @@ public static partial class Main
             /// <summary>
             /// The same (object, nint) delegate constructor shape applies here.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_TryEnteringHiDefEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {
@@ -421,7 +421,7 @@ public static partial class Main
             /// remove must keep the same lookup so that detaching finds the member that was
             /// modified.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Main.LoadContent_TryEnteringHiDefEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]
                 {

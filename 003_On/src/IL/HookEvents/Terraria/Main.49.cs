@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
                 /// twice. The enclosing classes are partial, so their other parts may declare more
                 /// events next to this one.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // The value is an ILContext.Manipulator. It goes to HookEndpointManager.Modify
                     // with the resolved EndInvoke method, and this class records nothing. Whatever
@@ -148,7 +148,7 @@ namespace IL.HookEvents.Terraria
             /// constructor of its nested delegate. The accessors are custom and there is no backing
             /// field, so += and -= are the only operations, and both go straight to the manager.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Each += goes through here once. The manipulator is attached to the parameterless
                 // instance constructor that GetConstructor resolves below.
@@ -234,7 +234,7 @@ namespace IL.HookEvents.Terraria
                 /// at different nesting levels, so a subscriber picks the target by the class it
                 /// names.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Each += registers the manipulator against the (object, nint) delegate
                     // constructor once. Nothing is cached in this class.
@@ -333,7 +333,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke is the delegate's call method. This event edits that method on
                 /// OriginalMethodDelegate, and the other events in this class do not depend on it.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -423,7 +423,7 @@ namespace IL.HookEvents.Terraria
                 /// from Invoke's. The declaration is split over two lines, but it is the same kind
                 /// of event as the others.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator
+                public static event global::MonoMod.Cil.ILContext.Manipulator
                 BeginInvoke
                 {
                     add
@@ -529,7 +529,7 @@ namespace IL.HookEvents.Terraria
                 /// lookup has the same shape as the EndInvoke lookups on the other delegates in
                 /// this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -639,7 +639,7 @@ namespace IL.HookEvents.Terraria
             /// accessors mean there is no subscriber list here, and registration happens only
             /// inside the manager.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -717,7 +717,7 @@ namespace IL.HookEvents.Terraria
                 /// This is the constructor of the delegate nested in CheckBossIndexesEventArgs,
                 /// which is a separate member from the enclosing type's ctor event above.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -809,7 +809,7 @@ namespace IL.HookEvents.Terraria
                 /// This event exposes Invoke on the CheckBossIndexesEventArgs delegate for IL
                 /// editing.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -895,7 +895,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke on this delegate has only the AsyncCallback and object parameters,
                 /// because its Invoke takes none.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator
+                public static event global::MonoMod.Cil.ILContext.Manipulator
                 BeginInvoke
                 {
                     add
@@ -995,7 +995,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke of the CheckBossIndexesEventArgs delegate is hooked by the same rule
                 /// as on the other delegates: the name plus a single IAsyncResult.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -1102,7 +1102,7 @@ namespace IL.HookEvents.Terraria
             /// with no parameters even though this type's delegate has Invoke(int, int[]), so the
             /// constructor lookup is independent of Invoke's signature.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -1179,7 +1179,7 @@ namespace IL.HookEvents.Terraria
                 /// This is the delegate constructor, separate from the ctor event on the enclosing
                 /// IsNPCActiveAndOneOfTypesEventArgs.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -1274,7 +1274,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke here takes an int and an int array. Of all the delegates in this file, it
                 /// is the only one whose Invoke lookup has a non-empty type list.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -1370,7 +1370,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke on this delegate carries Invoke's two parameters ahead of the
                 /// asynchronous pair, so its lookup is the longest in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator
+                public static event global::MonoMod.Cil.ILContext.Manipulator
                 BeginInvoke
                 {
                     // Each += registers the manipulator once against the four-parameter
@@ -1482,7 +1482,7 @@ namespace IL.HookEvents.Terraria
                 /// EndInvoke keeps a one-entry list here even though Invoke and BeginInvoke take
                 /// parameters.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator
+                public static event global::MonoMod.Cil.ILContext.Manipulator
                 EndInvoke
                 {
                     // A delegate's EndInvoke takes the IAsyncResult returned by BeginInvoke, plus
@@ -1594,7 +1594,7 @@ namespace IL.HookEvents.Terraria
             /// the other events, nothing is stored here, and each += or -= calls the manager
             /// directly.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -1672,7 +1672,7 @@ namespace IL.HookEvents.Terraria
                 /// This is the constructor of the delegate nested in UpdateOldNPCShopEventArgs,
                 /// resolved with the delegate constructor pair object, nint.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -1759,7 +1759,7 @@ namespace IL.HookEvents.Terraria
                                            );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -1839,7 +1839,7 @@ namespace IL.HookEvents.Terraria
                                            );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator
+                public static event global::MonoMod.Cil.ILContext.Manipulator
                 BeginInvoke
                 {
                     add
@@ -1934,7 +1934,7 @@ namespace IL.HookEvents.Terraria
                                            );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -2041,7 +2041,7 @@ namespace IL.HookEvents.Terraria
             /// declared partial, so their other parts may add events next to this ctor event. This
             /// one targets the parameterless constructor of the enclosing type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -2117,7 +2117,7 @@ namespace IL.HookEvents.Terraria
                 /// The delegate constructor of DoUpdate_AnimateCursorColorsEventArgs is hooked
                 /// here, and it is a separate member from the enclosing type's ctor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {

@@ -9,7 +9,7 @@ public static partial class Main
     /// a manipulator rewrites that method's IL, and detaching undoes it. The event has custom
     /// accessors and no backing field, so this class itself stores no handlers.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeContentFileUpdated
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeContentFileUpdated
     {
         // The target is found by exact name and by exact parameter types in order. The name
         // string, the Type array and the On hook type argument must all stay in step with the
@@ -32,7 +32,7 @@ public static partial class Main
     /// The attach and detach accessors below must keep identical lookups so that a manipulator can
     /// be removed after it is added.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeLoadContent
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadContent
     {
         // The signature is the game instance followed by the original-method delegate. A rewriter
         // of this static method sees them as its first and second arguments.
@@ -42,7 +42,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_Shaders
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_Shaders
     {
         // The shader stage has its own Invoke method and its own EventArgs delegate. Patching
         // InvokeLoadContent does not reach this stage's IL.
@@ -52,7 +52,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_TryEnteringHiDef
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_TryEnteringHiDef
     {
         // This is a separate method from the main content load. The delegate type in the array
         // must be this stage's OriginalMethodDelegate, or no overload matches.
@@ -62,7 +62,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_Deferred
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadContent_Deferred
     {
         // The deferred stage is its own target. Keep the hook type argument, the name and the
         // EventArgs type all naming LoadContent_Deferred.
@@ -72,7 +72,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokePostContentLoadInitialize
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokePostContentLoadInitialize
     {
         // Unlike the load hooks above, this lookup expects object rather than Terraria.Main as the
         // first parameter. Putting Terraria.Main here would match no overload, so keep the object
@@ -83,7 +83,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeLoadMusic_InSteps
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLoadMusic_InSteps
     {
         // The game instance comes first here. The delegate type is nested in
         // LoadMusic_InStepsEventArgs, and a look-alike delegate from another EventArgs class will
@@ -94,7 +94,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUnloadContent
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUnloadContent
     {
         // Unloading is hooked separately from loading. A rewrite attached to a load hook has no
         // effect on this method.
@@ -104,7 +104,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckForMoonEventsStartingTemporarySeasons
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckForMoonEventsStartingTemporarySeasons
     {
         // Like the other seasonal and moon checks, this hook takes object as its first parameter.
         // The delegate type comes from the matching EventArgs class and must name the same event.
@@ -114,7 +114,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckForMoonEventsScoreDisplay
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckForMoonEventsScoreDisplay
     {
         // The first parameter is object, and the name must match character for character,
         // including case.
@@ -124,7 +124,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokestopMoonEvent
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokestopMoonEvent
     {
         // The lower-case letter after Invoke is part of the method name and must be kept, because
         // the name match is case-sensitive. The first parameter is object here, as in the other
@@ -135,7 +135,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokestartPumpkinMoon
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokestartPumpkinMoon
     {
         // The lower-case start after Invoke is part of the name, and the first parameter is
         // object.
@@ -145,7 +145,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokestartSnowMoon
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokestartSnowMoon
     {
         // As with the pumpkin hook, the exact casing and the object first parameter are both
         // needed for the lookup to succeed.
@@ -155,7 +155,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio
     {
         // The game instance is the first parameter. The two decision methods below are separate
         // targets with their own hooks.
@@ -165,7 +165,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Invokeget_IsItAHappyWindyDay
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_IsItAHappyWindyDay
     {
         // The name keeps the getter's get_ prefix after Invoke exactly as written, and the lookup
         // needs it verbatim. The first parameter is object, not Terraria.Main.
@@ -175,7 +175,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Invokeget_IsItStorming
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_IsItStorming
     {
         // The get_ prefix is kept as part of the name, and the first parameter is object.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokeget_IsItStorming>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokeget_IsItStorming", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(object), typeof(global::HookEvents.Terraria.Main.get_IsItStormingEventArgs.OriginalMethodDelegate)}, null), value);
@@ -184,7 +184,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Invokeget_WindyEnoughForKiteDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_WindyEnoughForKiteDrops
     {
         // The name, including get_, is matched exactly. The object first parameter must stay as it
         // is for the overload to resolve.
@@ -194,7 +194,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio_DecideOnTOWMusic
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio_DecideOnTOWMusic
     {
         // This is a separate target from InvokeUpdateAudio. Rewriting InvokeUpdateAudio leaves
         // this method's IL unchanged, and the reverse also holds, so a mod that needs both must
@@ -205,7 +205,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio_DecideOnNewMusic
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateAudio_DecideOnNewMusic
     {
         // This is a separate target from InvokeUpdateAudio and from the TOW decision hook. Each IL
         // rewrite applies only to the one method it resolves.
@@ -215,7 +215,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateWindyDayState
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateWindyDayState
     {
         // Unlike the windy-day getter hooks, this one takes Terraria.Main as its first parameter.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_InvokeUpdateWindyDayState>(typeof(global::HookEvents.Terraria.Main).GetMethod("InvokeUpdateWindyDayState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(global::Terraria.Main), typeof(global::HookEvents.Terraria.Main.UpdateWindyDayStateEventArgs.OriginalMethodDelegate)}, null), value);
@@ -224,7 +224,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Invokesnowing
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokesnowing
     {
         // The lower-case name is used as it stands. The first parameter is object.
         add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.hook_Invokesnowing>(typeof(global::HookEvents.Terraria.Main).GetMethod("Invokesnowing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(object), typeof(global::HookEvents.Terraria.Main.snowingEventArgs.OriginalMethodDelegate)}, null), value);
@@ -233,7 +233,7 @@ public static partial class Main
         
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokecheckXMas
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokecheckXMas
     {
         // The casing of this name is kept exactly. The first parameter is object, as in the other
         // seasonal checks.

@@ -21,7 +21,7 @@ namespace IL.HookEvents.Terraria
 			/// raised or enumerated. The reflection lookup runs again on every add and every
 			/// remove.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -51,7 +51,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -69,7 +69,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Targets Invoke, the member run when the delegate is called directly.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -87,7 +87,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -137,7 +137,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class DrawWhip_GenericWhipEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -151,7 +151,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -163,7 +163,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -191,7 +191,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -223,7 +223,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -242,7 +242,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class DrawWhip_FlowerWhipEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -256,7 +256,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -268,7 +268,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -296,7 +296,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -326,7 +326,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -345,7 +345,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class DrawWhip_ConstellationEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -359,7 +359,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -371,7 +371,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -397,7 +397,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -427,7 +427,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -447,7 +447,7 @@ namespace IL.HookEvents.Terraria
 			/// The parameterless instance constructor lookup here works exactly as for the other
 			/// whip kinds, and remove must mirror add in the same way.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{

@@ -22,7 +22,7 @@ namespace IL.HookEvents.Terraria
 				/// manipulator receives an ILContext for rewriting the method body; it is not a
 				/// callback run on each call.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
 			/// constructor's visibility does not break the lookup. A static constructor is never
 			/// matched.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -77,7 +77,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -105,7 +105,7 @@ namespace IL.HookEvents.Terraria
 				/// The parameter list for Invoke here must stay in step with the leading parameters
 				/// given for BeginInvoke below.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -132,7 +132,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -164,7 +164,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -187,7 +187,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class TryRemovingBuffEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -201,7 +201,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -221,7 +221,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -243,7 +243,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -269,7 +269,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -289,7 +289,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class TryRemovingBuff_CheckBuffHideMiscEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -303,7 +303,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -323,7 +323,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -345,7 +345,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -369,7 +369,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -389,7 +389,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class DrawInterface_Resources_BreathEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -403,7 +403,7 @@ namespace IL.HookEvents.Terraria
 
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -423,7 +423,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -438,7 +438,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -460,7 +460,7 @@ namespace IL.HookEvents.Terraria
 					}
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -480,7 +480,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static partial class DrawInterface_Resources_GolfPowerEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -494,7 +494,7 @@ namespace IL.HookEvents.Terraria
 
 			public static partial class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{

@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria
 			/// With no parameter types, this resolves the parameterless instance constructor,
 			/// public or not. Static is absent, so the type initializer is never chosen.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ }, null), value);
 				}
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// (object, IntPtr) is the fixed constructor shape of any delegate type.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
 					}
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
 				/// These two types must equal Invoke's parameters in order. If either changes,
 				/// GetMethod finds nothing and returns null.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Four types: the Invoke pair followed by AsyncCallback and the state object.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
 					}
@@ -79,7 +79,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// A lone IAsyncResult parameter, independent of the Invoke signature.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_BoneWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
 					}

@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria
 			/// non-public one. Remove repeats this lookup so Unmodify reaches the same constructor
 			/// that add modified.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ }, null), value);
 				}
@@ -34,7 +34,7 @@ namespace IL.HookEvents.Terraria
 				/// parameters are the target and method pointer that every delegate constructor
 				/// takes.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_CoolWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
 					}

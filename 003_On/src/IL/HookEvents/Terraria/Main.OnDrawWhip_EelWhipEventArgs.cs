@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria
 			/// An empty Type array means no parameters. Instance excludes the static type
 			/// initializer, and NonPublic keeps a non-public constructor reachable.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ }, null), value);
 				}
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
 				/// Every delegate constructor takes (object, IntPtr), so this signature always
 				/// identifies it.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
 					}
@@ -56,7 +56,7 @@ namespace IL.HookEvents.Terraria
 				/// The Projectile and List&lt;Vector2&gt; types must match the Invoke signature one
 				/// for one. Any difference makes GetMethod return null.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
@@ -70,7 +70,7 @@ namespace IL.HookEvents.Terraria
 				/// BeginInvoke appends AsyncCallback and a state object to the two Invoke
 				/// parameters.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
 					}
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
 				/// Takes only the IAsyncResult, so this lookup does not depend on the Invoke
 				/// parameters.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_EelWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
 					}

@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria
 			/// The empty Type array selects the parameterless instance constructor. NonPublic is
 			/// included so the lookup still matches if that constructor is not public.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor {
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 				add {
 					HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ }, null), value);
 				}
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
 				/// (object, IntPtr) is the shape of every delegate constructor: the target instance
 				/// and the method pointer.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
 					}
@@ -56,7 +56,7 @@ namespace IL.HookEvents.Terraria
 				/// The parameter list must stay identical to the delegate's Invoke. On a mismatch,
 				/// GetMethod returns null instead of picking an overload.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
@@ -71,7 +71,7 @@ namespace IL.HookEvents.Terraria
 				/// Same two parameters as Invoke, followed by AsyncCallback and the state object,
 				/// for four types in all.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
 					}
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// The only parameter is the IAsyncResult that BeginInvoke returned.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MeteorWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
 					}

@@ -27,7 +27,7 @@ namespace IL.HookEvents.Terraria
 				/// pointer, so those two types select it. Static is left out of the flags, so a
 				/// type initializer can never match.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor {
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null), value);
 					}
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
 				/// The Type array must match the delegate's Invoke parameters exactly. If they
 				/// drift, GetMethod returns null rather than a near match.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>) }, null), value);
 					}
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
 				/// BeginInvoke takes the Invoke parameters plus AsyncCallback and a state object,
 				/// so the two types become four.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(global::Terraria.Projectile), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector2>), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
 					}
@@ -66,7 +66,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// EndInvoke takes only the IAsyncResult.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify<global::On.HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Main.DrawWhip_MoonLordWhipEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{ typeof(System.IAsyncResult) }, null), value);
 					}

@@ -15,7 +15,7 @@ public static partial class Main
         /// Rewrites the holder's constructor. Only instance constructors with no parameters match
         /// the empty Type array.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The global:: prefix makes HookEvents resolve to the root namespace rather than
             // IL.HookEvents.
@@ -28,7 +28,7 @@ public static partial class Main
             /// The delegate's constructor is matched by the Object target and IntPtr method pointer
             /// that every delegate constructor takes.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Remove repeats this exact lookup so that Unmodify resolves the same constructor.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.SetGraphicsProfileEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);

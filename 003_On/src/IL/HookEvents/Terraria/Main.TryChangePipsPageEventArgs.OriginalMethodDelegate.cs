@@ -18,7 +18,7 @@ public static partial class Main
             /// accessors and no backing field, so subscribers live only in the hook manager and
             /// cannot be raised or listed from this class.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // The lookup matches only an instance EndInvoke with exactly one IAsyncResult
                 // parameter. If nothing matches, GetMethod returns null, and that null is what

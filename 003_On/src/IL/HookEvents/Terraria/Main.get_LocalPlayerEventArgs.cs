@@ -19,7 +19,7 @@ public static partial class Main
         /// <summary>
         /// Rewrites the argument holder's parameterless instance constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The empty Type array selects only the constructor with no arguments. Static is
             // absent from the flags, so a type initializer is never picked.
@@ -34,7 +34,7 @@ public static partial class Main
             /// A delegate type's constructor takes the target object and a native method pointer,
             /// which is why the signature is Object, IntPtr.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.Object), typeof(global::System.IntPtr)}, null), value);
@@ -43,7 +43,7 @@ public static partial class Main
             /// Invoke takes no parameters here, so the Type array is empty. An Invoke with any
             /// parameter would not match.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
@@ -52,7 +52,7 @@ public static partial class Main
             /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
             /// object. Invoke has none, so only those two remain.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
@@ -60,7 +60,7 @@ public static partial class Main
             /// <summary>
             /// EndInvoke takes only the IAsyncResult that BeginInvoke returned.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.get_LocalPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);

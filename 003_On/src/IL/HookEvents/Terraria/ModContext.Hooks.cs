@@ -16,7 +16,7 @@ namespace IL.HookEvents.Terraria
 				/// The event is named ctor because ".ctor" is not a valid C# identifier. It targets
 				/// the instance constructor, not a static one.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// The (object, IntPtr) signature is the constructor every delegate type has:
 					// the target instance and a pointer to the bound method. When nothing matches,
@@ -34,7 +34,7 @@ namespace IL.HookEvents.Terraria
 				/// Subscribing hands the manipulator to HookEndpointManager.Modify for this Invoke
 				/// method. Unsubscribing hands the same instance to Unmodify.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// GetMethod matches parameters by position: two int[,] arguments come first,
 					// then two int values. If the order or the array rank changes, the lookup
@@ -49,7 +49,7 @@ namespace IL.HookEvents.Terraria
 				/// Targets the asynchronous entry point of the delegate type, looked up by the name
 				/// "BeginInvoke" and its full parameter list.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// BeginInvoke's list is Invoke's parameters followed by AsyncCallback and a
 					// state object. If Invoke's signature changes, this list and the one in remove
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria
 				/// Targets EndInvoke. The name string passed to GetMethod must match exactly,
 				/// because it is not checked at compile time.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// EndInvoke takes only the IAsyncResult because none of Invoke's parameters
 					// are ref or out. A ref parameter on Invoke would also appear here.
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
 			/// Rewrites the body of the event-args constructor. Every construction of this type
 			/// runs the result once the manipulator applies.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// An empty Type[] selects only the parameterless instance constructor. A
 				// constructor overload with parameters is not reached through this event.
@@ -96,7 +96,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// ConstructorInfo and MethodInfo both derive from MethodBase, so this cast
 					// lets one Modify call shape serve constructors and methods alike. The
@@ -108,7 +108,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Targets the parameterless Invoke of this delegate type.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// Public | NonPublic | Instance finds the member whatever its visibility, but
 					// never a static one. Delegate Invoke and constructors are instance members,
@@ -118,7 +118,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// Invoke takes no parameters here, so BeginInvoke takes only the callback and
 					// the state object.
@@ -130,7 +130,7 @@ namespace IL.HookEvents.Terraria
 				/// Only IAsyncResult is passed, since Invoke has no parameters and so none can be
 				/// ref or out.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.DoUpdate_AnimateItemIconsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
@@ -144,7 +144,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class QueueMainThreadActionEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// Parameterless instance constructor, found by an empty Type[] as for the other
 				// event-args types.
@@ -157,7 +157,7 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// This is the standard delegate constructor shape: target object, then method
 					// pointer.
@@ -165,7 +165,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// The only parameter is the Action work item. Invoke is an instance method, so
 					// inside a manipulator argument 0 is the delegate itself and the Action is
@@ -174,7 +174,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// The Action comes first, then the callback and the state object, following
 					// Invoke's single parameter.
@@ -182,7 +182,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.QueueMainThreadActionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
@@ -196,7 +196,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class RunOnMainThread_ActionEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// Parameterless instance constructor only.
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
@@ -208,13 +208,13 @@ namespace IL.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (global::System.Delegate)value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// This has the same Action-only signature as the queued variant. The two
 					// blocks differ only in the typeof target and the On-side type argument. When
@@ -223,7 +223,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// Action, callback, state: Invoke's parameter followed by the two
 					// asynchronous-pattern arguments.
@@ -231,7 +231,7 @@ namespace IL.HookEvents.Terraria
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.RunOnMainThread_ActionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Action), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
 				}
 
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// EndInvoke takes only IAsyncResult, since the Action is passed by value and
 					// not by ref.
@@ -246,7 +246,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// Rewrites the parameterless constructor of the consume-all event-args type.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
 				remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
@@ -257,7 +257,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Standard delegate constructor, looked up by its (object, IntPtr) shape.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (global::System.Delegate)value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (global::System.Delegate)value);
@@ -267,7 +267,7 @@ namespace IL.HookEvents.Terraria
 				/// Targets a parameterless Invoke. An empty Type[] means a parameterized overload
 				/// would not match.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Main.ConsumeAllMainThreadActionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);

@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
 		/// The method name is matched case-sensitively, so the lower-case "buff" must stay spelled
 		/// exactly as the target method spells it.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokebuffColor
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokebuffColor
 		{
 			add
 			{
@@ -35,7 +35,7 @@ namespace IL.HookEvents.Terraria
 		/// Unlike buffColor, this target takes the game's NPC as its first parameter rather than
 		/// object, so the two type lists are not interchangeable.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCurrentlyShimmerTransparent
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCurrentlyShimmerTransparent
 		{
 			add
 			{
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
 		/// whatever its visibility. It never returns an instance method, even one with the same
 		/// name and parameters.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeAppearsFriendlyToHunterPotion
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAppearsFriendlyToHunterPotion
 		{
 			add
 			{
@@ -69,7 +69,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeCanApplyHunterPotionEffects
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanApplyHunterPotionEffects
 		{
 			add
 			{
@@ -84,7 +84,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetNPCColorTintedByBuffs
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetNPCColorTintedByBuffs
 		{
 			add
 			{
@@ -99,7 +99,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffApplyVFX
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffApplyVFX
 		{
 			add
 			{
@@ -111,7 +111,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetShimmered
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetShimmered
 		{
 			add
 			{
@@ -123,7 +123,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffApplyDOTs
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffApplyDOTs
 		{
 			add
 			{
@@ -137,7 +137,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetDryadsBaneDamagePerSecond
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetDryadsBaneDamagePerSecond
 		{
 			add
 			{
@@ -149,7 +149,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeApplyEelWhipDoT
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeApplyEelWhipDoT
 		{
 			add
 			{
@@ -161,7 +161,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetHurtByDebuff
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetHurtByDebuff
 		{
 			add
 			{
@@ -175,7 +175,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffClearExpiredBuffs
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffClearExpiredBuffs
 		{
 			add
 			{
@@ -187,7 +187,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BloodMoonTransformations
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BloodMoonTransformations
 		{
 			add
 			{
@@ -199,7 +199,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeAttemptToConvertNPCToEvil
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAttemptToConvertNPCToEvil
 		{
 			add
 			{
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffSetFlags
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffSetFlags
 		{
 			add
 			{
@@ -225,7 +225,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffFlagsReset
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_BuffFlagsReset
 		{
 			add
 			{
@@ -237,7 +237,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_TeleportVisuals
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_TeleportVisuals
 		{
 			add
 			{
@@ -249,7 +249,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_CritterSounds
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_CritterSounds
 		{
 			add
 			{
@@ -261,7 +261,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_CastLights
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateNPC_CastLights
 		{
 			add
 			{
@@ -273,7 +273,7 @@ namespace IL.HookEvents.Terraria
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGetHurtByOtherNPCs
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetHurtByOtherNPCs
 		{
 			add
 			{

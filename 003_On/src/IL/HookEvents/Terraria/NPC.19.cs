@@ -1,9 +1,9 @@
 namespace IL.HookEvents.Terraria;
 
 using System;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class NPC
 {

@@ -20,7 +20,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the end invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // GetMethod matches on the exact name and parameter types. If EndInvoke ever
                     // takes anything other than a single IAsyncResult, the lookup returns null and
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Raise modification of the constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The event-args type is found by its parameterless instance constructor. If
                 // parameters are ever added to that constructor, Type.EmptyTypes no longer matches
@@ -58,7 +58,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the constructor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Every delegate type has a constructor taking the target object and a
                     // native-int function pointer. That is why this signature is (object, nint)
@@ -69,7 +69,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Type.EmptyTypes means this delegate's Invoke takes no arguments. If the
                     // delegate gains parameters, this array must list their types in order, or the
@@ -80,7 +80,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the begin invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
                     // state object. Invoke has none here, so only those two remain, in that order.
@@ -90,7 +90,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the end invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes Invoke's ref and out parameters followed by the IAsyncResult
                     // from BeginInvoke. Invoke has no parameters, so the IAsyncResult is the only
@@ -108,7 +108,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Raise modification of the constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Public, NonPublic and Instance together find the member whatever its visibility
                 // but skip static members. Constructors and delegate Invoke, BeginInvoke and
@@ -124,7 +124,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the constructor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Same (object, nint) delegate constructor shape as the other
                     // OriginalMethodDelegate types. Changing one of these lines alone would make
@@ -135,7 +135,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The parameter list must stay in step with the delegate's signature.
                     // BeginInvoke below depends on the same list, so both lookups change together.
@@ -145,7 +145,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the begin invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // If Invoke ever gains parameters, their types go before AsyncCallback and
                     // object here, matching the order of Invoke.
@@ -155,7 +155,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the end invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Matches on the single IAsyncResult parameter. Any ref or out parameter added
                     // to Invoke would also appear here, before the IAsyncResult.
@@ -172,7 +172,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Raise modification of the constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The hook_ type argument must belong to the same class as the type passed to
                 // typeof. If a copied line updates one but not the other, a manipulator registered
@@ -186,7 +186,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the constructor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value);
                     // Removal must name the same hook type and constructor signature as the add
@@ -197,7 +197,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
@@ -205,7 +205,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the begin invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AsyncCallback), typeof(object) }, null), value);
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the end invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
@@ -228,7 +228,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Raise modification of the constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Same parameterless-constructor lookup as the other event-args types. The hook
                 // type argument names ClearTargetEventArgs, matching the typeof target.
@@ -241,7 +241,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the constructor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The delegate constructor signature is fixed by the runtime as target object
                     // plus function pointer, so it does not follow the wrapped method's
@@ -252,7 +252,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
                     // Kept identical to the add lookup so the Invoke modification can be taken
@@ -262,7 +262,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the begin invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(AsyncCallback), typeof(object) }, null), value);
                     // Kept identical to the add lookup, including the AsyncCallback-then-object
@@ -272,7 +272,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the end invoke method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
                     // Kept identical to the add lookup so the EndInvoke modification can be taken
@@ -289,7 +289,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Raise modification of the constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The event-args type is matched by its parameterless instance constructor. Each
                 // add here registers another manipulator on that constructor through
@@ -303,7 +303,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Raise modification of the constructor.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The delegate constructor is looked up by the runtime-fixed (object, nint)
                     // pair: the target instance and the native function pointer.

@@ -17,7 +17,7 @@ namespace IL.HookEvents.Terraria
                 /// In this class only EndInvoke of the delegate has an event. Its lookup uses the
                 /// same single IAsyncResult list as the other EndInvoke events.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // global:: is needed because, inside namespace IL.HookEvents.Terraria, an
                     // unqualified HookEvents would bind to IL.HookEvents and Terraria to this
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
             /// Subscribers supply an ILContext.Manipulator, which edits the IL of the constructor
             /// found below instead of wrapping calls to it.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The empty type array selects the parameterless constructor of the event-argument
                 // type. BindingFlags.Instance keeps a static constructor out of the match, and
@@ -59,7 +59,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // The type list (object, nint) picks the delegate constructor that takes the
                     // target instance and a function pointer. nint is IntPtr, so this is an exact
@@ -72,14 +72,14 @@ namespace IL.HookEvents.Terraria
                 /// The empty type list matches only an Invoke taking no arguments. That agrees with
                 /// BeginInvoke below, whose list is just AsyncCallback and object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The target member is resolved by reflection on every add and remove; nothing
                     // is cached between calls.
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
@@ -89,7 +89,7 @@ namespace IL.HookEvents.Terraria
                 /// file, since none of the Invoke signatures shown has ref or out parameters that
                 /// would be added here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Because all four lookups here use the same flags, a member that became
                     // static would no longer be found by any of them.
@@ -105,29 +105,29 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class AI_002_FloatingEyeEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
@@ -141,29 +141,29 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class StingerExplosionEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
@@ -178,26 +178,26 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
             }
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(object), typeof(nint)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The type list must match Invoke's parameters exactly and in order. GetMethod
                     // with a type array returns null rather than a near match when they differ.
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("Invoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke takes the Invoke parameters followed by AsyncCallback and
                     // object. Invoke here takes (int, Vector2, int), so this list is (int,
@@ -206,7 +206,7 @@ namespace IL.HookEvents.Terraria
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(System.AsyncCallback), typeof(object)},null), (Delegate)value); }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
                     remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke",BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{typeof(System.IAsyncResult)},null), (Delegate)value); }
@@ -220,7 +220,7 @@ namespace IL.HookEvents.Terraria
             /// This class has an event only for the parameterless constructor of the event-argument
             /// type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }
                 remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs).GetConstructor(BindingFlags.Public|BindingFlags.NonPublic|BindingFlags.Instance,null,new Type[]{},null), (Delegate)value); }

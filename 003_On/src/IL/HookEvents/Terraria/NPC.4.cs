@@ -11,7 +11,7 @@ public static partial class NPC
 	/// event name, the string passed to GetMethod and the hook_ type argument all carry the same
 	/// name. A rename must change all three, in both the add and remove accessors.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetBossHeadRotation
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetBossHeadRotation
 	{
 		add
 		{
@@ -29,7 +29,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetBossHeadRotation>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadRotation", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadRotationEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetBossHeadSpriteEffects
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetBossHeadSpriteEffects
 	{
 		add
 		{
@@ -43,7 +43,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetBossHeadSpriteEffects>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadSpriteEffects", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadSpriteEffectsEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeBannerID
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeBannerID
 	{
 		add
 		{
@@ -56,7 +56,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeBannerID>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBannerID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BannerIDEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSetDefaultsFromNetId
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSetDefaultsFromNetId
 	{
 		add
 		{
@@ -70,7 +70,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSetDefaultsFromNetId>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSetDefaultsFromNetId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SetDefaultsFromNetIdEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(global::Terraria.NPCSpawnParams) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSetDefaults_ForNetId
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSetDefaults_ForNetId
 	{
 		add
 		{
@@ -84,7 +84,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSetDefaults_ForNetId>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSetDefaults_ForNetId", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SetDefaults_ForNetIdEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(global::Terraria.NPCSpawnParams), typeof(Single) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeClearAll
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClearAll
 	{
 		add
 		{
@@ -97,7 +97,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeClearAll>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearAll", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ClearAllEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeResetNPCSlotData
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResetNPCSlotData
 	{
 		add
 		{
@@ -110,7 +110,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeResetNPCSlotData>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeResetNPCSlotData", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ResetNPCSlotDataEventArgs.OriginalMethodDelegate), typeof(Int32) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeIxraRia
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIxraRia
 	{
 		add
 		{
@@ -123,7 +123,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeIxraRia>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIxraRia", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.IxraRiaEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSetDefaults
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSetDefaults
 	{
 		add
 		{
@@ -136,7 +136,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSetDefaults>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSetDefaults", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SetDefaultsEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(global::Terraria.NPCSpawnParams) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokegetTenthAnniversaryAdjustments
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokegetTenthAnniversaryAdjustments
 	{
 		add
 		{
@@ -149,7 +149,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokegetTenthAnniversaryAdjustments>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetTenthAnniversaryAdjustments", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.getTenthAnniversaryAdjustmentsEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokegetZenithSeedAdjustmentsBeforeEverything
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokegetZenithSeedAdjustmentsBeforeEverything
 	{
 		add
 		{
@@ -161,7 +161,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokegetZenithSeedAdjustmentsBeforeEverything>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetZenithSeedAdjustmentsBeforeEverything", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.getZenithSeedAdjustmentsBeforeEverythingEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokegetGoodAdjustments
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokegetGoodAdjustments
 	{
 		add
 		{
@@ -173,7 +173,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokegetGoodAdjustments>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetGoodAdjustments", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.getGoodAdjustmentsEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeLazySetLiquidMovementDD2
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLazySetLiquidMovementDD2
 	{
 		add
 		{
@@ -185,7 +185,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeLazySetLiquidMovementDD2>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeLazySetLiquidMovementDD2", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.LazySetLiquidMovementDD2EventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSetWorldSpecificMonstersByWorldID
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSetWorldSpecificMonstersByWorldID
 	{
 		add
 		{
@@ -198,7 +198,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSetWorldSpecificMonstersByWorldID>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSetWorldSpecificMonstersByWorldID", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.SetWorldSpecificMonstersByWorldIDEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetMatchingSpawnParams
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetMatchingSpawnParams
 	{
 		add
 		{
@@ -211,7 +211,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMatchingSpawnParams>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMatchingSpawnParams", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMatchingSpawnParamsEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeScaleStats
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeScaleStats
 	{
 		add
 		{
@@ -225,7 +225,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeScaleStats>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeScaleStats", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ScaleStatsEventArgs.OriginalMethodDelegate), typeof(Nullable<Int32>), typeof(Nullable<Single>) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeScaleStats_ByDifficulty
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeScaleStats_ByDifficulty
 	{
 		add
 		{
@@ -238,7 +238,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeScaleStats_ByDifficulty>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeScaleStats_ByDifficulty", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficultyEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeScaleStats_ByDifficulty_Tweaks
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeScaleStats_ByDifficulty_Tweaks
 	{
 		add
 		{
@@ -251,7 +251,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeScaleStats_ByDifficulty_Tweaks>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeScaleStats_ByDifficulty_Tweaks", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ScaleStats_ByDifficulty_TweaksEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetBalance
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetBalance
 	{
 		add
 		{
@@ -264,7 +264,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetBalance>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBalance", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.GetBalanceEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetMyBalance
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetMyBalance
 	{
 		add
 		{
@@ -277,7 +277,7 @@ public static partial class NPC
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMyBalance>(((MethodInfo) typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMyBalance", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate) }, null)), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeGetActivePlayerCount
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetActivePlayerCount
 	{
 		add
 		{

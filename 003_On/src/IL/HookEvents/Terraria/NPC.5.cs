@@ -12,7 +12,7 @@ public static partial class NPC
 	/// parameter list, so renaming it or reordering its parameters breaks the binding for both add
 	/// and remove.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_079_MoonLordHead 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_079_MoonLordHead 
 	{
 		// Public and NonPublic together let the lookup succeed whatever the wrapper's visibility.
 		// Static is required, so an instance method with the same name is never matched. The null
@@ -28,13 +28,13 @@ public static partial class NPC
 	/// This wrapper has no arguments beyond the NPC and the original-method delegate. The type
 	/// array therefore ends after the delegate type.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_081_TrueEyeOfCthulhu 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_081_TrueEyeOfCthulhu 
 	{
 		add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_081_TrueEyeOfCthulhu>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_081_TrueEyeOfCthulhu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate) }, null), value);
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_081_TrueEyeOfCthulhu>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_081_TrueEyeOfCthulhu", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_081_TrueEyeOfCthulhuEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeClearTarget 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClearTarget 
 	{
 		// The delegate type comes from the matching EventArgs class. Two wrappers that both take
 		// only an NPC are still told apart by that delegate and by their name.
@@ -42,13 +42,13 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeClearTarget>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearTarget", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.ClearTargetEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal 
 	{
 		add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_127_Pal>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate) }, null), value);
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_127_Pal>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_PalEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_GiveRewerd 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_GiveRewerd 
 	{
 		// The name is spelled GiveRewerd here and in the hook_ and EventArgs types. All three must
 		// keep that same spelling for the lookup to match.
@@ -56,7 +56,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_127_Pal_GiveRewerd>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_GiveRewerd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_GiveRewerdEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_SummonAttacker 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_SummonAttacker 
 	{
 		// The type array is positional: the NPC first, then the original-method delegate, then the
 		// routine's own arguments, here one int. Every Invoke wrapper in this class follows that
@@ -65,7 +65,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_127_Pal_SummonAttacker>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_SummonAttacker", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_SummonAttackerEventArgs.OriginalMethodDelegate), typeof(int) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_TryUnpackNPC 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_127_Pal_TryUnpackNPC 
 	{
 		// The trailing argument is a float, not an int. A lookup that names the wrong numeric type
 		// finds no method.
@@ -73,7 +73,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_127_Pal_TryUnpackNPC>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_127_Pal_TryUnpackNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_127_Pal_TryUnpackNPCEventArgs.OriginalMethodDelegate), typeof(float) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAddKingSlimeTeleportCacheTiles 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAddKingSlimeTeleportCacheTiles 
 	{
 		// The four trailing ints must all be listed. A shorter or longer array does not match a
 		// wrapper with a different parameter count.
@@ -81,7 +81,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAddKingSlimeTeleportCacheTiles>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAddKingSlimeTeleportCacheTiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AddKingSlimeTeleportCacheTilesEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeBuildKingSlimeTeleportCache 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeBuildKingSlimeTeleportCache 
 	{
 		// This event shares its four-int tail with the cache-tile event above. The two are kept
 		// apart only by the method name and the EventArgs delegate type.
@@ -89,7 +89,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeBuildKingSlimeTeleportCache>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeBuildKingSlimeTeleportCache", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.BuildKingSlimeTeleportCacheEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_KingSlime_FindTeleportSpot 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_KingSlime_FindTeleportSpot 
 	{
 		// The argument order is bool, float, float. Swapping the bool to another position would
 		// find no method even though the set of types is the same.
@@ -97,7 +97,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_015_KingSlime_FindTeleportSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime_FindTeleportSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlime_FindTeleportSpotEventArgs.OriginalMethodDelegate), typeof(bool), typeof(float), typeof(float) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_KingSlime 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_KingSlime 
 	{
 		// This wrapper takes only the NPC and the delegate. It is distinct from the teleport-spot
 		// wrapper above, which adds three trailing arguments.
@@ -105,7 +105,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_015_KingSlime>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_015_KingSlime", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_015_KingSlimeEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeCanAnyPlayerSeeThisTile 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanAnyPlayerSeeThisTile 
 	{
 		// The first parameter is matched as object, not as Terraria.NPC. The wrapper declares an
 		// untyped first slot, and looking it up as NPC would miss. The two int arguments follow
@@ -114,7 +114,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCanAnyPlayerSeeThisTile>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCanAnyPlayerSeeThisTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.CanAnyPlayerSeeThisTileEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeIsThisAGoodPlaceForAStatueMimic 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsThisAGoodPlaceForAStatueMimic 
 	{
 		// This lookup uses the same object-first shape as the tile-visibility event. The two are
 		// distinguished only by name and delegate type.
@@ -122,7 +122,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeIsThisAGoodPlaceForAStatueMimic>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsThisAGoodPlaceForAStatueMimic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.IsThisAGoodPlaceForAStatueMimicEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_126_StatueMimic 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_126_StatueMimic 
 	{
 		// The NPC-first shape applies here. Only the first-parameter type separates these wrappers
 		// from the object-first ones, so each array must use the type its wrapper declares.
@@ -130,21 +130,21 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_126_StatueMimic>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_126_StatueMimic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_126_StatueMimicEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_124_ElderSlimeChest 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_124_ElderSlimeChest 
 	{
 		// The NPC and the delegate are the only parameters matched for this wrapper.
 		add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_124_ElderSlimeChest>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_124_ElderSlimeChest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }, null), value);
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_124_ElderSlimeChest>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_124_ElderSlimeChest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_124_ElderSlimeChestEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_125_ClumsySlimeBalloon 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_125_ClumsySlimeBalloon 
 	{
 		// The NPC and the delegate are the only parameters matched for this wrapper.
 		add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_125_ClumsySlimeBalloon>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_125_ClumsySlimeBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }, null), value);
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_125_ClumsySlimeBalloon>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_125_ClumsySlimeBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_125_ClumsySlimeBalloonEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSpawnStardustMark_StardustTower 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSpawnStardustMark_StardustTower 
 	{
 		// The tower and worm mark events differ only in name and delegate type. Their parameter
 		// lists are otherwise identical.
@@ -152,7 +152,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSpawnStardustMark_StardustTower>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustTower", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustTowerEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeSpawnStardustMark_StardustWorm 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSpawnStardustMark_StardustWorm 
 	{
 		// The remove accessor must name the worm wrapper and its hook_ type. Otherwise a
 		// manipulator added here is not the one withdrawn.
@@ -160,7 +160,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSpawnStardustMark_StardustWorm>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnStardustMark_StardustWorm", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SpawnStardustMark_StardustWormEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeIsDeerclopsHostile 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsDeerclopsHostile 
 	{
 		// The first parameter is matched as object, and there are no trailing arguments. The array
 		// is two entries long, and adding a third would miss.
@@ -168,7 +168,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeIsDeerclopsHostile>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeIsDeerclopsHostile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.IsDeerclopsHostileEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_123_Deerclops 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_123_Deerclops 
 	{
 		// The NPC-first shape applies here. The hostility event above differs only in its
 		// object-typed first slot, so the two lookups must not be swapped.
@@ -176,7 +176,7 @@ public static partial class NPC
 		remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_123_Deerclops>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_123_Deerclops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_123_DeerclopsEventArgs.OriginalMethodDelegate) }, null), value);
 	}
 
-	public static event MonoMod.Cil.ILContext.Manipulator InvokeShouldRunAway 
+	public static event global::MonoMod.Cil.ILContext.Manipulator InvokeShouldRunAway 
 	{
 		// The trailing parameters are an NPCAimedTarget followed by a bool. The target type must
 		// be the one from Terraria.DataStructures, fully qualified as written, for the lookup to

@@ -15,7 +15,7 @@ namespace IL.HookEvents.Terraria
       /// += on this event runs add and -= runs remove. There is no backing field, so the event
       /// keeps no subscriber list of its own; registration lives with HookEndpointManager.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ctor
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor
       {
         add
         {
@@ -45,7 +45,7 @@ namespace IL.HookEvents.Terraria
       /// </summary>
       public static class OriginalMethodDelegate
       {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
           add
           {
@@ -66,7 +66,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
           add
           {
@@ -86,7 +86,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
           add
           {
@@ -106,7 +106,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
           add
           {
@@ -134,7 +134,7 @@ namespace IL.HookEvents.Terraria
     /// </summary>
     public static class CanShowHomelessTextEventArgs
     {
-      public static event MonoMod.Cil.ILContext.Manipulator ctor
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor
       {
         add
         {
@@ -159,7 +159,7 @@ namespace IL.HookEvents.Terraria
       /// </summary>
       public static class OriginalMethodDelegate
       {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
           add
           {
@@ -177,7 +177,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
           add
           {
@@ -197,7 +197,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
           add
           {
@@ -218,7 +218,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
           add
           {
@@ -244,7 +244,7 @@ namespace IL.HookEvents.Terraria
     /// </summary>
     public static class HasLuckTextForWizardEventArgs
     {
-      public static event MonoMod.Cil.ILContext.Manipulator ctor
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor
       {
         add
         {
@@ -267,7 +267,7 @@ namespace IL.HookEvents.Terraria
       /// </summary>
       public static class OriginalMethodDelegate
       {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
           add
           {
@@ -285,7 +285,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
           add
           {
@@ -308,7 +308,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
           add
           {
@@ -328,7 +328,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
           add
           {
@@ -354,7 +354,7 @@ namespace IL.HookEvents.Terraria
     /// </summary>
     public static class HasSpecialEventTextEventArgs
     {
-      public static event MonoMod.Cil.ILContext.Manipulator ctor
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor
       {
         add
         {
@@ -377,7 +377,7 @@ namespace IL.HookEvents.Terraria
       /// </summary>
       public static class OriginalMethodDelegate
       {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
           add
           {
@@ -395,7 +395,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
           add
           {
@@ -415,7 +415,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
           add
           {
@@ -435,7 +435,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
           add
           {
@@ -461,7 +461,7 @@ namespace IL.HookEvents.Terraria
       /// <summary>
       /// Only the parameterless constructor of GetSpecialEventTextIfNotEmptyEventArgs is targeted.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ctor
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor
       {
         add
         {
@@ -485,7 +485,7 @@ namespace IL.HookEvents.Terraria
         /// This is the same (object, nint) delegate constructor signature as every other
         /// OriginalMethodDelegate here.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
           add
           {
@@ -506,7 +506,7 @@ namespace IL.HookEvents.Terraria
             );
           }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
           add
           {

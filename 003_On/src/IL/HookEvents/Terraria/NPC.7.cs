@@ -6,7 +6,7 @@ public static partial class NPC {
     /// instructions of the static InvokeGetFairyCircleOffset on HookEvents.Terraria.NPC, not a
     /// method on Terraria.NPC itself.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetFairyCircleOffset
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetFairyCircleOffset
     {
         // The lookup runs on every add and every remove, and nothing is cached between calls.
         // Type.GetMethod returns null when no static method with this name accepts these parameter
@@ -30,7 +30,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetFairyTreasureCoords
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetFairyTreasureCoords
     {
         add
         {
@@ -44,7 +44,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_069_DukeFishron
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_069_DukeFishron
     {
         add
         {
@@ -58,7 +58,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_037_Destroyer
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_037_Destroyer
     {
         add
         {
@@ -70,7 +70,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_005_EaterOfSouls
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_005_EaterOfSouls
     {
         add
         {
@@ -82,7 +82,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeCopyInteractions
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCopyInteractions
     {
         add
         {
@@ -96,7 +96,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetEaterOfWorldsSegmentsCount
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetEaterOfWorldsSegmentsCount
     {
         add
         {
@@ -112,7 +112,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetBrainOfCthuluCreepersCount
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetBrainOfCthuluCreepersCount
     {
         add
         {
@@ -125,7 +125,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetDestroyerSegmentsCount
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetDestroyerSegmentsCount
     {
         add
         {
@@ -139,7 +139,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetMechQueenCenter
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetMechQueenCenter
     {
         add
         {
@@ -153,7 +153,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_006_Worms
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_006_Worms
     {
         add
         {
@@ -165,7 +165,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_002_FloatingEye
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_002_FloatingEye
     {
         add
         {
@@ -177,7 +177,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeStingerExplosion
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeStingerExplosion
     {
         add
         {
@@ -189,7 +189,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged
     {
         add
         {
@@ -204,7 +204,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_007_TownEntities_IsInAGoodRestingSpot
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_007_TownEntities_IsInAGoodRestingSpot
     {
         add
         {
@@ -219,7 +219,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeSolidOrSlopedTileOrPlatform
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSolidOrSlopedTileOrPlatform
     {
         add
         {
@@ -233,7 +233,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_007_FindGoodRestingSpot
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_007_FindGoodRestingSpot
     {
         add
         {
@@ -247,7 +247,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_007_TryForcingSitting
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_007_TryForcingSitting
     {
         add
         {
@@ -261,7 +261,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateHomeTileState
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateHomeTileState
     {
         add
         {
@@ -275,7 +275,7 @@ public static partial class NPC {
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetMagicAuraColor
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetMagicAuraColor
     {
         add
         {

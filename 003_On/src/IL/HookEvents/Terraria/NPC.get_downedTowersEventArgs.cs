@@ -16,7 +16,7 @@ namespace IL.HookEvents.Terraria
                 /// the remove accessor. The generic argument is the On hook delegate type declared
                 /// for the same method.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -49,7 +49,7 @@ namespace IL.HookEvents.Terraria
                 /// Same pattern as BeginInvoke, aimed at EndInvoke. The single parameter type is
                 /// what tells it apart from any other EndInvoke overload.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria
             /// Targets the event-args constructor itself, not the delegate. Manipulators added here
             /// apply to that constructor's IL.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -103,7 +103,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -130,7 +130,7 @@ namespace IL.HookEvents.Terraria
                 /// Invoke is the member whose body the delegate runs synchronously. Its parameter
                 /// list, empty here, fixes the shape of the BeginInvoke and EndInvoke lookups.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -147,7 +147,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -174,7 +174,7 @@ namespace IL.HookEvents.Terraria
                 /// Removal mirrors the add accessor. A manipulator never added here has nothing to
                 /// match when it is removed.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria
             /// Parameterless constructor of the event-args type. The remove accessor repeats the
             /// identical lookup so the same constructor is released.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -224,7 +224,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -246,7 +246,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -260,7 +260,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -282,7 +282,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -314,7 +314,7 @@ namespace IL.HookEvents.Terraria
             /// The empty parameter list picks the parameterless constructor. NonPublic keeps the
             /// lookup working whatever that constructor's visibility.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -332,7 +332,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -354,7 +354,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -367,7 +367,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -389,7 +389,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -420,7 +420,7 @@ namespace IL.HookEvents.Terraria
             /// Parameterless constructor of the event-args type. Add and remove resolve it with
             /// identical arguments.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -438,7 +438,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -460,7 +460,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -473,7 +473,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -495,7 +495,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
@@ -522,7 +522,7 @@ namespace IL.HookEvents.Terraria
             /// Only the constructor event is declared on this type. It targets the parameterless
             /// constructor of the Opacity event args.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {

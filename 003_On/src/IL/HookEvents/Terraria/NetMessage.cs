@@ -14,7 +14,7 @@ namespace IL.HookEvents.Terraria
             /// exactly zero parameters, so if that constructor ever takes an argument,
             /// GetConstructor returns null and the type list must change in both accessors.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Nothing is stored in this class. The manipulator goes straight to the manager
                 // together with the resolved constructor, and the reflection lookup runs again on
@@ -56,7 +56,7 @@ namespace IL.HookEvents.Terraria
                 /// method pointer. That makes (object, nint) the same for every
                 /// OriginalMethodDelegate in this file; nint and IntPtr are one type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance is required because delegate constructors and Invoke are instance
                     // members. With only Public and NonPublic, the lookup finds nothing and yields
@@ -98,7 +98,7 @@ namespace IL.HookEvents.Terraria
                 /// delegate declaration changes, this list, the BeginInvoke list and both accessors
                 /// of each must change with it.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The method is matched by name and by exact parameter types in order. A null
                     // binder selects the default binder, and the cast only gives the null
@@ -139,7 +139,7 @@ namespace IL.HookEvents.Terraria
                 /// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
                 /// object. That gives 2 + 2 = 4 entries here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The two trailing entries must stay last, after the Invoke parameters, or the
                     // positional match fails.
@@ -185,7 +185,7 @@ namespace IL.HookEvents.Terraria
                 /// parameters are. This list is therefore the same in every delegate type in this
                 /// file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // A single-entry list; an empty array here would match no method, because
                     // EndInvoke always has this one parameter.
@@ -232,7 +232,7 @@ namespace IL.HookEvents.Terraria
             /// Parameterless instance constructor of the args type, matched by an empty type list
             /// exactly as for the other args types.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs)
@@ -267,7 +267,7 @@ namespace IL.HookEvents.Terraria
                 /// (object, nint) is the delegate constructor shape and does not depend on the
                 /// Invoke parameters.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed; the constructor is not static.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_ctor>(
@@ -306,7 +306,7 @@ namespace IL.HookEvents.Terraria
                 /// signature. Adding or dropping one int on the delegate makes GetMethod return
                 /// null, and nothing fails at compile time.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Exactly eight typeof(int) entries; the same count appears in the remove list
                     // and ahead of the two extra BeginInvoke entries.
@@ -357,7 +357,7 @@ namespace IL.HookEvents.Terraria
                 /// 8 + 2 = 10 entries: the eight Invoke ints, then the callback and the state
                 /// object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The callback and state go after the eighth int. Moving them earlier breaks
                     // the positional match.
@@ -413,7 +413,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Only IAsyncResult, as for every EndInvoke here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Single-parameter lookup by name, unaffected by the eight Invoke ints.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
@@ -458,7 +458,7 @@ namespace IL.HookEvents.Terraria
             /// Parameterless constructor of the animation args type; the empty type list must match
             /// in both accessors.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Forwarded directly to the manager; this class holds no state.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.hook_ctor>(
@@ -493,7 +493,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// Fixed delegate constructor shape (object, nint).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Public, NonPublic and Instance together, as in every lookup in this file.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_ctor>(
@@ -531,7 +531,7 @@ namespace IL.HookEvents.Terraria
                 /// Five ints, all one type, so the count is the whole signature. A sixth int on the
                 /// delegate means this lookup returns null.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Five typeof(int) entries, in step with the remove list.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_Invoke>(
@@ -574,7 +574,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// 5 + 2 = 7 entries: five ints, then the AsyncCallback and the state object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The callback and state stay after the fifth int.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -623,7 +623,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// The IAsyncResult-only signature shared by every EndInvoke here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Looked up by name and its single parameter type.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
@@ -668,7 +668,7 @@ namespace IL.HookEvents.Terraria
             /// <summary>
             /// Parameterless instance constructor of the hurt args type.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Goes directly to the manager with the resolved constructor.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.hook_ctor>(
@@ -704,7 +704,7 @@ namespace IL.HookEvents.Terraria
                 /// Fixed delegate constructor shape (object, nint), independent of the nine Invoke
                 /// parameters.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed for the delegate constructor.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_ctor>(
@@ -743,7 +743,7 @@ namespace IL.HookEvents.Terraria
                 /// bools fifth and sixth. Swapping the two bools goes unnoticed by the lookup, but
                 /// swapping an int with a bool makes it return null.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Nine entries in this order; the same order opens the BeginInvoke list.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_Invoke>(
@@ -795,7 +795,7 @@ namespace IL.HookEvents.Terraria
                 /// 9 + 2 = 11 entries: the nine Invoke parameters, then the callback and the state
                 /// object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Keep the nine entries in Invoke's order, then AsyncCallback, then object.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -852,7 +852,7 @@ namespace IL.HookEvents.Terraria
                 /// <summary>
                 /// IAsyncResult only, as for every EndInvoke in this file.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Single-parameter lookup by name.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
@@ -894,7 +894,7 @@ namespace IL.HookEvents.Terraria
             /// Parameterless instance constructor of the death args type, resolved the same way as
             /// the other args types.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Forwarded to the manager; nothing is stored here.
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.hook_ctor>(
@@ -926,7 +926,7 @@ namespace IL.HookEvents.Terraria
                 /// Delegate constructor with the fixed (object, nint) shape, the same as the other
                 /// four delegate types.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed; without it this lookup yields null.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate.hook_ctor>(

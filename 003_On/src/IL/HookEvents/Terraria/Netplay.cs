@@ -12,7 +12,7 @@ namespace IL.HookEvents.Terraria
     /// The events use custom add and remove accessors with no backing field, so callers can only
     /// use += and -=. Nothing in this class can raise them.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Invokeget_ServerIP
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_ServerIP
     {
       // The lookup asks for a static method, public or not, whose parameters match the Type array
       // exactly in count, order and type. GetMethod returns null if the name string or any listed
@@ -47,7 +47,7 @@ namespace IL.HookEvents.Terraria
     /// The setter wrapper takes a third parameter, the IPAddress argument of set_ServerIP, after
     /// the delegate.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Invokeset_ServerIP
+    public static event global::MonoMod.Cil.ILContext.Manipulator Invokeset_ServerIP
     {
       add
       {
@@ -74,7 +74,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// This wrapper has only the two common parameters, like the getter above.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateServerInMainThread
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateServerInMainThread
     {
       add
       {
@@ -101,7 +101,7 @@ namespace IL.HookEvents.Terraria
     /// Two common parameters only. The string and the EventArgs class must both name
     /// GetLocalIPAddress.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeGetLocalIPAddress
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetLocalIPAddress
     {
       add
       {
@@ -124,7 +124,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeResetNetDiag
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResetNetDiag
     {
       add
       {
@@ -147,7 +147,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeResetSections
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResetSections
     {
       add
       {
@@ -170,7 +170,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// The ban wrapper adds one int after the delegate.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAddBan
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAddBan
     {
       add
       {
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria
     /// The ban check takes a global::Terraria.Net.RemoteAddress. Without global::, Terraria here
     /// would resolve to IL.HookEvents.Terraria.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeIsBanned
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsBanned
     {
       add
       {
@@ -225,7 +225,7 @@ namespace IL.HookEvents.Terraria
     /// Port opening and closing share the same shape, object, delegate, int. Only the name string
     /// and the delegate type tell the two lookups apart.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeOpenPort
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeOpenPort
     {
       add
       {
@@ -252,7 +252,7 @@ namespace IL.HookEvents.Terraria
     /// Same shape as the port-opening event. Keep its delegate type pointed at ClosePortEventArgs,
     /// not OpenPortEventArgs.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeClosePort
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClosePort
     {
       add
       {
@@ -279,7 +279,7 @@ namespace IL.HookEvents.Terraria
     /// delegate. Matching is positional, so swapping them still yields the same array but relies on
     /// the wrapper keeping that order.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeServerFullWriteCallBack
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeServerFullWriteCallBack
     {
       add
       {
@@ -307,7 +307,7 @@ namespace IL.HookEvents.Terraria
     /// The wrapper for an accepted connection takes an ISocket from global::Terraria.Net.Sockets
     /// after the delegate.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeOnConnectionAccepted
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeOnConnectionAccepted
     {
       add
       {
@@ -334,7 +334,7 @@ namespace IL.HookEvents.Terraria
     /// The kick wrapper is the only one here with four parameters: the ISocket, then the
     /// NetworkText.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeKickClient
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeKickClient
     {
       add
       {
@@ -364,7 +364,7 @@ namespace IL.HookEvents.Terraria
     /// Same shape as the accepted-connection event, object, delegate, ISocket. Only the name and
     /// the delegate type differ.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeOnConnectedToSocialServer
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeOnConnectedToSocialServer
     {
       add
       {
@@ -391,7 +391,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeStartListening
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeStartListening
     {
       add
       {
@@ -414,7 +414,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeStartServer
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeStartServer
     {
       add
       {
@@ -437,7 +437,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeInitializeServer
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeInitializeServer
     {
       add
       {
@@ -460,7 +460,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only. The manipulator edits the wrapper's body, not this class.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeServerLoop
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeServerLoop
     {
       add
       {
@@ -483,7 +483,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateConnectedClients
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateConnectedClients
     {
       add
       {
@@ -507,7 +507,7 @@ namespace IL.HookEvents.Terraria
     /// Two common parameters only. Its name differs from InvokeUpdateServerInMainThread by one
     /// word, so check the string when copying.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdateClientInMainThread
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdateClientInMainThread
     {
       add
       {
@@ -530,7 +530,7 @@ namespace IL.HookEvents.Terraria
     /// <summary>
     /// Two common parameters only.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeAddCurrentServerToRecentList
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAddCurrentServerToRecentList
     {
       add
       {
@@ -554,7 +554,7 @@ namespace IL.HookEvents.Terraria
     /// Same shape as the full-server write callback, object, delegate, object. The trailing object
     /// is the loop's single original argument.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator InvokeSocialClientLoop
+    public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSocialClientLoop
     {
       add
       {

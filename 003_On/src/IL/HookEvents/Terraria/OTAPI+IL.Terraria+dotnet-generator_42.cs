@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria {
         /// BeginInvoke and EndInvoke. Public and NonPublic together let a lookup match whatever the
         /// member's accessibility, so a target whose visibility changes is still found.
         /// </summary>
-        private const System.Reflection.BindingFlags full = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        private const global::System.Reflection.BindingFlags full = global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
 
         /// <summary>
         /// These are hooks for the delegate type nested in AI_147_Celeb2RocketEventArgs. Each event
@@ -30,7 +30,7 @@ namespace IL.HookEvents.Terraria {
                 /// delegate type has an instance constructor taking the target object and a native
                 /// method pointer, which is why the parameter list is object followed by IntPtr.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // Attaching hands the manipulator to MonoMod together with the reflected
                     // constructor. The manipulator receives an ILContext for that method and edits
                     // its IL through it.
@@ -59,7 +59,7 @@ namespace IL.HookEvents.Terraria {
                 /// delegate's parameter list must be mirrored here, in remove, and in the
                 /// BeginInvoke lookups.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
@@ -77,7 +77,7 @@ namespace IL.HookEvents.Terraria {
                 /// Invoke has no parameters, so BeginInvoke takes only the AsyncCallback and the
                 /// state object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
@@ -95,7 +95,7 @@ namespace IL.HookEvents.Terraria {
                 /// EndInvoke's parameter list is just IAsyncResult, since Invoke has no ref or out
                 /// parameters to return through it.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
@@ -120,7 +120,7 @@ namespace IL.HookEvents.Terraria {
             /// The empty type array selects the parameterless instance constructor. A constructor
             /// that takes parameters would not be matched.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs).GetConstructor(full, null, new Type[] { }, null),
@@ -141,7 +141,7 @@ namespace IL.HookEvents.Terraria {
             /// declaring type.
             /// </summary>
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
@@ -155,7 +155,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
@@ -169,7 +169,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
@@ -183,7 +183,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
@@ -205,7 +205,7 @@ namespace IL.HookEvents.Terraria {
         /// itself plus events for its nested delegate.
         /// </summary>
         public static class AI_147_ExplosionEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
@@ -225,7 +225,7 @@ namespace IL.HookEvents.Terraria {
             /// the state object and the IAsyncResult.
             /// </summary>
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
@@ -239,7 +239,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
@@ -253,7 +253,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
@@ -267,7 +267,7 @@ namespace IL.HookEvents.Terraria {
                         );
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
@@ -289,7 +289,7 @@ namespace IL.HookEvents.Terraria {
         /// and BeginInvoke lookup below has to list them.
         /// </summary>
         public static class CreateGroundExplosionEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
@@ -310,7 +310,7 @@ namespace IL.HookEvents.Terraria {
             /// ints.
             /// </summary>
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
@@ -328,7 +328,7 @@ namespace IL.HookEvents.Terraria {
                 /// The types must be listed in the delegate's parameter order: one float followed
                 /// by five ints. Reordering or dropping one leaves GetMethod with no match.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
@@ -346,7 +346,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke takes the Invoke parameters followed by AsyncCallback and the state
                 /// object, so six plus two gives the eight types listed here.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
@@ -364,7 +364,7 @@ namespace IL.HookEvents.Terraria {
                 /// EndInvoke takes only the IAsyncResult because this Invoke has no ref or out
                 /// parameters to hand back.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
@@ -386,7 +386,7 @@ namespace IL.HookEvents.Terraria {
         /// helper types.
         /// </summary>
         public static class CheckUsabilityEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs).GetConstructor(full, null, new Type[] { }, null),
@@ -410,7 +410,7 @@ namespace IL.HookEvents.Terraria {
                 /// The constructor signature is the same object and IntPtr pair as for every other
                 /// delegate, unaffected by Invoke's parameters.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
@@ -429,7 +429,7 @@ namespace IL.HookEvents.Terraria {
                 /// typeof(bool).MakeByRefType(). Plain typeof(bool) would not match the ref
                 /// parameter, and GetMethod would return null.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
                         MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(global::Terraria.Player), typeof(bool).MakeByRefType() }, null),

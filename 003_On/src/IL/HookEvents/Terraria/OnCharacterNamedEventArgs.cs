@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
             /// Edits the parameterless constructor of OnCharacterNamedEventArgs. The empty Type
             /// array rules out any overload that takes arguments.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -36,7 +36,7 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add
                     {
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add
                     {
@@ -64,7 +64,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -78,7 +78,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
             /// The parameterless constructor is the edit target. The empty Type array selects it,
             /// and removal repeats the same lookup so it matches the add.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {

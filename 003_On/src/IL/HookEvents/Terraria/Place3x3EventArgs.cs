@@ -10,7 +10,7 @@ public static partial class WorldGen
 	{
 		public static class OriginalMethodDelegate
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -25,7 +25,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -40,7 +40,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -55,7 +55,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{
@@ -71,7 +71,7 @@ public static partial class WorldGen
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{

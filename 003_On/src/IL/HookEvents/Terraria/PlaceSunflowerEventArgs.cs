@@ -14,7 +14,7 @@ public static partial class WorldGen
 			/// The object and IntPtr types are the fixed parameters of any delegate constructor:
 			/// the target and the function pointer.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -27,7 +27,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -42,7 +42,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -57,7 +57,7 @@ public static partial class WorldGen
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{
@@ -72,7 +72,7 @@ public static partial class WorldGen
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{

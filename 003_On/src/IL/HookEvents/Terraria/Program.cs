@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator Invokeget_LoadedPercentage
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_LoadedPercentage
         {
             // Attaches an IL manipulator to the static wrapper Invokeget_LoadedPercentage, located
             // by name and by the exact parameter list (object,
@@ -47,7 +47,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeStartForceLoad
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeStartForceLoad
         {
             // Attaches to InvokeStartForceLoad(object,
             // StartForceLoadEventArgs.OriginalMethodDelegate). The second parameter type is the
@@ -78,7 +78,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForceLoadThread
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForceLoadThread
         {
             // Attaches to InvokeForceLoadThread. Its third parameter is a plain object, so the
             // type array has three entries: object, the OriginalMethodDelegate type, object.
@@ -110,7 +110,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForceJITOnAssembly
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForceJITOnAssembly
         {
             // Attaches to InvokeForceJITOnAssembly(object, OriginalMethodDelegate, Assembly).
             // InvokeForceStaticInitializers has the same parameter shape, so only the name string
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForceStaticInitializers
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForceStaticInitializers
         {
             // Attaches to InvokeForceStaticInitializers(object, OriginalMethodDelegate, Assembly).
             // The parameter shape matches InvokeForceJITOnAssembly, but the delegate type comes
@@ -171,7 +171,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForceLoadAssembly_Assembly_Boolean
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForceLoadAssembly_Assembly_Boolean
         {
             // Attaches to InvokeForceLoadAssembly_Assembly_Boolean. The name suffix mirrors its
             // parameters after the first two, Assembly then bool, which keeps it separate from the
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForceLoadAssembly_String_Boolean
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForceLoadAssembly_String_Boolean
         {
             // Attaches to InvokeForceLoadAssembly_String_Boolean. It differs from the Assembly
             // variant only in the third parameter, string instead of Assembly, and in its own
@@ -236,7 +236,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeSetupLogging
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSetupLogging
         {
             // Attaches to InvokeSetupLogging(object,
             // SetupLoggingEventArgs.OriginalMethodDelegate). There are only two parameters, with
@@ -264,7 +264,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeInitializeConsoleOutput
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeInitializeConsoleOutput
         {
             // Attaches to InvokeInitializeConsoleOutput(object,
             // InitializeConsoleOutputEventArgs.OriginalMethodDelegate). This is a two-parameter
@@ -291,7 +291,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeLaunchGame
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLaunchGame
         {
             // Attaches to InvokeLaunchGame(object, OriginalMethodDelegate, string[], bool). The
             // third entry is the single-dimensional string array type.
@@ -322,7 +322,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeRunGame
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeRunGame
         {
             // Attaches to InvokeRunGame(object, RunGameEventArgs.OriginalMethodDelegate).
             // Invokeorig_RunGame has the same shape, so the name string and delegate type are what
@@ -350,7 +350,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeLogFNANativeLibVersions
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLogFNANativeLibVersions
         {
             // Attaches to InvokeLogFNANativeLibVersions(object,
             // LogFNANativeLibVersionsEventArgs.OriginalMethodDelegate).
@@ -377,7 +377,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeDisplayException
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDisplayException
         {
             // Attaches to InvokeDisplayException(object, OriginalMethodDelegate, Exception).
             // Invokeorig_DisplayException has the same parameter shape, with its own delegate
@@ -407,7 +407,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator Invokeget_ModContext
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invokeget_ModContext
         {
             // Attaches to Invokeget_ModContext. Despite the getter-style name, it is looked up
             // with GetMethod and Static flags as an ordinary static method, not as a property.
@@ -433,7 +433,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator Invokeorig_DisplayException
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invokeorig_DisplayException
         {
             // Attaches to Invokeorig_DisplayException(object, OriginalMethodDelegate, Exception).
             // This target is separate from InvokeDisplayException, and a manipulator on one does
@@ -463,7 +463,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCSV
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCSV
         {
             // Attaches to InvokeCSV(object, CSVEventArgs.OriginalMethodDelegate, string[]). The
             // string array is the only parameter after the delegate.
@@ -492,7 +492,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeConfigure
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeConfigure
         {
             // Attaches to InvokeConfigure(object, ConfigureEventArgs.OriginalMethodDelegate).
             add
@@ -517,7 +517,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeLaunchOTAPI
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeLaunchOTAPI
         {
             // Attaches to InvokeLaunchOTAPI(object, LaunchOTAPIEventArgs.OriginalMethodDelegate).
             add
@@ -542,7 +542,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeShutdownOTAPI
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeShutdownOTAPI
         {
             // Attaches to InvokeShutdownOTAPI(object,
             // ShutdownOTAPIEventArgs.OriginalMethodDelegate).
@@ -568,7 +568,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator Invokeorig_RunGame
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invokeorig_RunGame
         {
             // Attaches to Invokeorig_RunGame. It has the same two-parameter shape as InvokeRunGame
             // but takes orig_RunGameEventArgs.OriginalMethodDelegate.
@@ -594,7 +594,7 @@ namespace IL.HookEvents.Terraria
         /// <remarks>
         /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
         /// </remarks>
-        public static event MonoMod.Cil.ILContext.Manipulator Invokeorig_ctor_Program
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invokeorig_ctor_Program
         {
             // Attaches to Invokeorig_ctor_Program. Although "ctor" is in the name, it is looked up
             // with GetMethod and Static flags, so the target is a static method, not a
@@ -627,7 +627,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless instance constructor of get_LoadedPercentageEventArgs,
                 // not a method of it.
@@ -658,7 +658,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the constructor of
                     // get_LoadedPercentageEventArgs.OriginalMethodDelegate. It takes a target
@@ -687,7 +687,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the delegate's Invoke. Its parameters are the wrapper's parameters
                     // after the first two, and here there are none.
@@ -712,7 +712,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke. Its parameters are Invoke's parameters followed by
                     // AsyncCallback and a state object. Invoke has none here, so two entries
@@ -739,7 +739,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke. It takes only IAsyncResult whatever the delegate's own
                     // parameters are.
@@ -772,7 +772,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of StartForceLoadEventArgs.
                 add
@@ -801,7 +801,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // StartForceLoadEventArgs.OriginalMethodDelegate.
@@ -827,7 +827,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke. InvokeStartForceLoad has nothing after its delegate parameter,
                     // so Invoke takes no arguments.
@@ -851,7 +851,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke: no delegate parameters, then AsyncCallback and object.
                     add
@@ -876,7 +876,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke, which takes IAsyncResult only.
                     add
@@ -908,7 +908,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of ForceLoadThreadEventArgs.
                 add
@@ -937,7 +937,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // ForceLoadThreadEventArgs.OriginalMethodDelegate.
@@ -964,7 +964,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(object). The wrapper is (object, delegate, object), so dropping
                     // the first two leaves the single object parameter.
@@ -988,7 +988,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke. Invoke's object parameter plus AsyncCallback and state
                     // gives three entries: object, AsyncCallback, object.
@@ -1017,7 +1017,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult) of this delegate type.
                     add
@@ -1049,7 +1049,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of ForceJITOnAssemblyEventArgs.
                 add
@@ -1078,7 +1078,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // ForceJITOnAssemblyEventArgs.OriginalMethodDelegate.
@@ -1104,7 +1104,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(Assembly). It is the wrapper's (object, delegate, Assembly)
                     // list with the first two removed.
@@ -1128,7 +1128,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke: Assembly, then AsyncCallback and object, three entries.
                     add
@@ -1156,7 +1156,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke, IAsyncResult only.
                     add
@@ -1187,7 +1187,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of ForceStaticInitializersEventArgs.
                 add
@@ -1215,7 +1215,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // ForceStaticInitializersEventArgs.OriginalMethodDelegate.
@@ -1242,7 +1242,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(Assembly). It has the same shape as the ForceJITOnAssembly
                     // delegate but is declared on a different type.
@@ -1266,7 +1266,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(Assembly, AsyncCallback, object).
                     add
@@ -1293,7 +1293,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -1326,7 +1326,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of
                 // ForceLoadAssembly_Assembly_BooleanEventArgs.
@@ -1355,7 +1355,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of this delegate type.
                     add
@@ -1380,7 +1380,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(Assembly, bool). These are the wrapper's last two parameters in
                     // the same order.
@@ -1406,7 +1406,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke. Assembly and bool followed by AsyncCallback and object
                     // make four entries.
@@ -1436,7 +1436,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke, IAsyncResult only.
                     add
@@ -1467,7 +1467,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of
                 // ForceLoadAssembly_String_BooleanEventArgs.
@@ -1497,7 +1497,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of this delegate type.
                     add
@@ -1523,7 +1523,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(string, bool). It differs from the Assembly variant only in its
                     // first parameter.
@@ -1549,7 +1549,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(string, bool, AsyncCallback, object).
                     add
@@ -1579,7 +1579,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -1612,7 +1612,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of SetupLoggingEventArgs.
                 add
@@ -1640,7 +1640,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // SetupLoggingEventArgs.OriginalMethodDelegate.
@@ -1666,7 +1666,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke. InvokeSetupLogging has no parameters after the delegate, so
                     // Invoke has none.
@@ -1690,7 +1690,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke: just AsyncCallback and object.
                     add
@@ -1715,7 +1715,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -1746,7 +1746,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of InitializeConsoleOutputEventArgs.
                 add
@@ -1774,7 +1774,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // InitializeConsoleOutputEventArgs.OriginalMethodDelegate.
@@ -1800,7 +1800,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke of this delegate.
                     add
@@ -1823,7 +1823,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -1848,7 +1848,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -1879,7 +1879,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of LaunchGameEventArgs.
                 add
@@ -1908,7 +1908,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // LaunchGameEventArgs.OriginalMethodDelegate.
@@ -1934,7 +1934,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(string[], bool). This is the wrapper's (object, delegate,
                     // string[], bool) list with the first two removed.
@@ -1960,7 +1960,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke. string[] and bool, then AsyncCallback and object, make
                     // four entries.
@@ -1990,7 +1990,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2022,7 +2022,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of RunGameEventArgs.
                 add
@@ -2050,7 +2050,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // RunGameEventArgs.OriginalMethodDelegate.
@@ -2076,7 +2076,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke. It is a separate type from the orig_RunGame
                     // delegate, even though the shape is the same.
@@ -2100,7 +2100,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -2125,7 +2125,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2156,7 +2156,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of LogFNANativeLibVersionsEventArgs.
                 add
@@ -2184,7 +2184,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of this delegate type.
                     add
@@ -2209,7 +2209,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke of this delegate.
                     add
@@ -2232,7 +2232,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -2257,7 +2257,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2288,7 +2288,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of DisplayExceptionEventArgs.
                 add
@@ -2316,7 +2316,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // DisplayExceptionEventArgs.OriginalMethodDelegate.
@@ -2342,7 +2342,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(Exception). This is the wrapper's (object, delegate, Exception)
                     // list minus the first two.
@@ -2366,7 +2366,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(Exception, AsyncCallback, object).
                     add
@@ -2393,7 +2393,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2425,7 +2425,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of get_ModContextEventArgs.
                 add
@@ -2453,7 +2453,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // get_ModContextEventArgs.OriginalMethodDelegate.
@@ -2479,7 +2479,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke. Invokeget_ModContext has nothing after its
                     // delegate parameter.
@@ -2503,7 +2503,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -2528,7 +2528,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2559,7 +2559,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of orig_DisplayExceptionEventArgs.
                 add
@@ -2587,7 +2587,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // orig_DisplayExceptionEventArgs.OriginalMethodDelegate.
@@ -2613,7 +2613,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(Exception). It has the same shape as the DisplayException
                     // delegate but is a separate type, so hooks on one do not apply to the other.
@@ -2637,7 +2637,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(Exception, AsyncCallback, object).
                     add
@@ -2664,7 +2664,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2696,7 +2696,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of CSVEventArgs.
                 add
@@ -2724,7 +2724,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of CSVEventArgs.OriginalMethodDelegate.
                     add
@@ -2749,7 +2749,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks Invoke(string[]). This is the wrapper's (object, delegate, string[])
                     // list minus the first two.
@@ -2773,7 +2773,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(string[], AsyncCallback, object).
                     add
@@ -2800,7 +2800,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2831,7 +2831,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of ConfigureEventArgs.
                 add
@@ -2859,7 +2859,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // ConfigureEventArgs.OriginalMethodDelegate.
@@ -2885,7 +2885,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke of this delegate.
                     add
@@ -2908,7 +2908,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -2933,7 +2933,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -2964,7 +2964,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of LaunchOTAPIEventArgs.
                 add
@@ -2992,7 +2992,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // LaunchOTAPIEventArgs.OriginalMethodDelegate.
@@ -3018,7 +3018,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke of this delegate.
                     add
@@ -3041,7 +3041,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -3066,7 +3066,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -3097,7 +3097,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of ShutdownOTAPIEventArgs.
                 add
@@ -3125,7 +3125,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // ShutdownOTAPIEventArgs.OriginalMethodDelegate.
@@ -3151,7 +3151,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke of this delegate.
                     add
@@ -3174,7 +3174,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -3199,7 +3199,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -3230,7 +3230,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless constructor of orig_RunGameEventArgs.
                 add
@@ -3258,7 +3258,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // orig_RunGameEventArgs.OriginalMethodDelegate.
@@ -3284,7 +3284,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke. It has the same shape as the RunGame
                     // delegate but is a separate type.
@@ -3308,7 +3308,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -3333,7 +3333,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add
@@ -3364,7 +3364,7 @@ namespace IL.HookEvents.Terraria
             /// <remarks>
             /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
             /// </remarks>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Hooks the parameterless instance constructor of orig_ctor_ProgramEventArgs, an
                 // actual constructor looked up with GetConstructor.
@@ -3394,7 +3394,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Hooks the (object, nint) constructor of
                     // orig_ctor_ProgramEventArgs.OriginalMethodDelegate.
@@ -3420,7 +3420,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Hooks the parameterless Invoke. Invokeorig_ctor_Program has nothing after
                     // its delegate parameter.
@@ -3444,7 +3444,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Hooks BeginInvoke(AsyncCallback, object).
                     add
@@ -3469,7 +3469,7 @@ namespace IL.HookEvents.Terraria
                 /// <remarks>
                 /// Use <c>+=</c> to add a modification, and <c>-=</c> to remove a modification.
                 /// </remarks>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Hooks EndInvoke(IAsyncResult).
                     add

@@ -27,7 +27,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     // The global:: prefix is required. Inside the namespace
                     // IL.HookEvents.Terraria, a bare HookEvents or Terraria binds to IL.HookEvents
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // GetMethod matches these parameter types exactly, in this order: Projectile,
                     // NPC, int, int. If the delegate signature changes, the lookup returns null.
@@ -67,7 +67,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // BeginInvoke takes the Invoke parameters followed by AsyncCallback and
                     // object. Here that is 4 + 2 = 6 types, and dropping or reordering either
@@ -83,7 +83,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult, whatever Invoke's parameters are. The
                     // return value of Invoke does not appear in this list.
@@ -107,7 +107,7 @@ namespace IL.HookEvents.Terraria
             /// IL編集を適応させるメソッド。
             /// The method to apply IL Editing.
             /// </param>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 // The empty array matches only a parameterless instance constructor. Because
                 // BindingFlags.Static is not set, the static constructor is never chosen. The
@@ -133,7 +133,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     // Every delegate constructor has this same (object, nint) shape, whatever the
                     // delegate's own signature is.
@@ -148,7 +148,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // This Invoke takes exactly (NPC, int). A different count or order resolves to
                     // null.
@@ -163,7 +163,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 2 Invoke parameters + AsyncCallback + object = 4 types.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.NPC), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
@@ -177,7 +177,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     // EndInvoke has the same single IAsyncResult parameter for every delegate
                     // type.
@@ -202,7 +202,7 @@ namespace IL.HookEvents.Terraria
             /// IL編集を適応させるメソッド。
             /// The method to apply IL Editing.
             /// </param>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 // An empty list matches only the parameterless instance constructor.
                 add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [], null)!, (Delegate)value);
@@ -222,7 +222,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     // Every delegate constructor has the same (object, nint) shape.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null)!, (Delegate)value);
@@ -236,7 +236,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // The empty array means an Invoke with zero parameters. Any Invoke overload
                     // that takes arguments is not matched.
@@ -251,7 +251,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 0 Invoke parameters + AsyncCallback + object = 2 types.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
@@ -265,7 +265,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     // This must stay identical in the matching remove.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
@@ -289,7 +289,7 @@ namespace IL.HookEvents.Terraria
             /// IL編集を適応させるメソッド。
             /// The method to apply IL Editing.
             /// </param>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 // This matches only the parameterless instance constructor. If no such constructor
                 // exists, Modify receives null.
@@ -310,7 +310,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null)!, (Delegate)value);
                     remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null)!, (Delegate)value);
@@ -323,7 +323,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // Invoke takes no parameters, so the array is empty.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [], null)!, (Delegate)value);
@@ -337,7 +337,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 0 + 2 = 2 types: AsyncCallback and object.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
@@ -351,7 +351,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
                     remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
@@ -369,7 +369,7 @@ namespace IL.HookEvents.Terraria
             /// IL編集を適応させるメソッド。
             /// The method to apply IL Editing.
             /// </param>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 // IsDamageDodgeableEventArgs is partial, so its nested delegate class can add
                 // further events in other parts of the class. The lookups here still follow the
@@ -387,7 +387,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
                 {
                     // Every delegate constructor has the same (object, nint) shape.
                     add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.IsDamageDodgeableEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(object), typeof(nint)], null)!, (Delegate)value);
@@ -401,7 +401,7 @@ namespace IL.HookEvents.Terraria
                 /// IL編集を適応させるメソッド。
                 /// The method to apply IL Editing.
                 /// </param>
-                public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
                 {
                     // This is a parameterless Invoke. The matching remove must repeat the empty
                     // list exactly.

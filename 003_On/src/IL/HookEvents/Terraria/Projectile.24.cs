@@ -9,9 +9,9 @@
 namespace IL.HookEvents.Terraria
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Reflection;
-    using MonoMod.Cil;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
     using System.Runtime.CompilerServices;
 
     /// <summary>

@@ -16,7 +16,7 @@ public static partial class Projectile
         /// name Projectile hides the game type, which is why the game type is reached through the
         /// GameProjectile alias.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeShimmer
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeShimmer
         {
             // The hook method is looked up by reflection on every subscribe; nothing is cached
             // between calls.
@@ -41,7 +41,7 @@ public static partial class Projectile
         /// in their declared order; here they are an int, a float and a bool. Reordering or
         /// retyping them breaks the lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_AdjustPlayerItemRotationToFaceProjectile
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_AdjustPlayerItemRotationToFaceProjectile
         {
             add
             {
@@ -53,7 +53,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll_ItemDisplay
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll_ItemDisplay
         {
             add
             {
@@ -69,7 +69,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll_Reset
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll_Reset
         {
             add
             {
@@ -86,7 +86,7 @@ public static partial class Projectile
         /// last entry, which is a bool here instead of a float. The two lists must be edited
         /// separately.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_DisplayDoll
         {
             add
             {
@@ -101,7 +101,7 @@ public static partial class Projectile
         /// <summary>
         /// The hook itself takes only the two fixed parameters, with no further game arguments.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI
         {
             add
             {
@@ -117,7 +117,7 @@ public static partial class Projectile
         /// The type list holds only the projectile and the original delegate. The number in the
         /// name is part of the method name and must be copied as written for the lookup to succeed.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_210_YoyoShots
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_210_YoyoShots
         {
             add
             {
@@ -129,7 +129,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_208_GlacierFangShot
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_208_GlacierFangShot
         {
             add
             {
@@ -141,7 +141,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_123_FloatingTurrets
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_123_FloatingTurrets
         {
             add
             {
@@ -153,7 +153,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_053_FrostHydra
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_053_FrostHydra
         {
             add
             {
@@ -165,7 +165,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_207_SnappingStone
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_207_SnappingStone
         {
             add
             {
@@ -181,7 +181,7 @@ public static partial class Projectile
         /// After the two fixed parameters come an Entity and an int. Entity is the declared base
         /// type, and the list must name that type as the hook declares it.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_206_CustomEliminationCheck_Forbidden
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_206_CustomEliminationCheck_Forbidden
         {
             add
             {
@@ -198,7 +198,7 @@ public static partial class Projectile
         /// separate argument lists, even though their names share a prefix. Subscribing to one
         /// never affects the other.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_206_ForbiddenMinion
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_206_ForbiddenMinion
         {
             add
             {
@@ -214,7 +214,7 @@ public static partial class Projectile
         /// The plain InvokeAI_029_GemStaffs and InvokeAI_029_GemStaffs_ActuallyGemStaffs are looked
         /// up separately by their full names, so each needs its own manipulator.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_029_GemStaffs
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_029_GemStaffs
         {
             add
             {
@@ -226,7 +226,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_029_GemStaffs_ActuallyGemStaffs
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_029_GemStaffs_ActuallyGemStaffs
         {
             add
             {
@@ -238,7 +238,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_040_LeafBlower
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_040_LeafBlower
         {
             add
             {
@@ -250,7 +250,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_205_RemoteControlCar
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_205_RemoteControlCar
         {
             add
             {
@@ -262,7 +262,7 @@ public static partial class Projectile
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_204_Digtoise
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_204_Digtoise
         {
             add
             {
@@ -277,7 +277,7 @@ public static partial class Projectile
         /// <summary>
         /// A Player and a bool follow the two fixed parameters, in that order.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeDoPalAppearEffect
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDoPalAppearEffect
         {
             add
             {
@@ -292,7 +292,7 @@ public static partial class Projectile
         /// <summary>
         /// Only a Player follows the two fixed parameters.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetPettingInfo
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetPettingInfo
         {
             add
             {

@@ -1,7 +1,7 @@
 namespace IL.HookEvents.Terraria
 {
     using System;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     public static partial class Projectile
     {

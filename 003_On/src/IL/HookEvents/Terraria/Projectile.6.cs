@@ -6,7 +6,7 @@ using Vector2 = Microsoft.Xna.Framework.Vector2;
 namespace IL.HookEvents.Terraria {
     public static partial class Projectile {
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_184_BadTorchLuck {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_184_BadTorchLuck {
 			// The manipulator rewrites the IL of the static InvokeAI_184_BadTorchLuck wrapper on
 			// HookEvents.Terraria.Projectile, not of a Terraria.Projectile method. The wrapper
 			// takes the projectile first and the original-method delegate second, and the type
@@ -19,7 +19,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_121_StardustDragon {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_121_StardustDragon {
 			// The delegate type in the array is the OriginalMethodDelegate nested in this hook's
 			// own EventArgs class. Each wrapper has its own, so copying an entry for a new hook
 			// means renaming both the EventArgs class and the method string.
@@ -28,7 +28,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeFindStardustDragonHeadOfOwner {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFindStardustDragonHeadOfOwner {
 			// The method name string is matched case-sensitively because IgnoreCase is not among
 			// the flags. Renaming the wrapper without updating this string, in both accessors,
 			// makes the lookup match nothing.
@@ -37,7 +37,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_183_ZoologistStrike {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_183_ZoologistStrike {
 			// The flags cover public and non-public static members only. The wrapper must stay
 			// static, because an instance method with this name and signature is not matched.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_183_ZoologistStrike>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_183_ZoologistStrike", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate) }, null), value);
@@ -45,7 +45,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_182_FinalFractal {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_182_FinalFractal {
 			// The generic argument is the On hook delegate type for the same wrapper named in the
 			// string. When the wrapper name changes, both the type argument and the string must
 			// change together in add and remove.
@@ -54,13 +54,13 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_181_FairyQueenRangedItemShot {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_181_FairyQueenRangedItemShot {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_181_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_181_FairyQueenRangedItemShot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_181_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_181_FairyQueenRangedItemShot>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_181_FairyQueenRangedItemShot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_181_FairyQueenRangedItemShotEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_009_MagicMissiles {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_009_MagicMissiles {
 			// Every add and every remove runs the reflection lookup again because nothing is
 			// cached. Attaching and detaching repeatedly pays that cost each time.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_009_MagicMissiles>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_009_MagicMissiles", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_009_MagicMissilesEventArgs.OriginalMethodDelegate) }, null), value);
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_009_MagicMissiles_Old {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_009_MagicMissiles_Old {
 			// The _Old wrapper is a separate method with its own hook type and delegate. A
 			// manipulator attached here does not touch InvokeAI_009_MagicMissiles, so changing
 			// both code paths needs a subscription to each event.
@@ -77,7 +77,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_HandleMovementCollision {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_HandleMovementCollision {
 			// The two Vector2 entries follow the delegate in the wrapper's parameter order.
 			// Vector2 here is the XNA type aliased at the top of the file, so a wrapper using any
 			// other vector type would not match.
@@ -86,7 +86,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeResetLocalNPCHitImmunity {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResetLocalNPCHitImmunity {
 			// ResetLocalNPCHitImmunity follows the same two-parameter shape as the AI wrappers:
 			// the projectile, then the delegate, with nothing after it.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeResetLocalNPCHitImmunity>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeResetLocalNPCHitImmunity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.ResetLocalNPCHitImmunityEventArgs.OriginalMethodDelegate) }, null), value);
@@ -94,13 +94,13 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_015_Flails>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_Flails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_FlailsEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_015_Flails>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_Flails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_FlailsEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_HandleMovementCollision_Old {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_HandleMovementCollision_Old {
 			// This is its own wrapper, distinct from InvokeAI_015_HandleMovementCollision, though
 			// it takes the same two Vector2 arguments. Each needs its own subscription, and their
 			// type arrays must be kept in step separately.
@@ -109,7 +109,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails_Old {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails_Old {
 			// Flails_Old is resolved independently of InvokeAI_015_Flails and
 			// InvokeAI_015_Flails_Dust. Rewriting one of the three leaves the other two unchanged.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_015_Flails_Old>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_Flails_Old", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_Flails_OldEventArgs.OriginalMethodDelegate) }, null), value);
@@ -117,7 +117,7 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails_Dust {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_015_Flails_Dust {
 			// The trailing bool is part of the signature match. Without it the lookup would ask
 			// for a two-parameter overload of InvokeAI_015_Flails_Dust instead of this one.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_015_Flails_Dust>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_015_Flails_Dust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_015_Flails_DustEventArgs.OriginalMethodDelegate), typeof(bool) }, null), value);
@@ -125,19 +125,19 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_100_Medusa {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_100_Medusa {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_100_Medusa>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_100_Medusa", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_100_MedusaEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_100_Medusa>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_100_Medusa", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_100_MedusaEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_120_StardustGuardian {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_120_StardustGuardian {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_120_StardustGuardian>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_120_StardustGuardian", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_120_StardustGuardian>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_120_StardustGuardian", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_120_StardustGuardian_FindTarget {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_120_StardustGuardian_FindTarget {
 			// The type list must give float, int, float in exactly this order after the projectile
 			// and the delegate. GetMethod matches parameters by position and type, so if
 			// InvokeAI_120_StardustGuardian_FindTarget's parameters are reordered or retyped, this
@@ -150,20 +150,20 @@ namespace IL.HookEvents.Terraria {
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_180_FairyQueenSunDance {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_180_FairyQueenSunDance {
 			// The same name, flags and parameter list must appear in the remove accessor below.
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_180_FairyQueenSunDance>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_180_FairyQueenSunDance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_180_FairyQueenSunDanceEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_180_FairyQueenSunDance>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_180_FairyQueenSunDance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_180_FairyQueenSunDanceEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_179_FairyQueenLance {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_179_FairyQueenLance {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_179_FairyQueenLance>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_179_FairyQueenLance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_179_FairyQueenLanceEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_179_FairyQueenLance>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_179_FairyQueenLance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_179_FairyQueenLanceEventArgs.OriginalMethodDelegate) }, null), value);
         }
 
         // HookEvents.Terraria.Projectile
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeAI_176_EdgyLightning {
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAI_176_EdgyLightning {
 			add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_176_EdgyLightning>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_176_EdgyLightning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_176_EdgyLightningEventArgs.OriginalMethodDelegate) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.hook_InvokeAI_176_EdgyLightning>(typeof(global::HookEvents.Terraria.Projectile).GetMethod("InvokeAI_176_EdgyLightning", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Projectile), typeof(global::HookEvents.Terraria.Projectile.AI_176_EdgyLightningEventArgs.OriginalMethodDelegate) }, null), value);
         }

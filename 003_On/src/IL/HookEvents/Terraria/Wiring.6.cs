@@ -16,7 +16,7 @@ public static partial class Wiring
 			/// manipulator. The reflection lookup runs again on every add and every remove rather
 			/// than being cached.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				// The global:: prefixes are required because, inside namespace
 				// IL.HookEvents.Terraria, a bare HookEvents would bind to IL.HookEvents and a bare
@@ -34,7 +34,7 @@ public static partial class Wiring
 			/// Rewrites the IL of EndInvoke on the same delegate type, and follows the same add and
 			/// remove pairing as BeginInvoke above.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -53,7 +53,7 @@ public static partial class Wiring
 		/// The event named ctor targets the instance constructor of the event args type.
 		/// Constructors have no callable name to pass to GetMethod, so GetConstructor is used.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			// An empty type array matches only a parameterless instance constructor.
 			// GetConstructor returns null if the event args type has none.
@@ -71,7 +71,7 @@ public static partial class Wiring
 			/// Rewrites the delegate's constructor, not the event args constructor above. The two
 			/// are told apart only by the declaring type passed to typeof.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator? ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
 				// A delegate type's constructor always takes the target object and a native-sized
 				// pointer to the bound method. That is why the list is (object, nint), not the
@@ -84,7 +84,7 @@ public static partial class Wiring
 			/// Rewrites the delegate's Invoke, which runs whenever an instance of this delegate is
 			/// called directly.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// The five types are this delegate's Invoke parameters in order: two ints, the
 				// tile, a nullable bool and a plain bool. Instance is needed in the flags because
@@ -94,7 +94,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
 				// object. For example, the five Invoke types become seven here.
@@ -102,7 +102,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				// EndInvoke takes only the IAsyncResult returned by BeginInvoke, so this list is
 				// the same for every delegate in this file.
@@ -118,7 +118,7 @@ public static partial class Wiring
 	/// </summary>
 	public static class Toggle2x2LightEventArgs
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
 			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
@@ -126,7 +126,7 @@ public static partial class Wiring
 
 		public static class OriginalMethodDelegate
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator? ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
 				// Same (object, nint) delegate constructor signature as the other delegate types
 				// here.
@@ -134,7 +134,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// Same five parameters as the lantern delegate. The two lists are kept separately,
 				// so a signature change in one game delegate affects only its own entry.
@@ -142,13 +142,13 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -162,7 +162,7 @@ public static partial class Wiring
 	/// </summary>
 	public static class ToggleLampPostEventArgs
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
 			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
@@ -170,13 +170,13 @@ public static partial class Wiring
 
 		public static class OriginalMethodDelegate
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator? ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// Five parameters, matching the lantern and 2x2 light delegates rather than the
 				// torch.
@@ -184,13 +184,13 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
@@ -204,7 +204,7 @@ public static partial class Wiring
 	/// </summary>
 	public static class ToggleTorchEventArgs
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			// Parameterless constructor lookup, as for the other event args types.
 			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
@@ -213,7 +213,7 @@ public static partial class Wiring
 
 		public static class OriginalMethodDelegate
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator? ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
 				// Delegate constructor lookup with the standard (object, nint) pair, unaffected by
 				// the shorter Invoke signature.
@@ -221,7 +221,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// Only four parameters here. Unlike the lantern, 2x2 light and lamp post
 				// delegates, the torch delegate has no trailing plain bool, so copying their list
@@ -230,7 +230,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				// The torch's four Invoke parameters plus AsyncCallback and the state object make
 				// six types, one fewer than the other delegates' BeginInvoke.
@@ -238,7 +238,7 @@ public static partial class Wiring
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator? EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				// EndInvoke is looked up with the same single IAsyncResult parameter regardless of
 				// how many parameters Invoke has.

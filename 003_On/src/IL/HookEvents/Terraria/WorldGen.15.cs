@@ -1,10 +1,10 @@
 namespace IL.HookEvents.Terraria
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
-    using ILContext = MonoMod.Cil.ILContext;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using ILContext = global::MonoMod.Cil.ILContext;
 
     /// <inheritdoc cref="global::HookEvents.Terraria.WorldGen"/>
 

@@ -1,6 +1,6 @@
 namespace IL.HookEvents.Terraria {
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using System.Runtime.CompilerServices;
 
     public static partial class WorldGen {

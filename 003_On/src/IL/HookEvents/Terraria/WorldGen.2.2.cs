@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
         public static partial class GrowLivingTreePassageRoomEventArgs
         {
             // HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs..ctor
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Targets the zero-argument instance constructor. NonPublic is included so a
                 // non-public constructor still matches the lookup.
@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 // HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs+OriginalMethodDelegate..ctor
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Delegate constructors take (object target, nint method pointer). The lookup
                     // relies on that fixed shape rather than on anything specific to this event.
@@ -40,7 +40,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs+OriginalMethodDelegate.Invoke
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes three plain ints by value, so no MakeByRefType is needed.
                     // Reordering or retyping any entry makes GetMethod miss the method.
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs+OriginalMethodDelegate.BeginInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The three Invoke ints come first, then AsyncCallback and object, in that
                     // order.
@@ -59,7 +59,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs+OriginalMethodDelegate.EndInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Looked up with IAsyncResult as its only parameter type.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

@@ -5,7 +5,7 @@ using OTAPI;
 
 namespace IL.HookEvents.Terraria
 {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class WorldGen
     {
         /// <summary>
@@ -14,7 +14,7 @@ namespace IL.HookEvents.Terraria
         /// removing withdraws it with Unmodify. The target is found by name plus its full parameter
         /// list, which always begins with object and the hook's OriginalMethodDelegate.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeRangeFrame
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeRangeFrame
         {
             // The global:: prefix is needed because inside IL.HookEvents.Terraria the bare name
             // HookEvents would resolve to IL.HookEvents and WorldGen to this class. Every lookup
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
         /// Public | NonPublic | Static finds the Invoke method whatever its accessibility, but
         /// never an instance method of the same name.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeWaterCheck
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeWaterCheck
         {
             // Only object and the delegate are listed, so this matches only an overload with no
             // further parameters.
@@ -58,7 +58,7 @@ namespace IL.HookEvents.Terraria
     typeof(global::HookEvents.Terraria.WorldGen.WaterCheckEventArgs.OriginalMethodDelegate)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeClearPendingLiquid
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClearPendingLiquid
         {
             // The cast is an upcast from MethodInfo and does nothing at run time. It only fixes
             // the argument type handed to Modify.
@@ -73,7 +73,7 @@ namespace IL.HookEvents.Terraria
     typeof(global::HookEvents.Terraria.WorldGen.ClearPendingLiquidEventArgs.OriginalMethodDelegate)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_CanPlaceHook
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_CanPlaceHook
         {
             // Six ints follow the delegate. A change in their number on the target side must be
             // mirrored in both accessors.
@@ -98,7 +98,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePlantCheck
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlantCheck
         {
             // The plant hooks are looked up separately. A manipulator added here affects only
             // InvokePlantCheck, not the CanPlaceHook, TryGetNewType or IsBadTypeMatch variants.
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_TryGetNewType
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_TryGetNewType
         {
             // short and bool sit fifth and sixth after the delegate. The lookup depends on those
             // exact types in those exact positions.
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria
     typeof(bool)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_IsBadTypeMatch
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlantCheck_IsBadTypeMatch
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlantCheck_IsBadTypeMatch", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -155,7 +155,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCanPoundTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanPoundTile
         {
             // CanPoundTile, ForbidsSloping, PoundTile and PoundPlatform share the same two-int
             // list. Only the name tells them apart, so a misspelt name binds to nothing rather
@@ -173,7 +173,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeForbidsSloping
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeForbidsSloping
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeForbidsSloping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -188,7 +188,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeSlopeTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSlopeTile
         {
             // Three ints are followed by two bools. The bools must stay last for the lookup to
             // match.
@@ -211,7 +211,7 @@ namespace IL.HookEvents.Terraria
     typeof(bool)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePoundTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePoundTile
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePoundTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -226,7 +226,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePoundPlatform
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePoundPlatform
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePoundPlatform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -241,7 +241,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttemptFrametest_Int32_Int32_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttemptFrametest_Int32_Int32_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
         {
             // GetMethod with a types array matches only a method whose parameters have these types
             // in this order: object, the delegate, then twelve ints. If nothing matches it returns
@@ -284,7 +284,7 @@ namespace IL.HookEvents.Terraria
         /// be overloaded by signature, so the suffix spells out the parameter list to give each its
         /// own name. Here four ints follow the first two, and in the next event eight do.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -311,7 +311,7 @@ namespace IL.HookEvents.Terraria
         /// This list must differ from the previous event's in length (ten ints against six) or both
         /// events would resolve to the same overload.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef
         {
             add { HookEndpointManager.Modify((MethodBase)typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeTileMergeAttempt_Int32_Int32_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef_Int32ByRef", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
     typeof(object),
@@ -342,7 +342,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttemptWeird
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTileMergeAttemptWeird
         {
             // The third parameter is bool[], unlike the all-int lists of the other merge hooks.
             // Replacing it with any other type would stop the lookup from matching.
@@ -377,7 +377,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeGetTileMossColor
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetTileMossColor
         {
             // A single int follows the delegate, the shortest list with trailing parameters in
             // this class.
@@ -392,7 +392,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeCheckFoodPlatter
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCheckFoodPlatter
         {
             // Three ints follow the delegate. The object and delegate come first here just as in
             // every other hook.
@@ -411,7 +411,7 @@ namespace IL.HookEvents.Terraria
     typeof(int)
 }, null), value); }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeHandleRopeEndFraming
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeHandleRopeEndFraming
         {
             // Two ints follow the delegate. The list is the same in add and remove so that
             // Unmodify can undo Modify.

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
         public static partial class TreeGrowFXCheckEventArgs
         {
             // HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs..ctor
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Attaches to the parameterless instance constructor. Public and NonPublic are
                 // both given so that visibility does not affect the match.
@@ -30,7 +30,7 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 // HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs+OriginalMethodDelegate..ctor
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Matches the standard delegate constructor shape, a target object followed by
                     // a native-sized function pointer.
@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs+OriginalMethodDelegate.Invoke
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes two ints by value. The Type array must list them in declaration
                     // order for the exact-signature match to succeed.
@@ -49,7 +49,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs+OriginalMethodDelegate.BeginInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The two Invoke ints come first, then AsyncCallback and the state object.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
@@ -57,7 +57,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs+OriginalMethodDelegate.EndInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Looked up by its single IAsyncResult parameter.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.TreeGrowFXCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

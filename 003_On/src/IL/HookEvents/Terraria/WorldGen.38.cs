@@ -6,7 +6,7 @@ namespace IL.HookEvents.Terraria {
                 /// BeginInvoke always takes the Invoke parameters followed by AsyncCallback and
                 /// object. Two bytes lead this list, so this delegate's Invoke takes (byte, byte).
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // Reflection returns null when no member matches this exact name and parameter
                     // list. The null is cast to MethodBase and passed on, so a changed target
                     // signature surfaces only here, when a handler is added.
@@ -22,7 +22,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(byte), typeof(byte), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // The generic argument names the On hook delegate type for the same target. It
                     // must refer to the same member as the MethodBase lookup, or the two halves of
                     // the registration disagree.
@@ -45,7 +45,7 @@ namespace IL.HookEvents.Terraria {
             /// This event has no backing field and no invocation list of its own. Every add and
             /// remove goes straight to the hook manager, so the manager holds all registrations.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 // An empty Type array matches only the parameterless constructor. An overload that
                 // takes arguments is never selected by this lookup.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.hook_ctor>(
@@ -67,7 +67,7 @@ namespace IL.HookEvents.Terraria {
                 /// Rewriting the delegate's constructor affects every instance of this delegate
                 /// type that gets created, not only those created on one code path.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // A delegate's constructor always takes the target object and a native
                     // function pointer, so (object, nint) matches every delegate type here,
                     // whatever its Invoke signature.
@@ -82,7 +82,7 @@ namespace IL.HookEvents.Terraria {
                 /// Invoke is an instance method, which is why Instance is in the flags. A static
                 /// method with the same name would not match.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // Naming the parameter types keeps GetMethod from raising an ambiguity error
                     // if another overload named Invoke appears. The list must stay (int, bool) in
                     // this order to keep matching.
@@ -93,7 +93,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // Worked example of the pattern: Invoke(int, bool) becomes BeginInvoke(int,
                     // bool, AsyncCallback, object), four entries in total.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -103,7 +103,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(bool), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // EndInvoke always takes only the IAsyncResult, and this holds for every
                     // delegate type in the file, so its lookup never changes with the delegate's
                     // parameters.
@@ -117,7 +117,7 @@ namespace IL.HookEvents.Terraria {
             }
         }
         public static class ImproveAllChestContentsEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 // The event args constructor lookup is the same as the one in
                 // ConvertSkyIslandsEventArgs. Only the target type and the generic hook type
                 // differ.
@@ -130,7 +130,7 @@ namespace IL.HookEvents.Terraria {
             }
 
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // Even when the delegate takes no arguments, its constructor still takes
                     // (object, nint), because those describe the target and the function pointer.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.hook_ctor>(
@@ -140,7 +140,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // This delegate's Invoke takes no arguments, so its Type list is empty, unlike
                     // the others in this file.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.hook_Invoke>(
@@ -150,7 +150,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // With no Invoke parameters, BeginInvoke reduces to the two trailing
                     // asynchronous parameters, AsyncCallback and object.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -160,7 +160,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     remove {
@@ -175,7 +175,7 @@ namespace IL.HookEvents.Terraria {
         /// plus the four members of its OriginalMethodDelegate.
         /// </summary>
         public static class GiveItemGoodPrefixesEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 remove {
@@ -185,7 +185,7 @@ namespace IL.HookEvents.Terraria {
             }
 
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     // The value is cast to Delegate so that any manipulator can be passed through
                     // the non-generic parameter of Modify.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate.hook_ctor>(
@@ -195,7 +195,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // The parameter type is Terraria.Item itself, not a base type, and it must
                     // match exactly for this lookup to succeed.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate.hook_Invoke>(
@@ -205,7 +205,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // Built from Invoke(Item) plus the two asynchronous parameters, for three
                     // entries in total.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -215,7 +215,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (global::System.Delegate)value);
                     remove {
@@ -231,7 +231,7 @@ namespace IL.HookEvents.Terraria {
         /// int[] after the Item.
         /// </summary>
         public static class PrefixItemFromOptionsEventArgs {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), (global::System.Delegate)value);
                 // Removal has to mirror add exactly: the same target type, the same empty
@@ -243,7 +243,7 @@ namespace IL.HookEvents.Terraria {
             }
 
             public static class OriginalMethodDelegate {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor {
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), (global::System.Delegate)value);
                     remove {
@@ -251,7 +251,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     // Item comes first and int[] second. Swapping them, or passing a List<int>,
                     // would match no method.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.hook_Invoke>(
@@ -261,7 +261,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item), typeof(int[]) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     // Built from Invoke(Item, int[]) plus the two asynchronous parameters, for
                     // four entries in total.
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
@@ -271,7 +271,7 @@ namespace IL.HookEvents.Terraria {
                         (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item), typeof(int[]), typeof(global::System.AsyncCallback), typeof(object) }, null), (global::System.Delegate)value);
                     }
                 }
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     // As in the other EndInvoke entries, only the IAsyncResult is listed, even
                     // though Invoke here takes an Item and an int[].
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(

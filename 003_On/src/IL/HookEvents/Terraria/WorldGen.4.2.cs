@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
         public static partial class GetTreeLeafEventArgs
         {
             // HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs..ctor
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Attaches to the zero-argument instance constructor. The empty Type array picks
                 // that overload, and NonPublic allows a non-public one to match.
@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 // HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs+OriginalMethodDelegate..ctor
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Delegate constructors always have the (object, nint) shape: target and
                     // function pointer.
@@ -40,7 +40,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs+OriginalMethodDelegate.Invoke
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The two tile parameters are listed as the ITile interface because the exact
                     // match uses declared types. A concrete tile type here would not match. The
@@ -53,7 +53,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs+OriginalMethodDelegate.BeginInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The six Invoke types, with the by-ref ints kept by-ref, followed by
                     // AsyncCallback and object.
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs+OriginalMethodDelegate.EndInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Matched with IAsyncResult as its only parameter type.
                     add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetTreeLeafEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
         public static partial class GrowLivingTree_MakePassageEventArgs
         {
             // HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs..ctor
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Attaches the manipulator to the parameterless instance constructor of the
                 // event-argument type. The empty Type array selects the zero-argument overload,
@@ -32,7 +32,7 @@ namespace IL.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 // HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs+OriginalMethodDelegate..ctor
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // A delegate constructor takes the target object and a native-sized function
                     // pointer, which is why the parameter list is (object, nint).
@@ -43,7 +43,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs+OriginalMethodDelegate.Invoke
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // The third and fourth parameters are by-ref ints. GetMethod matches the exact
                     // signature, so without MakeByRefType a plain int would not find Invoke. The
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs+OriginalMethodDelegate.BeginInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The list is Invoke's five parameters, by-ref ints included, followed by
                     // AsyncCallback and a state object.
@@ -64,7 +64,7 @@ namespace IL.HookEvents.Terraria
                 }
 
                 // HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs+OriginalMethodDelegate.EndInvoke
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Matched exactly against the declared parameters, using a list of only
                     // IAsyncResult.

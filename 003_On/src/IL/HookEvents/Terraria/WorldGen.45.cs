@@ -10,7 +10,7 @@ namespace IL.HookEvents.Terraria
 				/// EndInvoke takes only the IAsyncResult, so the lookup lists that single type. The
 				/// return type plays no part in the match.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -49,7 +49,7 @@ namespace IL.HookEvents.Terraria
 			/// System.Type.EmptyTypes means a constructor that takes any parameters is never
 			/// matched.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -74,7 +74,7 @@ namespace IL.HookEvents.Terraria
 				/// and a method pointer. This lookup is therefore identical for each
 				/// OriginalMethodDelegate; only the declaring type differs.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -100,7 +100,7 @@ namespace IL.HookEvents.Terraria
 				/// three int arrays, in that order. If that signature changes, this array must
 				/// change with it, or GetMethod returns null.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -133,7 +133,7 @@ namespace IL.HookEvents.Terraria
 				/// BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a state
 				/// object, so 5 + 2 = 7 types are listed here.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -165,7 +165,7 @@ namespace IL.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -190,7 +190,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class Unused_HellHouseEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -203,7 +203,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -226,7 +226,7 @@ namespace IL.HookEvents.Terraria
 				/// Invoke here takes two ints, then two bytes. Each byte must stay byte, because an
 				/// int in its place would not match.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -253,7 +253,7 @@ namespace IL.HookEvents.Terraria
 				/// Four Invoke parameters plus AsyncCallback and object gives the six types listed
 				/// below.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -280,7 +280,7 @@ namespace IL.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -305,7 +305,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class Unused_HellHouse_RoomEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -318,7 +318,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -341,7 +341,7 @@ namespace IL.HookEvents.Terraria
 				/// The four ints come before the two bytes. Reordering them would make GetMethod
 				/// miss, since it compares parameter types by position.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -371,7 +371,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// Six Invoke parameters plus AsyncCallback and object gives eight types.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -405,7 +405,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// This is the same single-parameter EndInvoke lookup used by the other delegates.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -430,7 +430,7 @@ namespace IL.HookEvents.Terraria
 		/// </summary>
 		public static class templeCleanerEventArgs
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -443,7 +443,7 @@ namespace IL.HookEvents.Terraria
 			}
 			public static class OriginalMethodDelegate
 			{
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					add
 					{
@@ -465,7 +465,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// The two ints must match the delegate's Invoke exactly.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					add
 					{
@@ -487,7 +487,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// 2 + 2 = 4 types: the two ints, followed by AsyncCallback and object.
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					add
 					{
@@ -510,7 +510,7 @@ namespace IL.HookEvents.Terraria
 						}, null), value);
 					}
 				}
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					add
 					{
@@ -535,7 +535,7 @@ namespace IL.HookEvents.Terraria
 			/// The same constructor rule applies here as for the other ctor events: only a
 			/// parameterless instance constructor is matched.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{

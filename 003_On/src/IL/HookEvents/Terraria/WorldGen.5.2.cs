@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
         public static partial class TreeGrowFXEventArgs
         {
             // HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs..ctor
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Attaches to the parameterless instance constructor. Both visibilities are
                 // searched, and the empty Type array selects the zero-argument overload.
@@ -26,7 +26,7 @@ namespace IL.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
                 // HookEvents.Terraria.WorldGen.TreeGrowFXEventArgs+OriginalMethodDelegate..ctor
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Uses the standard (object target, nint function pointer) delegate
                     // constructor shape.

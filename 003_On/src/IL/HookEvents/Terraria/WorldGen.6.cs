@@ -35,7 +35,7 @@ namespace IL.HookEvents.Terraria {
 		/// add and every remove, so attaching inside a hot path repeats the lookup each time. If
 		/// the name or the type list stops matching, GetMethod returns null instead of throwing.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePaintTheTemple {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePaintTheTemple {
 			// The add accessor finds the target by its name string plus its full parameter list
 			// and passes the manipulator to Modify. The generic argument is the On hook delegate
 			// for the same method, not the manipulator type, so renaming a target or changing its
@@ -53,7 +53,7 @@ namespace IL.HookEvents.Terraria {
 		/// share it too. Only the name string tells these lookups apart, so a mistyped name can
 		/// resolve to nothing while the signature still looks right.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePaintTheClouds {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePaintTheClouds {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheClouds>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheClouds", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheClouds>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheClouds", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheCloudsEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 		}
@@ -62,7 +62,7 @@ namespace IL.HookEvents.Terraria {
 		/// This has the same byte, byte parameter tail as the other paint targets. Keep the name
 		/// string exact, because the type array alone cannot distinguish it from them.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePaintTheDungeon {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePaintTheDungeon {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheDungeon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheDungeon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheDungeon", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheDungeonEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 		}
@@ -71,7 +71,7 @@ namespace IL.HookEvents.Terraria {
 		/// This is the fourth paint target with a byte, byte tail. The same rule applies: the name
 		/// string is the only thing separating it from its siblings.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePaintTheLivingTrees {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePaintTheLivingTrees {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheLivingTrees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheLivingTrees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePaintTheLivingTrees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePaintTheLivingTrees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PaintTheLivingTreesEventArgs.OriginalMethodDelegate), typeof(System.Byte), typeof(System.Byte)}, null), value);
 		}
@@ -80,7 +80,7 @@ namespace IL.HookEvents.Terraria {
 		/// The tail here is Int32 then Boolean, in that order. Swapping them in the array, or in
 		/// the target, makes the lookup miss.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeConvertSkyIslands {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeConvertSkyIslands {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeConvertSkyIslands>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvertSkyIslands", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Boolean)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeConvertSkyIslands>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeConvertSkyIslands", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.ConvertSkyIslandsEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Boolean)}, null), value);
 		}
@@ -90,7 +90,7 @@ namespace IL.HookEvents.Terraria {
 		/// has exactly two entries. Adding a parameter to the target without extending this array
 		/// breaks both add and remove.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeImproveAllChestContents {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeImproveAllChestContents {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeImproveAllChestContents>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeImproveAllChestContents", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeImproveAllChestContents>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeImproveAllChestContents", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.ImproveAllChestContentsEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -100,7 +100,7 @@ namespace IL.HookEvents.Terraria {
 		/// Terraria inside this namespace could bind to IL.HookEvents.Terraria rather than the game
 		/// assembly.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeGiveItemGoodPrefixes {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGiveItemGoodPrefixes {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeGiveItemGoodPrefixes>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGiveItemGoodPrefixes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeGiveItemGoodPrefixes>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGiveItemGoodPrefixes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.GiveItemGoodPrefixesEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
 		}
@@ -110,7 +110,7 @@ namespace IL.HookEvents.Terraria {
 		/// Int32[], because a params or List form of the target would have a different signature
 		/// and the lookup would miss.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePrefixItemFromOptions {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePrefixItemFromOptions {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePrefixItemFromOptions>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePrefixItemFromOptions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(System.Int32[])}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePrefixItemFromOptions>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePrefixItemFromOptions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PrefixItemFromOptionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(System.Int32[])}, null), value);
 		}
@@ -119,7 +119,7 @@ namespace IL.HookEvents.Terraria {
 		/// This target takes only the two shared leading parameters, so its type array matches the
 		/// other argument-free targets and only the name string separates them.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePutMonsterVanityInChests {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePutMonsterVanityInChests {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePutMonsterVanityInChests>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePutMonsterVanityInChests", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePutMonsterVanityInChests>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePutMonsterVanityInChests", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PutMonsterVanityInChestsEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -129,7 +129,7 @@ namespace IL.HookEvents.Terraria {
 		/// InvokeSpawnGraveyardBiome below, which takes two Int32 values, so the two lookups cannot
 		/// resolve to each other even though the names overlap.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeSpawnGraveyardBiomesEverywhere {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSpawnGraveyardBiomesEverywhere {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSpawnGraveyardBiomesEverywhere>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnGraveyardBiomesEverywhere", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSpawnGraveyardBiomesEverywhere>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnGraveyardBiomesEverywhere", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomesEverywhereEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -138,7 +138,7 @@ namespace IL.HookEvents.Terraria {
 		/// The tail is two Int32 values. The spawn-area targets below use the same Int32, Int32
 		/// shape, so a wrong name string here could bind to one of those without any type error.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeSpawnGraveyardBiome {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSpawnGraveyardBiome {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSpawnGraveyardBiome>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnGraveyardBiome", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSpawnGraveyardBiome>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSpawnGraveyardBiome", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SpawnGraveyardBiomeEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 		}
@@ -148,7 +148,7 @@ namespace IL.HookEvents.Terraria {
 		/// it, so it must match the target exactly, including case, because GetMethod here does not
 		/// pass IgnoreCase.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeDoAdditionalChangesAroundSpawnIfNeeded {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDoAdditionalChangesAroundSpawnIfNeeded {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeDoAdditionalChangesAroundSpawnIfNeeded>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoAdditionalChangesAroundSpawnIfNeeded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeDoAdditionalChangesAroundSpawnIfNeeded>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDoAdditionalChangesAroundSpawnIfNeeded", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.DoAdditionalChangesAroundSpawnIfNeededEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 		}
@@ -158,7 +158,7 @@ namespace IL.HookEvents.Terraria {
 		/// remove strings must stay identical to each other, or removal looks up a different method
 		/// than the one that was modified.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeRemoveSpecificTilesUnderSpawn {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeRemoveSpecificTilesUnderSpawn {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeRemoveSpecificTilesUnderSpawn>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRemoveSpecificTilesUnderSpawn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeRemoveSpecificTilesUnderSpawn>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRemoveSpecificTilesUnderSpawn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.RemoveSpecificTilesUnderSpawnEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 		}
@@ -168,7 +168,7 @@ namespace IL.HookEvents.Terraria {
 		/// hook delegate type, the name string and the type array naming the same method in both
 		/// accessors.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokePlaceTorchesAroundSpawn {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokePlaceTorchesAroundSpawn {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePlaceTorchesAroundSpawn>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceTorchesAroundSpawn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokePlaceTorchesAroundSpawn>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceTorchesAroundSpawn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.PlaceTorchesAroundSpawnEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 		}
@@ -177,7 +177,7 @@ namespace IL.HookEvents.Terraria {
 		/// This is the last target with an Int32, Int32 tail. Like its neighbours, it depends only
 		/// on the exact name string to be told apart.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeSkipOnDualDungeons {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeSkipOnDualDungeons {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSkipOnDualDungeons>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSkipOnDualDungeons", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SkipOnDualDungeonsEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeSkipOnDualDungeons>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSkipOnDualDungeons", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.SkipOnDualDungeonsEventArgs.OriginalMethodDelegate), typeof(System.Int32), typeof(System.Int32)}, null), value);
 		}
@@ -187,7 +187,7 @@ namespace IL.HookEvents.Terraria {
 		/// InvokeFinishNotTheBees only by a prefix, and GetMethod matches whole names, so the two
 		/// do not collide.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeNotTheBees {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeNotTheBees {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeNotTheBees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeNotTheBees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.NotTheBeesEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeNotTheBees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeNotTheBees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.NotTheBeesEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -195,7 +195,7 @@ namespace IL.HookEvents.Terraria {
 		/// <summary>
 		/// This takes only the two shared leading parameters and has no further arguments.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeFindLowestCloud {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFindLowestCloud {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFindLowestCloud>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFindLowestCloud", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFindLowestCloud>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFindLowestCloud", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FindLowestCloudEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria {
 		/// This takes only the two shared leading parameters. It is resolved separately from
 		/// InvokeNotTheBees, so attaching to one never affects the other.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeFinishNotTheBees {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFinishNotTheBees {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishNotTheBees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishNotTheBees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishNotTheBees>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishNotTheBees", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishNotTheBeesEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria {
 		/// This takes only the two shared leading parameters. It follows the same add and remove
 		/// pairing rule as every other event in this class.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeFinishGetGoodWorld {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFinishGetGoodWorld {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishGetGoodWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishGetGoodWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishGetGoodWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishGetGoodWorld", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishGetGoodWorldEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -221,7 +221,7 @@ namespace IL.HookEvents.Terraria {
 		/// <summary>
 		/// This takes only the two shared leading parameters and has no further arguments.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeFinishNoTraps {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFinishNoTraps {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishNoTraps>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishNoTraps", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishNoTraps>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishNoTraps", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishNoTrapsEventArgs.OriginalMethodDelegate)}, null), value);
 		}
@@ -231,7 +231,7 @@ namespace IL.HookEvents.Terraria {
 		/// and any new event added after it must follow the same pattern of name string, type array
 		/// and On hook type in both accessors.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeFinishDrunkGen {
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFinishDrunkGen {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishDrunkGen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishDrunkGen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate)}, null), value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.hook_InvokeFinishDrunkGen>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeFinishDrunkGen", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.WorldGen.FinishDrunkGenEventArgs.OriginalMethodDelegate)}, null), value);
 		}

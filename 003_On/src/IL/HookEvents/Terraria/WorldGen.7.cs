@@ -1,6 +1,6 @@
 namespace IL.HookEvents.Terraria {
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using global::MonoMod.Cil;
     
     public static partial class WorldGen {

@@ -1,10 +1,10 @@
 namespace IL.HookEvents.Terraria;
 
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 public static partial class WorldGen
 {

@@ -1,7 +1,7 @@
 namespace IL.HookEvents.Terraria
 {
-    using MonoMod.RuntimeDetour.HookGen;
-    using MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
     using Microsoft.Xna.Framework;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace IL.HookEvents.Terraria {
     using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     public static partial class WorldGen {
         /// <summary>
         /// Each event here stands for exactly one target method, found by reflection, and the

@@ -22,7 +22,7 @@ namespace IL.HookEvents.Terraria
             /// Targets the parameterless instance constructor. With Type.EmptyTypes a constructor
             /// taking any parameters is not matched, and GetConstructor yields null instead.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The generic argument names the hook delegate type from the Hooks alias, while
                 // the MethodBase decides whose IL is rewritten. Both must describe the same
@@ -44,7 +44,7 @@ namespace IL.HookEvents.Terraria
                 /// Delegate constructors take the target object and a native-sized method pointer,
                 /// hence object and nint rather than the delegate's own parameter list.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // NonPublic is included so a non-public constructor still matches. Static is
                     // left out, so only instance members are found.
@@ -57,7 +57,7 @@ namespace IL.HookEvents.Terraria
                 /// GetMethod matches the array by position, so the order matters as much as the
                 /// types.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NetworkText), typeof(Color) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NetworkText), typeof(Color) }, null), value); }
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria
                 /// so this array is the Invoke array plus those two entries. For
                 /// Invoke(NetworkText, Color) that gives four types.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NetworkText), typeof(Color), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(NetworkText), typeof(Color), typeof(AsyncCallback), typeof(object) }, null), value); }
@@ -79,7 +79,7 @@ namespace IL.HookEvents.Terraria
                 /// lookup therefore differs between the delegates in this file only by the
                 /// declaring type.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.BroadcastText_NetworkText_ColorEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
@@ -93,7 +93,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class CanCutTileEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<Hooks.CanCutTileEventArgs.hook_ctor>(typeof(Events.CanCutTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Unmodify<Hooks.CanCutTileEventArgs.hook_ctor>(typeof(Events.CanCutTileEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
@@ -101,13 +101,13 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Two ints followed by TileCuttingContext. The order has to follow the
                     // delegate's Invoke signature, or GetMethod finds nothing.
@@ -115,14 +115,14 @@ namespace IL.HookEvents.Terraria
                     remove { HookEndpointManager.Unmodify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(TileCuttingContext) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Invoke's three parameters, then AsyncCallback and object, five types in all.
                     add { HookEndpointManager.Modify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(TileCuttingContext), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(int), typeof(TileCuttingContext), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.CanCutTileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.CanCutTileEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
@@ -137,7 +137,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class InAPlaceWithWind_Vector2_Int32_Int32EventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.hook_ctor>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.hook_ctor>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
@@ -145,20 +145,20 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Must agree with the class-name suffix: Vector2, int, int, in that order.
                     add { HookEndpointManager.Modify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Vector2), typeof(int), typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Vector2), typeof(int), typeof(int) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Vector2, int, int, AsyncCallback, object. Any change to the Invoke array has
                     // to be repeated here and in both accessors.
@@ -166,7 +166,7 @@ namespace IL.HookEvents.Terraria
                     remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Vector2), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
@@ -179,7 +179,7 @@ namespace IL.HookEvents.Terraria
         /// </summary>
         public static class DoesWindBlowAtThisHeightEventArgs
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<Hooks.DoesWindBlowAtThisHeightEventArgs.hook_ctor>(typeof(Events.DoesWindBlowAtThisHeightEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Unmodify<Hooks.DoesWindBlowAtThisHeightEventArgs.hook_ctor>(typeof(Events.DoesWindBlowAtThisHeightEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
@@ -187,25 +187,25 @@ namespace IL.HookEvents.Terraria
 
             public static class OriginalMethodDelegate
             {
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add { HookEndpointManager.Modify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(object), typeof(nint) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     add { HookEndpointManager.Modify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add { HookEndpointManager.Modify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
                     remove { HookEndpointManager.Unmodify<Hooks.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Events.DoesWindBlowAtThisHeightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value); }
@@ -220,7 +220,7 @@ namespace IL.HookEvents.Terraria
             /// the same class. This event still follows the same parameterless-constructor lookup
             /// as the others.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add { HookEndpointManager.Modify<Hooks.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.hook_ctor>(typeof(Events.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }
                 remove { HookEndpointManager.Unmodify<Hooks.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.hook_ctor>(typeof(Events.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value); }

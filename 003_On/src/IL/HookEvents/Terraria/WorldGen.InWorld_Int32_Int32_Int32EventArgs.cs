@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.ctor</para>
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// An empty type array matches only the constructor with no parameters. NonPublic
 				// in the flags lets a non-public one be found, and Instance keeps a static
@@ -26,7 +26,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.ctor</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// (object, IntPtr) is the fixed delegate constructor shape, the target
 					// instance and the method pointer. It does not depend on the three ints the
@@ -37,7 +37,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.Invoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// Three ints in declaration order. Order and count both matter to GetMethod,
 					// so a reordered or shortened list resolves nothing and the edit has no method
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.BeginInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// Invoke's three ints, then AsyncCallback and object, five entries in all.
 					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
@@ -60,7 +60,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.EndInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// EndInvoke takes only the IAsyncResult returned by BeginInvoke.
 					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }

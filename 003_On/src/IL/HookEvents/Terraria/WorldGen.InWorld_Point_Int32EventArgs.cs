@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.ctor</para>
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// An empty type array selects only the parameterless constructor, not any
 				// overload. Instance with Public and NonPublic lets the lookup reach a non-public
@@ -26,7 +26,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.ctor</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// Every delegate type's constructor takes the bound target object and a native
 					// function pointer. That is why this lookup is (object, IntPtr) rather than
@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.Invoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// Point must be the Microsoft.Xna.Framework type exactly. GetMethod matches
 					// parameter types by identity and in order, so a same-named type from
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.BeginInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// The Invoke list again, extended by AsyncCallback and object for the
 					// asynchronous begin call.
@@ -60,7 +60,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.EndInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// Only IAsyncResult, independent of the Point and int arguments.
 					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.ctor</para>
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// An empty parameter list selects the no-argument constructor. The lookup runs on
 				// every subscription, so repeated adds reflect each time.
@@ -25,7 +25,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.ctor</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// Delegate constructors take (object, IntPtr), the bound target and the
 					// function pointer. This list therefore does not follow the Rectangle and int
@@ -36,7 +36,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.Invoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// Rectangle must be the Microsoft.Xna.Framework struct exactly. Parameter
 					// types are matched by identity and in order, with Rectangle before int, and
@@ -49,7 +49,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.BeginInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// Rectangle and int from Invoke, then the AsyncCallback and state object that
 					// every BeginInvoke appends.
@@ -60,7 +60,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate.EndInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// IAsyncResult is EndInvoke's only parameter, regardless of Invoke's
 					// arguments.

@@ -11,7 +11,7 @@ namespace IL.HookEvents.Terraria
 			/// <summary>
 			/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.ctor</para>
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				// An empty type array matches only the parameterless constructor. Instance
 				// excludes a static constructor, and NonPublic admits a non-public one.
@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.ctor"/> such as On.On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.ctor</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator ctor
+				public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 				{
 					// (object, IntPtr) is the runtime shape of every delegate constructor, the
 					// bound target plus the function pointer.
@@ -35,7 +35,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.Invoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// Two ints in the order Invoke declares them. Any difference in count, order
 					// or type makes GetMethod return null.
@@ -46,7 +46,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.BeginInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// Invoke's two ints followed by AsyncCallback and the state object.
 					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileLoadedEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }

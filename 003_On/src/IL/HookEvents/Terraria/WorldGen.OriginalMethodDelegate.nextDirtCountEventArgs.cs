@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.Invoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator Invoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 				{
 					// The type array must list Invoke's parameters exactly, here two ints in
 					// order. Reflection runs again on every add, and a list that no longer matches
@@ -26,7 +26,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.BeginInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 				{
 					// BeginInvoke takes Invoke's two ints followed by the AsyncCallback and state
 					// object that every delegate's asynchronous pair appends.
@@ -36,7 +36,7 @@ namespace IL.HookEvents.Terraria
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.EndInvoke</para>
 				/// </summary>
-				public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// EndInvoke's only parameter is the IAsyncResult, whatever Invoke takes, so
 					// this list never grows with the argument count.

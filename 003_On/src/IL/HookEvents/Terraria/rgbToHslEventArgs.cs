@@ -15,7 +15,7 @@ namespace IL.HookEvents.Terraria
                 /// Registers an instruction edit on the delegate's BeginInvoke. Its signature is
                 /// the Invoke arguments (one Color) followed by AsyncCallback and the state object.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     add
                     {
@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {

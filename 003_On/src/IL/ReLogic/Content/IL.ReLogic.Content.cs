@@ -1,7 +1,7 @@
 namespace IL.ReLogic.Content
 {
     using System;
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     using global::System.Reflection;
     using global::MonoMod.RuntimeDetour.HookGen;
 

@@ -6,7 +6,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 
 namespace IL.ReLogic.OS {
-    using MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour;
     using static global::On.ReLogic.OS.Platform;
 
     /// <summary>

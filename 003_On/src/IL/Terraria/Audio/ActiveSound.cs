@@ -17,7 +17,7 @@ namespace IL.Terraria.Audio
 		/// through Unmodify. Keep the delegate instance you added and pass that same instance to
 		/// remove. A separately written lambda is a different delegate.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator UseOverrides
+		public static event global::MonoMod.Cil.ILContext.Manipulator UseOverrides
 		{
 			add
 			{
@@ -39,7 +39,7 @@ namespace IL.Terraria.Audio
 		/// The name lists parameter types because ActiveSound has several constructors. The Type
 		/// array binds each event to exactly one of them.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle_Vector2_SoundPlayOverrides
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle_Vector2_SoundPlayOverrides
 		{
 			add
 			{
@@ -68,7 +68,7 @@ namespace IL.Terraria.Audio
 		/// A manipulator on this event rewrites only the single-SoundStyle constructor. The other
 		/// overloads have their own events.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle
 		{
 			add
 			{
@@ -84,7 +84,7 @@ namespace IL.Terraria.Audio
 		/// In this lookup, LoopedPlayCondition is the game's nested type reached through global::.
 		/// It is not the static class of the same name further down this file.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_SoundStyle_Vector2_LoopedPlayCondition_SoundPlayOverrides
 		{
 			add
 			{
@@ -112,7 +112,7 @@ namespace IL.Terraria.Audio
 		/// An empty Type array selects the parameterless Play. Any Play overload with parameters
 		/// would need its own event.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Play
+		public static event global::MonoMod.Cil.ILContext.Manipulator Play
 		{
 			add
 			{
@@ -128,7 +128,7 @@ namespace IL.Terraria.Audio
 		/// Matched by its single LoopedPlayCondition parameter, the same nested game type used by
 		/// the four-argument constructor.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator PlayLooped
+		public static event global::MonoMod.Cil.ILContext.Manipulator PlayLooped
 		{
 			add
 			{
@@ -140,7 +140,7 @@ namespace IL.Terraria.Audio
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Stop
+		public static event global::MonoMod.Cil.ILContext.Manipulator Stop
 		{
 			add
 			{
@@ -152,7 +152,7 @@ namespace IL.Terraria.Audio
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Pause
+		public static event global::MonoMod.Cil.ILContext.Manipulator Pause
 		{
 			add
 			{
@@ -164,7 +164,7 @@ namespace IL.Terraria.Audio
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Resume
+		public static event global::MonoMod.Cil.ILContext.Manipulator Resume
 		{
 			add
 			{
@@ -180,7 +180,7 @@ namespace IL.Terraria.Audio
 		/// Update is looked up with no parameters. A manipulator here changes every call to it, not
 		/// a single sound.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Update
+		public static event global::MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
@@ -196,7 +196,7 @@ namespace IL.Terraria.Audio
 		/// The manipulator receives DetermineIntendedVolume's body, so any value it pushes or
 		/// replaces feeds that method's result.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DetermineIntendedVolume
+		public static event global::MonoMod.Cil.ILContext.Manipulator DetermineIntendedVolume
 		{
 			add
 			{
@@ -218,7 +218,7 @@ namespace IL.Terraria.Audio
 			/// (object, nint) is the constructor shape every delegate carries: the target instance
 			/// and a native pointer to the bound method.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -242,7 +242,7 @@ namespace IL.Terraria.Audio
 			/// The empty Type array matches the delegate's parameterless Invoke. BeginInvoke below
 			/// adds only the callback and state arguments.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator Invoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 			{
 				add
 				{
@@ -254,7 +254,7 @@ namespace IL.Terraria.Audio
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
 			{
 				add
 				{
@@ -277,7 +277,7 @@ namespace IL.Terraria.Audio
 			/// <summary>
 			/// Matched by its single IAsyncResult parameter, the value BeginInvoke returns.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
 				add
 				{

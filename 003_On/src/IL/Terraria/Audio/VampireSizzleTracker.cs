@@ -13,7 +13,7 @@ namespace IL.Terraria.Audio
 	/// </summary>
 	public static class VampireSizzleTracker
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// Bound only to the constructor taking one int. A manipulator here never reaches other
 			// constructors.
@@ -21,7 +21,7 @@ namespace IL.Terraria.Audio
 			remove => HookEndpointManager.Unmodify<On.Terraria.Audio.VampireSizzleTracker.hook_ctor>(typeof(global::Terraria.Audio.VampireSizzleTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator IsActiveAndInGame
+		public static event global::MonoMod.Cil.ILContext.Manipulator IsActiveAndInGame
 		{
 			// The type argument names the On hook delegate for this same method. Keep it in step
 			// with the looked-up name.

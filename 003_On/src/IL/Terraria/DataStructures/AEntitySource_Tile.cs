@@ -8,7 +8,7 @@ namespace IL.Terraria.DataStructures
         /// argument reuses the On hook_ctor type, so both events must describe the same
         /// constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -9,7 +9,7 @@ namespace IL.Terraria.DataStructures
     /// </summary>
     public static class BufferPool
     {
-        public static event MonoMod.Cil.ILContext.Manipulator Request_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator Request_int
         {
             // Request has two overloads, so only the parameter type array picks this one.
             // GetMethod returns null when no overload matches exactly. Add and remove repeat the
@@ -19,19 +19,19 @@ namespace IL.Terraria.DataStructures
             // different method and will not match.
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.BufferPool.hook_Request_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(int)], null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Request_ByteArray_int_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator Request_ByteArray_int_int
         {
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.BufferPool.hook_Request_ByteArray_int_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(byte[]), typeof(int), typeof(int)], null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.BufferPool.hook_Request_ByteArray_int_int>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Request", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(byte[]), typeof(int), typeof(int)], null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Recycle
+        public static event global::MonoMod.Cil.ILContext.Manipulator Recycle
         {
             // The CachedBuffer parameter and the Static flag select the pool's static Recycle, not
             // the parameterless instance Recycle on CachedBuffer.
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.BufferPool.hook_Recycle>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(global::Terraria.DataStructures.CachedBuffer)], null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.BufferPool.hook_Recycle>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [typeof(global::Terraria.DataStructures.CachedBuffer)], null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator PrintBufferSizes
+        public static event global::MonoMod.Cil.ILContext.Manipulator PrintBufferSizes
         {
             // An empty type array matches only a parameterless method.
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.BufferPool.hook_PrintBufferSizes>(typeof(global::Terraria.DataStructures.BufferPool).GetMethod("PrintBufferSizes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [], null), value);

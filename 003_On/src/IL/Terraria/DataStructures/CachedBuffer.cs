@@ -9,19 +9,19 @@ namespace IL.Terraria.DataStructures
     /// </summary>
     public static class CachedBuffer
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // Constructors are looked up with GetConstructor, not by name. The byte[] type array
             // selects the one-argument constructor, and remove must repeat the same array.
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.CachedBuffer.hook_ctor>(typeof(global::Terraria.DataStructures.CachedBuffer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(byte[]) }, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.CachedBuffer.hook_ctor>(typeof(global::Terraria.DataStructures.CachedBuffer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(byte[])}, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Activate
+        public static event global::MonoMod.Cil.ILContext.Manipulator Activate
         {
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.CachedBuffer.hook_Activate>(typeof(global::Terraria.DataStructures.CachedBuffer).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.CachedBuffer.hook_Activate>(typeof(global::Terraria.DataStructures.CachedBuffer).GetMethod("Activate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Recycle
+        public static event global::MonoMod.Cil.ILContext.Manipulator Recycle
         {
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.CachedBuffer.hook_Recycle>(typeof(global::Terraria.DataStructures.CachedBuffer).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.CachedBuffer.hook_Recycle>(typeof(global::Terraria.DataStructures.CachedBuffer).GetMethod("Recycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [], null), value);

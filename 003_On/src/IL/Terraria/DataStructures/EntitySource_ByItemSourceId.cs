@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Handlers edit the instructions of the (IEntitySourceTarget, int) constructor. They are
         /// not given the entity or id, only the method body to rewrite.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Rewrites the body of the (int) constructor through ILContext. The target is resolved
         /// with the same flags and single-int type array as the On event.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

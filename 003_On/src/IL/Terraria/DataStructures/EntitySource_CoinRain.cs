@@ -8,7 +8,7 @@ namespace IL.Terraria.DataStructures
         /// constructor with the same flags and types. Changing one lookup without the other would
         /// hook different methods.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Handlers receive an ILContext for the constructor and rewrite its instructions rather
         /// than wrapping the call.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Handlers get an ILContext for the (int, int) constructor and edit its instructions
         /// rather than wrapping calls to it.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

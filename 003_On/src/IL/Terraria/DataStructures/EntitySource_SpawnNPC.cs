@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Manipulators rewrite the body of the parameterless instance constructor. The lookup uses
         /// the same empty type array and flags as the On event, so both reach the same method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Manipulator form of the (int, int) constructor hook. It passes the On hook_ctor type as
         /// the generic argument, so this event compiles only while that class exists.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

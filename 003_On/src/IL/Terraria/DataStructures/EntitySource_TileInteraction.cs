@@ -3,7 +3,7 @@ namespace IL.Terraria.DataStructures
 {
     public static class EntitySource_TileInteraction
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

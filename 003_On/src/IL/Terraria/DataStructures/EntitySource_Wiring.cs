@@ -7,7 +7,7 @@ namespace IL.Terraria.DataStructures
         /// Subscribing a manipulator changes the instructions of the (int, int) constructor. The
         /// manipulator gets neither orig nor the arguments, only the method body through ILContext.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

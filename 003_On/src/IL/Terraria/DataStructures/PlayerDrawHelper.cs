@@ -9,7 +9,7 @@ namespace IL.Terraria.DataStructures
     /// </summary>
     public static class PlayerDrawHelper
     {
-        public static event MonoMod.Cil.ILContext.Manipulator PackShader
+        public static event global::MonoMod.Cil.ILContext.Manipulator PackShader
         {
             // The type argument is the On hook delegate for the same method, so both classes
             // describe one signature. The lookup arguments must stay identical to those of the On
@@ -18,18 +18,18 @@ namespace IL.Terraria.DataStructures
             // Unmodify must receive the same manipulator that was passed to Modify.
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.PlayerDrawHelper.hook_PackShader>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetMethod("PackShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator UnpackShader
+        public static event global::MonoMod.Cil.ILContext.Manipulator UnpackShader
         {
             // Both out parameters are looked up as by-ref types, matching the On event.
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.PlayerDrawHelper.hook_UnpackShader>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetMethod("UnpackShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int).MakeByRefType(), typeof(global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration).MakeByRefType() }, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.PlayerDrawHelper.hook_UnpackShader>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetMethod("UnpackShader", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(int).MakeByRefType(), typeof(global::Terraria.DataStructures.PlayerDrawHelper.ShaderConfiguration).MakeByRefType() }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator SetShaderForData
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetShaderForData
         {
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.PlayerDrawHelper.hook_SetShaderForData>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetMethod("SetShaderForData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(global::Terraria.DataStructures.DrawData).MakeByRefType() }, null), value);
             remove => HookEndpointManager.Unmodify<On.Terraria.DataStructures.PlayerDrawHelper.hook_SetShaderForData>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetMethod("SetShaderForData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(global::Terraria.DataStructures.DrawData).MakeByRefType() }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // This selects the parameterless instance constructor, as in the On class.
             add => HookEndpointManager.Modify<On.Terraria.DataStructures.PlayerDrawHelper.hook_ctor>(typeof(global::Terraria.DataStructures.PlayerDrawHelper).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);

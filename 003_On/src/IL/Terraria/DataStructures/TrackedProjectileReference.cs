@@ -2,10 +2,10 @@
 
 namespace IL.Terraria.DataStructures;
 
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// Each event hands an ILContext.Manipulator the compiled body of one method so it can be

@@ -22,7 +22,7 @@ namespace IL.Terraria.GameContent
         /// method's visibility changes. The explicit parameter list (Recipe, bool) picks exactly
         /// that overload and rejects any other signature.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator OnCraft
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnCraft
         {
             add
             {
@@ -41,7 +41,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator OnCraftItemGranted
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnCraftItemGranted
         {
             add
             {
@@ -56,7 +56,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Update
+        public static event global::MonoMod.Cil.ILContext.Manipulator Update
         {
             add
             {
@@ -71,7 +71,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetGlow
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetGlow
         {
             add
             {
@@ -84,7 +84,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SpawnEffects_BeforeGrantingItem
+        public static event global::MonoMod.Cil.ILContext.Manipulator SpawnEffects_BeforeGrantingItem
         {
             add
             {
@@ -97,7 +97,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SpawnEffects_AfterGrantingItem
+        public static event global::MonoMod.Cil.ILContext.Manipulator SpawnEffects_AfterGrantingItem
         {
             add
             {
@@ -113,7 +113,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator RecipeUsesCraftingStation
+        public static event global::MonoMod.Cil.ILContext.Manipulator RecipeUsesCraftingStation
         {
             add
             {
@@ -126,7 +126,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetEffectDetails
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetEffectDetails
         {
             add
             {
@@ -139,7 +139,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CreateBubbleParticles
+        public static event global::MonoMod.Cil.ILContext.Manipulator CreateBubbleParticles
         {
             add
             {
@@ -152,7 +152,7 @@ namespace IL.Terraria.GameContent
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent;
 
-using MonoMod.Cil;
+using global::MonoMod.Cil;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 using Microsoft.Xna.Framework;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// IL manipulation hooks for the methods and constructor of the minecart digger helper.

@@ -1,8 +1,8 @@
 namespace IL.Terraria.GameContent;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// IL manipulation hooks for the methods and constructor of the NPC interaction type.

@@ -22,7 +22,7 @@ namespace IL.Terraria.GameContent
 		/// A manipulator attached here edits the constructor's method body rather than one object.
 		/// Every Profiles instance built while it is attached goes through the rewritten code.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
@@ -51,7 +51,7 @@ namespace IL.Terraria.GameContent
 			/// The handler is an ILContext.Manipulator, which receives the constructor's IL to
 			/// rewrite rather than wrapping the call. Changes it makes persist until it is removed.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -73,7 +73,7 @@ namespace IL.Terraria.GameContent
 			/// declared on that class's type. A manipulator added here affects StackedNPCProfile
 			/// only.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator RollVariation
+			public static event global::MonoMod.Cil.ILContext.Manipulator RollVariation
 			{
 				add
 				{
@@ -88,7 +88,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetNameForVariant
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetNameForVariant
 			{
 				add
 				{
@@ -103,7 +103,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
 			{
 				add
 				{
@@ -117,7 +117,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
 			{
 				add
 				{
@@ -139,7 +139,7 @@ namespace IL.Terraria.GameContent
 		/// </summary>
 		public static class LegacyNPCProfile
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -172,7 +172,7 @@ namespace IL.Terraria.GameContent
 			/// This lookup resolves RollVariation on LegacyNPCProfile. A handler meant for every
 			/// profile type has to be added to each class's event separately.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator RollVariation
+			public static event global::MonoMod.Cil.ILContext.Manipulator RollVariation
 			{
 				add
 				{
@@ -184,7 +184,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetNameForVariant
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetNameForVariant
 			{
 				add
 				{
@@ -196,7 +196,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
 			{
 				add
 				{
@@ -208,7 +208,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
 			{
 				add
 				{
@@ -227,7 +227,7 @@ namespace IL.Terraria.GameContent
 		/// </summary>
 		public static class TransformableNPCProfile
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -258,7 +258,7 @@ namespace IL.Terraria.GameContent
 			/// As in the other classes, the empty type list picks the parameterless instance
 			/// overload of RollVariation on this type.
 			/// </summary>
-			public static event MonoMod.Cil.ILContext.Manipulator RollVariation
+			public static event global::MonoMod.Cil.ILContext.Manipulator RollVariation
 			{
 				add
 				{
@@ -270,7 +270,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetNameForVariant
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetNameForVariant
 			{
 				add
 				{
@@ -282,7 +282,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
 			{
 				add
 				{
@@ -294,7 +294,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
 			{
 				add
 				{
@@ -313,7 +313,7 @@ namespace IL.Terraria.GameContent
 		/// </summary>
 		public static class VariantNPCProfile
 		{
-			public static event MonoMod.Cil.ILContext.Manipulator ctor
+			public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 			{
 				add
 				{
@@ -341,7 +341,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator SetPartyTextures
+			public static event global::MonoMod.Cil.ILContext.Manipulator SetPartyTextures
 			{
 				add
 				{
@@ -357,7 +357,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator RollVariation
+			public static event global::MonoMod.Cil.ILContext.Manipulator RollVariation
 			{
 				add
 				{
@@ -371,7 +371,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetNameForVariant
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetNameForVariant
 			{
 				add
 				{
@@ -385,7 +385,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetTextureNPCShouldUse
 			{
 				add
 				{
@@ -397,7 +397,7 @@ namespace IL.Terraria.GameContent
 				}
 			}
 
-			public static event MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
+			public static event global::MonoMod.Cil.ILContext.Manipulator GetHeadTextureIndex
 			{
 				add
 				{

@@ -1,11 +1,11 @@
 namespace IL.Terraria.GameContent;
 
 using global::Microsoft.Xna.Framework;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
-using System.IO;
-using System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Utils;
+using global::System.IO;
+using global::System.Reflection;
 using global::Terraria;
 using On.Terraria.GameContent;
 

@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent;
 
-using System.Reflection;
+using global::System.Reflection;
 using global::Microsoft.Xna.Framework.Graphics;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Utils;
 using global::ReLogic.Content;
 using On.Terraria.GameContent;
 

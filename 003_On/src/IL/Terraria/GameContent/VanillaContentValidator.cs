@@ -1,8 +1,8 @@
 namespace IL.Terraria.GameContent;
 
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using global::ReLogic.Content;
 using On.Terraria.GameContent;
 

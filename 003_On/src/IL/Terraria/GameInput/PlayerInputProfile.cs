@@ -5,7 +5,7 @@ using MonoMod.RuntimeDetour.HookGen;
 namespace IL.Terraria.GameInput
 {
     using System;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     /// <summary>
     /// IL manipulation hooks for the methods of <see cref="global::Terraria.GameInput.PlayerInputProfile"/>.

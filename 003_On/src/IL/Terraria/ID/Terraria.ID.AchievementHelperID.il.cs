@@ -10,7 +10,7 @@ namespace IL.Terraria.ID
         /// Rewrites the body of the parameterless instance constructor. Instance flags exclude the
         /// static type initializer.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.AchievementHelperID.hook_ctor>(typeof(global::Terraria.ID.AchievementHelperID).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Lookup must match the add accessor exactly, or unmodify addresses a different
@@ -23,7 +23,7 @@ namespace IL.Terraria.ID
         /// </summary>
         public static class Events
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.AchievementHelperID.Events.hook_ctor>(typeof(global::Terraria.ID.AchievementHelperID.Events).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.AchievementHelperID.Events.hook_ctor>(typeof(global::Terraria.ID.AchievementHelperID.Events).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -36,7 +36,7 @@ namespace IL.Terraria.ID
         /// </summary>
         public static class Special
         {
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.AchievementHelperID.Special.hook_ctor>(typeof(global::Terraria.ID.AchievementHelperID.Special).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.AchievementHelperID.Special.hook_ctor>(typeof(global::Terraria.ID.AchievementHelperID.Special).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);

@@ -9,7 +9,7 @@ namespace IL.Terraria.ID
         /// Rewrites the parameterless instance constructor, keyed by
         /// On.Terraria.ID.BuffID.hook_ctor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.BuffID.hook_ctor>(typeof(global::Terraria.ID.BuffID).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.BuffID.hook_ctor>(typeof(global::Terraria.ID.BuffID).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -24,7 +24,7 @@ namespace IL.Terraria.ID
             /// Targets the Sets instance constructor, not its static initializer, because the
             /// lookup uses Instance flags.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.BuffID.Sets.hook_ctor>(typeof(global::Terraria.ID.BuffID.Sets).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.BuffID.Sets.hook_ctor>(typeof(global::Terraria.ID.BuffID.Sets).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);

@@ -12,7 +12,7 @@ namespace IL.Terraria.ID
         /// Resolved by name plus an exact one-int parameter list, with Public and NonPublic flags,
         /// so the method is found whatever its visibility.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? GetTrackableLegacySoundPath
+        public static event global::MonoMod.Cil.ILContext.Manipulator? GetTrackableLegacySoundPath
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
             // Remove repeats the add lookup argument for argument. Both must resolve to the same
@@ -25,7 +25,7 @@ namespace IL.Terraria.ID
         /// The explicit Type array picks exactly one overload, and reordering it binds a different
         /// one or none.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_SoundStyleDefaults_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_SoundStyleDefaults_int
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
@@ -35,7 +35,7 @@ namespace IL.Terraria.ID
         /// Same name as the overload above, but with an int inserted second, giving four
         /// parameters.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_int_SoundStyleDefaults_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_int_SoundStyleDefaults_int
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
@@ -45,7 +45,7 @@ namespace IL.Terraria.ID
         /// Differs from the SoundStyleDefaults overloads only in its second parameter type,
         /// Terraria.Audio.SoundType.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_SoundType_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_SoundType_int
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
@@ -55,7 +55,7 @@ namespace IL.Terraria.ID
         /// Four-parameter SoundType variant. The int sits second here, as in the SoundStyleDefaults
         /// four-parameter form.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_int_SoundType_int
+        public static event global::MonoMod.Cil.ILContext.Manipulator? CreateTrackable_string_int_SoundType_int
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
@@ -65,7 +65,7 @@ namespace IL.Terraria.ID
         /// The empty type array matches only a parameterless FillAccessMap, never an overload that
         /// takes arguments.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? FillAccessMap
+        public static event global::MonoMod.Cil.ILContext.Manipulator? FillAccessMap
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {  }, null), value);
@@ -75,7 +75,7 @@ namespace IL.Terraria.ID
         /// Instance flags with no parameter types select the parameterless instance constructor,
         /// not the static type initializer.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator? ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
@@ -91,7 +91,7 @@ namespace IL.Terraria.ID
             /// Targets the (float, float, SoundType) instance constructor. The event only binds
             /// while the parameter types match that order exactly.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator? ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.ID.SoundID.SoundStyleDefaults.hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.ID.SoundID.SoundStyleDefaults.hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);

@@ -11,7 +11,7 @@ namespace IL.Terraria.IO {
         /// Removal goes by delegate equality, so unsubscribe with the same delegate instance that
         /// was added. A new lambda with the same body is a different delegate.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // The lookup matches the parameter list exactly, so the empty Type array selects only
             // the parameterless constructor. If that constructor's signature changes,
             // GetConstructor returns null rather than falling back to another overload.
@@ -24,7 +24,7 @@ namespace IL.Terraria.IO {
         /// The suffix names the parameter types so this overload gets its own event, separate from
         /// the parameterless constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_string_bool {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_string_bool {
             // The parameter types must be exactly string then bool in that order. Swapping them or
             // changing either one makes GetConstructor return null.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_ctor_string_bool>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value);
@@ -34,7 +34,7 @@ namespace IL.Terraria.IO {
         /// This is the only target here that is static. Its lookup uses BindingFlags.Static, and
         /// with Instance it would not be found.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CreateAndSave {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CreateAndSave {
             // The type argument names the On hook delegate for the same target, so it must change
             // together with the reflected signature. Public and NonPublic are both set so the
             // lookup still succeeds if the method's access level changes.
@@ -43,21 +43,21 @@ namespace IL.Terraria.IO {
             // would resolve different targets.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_CreateAndSave>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("CreateAndSave", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator SetAsActive {
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetAsActive {
             // Instance methods with no parameters are looked up with an empty Type array. A method
             // gaining a parameter would no longer be found by this lookup.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_SetAsActive>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("SetAsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_SetAsActive>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("SetAsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator MarkAsServerSide {
+        public static event global::MonoMod.Cil.ILContext.Manipulator MarkAsServerSide {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_MarkAsServerSide>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MarkAsServerSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_MarkAsServerSide>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MarkAsServerSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator MoveToCloud {
+        public static event global::MonoMod.Cil.ILContext.Manipulator MoveToCloud {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_MoveToCloud>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MoveToCloud", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_MoveToCloud>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MoveToCloud", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator MoveToLocal {
+        public static event global::MonoMod.Cil.ILContext.Manipulator MoveToLocal {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_MoveToLocal>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MoveToLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_MoveToLocal>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MoveToLocal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
@@ -65,7 +65,7 @@ namespace IL.Terraria.IO {
         /// The target takes two string parameters, and the lookup depends on both being present in
         /// this order.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator MapBelongsToPath {
+        public static event global::MonoMod.Cil.ILContext.Manipulator MapBelongsToPath {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_MapBelongsToPath>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MapBelongsToPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_MapBelongsToPath>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("MapBelongsToPath", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string) }, null), value);
         }
@@ -73,19 +73,19 @@ namespace IL.Terraria.IO {
         /// This event and the following timer events each rewrite one play-timer method
         /// independently. Rewriting one of them does not change the others.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator UpdatePlayTimer {
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdatePlayTimer {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_UpdatePlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("UpdatePlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_UpdatePlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("UpdatePlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator StartPlayTimer {
+        public static event global::MonoMod.Cil.ILContext.Manipulator StartPlayTimer {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_StartPlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("StartPlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_StartPlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("StartPlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator PausePlayTimer {
+        public static event global::MonoMod.Cil.ILContext.Manipulator PausePlayTimer {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_PausePlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("PausePlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_PausePlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("PausePlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator GetPlayTime {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetPlayTime {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_GetPlayTime>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("GetPlayTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_GetPlayTime>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("GetPlayTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
@@ -93,11 +93,11 @@ namespace IL.Terraria.IO {
         /// This target is distinct from UpdatePlayTimer, and the exact name string selects between
         /// the two.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator UpdatePlayTimerAndKeepState {
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdatePlayTimerAndKeepState {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_UpdatePlayTimerAndKeepState>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("UpdatePlayTimerAndKeepState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_UpdatePlayTimerAndKeepState>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("UpdatePlayTimerAndKeepState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator StopPlayTimer {
+        public static event global::MonoMod.Cil.ILContext.Manipulator StopPlayTimer {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_StopPlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("StopPlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.IO.PlayerFileData.hook_StopPlayTimer>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("StopPlayTimer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
         }
@@ -105,7 +105,7 @@ namespace IL.Terraria.IO {
         /// The parameter is matched as System.TimeSpan exactly. An overload taking a different time
         /// type would not be selected.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SetPlayTime {
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetPlayTime {
             // The string passed to GetMethod is the target's name, not the event's name. Both must
             // be renamed together with the method.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_SetPlayTime>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("SetPlayTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.TimeSpan) }, null), value);
@@ -115,7 +115,7 @@ namespace IL.Terraria.IO {
         /// The parameter list holds a single string. Adding an overload with other parameters does
         /// not affect which method this lookup resolves.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Rename {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Rename {
             // The add and remove accessors perform identical lookups. Editing only one would leave
             // a registered rewrite that cannot be removed through this event.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.IO.PlayerFileData.hook_Rename>((System.Reflection.MethodBase)typeof(global::Terraria.IO.PlayerFileData).GetMethod("Rename", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);

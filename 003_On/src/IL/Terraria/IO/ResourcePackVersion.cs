@@ -15,7 +15,7 @@ public static class ResourcePackVersion
     /// The generic argument pairs each IL event with the On hook type for the same method. Keep the
     /// two in step when changing either lookup.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator Create
+    public static event global::MonoMod.Cil.ILContext.Manipulator Create
     {
         add
         {
@@ -41,7 +41,7 @@ public static class ResourcePackVersion
     /// Both CompareTo overloads share one name, so the parameter Type[] alone decides which body is
     /// rewritten.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CompareTo_object
+    public static event global::MonoMod.Cil.ILContext.Manipulator CompareTo_object
     {
         add
         {
@@ -57,7 +57,7 @@ public static class ResourcePackVersion
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CompareTo_ResourcePackVersion
+    public static event global::MonoMod.Cil.ILContext.Manipulator CompareTo_ResourcePackVersion
     {
         add
         {
@@ -73,7 +73,7 @@ public static class ResourcePackVersion
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Equals
+    public static event global::MonoMod.Cil.ILContext.Manipulator Equals
     {
         add
         {
@@ -93,7 +93,7 @@ public static class ResourcePackVersion
     /// The empty Type[] binds the parameterless overload. The same holds for GetFormattedVersion
     /// below.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode
     {
         add
         {
@@ -105,7 +105,7 @@ public static class ResourcePackVersion
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetFormattedVersion
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetFormattedVersion
     {
         add
         {

@@ -22,7 +22,7 @@ namespace IL.Terraria.Localization
 	/// </summary>
 	public static class VariableText
 	{
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator ctor
 		{
 			// The constructor is matched by all four parameter types, including the nested
@@ -31,7 +31,7 @@ namespace IL.Terraria.Localization
 			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
 		}
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator TryCreate
 		{
 			// The out parameter must be given as a by-ref type for TryCreate to match.
@@ -43,21 +43,21 @@ namespace IL.Terraria.Localization
 		/// CheckConditionsAndLoadArgs and ConditionsMet take the same single delegate parameter, so
 		/// only the name string tells these lookups apart.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator CheckConditionsAndLoadArgs
 		{
 			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
 			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
 		}
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator ConditionsMet
 		{
 			add => HookEndpointManager.Modify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
 			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
 		}
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator TryFormat
 		{
 			// The out string is matched through MakeByRefType, as in the detour event.
@@ -65,7 +65,7 @@ namespace IL.Terraria.Localization
 			remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
 		}
 
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public static event ILContext.Manipulator ToString
 		{
 			// The empty type array selects the parameterless ToString override only.

@@ -1,8 +1,8 @@
 namespace IL.Terraria.Map {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
 
     /// <summary>
     /// Terraria.Map.TeleportPylonsMapLayer.

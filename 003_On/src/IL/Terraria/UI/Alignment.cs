@@ -1,8 +1,8 @@
 namespace IL.Terraria.UI;
 
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using static System.Reflection.BindingFlags;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using static global::System.Reflection.BindingFlags;
 
 /// <summary>
 /// Provides functionality to manipulate the IL of the constructor of the <see cref="global::Terraria.UI.Alignment"/> struct

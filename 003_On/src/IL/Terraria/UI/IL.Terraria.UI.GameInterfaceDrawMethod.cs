@@ -1,5 +1,5 @@
 namespace IL.Terraria.UI {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     /// <summary>
     /// Same members as the On class of the same name, but each event takes an IL manipulator that

@@ -1,5 +1,5 @@
 namespace IL.Terraria.UI {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     
     /// <summary>
     /// IL manipulator events for the same two members of the legacy interface layer.

@@ -1,13 +1,13 @@
 namespace IL.Terraria.UI;
 
-using System.Reflection;
+using global::System.Reflection;
 using global::Terraria.Achievements;
 using global::Terraria.UI;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using static System.Reflection.BindingFlags;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using static global::System.Reflection.BindingFlags;
 
 /// <summary>
 /// Represents a class that enables hooking into specific operations within the IngameFancyUI component of the Terraria game.

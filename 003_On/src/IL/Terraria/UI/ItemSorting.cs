@@ -36,7 +36,7 @@ namespace IL.Terraria.UI
             /// Exposed as an event so callers attach with += and detach with -=. Each += should be
             /// balanced by a -= with the same delegate instance.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -61,7 +61,7 @@ namespace IL.Terraria.UI
             /// The lookup flags include NonPublic, so private members of the game types are found
             /// as well as public ones.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Validate
+            public static event global::MonoMod.Cil.ILContext.Manipulator Validate
             {
                 add
                 {
@@ -76,7 +76,7 @@ namespace IL.Terraria.UI
                 }
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ToString
+            public static event global::MonoMod.Cil.ILContext.Manipulator ToString
             {
                 add
                 {
@@ -93,7 +93,7 @@ namespace IL.Terraria.UI
 
         public static class ItemSortingLayers
         {
-            public static event MonoMod.Cil.ILContext.Manipulator SortIndicesStable
+            public static event global::MonoMod.Cil.ILContext.Manipulator SortIndicesStable
             {
                 add
                 {
@@ -107,7 +107,7 @@ namespace IL.Terraria.UI
                 }
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator CompareWithPrioritySet
+            public static event global::MonoMod.Cil.ILContext.Manipulator CompareWithPrioritySet
             {
                 add
                 {
@@ -121,7 +121,7 @@ namespace IL.Terraria.UI
                 }
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -138,7 +138,7 @@ namespace IL.Terraria.UI
 
         public static class DamageTypeSortingLayerEntry
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -158,7 +158,7 @@ namespace IL.Terraria.UI
         /// Members declared directly on ItemSorting from here on are looked up with the Static
         /// flag, except the constructor event near the end.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SetupWhiteLists
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetupWhiteLists
         {
             add
             {
@@ -170,7 +170,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AddSortingPrioritiesBasedOnPlayerDamage
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddSortingPrioritiesBasedOnPlayerDamage
         {
             add
             {
@@ -182,7 +182,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Descending
+        public static event global::MonoMod.Cil.ILContext.Manipulator Descending
         {
             add
             {
@@ -196,7 +196,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SetupSortingPriorities
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetupSortingPriorities
         {
             add
             {
@@ -208,7 +208,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Sort
+        public static event global::MonoMod.Cil.ILContext.Manipulator Sort
         {
             add
             {
@@ -221,7 +221,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetSortingLayer
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSortingLayer
         {
             add
             {
@@ -235,7 +235,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetSortingLayerIndex
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetSortingLayerIndex
         {
             add
             {
@@ -247,7 +247,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SortInventory
+        public static event global::MonoMod.Cil.ILContext.Manipulator SortInventory
         {
             add
             {
@@ -261,7 +261,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SortChest
+        public static event global::MonoMod.Cil.ILContext.Manipulator SortChest
         {
             add
             {
@@ -279,7 +279,7 @@ namespace IL.Terraria.UI
         /// The name suffix only keeps the two events and their hook types apart; the type array is
         /// what picks the overload.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SortInventory_Chest_bool_bool
+        public static event global::MonoMod.Cil.ILContext.Manipulator SortInventory_Chest_bool_bool
         {
             add
             {
@@ -291,7 +291,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SortAmmo
+        public static event global::MonoMod.Cil.ILContext.Manipulator SortAmmo
         {
             add
             {
@@ -303,7 +303,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator FillAmmoFromInventory
+        public static event global::MonoMod.Cil.ILContext.Manipulator FillAmmoFromInventory
         {
             add
             {
@@ -315,7 +315,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ClearAmmoSlotSpaces
+        public static event global::MonoMod.Cil.ILContext.Manipulator ClearAmmoSlotSpaces
         {
             add
             {
@@ -327,7 +327,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator SortCoins
+        public static event global::MonoMod.Cil.ILContext.Manipulator SortCoins
         {
             add
             {
@@ -339,7 +339,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator RefillItemStack
+        public static event global::MonoMod.Cil.ILContext.Manipulator RefillItemStack
         {
             add
             {
@@ -353,7 +353,7 @@ namespace IL.Terraria.UI
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TrySlidingUp
+        public static event global::MonoMod.Cil.ILContext.Manipulator TrySlidingUp
         {
             add
             {
@@ -372,7 +372,7 @@ namespace IL.Terraria.UI
             /// MemoryStamp has two constructors. The suffixes _int_int_int and _Item mirror their
             /// parameter lists, and the type array alone decides which one each event reaches.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor_int_int_int
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor_int_int_int
             {
                 add
                 {
@@ -384,7 +384,7 @@ namespace IL.Terraria.UI
                 }
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor_Item
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Item
             {
                 add
                 {
@@ -400,7 +400,7 @@ namespace IL.Terraria.UI
             /// MemoryStamp declares two Equals methods. This event takes the one with an object
             /// parameter, and Equals_MemoryStamp below takes the typed overload.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Equals_object
+            public static event global::MonoMod.Cil.ILContext.Manipulator Equals_object
             {
                 add
                 {
@@ -416,7 +416,7 @@ namespace IL.Terraria.UI
             /// The exact type MemoryStamp picks the typed Equals overload rather than
             /// Equals(object).
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Equals_MemoryStamp
+            public static event global::MonoMod.Cil.ILContext.Manipulator Equals_MemoryStamp
             {
                 add
                 {
@@ -431,7 +431,7 @@ namespace IL.Terraria.UI
             /// <summary>
             /// The empty type array matches only the parameterless GetHashCode.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode
             {
                 add
                 {
@@ -448,7 +448,7 @@ namespace IL.Terraria.UI
         /// This is ItemSorting's own instance constructor, so the lookup uses Instance even though
         /// the other ItemSorting members above use Static.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -10,7 +10,7 @@ public static class FastRandom {
 	/// <summary>
 	/// Targets only the constructor that takes a single ulong; ctor_int below is a separate target.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator ctor_ulong {
+	public static event global::MonoMod.Cil.ILContext.Manipulator ctor_ulong {
 		add {
 			// The generic argument is the On hook delegate type for the same member. If no member
 			// matches the name, flags and parameter list, reflection returns null instead of
@@ -27,7 +27,7 @@ public static class FastRandom {
 	/// Targets only the constructor that takes a single int, kept apart from the ulong constructor
 	/// by its parameter list.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator ctor_int {
+	public static event global::MonoMod.Cil.ILContext.Manipulator ctor_int {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_ctor_int>(typeof(global::Terraria.Utilities.FastRandom).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
 		}
@@ -38,7 +38,7 @@ public static class FastRandom {
 	/// <summary>
 	/// Targets only the WithModifier overload with one ulong parameter.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator WithModifier_ulong {
+	public static event global::MonoMod.Cil.ILContext.Manipulator WithModifier_ulong {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_ulong>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
 		}
@@ -50,7 +50,7 @@ public static class FastRandom {
 	/// Targets only the WithModifier overload with two int parameters; the ulong overload is hooked
 	/// separately above.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator WithModifier_int_int {
+	public static event global::MonoMod.Cil.ILContext.Manipulator WithModifier_int_int {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_WithModifier_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("WithModifier", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
@@ -62,7 +62,7 @@ public static class FastRandom {
 	/// Unlike most members here, this one is looked up with the Static flag, so an instance method
 	/// with the same name would not match.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator CreateWithRandomSeed {
+	public static event global::MonoMod.Cil.ILContext.Manipulator CreateWithRandomSeed {
 		add {
 			// An empty type array selects the overload with no parameters. Passing null for the
 			// types instead would make GetMethod throw.
@@ -76,7 +76,7 @@ public static class FastRandom {
 	/// Targets the parameterless instance NextSeed. NextSeed_ulong at the end of the class targets
 	/// the static overload, and the two differ in both flags and parameters.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator NextSeed {
+	public static event global::MonoMod.Cil.ILContext.Manipulator NextSeed {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextSeed>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextSeed", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
 		}
@@ -87,7 +87,7 @@ public static class FastRandom {
 	/// <summary>
 	/// Targets NextBits with its single int parameter.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator NextBits {
+	public static event global::MonoMod.Cil.ILContext.Manipulator NextBits {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
 		}
@@ -95,7 +95,7 @@ public static class FastRandom {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextBits>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextBits", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator NextFloat {
+	public static event global::MonoMod.Cil.ILContext.Manipulator NextFloat {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
 		}
@@ -103,7 +103,7 @@ public static class FastRandom {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.Utilities.FastRandom.hook_NextFloat>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextFloat", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
 		}
 	}
-	public static event MonoMod.Cil.ILContext.Manipulator NextDouble {
+	public static event global::MonoMod.Cil.ILContext.Manipulator NextDouble {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_NextDouble>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("NextDouble", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, global::System.Array.Empty<System.Type>(), null), value);
 		}
@@ -114,7 +114,7 @@ public static class FastRandom {
 	/// <summary>
 	/// Targets only the Next overload with one int parameter.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator Next_int {
+	public static event global::MonoMod.Cil.ILContext.Manipulator Next_int {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
 		}
@@ -126,7 +126,7 @@ public static class FastRandom {
 	/// Targets only the Next overload with two int parameters, kept apart from Next_int by its
 	/// parameter list.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator Next_int_int {
+	public static event global::MonoMod.Cil.ILContext.Manipulator Next_int_int {
 		add {
 			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.Utilities.FastRandom.hook_Next_int_int>(typeof(global::Terraria.Utilities.FastRandom).GetMethod("Next", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
 		}
@@ -138,7 +138,7 @@ public static class FastRandom {
 	/// Targets the static NextSeed that takes a ulong. Searching with the Instance flag would not
 	/// find it.
 	/// </summary>
-	public static event MonoMod.Cil.ILContext.Manipulator NextSeed_ulong {
+	public static event global::MonoMod.Cil.ILContext.Manipulator NextSeed_ulong {
 		add {
 			// Static must stay here. Instance would never match this member, and the lookup would
 			// return null.

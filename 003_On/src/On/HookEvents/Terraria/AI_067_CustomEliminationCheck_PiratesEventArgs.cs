@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
         public static class AI_067_CustomEliminationCheck_PiratesEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs self);
 
             /// <summary>
@@ -38,11 +38,11 @@ namespace On.HookEvents.Terraria
             /// keep their default values.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static class OriginalMethodDelegate
             {
                 /// <summary>
@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
                 /// search.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget);
 
                 /// <summary>
@@ -59,31 +59,31 @@ namespace On.HookEvents.Terraria
                 /// replaces the original check instead of adjusting it.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::Terraria.Entity otherEntity, int currentTarget, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
@@ -91,7 +91,7 @@ namespace On.HookEvents.Terraria
                 /// called.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -112,7 +112,7 @@ namespace On.HookEvents.Terraria
                 /// reflected owner uses global:: to reach the game-side delegate type.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -132,7 +132,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -149,7 +149,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -167,7 +167,7 @@ namespace On.HookEvents.Terraria
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static event HookEvents.Terraria.Projectile.AI_067_CustomEliminationCheck_PiratesEventArgs.hook_ctor ctor
             {
                 add

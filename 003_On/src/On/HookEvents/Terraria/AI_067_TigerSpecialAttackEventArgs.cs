@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
             /// for the constructor body to execute.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static event HookEvents.Terraria.Projectile.AI_067_TigerSpecialAttackEventArgs.hook_ctor ctor
             {
                 add

@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria
         public static partial class AI_158_GetHomeLocationEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static partial class OriginalMethodDelegate
             {
                 /// <summary>
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
                 /// stackedIndex the hook passes on.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::Microsoft.Xna.Framework.Vector2 orig_Invoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
 
                 /// <summary>
@@ -43,23 +43,23 @@ namespace On.HookEvents.Terraria
                 /// orig skips the original call entirely.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::Microsoft.Xna.Framework.Vector2 hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::Terraria.Player master, int stackedIndex, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::Microsoft.Xna.Framework.Vector2 orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::Microsoft.Xna.Framework.Vector2 hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
@@ -67,11 +67,11 @@ namespace On.HookEvents.Terraria
                 /// delegate constructor receives.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
@@ -80,7 +80,7 @@ namespace On.HookEvents.Terraria
                 /// reflected type uses global:: to reach the game-side class.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -102,7 +102,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -119,7 +119,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -141,11 +141,11 @@ namespace On.HookEvents.Terraria
             /// other parameters.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_158_GetHomeLocationEventArgs self);
         }
     }

@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria;
 
 using global::MonoMod.RuntimeDetour.HookGen;
-using System.Reflection;
+using global::System.Reflection;
 
 public static partial class WorldGen
 {

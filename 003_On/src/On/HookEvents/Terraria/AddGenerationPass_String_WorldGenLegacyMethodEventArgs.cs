@@ -2,8 +2,8 @@ namespace On.HookEvents.Terraria;
 
 using global::MonoMod.RuntimeDetour.HookGen;
 using global::Terraria.GameContent.Generation;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 public static partial class WorldGen
 {

@@ -16,14 +16,14 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// CanBeEquippedEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.CanBeEquippedEventArgs self);
             #endregion - ctor orig -
             #region - ctor hook -
             /// <summary>
             /// CanBeEquippedEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.CanBeEquippedEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.CanBeEquippedEventArgs self);
             /// <summary>
             /// CanBeEquippedEventArgs..ctor()
@@ -59,14 +59,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// CanBeEquippedEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 #endregion - ctor orig -
                 #region - ctor hook -
                 /// <summary>
                 /// CanBeEquippedEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// CanBeEquippedEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
@@ -88,14 +88,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::Invoke()
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self);
                 #endregion - Invoke orig -
                 #region - Invoke hook -
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::Invoke()
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::Invoke()
@@ -118,14 +118,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.IAsyncResult CanBeEquippedEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 #endregion - BeginInvoke orig -
                 #region - BeginInvoke hook -
                 /// <summary>
                 /// System.IAsyncResult CanBeEquippedEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// System.IAsyncResult CanBeEquippedEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
@@ -147,14 +147,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 #endregion - EndInvoke orig -
                 #region - EndInvoke hook -
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.CanBeEquippedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// System.Boolean CanBeEquippedEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)

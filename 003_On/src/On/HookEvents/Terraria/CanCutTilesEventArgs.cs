@@ -97,9 +97,9 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanCutTilesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The bool a handler returns is what the caller of Invoke receives, so returning
                 /// without calling orig replaces the original answer.

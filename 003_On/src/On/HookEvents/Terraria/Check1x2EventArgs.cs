@@ -14,14 +14,14 @@ namespace On.HookEvents.Terraria
                 /// Mirrors Invoke with self first. The parameter names x, j and type are kept
                 /// exactly as declared on the target.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, int x, int j, ushort type);
 
                 /// <summary>
                 /// Invoke returns nothing, so a handler that does not call orig simply suppresses
                 /// the call. Calling orig with changed x, j or type forwards the changed values.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, int x, int j, ushort type);
@@ -50,14 +50,14 @@ namespace On.HookEvents.Terraria
                 /// Takes the three Invoke arguments, then the callback and the state object, in
                 /// that order.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, int x, int j, ushort type,
                     global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The IAsyncResult a handler returns is what EndInvoke later receives.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, int x, int j, ushort type, global::System.AsyncCallback callback, object @object);
@@ -78,10 +78,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// EndInvoke returns nothing here because Invoke returns nothing.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -102,14 +102,14 @@ namespace On.HookEvents.Terraria
                 /// The (object, nint) pair is the runtime's delegate constructor shape: the target
                 /// instance (null for a static method) and a native method pointer.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Handlers see the target and method pointer of every new delegate of this type
                 /// and forward them through orig.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.WorldGen.Check1x2EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -131,14 +131,14 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The event-argument constructor takes no arguments besides self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check1x2EventArgs self);
 
             /// <summary>
             /// Intercepts construction of the event-argument object. Calling orig runs the real
             /// constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(HookEvents.Terraria.WorldGen.Check1x2EventArgs.orig_ctor orig,
                 global::HookEvents.Terraria.WorldGen.Check1x2EventArgs self);
             /// <summary>

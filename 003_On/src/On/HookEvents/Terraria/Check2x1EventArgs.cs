@@ -142,45 +142,45 @@ namespace On.HookEvents.Terraria
                 /// orig runs the delegate's real constructor; a handler that skips it leaves the
                 /// delegate unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A handler can pass a different type to orig, or skip orig so the original check
                 /// does not run for that tile.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type);
 
                 /// <summary>
                 /// Must return the IAsyncResult, since the caller passes it on to EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, int i, int y, ushort type, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Receives the IAsyncResult from BeginInvoke; nothing comes back because the check
                 /// is void.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             /// <summary>
             /// Runs when the event data is constructed; calling orig lets the normal constructor
             /// body run.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.Check2x1EventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.Check2x1EventArgs self);
         }
     }

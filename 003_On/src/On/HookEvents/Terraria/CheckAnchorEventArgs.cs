@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
                 /// and hook_ delegates and the Type[] lookups below must all change with it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
@@ -51,7 +51,7 @@ namespace On.HookEvents.Terraria
                 /// act after orig returns, or skip orig entirely.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 
                 /// <summary>
                 /// Every add and remove looks the target up again by name and exact parameter

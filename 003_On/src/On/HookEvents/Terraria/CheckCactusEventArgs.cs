@@ -68,8 +68,8 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
+                    global::System.Object @object, 
+                    global::System.IntPtr method);
                 
                 /// <summary>
                 /// Represents a method that can both call the base implementation of the method and defer to any
@@ -79,70 +79,70 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_ctor(
                     HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.orig_ctor orig, 
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
+                    global::System.Object @object, 
+                    global::System.IntPtr method);
                 
                 /// <summary>
                 /// Represents a method that can call the base implementation of the method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(
+                public delegate global::System.Boolean orig_Invoke(
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 i, 
-                    System.Int32 j);
+                    global::System.Int32 i, 
+                    global::System.Int32 j);
                 
                 /// <summary>
                 /// Represents a method that can both call the base implementation of the method and defer to any
                 /// other attached hook.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(
+                public delegate global::System.Boolean hook_Invoke(
                     HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.orig_Invoke orig, 
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 i, 
-                    System.Int32 j);
+                    global::System.Int32 i, 
+                    global::System.Int32 j);
                 
                 /// <summary>
                 /// Represents a method that can call the base implementation of the method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 i, 
-                    System.Int32 j, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
+                    global::System.Int32 i, 
+                    global::System.Int32 j, 
+                    global::System.AsyncCallback callback, 
+                    global::System.Object @object);
                 
                 /// <summary>
                 /// Represents a method that can both call the base implementation of the method and defer to any
                 /// other attached hook.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
                     HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, 
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 i, 
-                    System.Int32 j, 
-                    System.AsyncCallback callback, 
-                    System.Object @object);
+                    global::System.Int32 i, 
+                    global::System.Int32 j, 
+                    global::System.AsyncCallback callback, 
+                    global::System.Object @object);
                 
                 /// <summary>
                 /// Represents a method that can call the base implementation of the method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(
+                public delegate global::System.Boolean orig_EndInvoke(
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// Represents a method that can both call the base implementation of the method and defer to any
                 /// other attached hook.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(
+                public delegate global::System.Boolean hook_EndInvoke(
                     HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
                     global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate self, 
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// Represents a typed event for the constructor of <see cref="global::HookEvents.Terraria.WorldGen.CheckCactusEventArgs.OriginalMethodDelegate" />.

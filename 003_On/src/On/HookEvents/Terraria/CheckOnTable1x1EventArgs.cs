@@ -14,14 +14,14 @@ namespace On.HookEvents.Terraria
                 /// Mirrors Invoke with self first. Unlike Check1x2, the third parameter, type, is
                 /// an int here.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type);
 
                 /// <summary>
                 /// Invoke returns nothing, so a handler that skips orig suppresses the call
                 /// entirely. Calling orig with altered x, y or type forwards those values instead.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type);
@@ -51,14 +51,14 @@ namespace On.HookEvents.Terraria
                 /// Takes x, y and type, then the completion callback, then the caller's state
                 /// object, in that order.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type,
                     global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The returned IAsyncResult is the one later passed to EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, int x, int y, int type, global::System.AsyncCallback callback, object @object);
@@ -79,10 +79,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// EndInvoke returns nothing because Invoke returns nothing.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -103,14 +103,14 @@ namespace On.HookEvents.Terraria
                 /// The (object, nint) pair is the runtime's delegate constructor shape: the target
                 /// instance (null for a static method) and a native pointer to the method.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Handlers get the target and method pointer of every delegate of this type as it
                 /// is created and pass them on through orig.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -132,14 +132,14 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The event-argument constructor takes nothing besides self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs self);
 
             /// <summary>
             /// Intercepts creation of the event-argument object. Calling orig runs the actual
             /// constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs.orig_ctor orig,
                 global::HookEvents.Terraria.WorldGen.CheckOnTable1x1EventArgs self);
             /// <summary>

@@ -144,18 +144,18 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A handler that never calls orig stops the original pile check from running for
                 /// that i and y.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs.OriginalMethodDelegate self, int i, int y);
             }
 
@@ -163,9 +163,9 @@ namespace On.HookEvents.Terraria
             /// Runs when the event data is constructed; calling orig lets the normal constructor
             /// body run.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckPileEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckPileEventArgs self);
         }
     }

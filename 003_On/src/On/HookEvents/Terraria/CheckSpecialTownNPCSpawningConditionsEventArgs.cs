@@ -140,7 +140,7 @@ namespace On.HookEvents.Terraria
                 /// The signature for managing calling the CheckSpecialTownNPCSpawningConditions method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The signature for managing calling the CheckSpecialTownNPCSpawningConditions method.
@@ -157,7 +157,7 @@ namespace On.HookEvents.Terraria
                 /// <param name="callback">callback</param>
                 /// <param name="object">object</param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, int type, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSpecialTownNPCSpawningConditionsEventArgs.OriginalMethodDelegate self, int type, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The signature for hooks to the constructor of the OriginalMethodDelegate class.

@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A hook can read currentlyUsable before calling orig, pass it to orig, and then
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria {
                 /// pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
             /// <summary>
             /// Constructor signatures for the event-args type. A hook_ctor has to call orig for

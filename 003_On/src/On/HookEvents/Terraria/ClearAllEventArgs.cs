@@ -14,13 +14,13 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// If orig is not called, nothing the original call would do takes place. Any
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria {
                 /// returns nothing.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -43,7 +43,7 @@ namespace On.HookEvents.Terraria {
                 /// Delegate constructor hook. It runs whenever a delegate of this type is created.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ClearAllEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
             /// <summary>
             /// Constructor signatures for the event-args type. A hook_ctor should call orig.

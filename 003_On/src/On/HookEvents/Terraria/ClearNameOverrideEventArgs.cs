@@ -15,7 +15,7 @@ public static partial class Item {
         /// </summary>
         public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ClearNameOverrideEventArgs.OriginalMethodDelegate self);
 

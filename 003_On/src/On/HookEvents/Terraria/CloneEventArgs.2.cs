@@ -32,13 +32,13 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 /// <param name="self">The current OriginalMethodDelegate instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The event that occurs whenever the EndInvoke method is being detoured on the original method.
                 /// </summary>
                 /// <param name="self">The current OriginalMethodDelegate instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item orig_EndInvoke(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::Terraria.Item orig_EndInvoke(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The event that occurs whenever the Invoke method is being detoured on the original method.
                 /// </summary>
@@ -50,12 +50,12 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 /// <param name="self">The current OriginalMethodDelegate instance.</param>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The event that occurs whenever the BeginInvoke method is being detoured.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(Item.CloneEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(Item.CloneEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// The event that occurs whenever the BeginInvoke method is being detoured.
                 /// </summary>
@@ -79,7 +79,7 @@ namespace On.HookEvents.Terraria
                 /// The event that occurs whenever the EndInvoke method is being detoured.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::Terraria.Item hook_EndInvoke(Item.CloneEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::Terraria.Item hook_EndInvoke(Item.CloneEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// The event that occurs whenever the EndInvoke method is being detoured.
                 /// </summary>
@@ -125,7 +125,7 @@ namespace On.HookEvents.Terraria
                 /// The event that occurs whenever a new OriginalMethodDelegate is initialized.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Item.CloneEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(Item.CloneEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The event that occurs whenever a new OriginalMethodDelegate is initialized.
                 /// </summary>

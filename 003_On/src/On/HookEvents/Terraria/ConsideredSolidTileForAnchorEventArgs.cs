@@ -54,7 +54,7 @@ namespace On.HookEvents.Terraria
                 /// that answer.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ConsideredSolidTileForAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ConsideredSolidTileForAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ConsideredSolidTileForAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
@@ -64,7 +64,7 @@ namespace On.HookEvents.Terraria
                 /// skipped for that call.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ConsideredSolidTileForAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ConsideredSolidTileForAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 
                 /// <summary>
                 /// Matches the (object, nint) constructor shared by all delegate types: the target

@@ -14,13 +14,13 @@ namespace On.HookEvents.Terraria {
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A hook can change targetNPC or calcDamage before calling orig. For example,
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria {
                 /// state object. EndInvoke returns void.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::Terraria.NPC targetNPC, int calcDamage, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -44,7 +44,7 @@ namespace On.HookEvents.Terraria {
                 /// Signature for the delegate constructor: target object plus method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
     }

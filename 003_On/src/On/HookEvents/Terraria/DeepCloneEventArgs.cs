@@ -12,7 +12,7 @@ public static partial class Item {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::Terraria.Item orig_Invoke(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
         }
 

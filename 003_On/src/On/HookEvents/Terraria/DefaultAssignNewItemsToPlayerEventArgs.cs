@@ -10,20 +10,20 @@ public static partial class Item {
     public static partial class DefaultAssignNewItemsToPlayerEventArgs {
         public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IDisposable orig_Invoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr);
+            public delegate global::System.IDisposable orig_Invoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.Int32 plr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.Int32 plr, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IDisposable orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::System.IDisposable orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IDisposable hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr);
+            public delegate global::System.IDisposable hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.Int32 plr);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.Int32 plr, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.Int32 plr, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IDisposable hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::System.IDisposable hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate self, object @object, nint method);
 

@@ -10,22 +10,22 @@ public static partial class Item {
     public static partial class DefaultToAccessoryEventArgs {
         public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Int32 newwidth, System.Int32 newheight);
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.Int32 newwidth, global::System.Int32 newheight);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Int32 newwidth, System.Int32 newheight, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.Int32 newwidth, global::System.Int32 newheight, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Int32 newwidth, System.Int32 newheight);
+            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.Int32 newwidth, global::System.Int32 newheight);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.Int32 newwidth, System.Int32 newheight, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.Int32 newwidth, global::System.Int32 newheight, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.DefaultToAccessoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
         }
 

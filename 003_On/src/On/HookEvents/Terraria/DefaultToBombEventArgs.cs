@@ -10,14 +10,14 @@ public static partial class Item {
     public static partial class DefaultToBombEventArgs {
         public static partial class OriginalMethodDelegate {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed);
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, global::System.Int32 projectileID, global::System.Single throwSpeed);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, object @object, nint method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, System.Int32 projectileID, System.Single throwSpeed);
+            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBombEventArgs.OriginalMethodDelegate self, global::System.Int32 projectileID, global::System.Single throwSpeed);
 
         }
 

@@ -11,10 +11,10 @@ public static partial class Item {
             /// auto-reuse.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse);
+            public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, global::System.Int32 singleShotTime, global::System.Single shotVelocity, global::System.Boolean hasAutoReuse);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, System.Int32 singleShotTime, System.Single shotVelocity, System.Boolean hasAutoReuse);
+            public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToBowEventArgs.OriginalMethodDelegate self, global::System.Int32 singleShotTime, global::System.Single shotVelocity, global::System.Boolean hasAutoReuse);
             /// <summary>
             /// Refers to orig_ctor, which is declared in another part of this partial class.
             /// </summary>

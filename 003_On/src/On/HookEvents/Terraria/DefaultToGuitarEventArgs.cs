@@ -13,7 +13,7 @@ namespace On.HookEvents.Terraria
             /// Hook delegate type for the <see cref="Terraria.Item.DefaultToGuitar"/> method.
             /// </summary>
             /// <param name="self">The instance of the Terraria.Item this method is being called on.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToGuitarEventArgs self);
         }
     }

@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
             /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBox"/> method.
             /// </summary>
             /// <param name="self">The instance of the Terraria.Item this method is being called on.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs self);
 
             /// <summary>
@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
             /// object second, so the original constructor body runs only if the hook calls orig
             /// with that object.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Terraria.Item.DefaultToMusicBoxEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs self);
 
             /// <summary>
@@ -61,14 +61,14 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
                 /// <param name="object">The instance of the object this method is being called on.</param>
                 /// <param name="method">The pointer to the method this method is being called on.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Hook delegate type for the <see cref="Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.Invoke"/> method.
                 /// </summary>
                 /// <param name="self">The instance of the Terraria.Item where this method is being called on.</param>
                 /// <param name="style">The original value of the style argument of this method.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style);
 
                 /// <summary>
@@ -76,9 +76,9 @@ namespace On.HookEvents.Terraria
                 /// constructor receives. A hook can pass different values to orig and so change
                 /// what the delegate will call.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.DefaultToMusicBoxEventArgs.OriginalMethodDelegate self, int style);
 
                 #region Events

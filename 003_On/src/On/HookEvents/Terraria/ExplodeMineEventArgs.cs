@@ -51,10 +51,10 @@ public static partial class Wiring
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ExplodeMineEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             /// <summary>
             /// Invoke takes the two int arguments i and j. The Type array must list exactly int,
             /// int or GetMethod returns null.

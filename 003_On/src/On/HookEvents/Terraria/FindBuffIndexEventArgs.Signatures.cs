@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
         public delegate void orig_ctor(
           global::HookEvents.Terraria.NPC.FindBuffIndexEventArgs.OriginalMethodDelegate self,
           object @object,
-          System.IntPtr method);
+          global::System.IntPtr method);
       }
 
       /// <summary>

@@ -11,13 +11,13 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The original constructor of the event-args instance, callable from a hook.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs self);
             /// <summary>
             /// Call orig with self to keep the original setup; a hook that skips it leaves the
             /// instance uninitialised by that body.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Projectile.GetFishingPondStateEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFishingPondStateEventArgs self);
         }
     }

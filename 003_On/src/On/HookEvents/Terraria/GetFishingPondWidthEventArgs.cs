@@ -11,12 +11,12 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The original constructor of the event-args instance, callable from a hook.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs self);
             /// <summary>
             /// Call orig with self to keep the original initialisation of the instance.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Projectile.GetFishingPondWidthEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetFishingPondWidthEventArgs self);
         }
     }

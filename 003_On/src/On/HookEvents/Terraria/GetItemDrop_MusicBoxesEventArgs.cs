@@ -15,7 +15,7 @@ namespace On.HookEvents.Terraria
                 /// It is hidden from IntelliSense because mods only meet it as the orig argument of
                 /// a hook.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, int style);
 
                 /// <summary>
@@ -23,7 +23,7 @@ namespace On.HookEvents.Terraria
                 /// the caller of Invoke receives, so a handler that skips orig must still produce a
                 /// result for style.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(
                     HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, int style);
@@ -53,14 +53,14 @@ namespace On.HookEvents.Terraria
                 /// BeginInvoke takes style, then the completion callback, then the caller's state
                 /// object, in that order.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, int style,
                     global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The IAsyncResult a handler returns is the one later handed to EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, int style, global::System.AsyncCallback callback, object @object);
@@ -82,7 +82,7 @@ namespace On.HookEvents.Terraria
                 /// EndInvoke takes only the IAsyncResult, yet it returns the same int that Invoke
                 /// would.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
@@ -102,14 +102,14 @@ namespace On.HookEvents.Terraria
                 /// The (object, nint) pair is the runtime's delegate constructor shape: the target
                 /// instance (null for a static method) and a native pointer to the method.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// Handlers receive the target and method pointer given to each new delegate of
                 /// this type and pass them on through orig.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate.orig_ctor orig,
                     global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -132,14 +132,14 @@ namespace On.HookEvents.Terraria
             /// This is the constructor of the event-argument object itself, which takes nothing
             /// besides self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs self);
 
             /// <summary>
             /// Intercepts construction of the event-argument object. Calling orig runs the real
             /// constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs.orig_ctor orig,
                 global::HookEvents.Terraria.WorldGen.GetItemDrop_MusicBoxesEventArgs self);
         }

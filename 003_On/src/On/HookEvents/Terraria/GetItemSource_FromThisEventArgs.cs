@@ -13,12 +13,12 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// The original constructor of the event-args instance, callable from a hook.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs self);
             /// <summary>
             /// Call orig with self, or the original constructor body does not run.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(Projectile.GetItemSource_FromThisEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs self);
 
             /// <summary>
@@ -26,12 +26,12 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static partial class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Unhooked construction binding target and entry point.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.GetItemSource_FromThisEventArgs.OriginalMethodDelegate self, object @object, nint method);
             }
         }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
                 /// through ref. A hook may change all three after calling orig, and the caller
                 /// reads them after it returns.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate float hook_Invoke(HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetLastPrismHueEventArgs.OriginalMethodDelegate self, float laserIndex, ref float laserLuminance, ref float laserAlphaMultiplier);
             }
         }

@@ -112,32 +112,32 @@ public static partial class Liquid
             /// <summary>
             /// The public delegate type for <see cref="Invoke"/> as a event.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, int thisLiquidType, ref int liquidMergeTileType, ref int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby);
             /// <summary>
             /// The public delegate type for <see cref="Invoke"/>.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, int thisLiquidType, ref int liquidMergeTileType, ref int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby);
             /// <summary>
             /// The public delegate type for <see cref="BeginInvoke"/> as a event.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, int thisLiquidType, ref int liquidMergeTileType, ref int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The public delegate type for <see cref="BeginInvoke"/>.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, int thisLiquidType, ref int liquidMergeTileType, ref int liquidMergeType, bool waterNearby, bool lavaNearby, bool honeyNearby, bool shimmerNearby, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The public delegate type for <see cref="EndInvoke"/> as a event.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// The public delegate type for <see cref="EndInvoke"/>.
             /// </summary>
-            [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }

@@ -13,8 +13,8 @@ namespace On.HookEvents.Terraria {
             /// identifies the delegate being built or invoked.
             /// </summary>
             public static partial class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// The object and IntPtr pair is the target and function pointer that every
                 /// delegate constructor receives. For a static method the target is null.
@@ -33,7 +33,7 @@ namespace On.HookEvents.Terraria {
                 /// The handler's returned int replaces the count the caller receives. A handler can
                 /// adjust orig's result, or return its own value without calling orig.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, int[] tileTypeCounts, global::Terraria.Enums.TileScanGroup group);
                 /// <summary>
                 /// tileTypeCounts is passed as a reference. Changes a handler makes to it before
@@ -65,8 +65,8 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.Int32[]), typeof(global::Terraria.Enums.TileScanGroup), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// EndInvoke returns the int count belonging to the IAsyncResult from BeginInvoke.
                 /// </summary>
@@ -101,7 +101,7 @@ namespace On.HookEvents.Terraria {
             /// orig takes only self, so a handler cannot pass arguments to this constructor. It can
             /// only run or skip the constructor and act on self before or after.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetTileTypeCountByCategoryEventArgs self);
         }
     }

@@ -50,10 +50,10 @@ public static partial class Wiring
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             public static event hook_Invoke Invoke
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.GeyserTrapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);

@@ -22,13 +22,13 @@ public static partial class WorldGen
             /// that order to match the target.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls);
+            public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls);
             /// <summary>
             /// Returning without calling orig skips the original. The bool the caller then sees is
             /// whatever the handler returns.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls);
+            public delegate global::System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls);
             public static event hook_Invoke Invoke
             {
                 add
@@ -46,9 +46,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, int checkedX, int checkedY, global::Terraria.WorldGen.GrowTreeSettings settings, int treeHeightAddon, bool ignoreWalls, global::System.AsyncCallback callback, global::System.Object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                 add
@@ -63,9 +63,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                 add
@@ -80,9 +80,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             public static event hook_ctor ctor
             {
                 add

@@ -46,9 +46,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, global::System.AsyncCallback callback, global::System.Object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, System.AsyncCallback callback, System.Object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, int i, int y, int treeHeightAddon, global::System.AsyncCallback callback, global::System.Object @object);
             public static event hook_BeginInvoke BeginInvoke
             {
                 add
@@ -63,9 +63,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             public static event hook_EndInvoke EndInvoke
             {
                 add
@@ -80,9 +80,9 @@ public static partial class WorldGen
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             public static event hook_ctor ctor
             {
                 add

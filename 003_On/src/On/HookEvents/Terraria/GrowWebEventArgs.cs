@@ -21,7 +21,7 @@ public static partial class WorldGen
 			/// signature or the detour will not bind.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 		}
 
 		/// <summary>

@@ -27,13 +27,13 @@ public static partial class WorldGen
 			/// happens.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 			
 			/// <summary>
 			/// Returns the handle that must be passed to EndInvoke.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Ends an asynchronous call that BeginInvoke started.
@@ -51,13 +51,13 @@ public static partial class WorldGen
 			/// Not calling orig skips the rope-end framing entirely.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+			public delegate void hook_Invoke(WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 			
 			/// <summary>
 			/// Must return a usable IAsyncResult.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, AsyncCallback callback, object @object);
+			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Should forward the same result object to orig.

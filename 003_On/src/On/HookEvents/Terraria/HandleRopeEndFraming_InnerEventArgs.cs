@@ -29,14 +29,14 @@ public static partial class WorldGen
 			/// call or add side effects.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 			
 			/// <summary>
 			/// Begins an asynchronous invoke. The IAsyncResult it returns is what EndInvoke must
 			/// later receive.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Must be given the IAsyncResult from the matching BeginInvoke.
@@ -56,13 +56,13 @@ public static partial class WorldGen
 			/// routine does not run.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+			public delegate void hook_Invoke(WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 			
 			/// <summary>
 			/// A replacement must return an IAsyncResult that a later EndInvoke can accept.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, AsyncCallback callback, object @object);
+			public delegate IAsyncResult hook_BeginInvoke(WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Should pass along the same result object it received.

@@ -27,7 +27,7 @@ public static partial class WorldGen
 			/// extent is whatever the real routine derives from boxSpread.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
+			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, global::System.Int32 sourceX, global::System.Int32 sourceY, global::System.Int32 boxSpread);
 			
 			/// <summary>
 			/// Intercepts delegate construction.
@@ -40,7 +40,7 @@ public static partial class WorldGen
 			/// calling orig bypasses the scan.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
+			public delegate bool hook_Invoke(WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate self, global::System.Int32 sourceX, global::System.Int32 sourceY, global::System.Int32 boxSpread);
 		}
 
 		/// <summary>

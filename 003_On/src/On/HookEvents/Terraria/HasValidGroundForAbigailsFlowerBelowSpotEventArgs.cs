@@ -26,7 +26,7 @@ public static partial class WorldGen
 			/// x and y are the spot being tested. True means the ground below it counts as valid.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 			
 			/// <summary>
 			/// Intercepts construction of the delegate.
@@ -39,7 +39,7 @@ public static partial class WorldGen
 			/// input.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool hook_Invoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+			public delegate bool hook_Invoke(WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 		}
 
 		/// <summary>

@@ -26,7 +26,7 @@ public static partial class WorldGen
 			/// True means the ground below (x, y) is valid for the tulip.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+			public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
 		}
 
 		/// <summary>

@@ -27,13 +27,13 @@ public static partial class WorldGen
 			/// those ranges or the cast truncates.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.UInt16 tileType, global::System.Byte wallType);
 			
 			/// <summary>
 			/// Carries position and both types into the asynchronous call.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.UInt16 tileType, global::System.Byte wallType, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Ends the asynchronous build.

@@ -27,14 +27,14 @@ public static partial class WorldGen
 			/// writes is visible to the caller after the call.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32[] wallX, global::System.Int32[] wallTop, global::System.Int32[] wallBottom);
 			
 			/// <summary>
 			/// Passes the same array references into the asynchronous call, so they may be read
 			/// after BeginInvoke returns.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32[] wallX, global::System.Int32[] wallTop, global::System.Int32[] wallBottom, AsyncCallback callback, object @object);
 			
 			/// <summary>
 			/// Ends the asynchronous crumble attempt.

@@ -11,8 +11,8 @@ namespace On.HookEvents.Terraria
                 /// first, then the delegate instance, then the original arguments. Calling orig
                 /// runs the hooked method; returning without calling it skips that method.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Subscribing with += installs a detour on BeginInvoke of this delegate type, and
                 /// -= takes it down. Both accessors repeat the reflection lookup on every call.
@@ -42,14 +42,14 @@ namespace On.HookEvents.Terraria
                 /// Signature of BeginInvoke as a handler sees it: the instance comes first as self,
                 /// followed by the declared parameters.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// EndInvoke hook. The result argument is forwarded unchanged to orig unless the
                 /// handler passes a different one.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event Wiring.XferWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -66,33 +66,33 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// Invoke on this delegate type has no parameters, so the handler receives only
                 /// orig and self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// A delegate type is constructed from a target object and a method pointer, hence
                 /// the object and IntPtr pair. Calling orig is what binds them to self. A handler
                 /// that skips orig leaves self unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.XferWaterEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
             /// <summary>
             /// Constructor hook for the event-args type itself. It has no parameters beyond self,
             /// matching a parameterless instance constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.XferWaterEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.XferWaterEventArgs self);
         }
         /// <summary>
@@ -101,7 +101,7 @@ namespace On.HookEvents.Terraria
         /// </summary>
         public static partial class TripWireEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs self);
             /// <summary>
             /// Fires on every construction through the parameterless constructor. A handler that
@@ -122,7 +122,7 @@ namespace On.HookEvents.Terraria
                 }
 
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TripWireEventArgs self);
             public static partial class OriginalMethodDelegate
             {
@@ -158,8 +158,8 @@ namespace On.HookEvents.Terraria
                 /// The handler receives left, top, width and height and may forward altered values.
                 /// orig sees only what the handler passes on.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Int32 left, System.Int32 top, System.Int32 width, System.Int32 height);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, global::System.Int32 left, global::System.Int32 top, global::System.Int32 width, global::System.Int32 height);
                 public static event Wiring.TripWireEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -175,10 +175,10 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Int32 left, System.Int32 top, System.Int32 width, System.Int32 height);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, global::System.Int32 left, global::System.Int32 top, global::System.Int32 width, global::System.Int32 height);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event Wiring.TripWireEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -195,8 +195,8 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TripWireEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
         }
         /// <summary>
@@ -207,8 +207,8 @@ namespace On.HookEvents.Terraria
         {
             public static class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
                 public static event Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -222,10 +222,10 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 public static event Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -239,9 +239,9 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self);
                 public static event Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -258,10 +258,10 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Fires whenever a delegate of this type is created, including each method-group
                 /// conversion to it.
@@ -279,10 +279,10 @@ namespace On.HookEvents.Terraria
                     }
 
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs self);
             /// <summary>
             /// Fires on every construction of the pixel-box args through the parameterless
@@ -301,7 +301,7 @@ namespace On.HookEvents.Terraria
                 }
 
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.PixelBoxPassEventArgs self);
         }
         public static partial class LogicGatePassEventArgs

@@ -105,7 +105,7 @@ namespace On.HookEvents.Terraria {
 				/// values.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.IsAGolfingItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.IsAGolfingItemEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// The handler's return value is the IAsyncResult the caller receives, whether or
 				/// not orig was called.
@@ -127,7 +127,7 @@ namespace On.HookEvents.Terraria {
 				/// The parameter order must match hook_ctor after its leading orig.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsAGolfingItemEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsAGolfingItemEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// item is passed through in the same position it has in hook_BeginInvoke.
 				/// </summary>
@@ -228,7 +228,7 @@ namespace On.HookEvents.Terraria {
 				/// A handler may swap the target or method before passing them to orig.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// The returned IAsyncResult is what callers of BeginInvoke receive.
 				/// </summary>
@@ -249,7 +249,7 @@ namespace On.HookEvents.Terraria {
 				/// The parameters must stay aligned with hook_ctor minus orig.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToSeaShellEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// This must mirror hook_BeginInvoke without its first parameter.
 				/// </summary>
@@ -354,7 +354,7 @@ namespace On.HookEvents.Terraria {
 				/// Forwarding altered values to orig changes what the delegate binds to.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToCapturedCritterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.DefaultToCapturedCritterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// npcIdToSpawnOnUse is passed as a short, in the same position as in Invoke.
 				/// </summary>
@@ -375,7 +375,7 @@ namespace On.HookEvents.Terraria {
 				/// This must stay aligned with hook_ctor after its leading orig.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToCapturedCritterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Item.DefaultToCapturedCritterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// This must mirror hook_BeginInvoke without orig.
 				/// </summary>

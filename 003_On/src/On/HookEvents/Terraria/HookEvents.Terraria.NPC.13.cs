@@ -136,14 +136,14 @@ namespace On.HookEvents.Terraria
         /// delegate must supply it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.setNPCNameEventArgs orig_InvokesetNPCName(global::System.Object instanceAsSender, global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate originalMethod, System.String newName, int npcType, bool resetExtras);
+        public delegate global::HookEvents.Terraria.NPC.setNPCNameEventArgs orig_InvokesetNPCName(global::System.Object instanceAsSender, global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String newName, int npcType, bool resetExtras);
         /// <summary>
         /// The setter's value is a string that the signature does not check, so a handler may
         /// receive null or empty text. It should decide for itself whether to forward such a value
         /// to the original routine.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NPC.set_GivenNameEventArgs orig_Invokeset_GivenName(global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate originalMethod, System.String value);
+        public delegate global::HookEvents.Terraria.NPC.set_GivenNameEventArgs orig_Invokeset_GivenName(global::Terraria.NPC instanceAsSender, global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate originalMethod, global::System.String value);
         /// <summary>
         /// Opacity arrives as any float. Nothing in this signature clamps it to a range or rejects
         /// NaN or infinity, so a handler that needs bounds must apply them itself before calling

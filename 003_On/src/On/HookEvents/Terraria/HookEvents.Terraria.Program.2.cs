@@ -158,7 +158,7 @@ public static partial class OriginalMethodDelegate
                 /// The BeginInvoke shape carries name and initializeStaticMembers ahead of the
                 /// callback and state object, matching orig_Invoke's parameters in order.
                 /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string @name, bool @initializeStaticMembers, System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs.OriginalMethodDelegate self, string @name, bool @initializeStaticMembers, global::System.AsyncCallback callback, object @object);
             }
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Program.ForceLoadAssembly_String_BooleanEventArgs self);

@@ -137,28 +137,28 @@ namespace On.HookEvents.Terraria
                 /// subscribers can name them.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 
                 /// <summary>
                 /// A BeginInvoke hook must return an IAsyncResult, normally the one from orig,
                 /// because the caller hands it to EndInvoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             /// <summary>
@@ -220,24 +220,24 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, System.Boolean doSkipWires, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -307,9 +307,9 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
 
             /// <summary>

@@ -20,13 +20,13 @@ namespace On.HookEvents.Terraria {
         /// </summary>
         public static class PlaceBannerEventArgs
         {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs self);
             /// <summary>
             /// The handler decides whether and when the original constructor runs by calling orig
             /// with self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs self);
             public static event hook_ctor ctor
             {
@@ -44,9 +44,9 @@ namespace On.HookEvents.Terraria {
             }
             public static class OriginalMethodDelegate
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
                 public static event hook_ctor ctor
                 {
@@ -65,9 +65,9 @@ namespace On.HookEvents.Terraria {
                 /// Invoke here takes (int x, int y, ushort type, int style). Note that type is
                 /// ushort, unlike the byte used by the banner check delegate.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style);
                 public static event hook_Invoke Invoke
                 {
@@ -83,9 +83,9 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int) }, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, int x, int y, ushort type, int style, AsyncCallback callback, Object @object);
                 public static event hook_BeginInvoke BeginInvoke
                 {
@@ -102,9 +102,9 @@ namespace On.HookEvents.Terraria {
                         HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(ushort), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                     }
                 }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceBannerEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 public static event hook_EndInvoke EndInvoke
                 {

@@ -17,7 +17,7 @@ namespace On.HookEvents.Terraria {
             /// Describes the original constructor call for a hook, with the instance being built
             /// passed explicitly as self. Hidden from IntelliSense.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceSuitableHerbHereEventArgs self);
         }
     }

@@ -56,11 +56,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="object">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.BeginInvoke(System.Object,System.AsyncCallback,System.Object)"/>.</param>
                 /// <returns>The return value of the original method.</returns>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.BeginInvoke(System.Object,System.AsyncCallback,System.Object)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, object threadContext, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, object threadContext, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.BeginInvoke(System.Object,System.AsyncCallback,System.Object)"/>.</summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -81,11 +81,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The conventional this argument for the original <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 /// <param name="result">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitCallBackEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</summary>
                 public static event hook_EndInvoke EndInvoke
@@ -194,11 +194,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="object">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback,System.Object)"/>.</param>
                 /// <returns>The return value of the original method.</returns>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback,System.Object)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback,System.Object)"/>.</summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -218,11 +218,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The conventional this argument for the original <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 /// <param name="result">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.StopWaterfallAmbienceAudioEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</summary>
                 public static event hook_EndInvoke EndInvoke
@@ -335,11 +335,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="object">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.BeginInvoke(System.Action,System.AsyncCallback,System.Object)"/>.</param>
                 /// <returns>The return value of the original method.</returns>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, Action callback, AsyncCallback p3, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, Action callback, AsyncCallback p3, object @object);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.BeginInvoke(System.Action,System.AsyncCallback,System.Object)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, Action callback, AsyncCallback p2, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, Action callback, AsyncCallback p2, object @object);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.BeginInvoke(System.Action,System.AsyncCallback,System.Object)"/>.</summary>
                 public static event hook_BeginInvoke BeginInvoke
@@ -358,11 +358,11 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The conventional this argument for the original <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 /// <param name="result">Parameter for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</param>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Callback type for <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>. Call the original via the `orig` delegate (first argument).</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Adds or removes a hook on <see cref="M:HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate.EndInvoke(System.IAsyncResult)"/>.</summary>
                 public static event hook_EndInvoke EndInvoke

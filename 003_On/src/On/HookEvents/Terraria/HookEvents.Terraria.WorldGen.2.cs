@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria {
                 /// calls it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Int32 type, global::System.Int32 style, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Returns Boolean because EndInvoke must give back the same result type as Invoke,
@@ -26,7 +26,7 @@ namespace On.HookEvents.Terraria {
                 /// the matching BeginInvoke returned.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The door's original Invoke signature. Self comes first, then i, j, type and
@@ -34,7 +34,7 @@ namespace On.HookEvents.Terraria {
                 /// delegate receives, so whatever replaces this call has to produce it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 type, System.Int32 style);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDoorEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Int32 type, global::System.Int32 style);
 
                 /// <summary>
                 /// Original constructor signature for the door delegate. A hook_ctor gets a
@@ -85,14 +85,14 @@ namespace On.HookEvents.Terraria {
                 /// the matching EndInvoke will later be given.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style, global::System.Int32 id, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Returns void because the dresser Invoke returns void. Any result the dresser
                 /// placement produces is therefore not passed back through this delegate.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Note that type is UInt16 here, not Int32. A hook that forwards to orig must keep
@@ -100,7 +100,7 @@ namespace On.HookEvents.Terraria {
                 /// an explicit cast that wraps it to 4464.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style, global::System.Int32 id);
 
                 /// <summary>
                 /// Constructor hook for the dresser delegate, taking the target object and method
@@ -116,19 +116,19 @@ namespace On.HookEvents.Terraria {
                 /// forwards its arguments in that order.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style, global::System.Int32 id, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The original form of the dresser EndInvoke, handed to hook_EndInvoke as orig.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The original form of the dresser Invoke, with type as UInt16 and id as Int32.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.UInt16 type, System.Int32 style, System.Int32 id);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style, global::System.Int32 id);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDresserDirectEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -161,29 +161,29 @@ namespace On.HookEvents.Terraria {
                 /// object.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for dye placement. Because the result is void, a replacing hook has
                 /// nothing to return, and the caller cannot tell whether the original ran.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceDyeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -217,13 +217,13 @@ namespace On.HookEvents.Terraria {
                 /// where the original call acts.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 style);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -244,20 +244,20 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for jungle plants. The styleX and styleY values are passed
                 /// separately, so a hook that rewrites one has to forward the other unchanged.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, global::System.Int32 X2, global::System.Int32 Y2, global::System.UInt16 type, global::System.Int32 styleX, global::System.Int32 styleY, global::System.Boolean inheritPaint);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, System.Int32 X2, System.Int32 Y2, System.UInt16 type, System.Int32 styleX, System.Int32 styleY, System.Boolean inheritPaint);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, global::System.Int32 X2, global::System.Int32 Y2, global::System.UInt16 type, global::System.Int32 styleX, global::System.Int32 styleY, global::System.Boolean inheritPaint);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceJunglePlantEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -290,20 +290,20 @@ namespace On.HookEvents.Terraria {
                 /// must supply the Boolean result itself.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for lily pads. The Boolean this returns is the value the delegate's
                 /// caller sees, so a replacing hook decides that result.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j);
+                public delegate global::System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 j);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 j);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLilyPadEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -336,10 +336,10 @@ namespace On.HookEvents.Terraria {
                 /// 44.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Byte liquidType, global::System.Byte amount, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Boolean hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for liquids, which returns Boolean. Any hook that changes the amount
@@ -347,23 +347,23 @@ namespace On.HookEvents.Terraria {
                 /// what it did.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount);
+                public delegate global::System.Boolean hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Byte liquidType, global::System.Byte amount);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Byte liquidType, global::System.Byte amount, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// The original form of the liquid EndInvoke, which yields the same Boolean result
                 /// that Invoke would have returned.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Byte liquidType, System.Byte amount);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Byte liquidType, global::System.Byte amount);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLiquidEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -391,10 +391,10 @@ namespace On.HookEvents.Terraria {
         public static partial class PlaceLogicTilesEventArgs {
             public static partial class OriginalMethodDelegate {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 type, global::System.Int32 style, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for logic tiles. Unlike the door delegate, which has the same four
@@ -402,19 +402,19 @@ namespace On.HookEvents.Terraria {
                 /// for each other.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 type, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 type, global::System.Int32 style, global::System.AsyncCallback callback, object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 type, System.Int32 style);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 type, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceLogicTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -443,20 +443,20 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for PlaceMB. The type argument is limited to the UInt16 range, so it
                 /// must be cast when it comes from an Int32.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.Int32 X, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, System.Int32 X, System.Int32 y, System.UInt16 type, System.Int32 style);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.Int32 X, global::System.Int32 y, global::System.UInt16 type, global::System.Int32 style);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -485,14 +485,14 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Invoke hook for PlaceMan. The dir value is forwarded as given, and this file
                 /// does not limit its range.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Int32 dir);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -502,7 +502,7 @@ namespace On.HookEvents.Terraria {
                 /// dir.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Int32 dir);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.PlaceManEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Int32 dir);
 
                 /// <summary>
                 /// The original constructor of the PlaceMan delegate, taking the target object and

@@ -16,17 +16,17 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
                 /// <summary>An alias for <c>IAsyncResult BeginInvoke(int i, int j, AsyncCallback callback, System.Object object)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_BeginInvoke"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
 
                 /// <summary>An alias for <c>bool EndInvoke(IAsyncResult result)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_EndInvoke"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_EndInvoke EndInvoke {
@@ -47,10 +47,10 @@ namespace On.HookEvents.Terraria {
 
                 /// <summary>An alias for <c>.ctor(System.Object object, IntPtr method)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_ctor"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.IsThisAMushroomTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
             /// <summary>An alias for <c>.ctor()</c>.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -75,10 +75,10 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
                 /// <summary>An alias for <c>void EndInvoke(IAsyncResult result)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_EndInvoke"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_EndInvoke EndInvoke {
@@ -116,10 +116,10 @@ namespace On.HookEvents.Terraria {
                 }
                 /// <summary>An alias for <c>.ctor(System.Object object, IntPtr method)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_ctor"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ResetTreeShakesEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_ctor ctor {
@@ -153,10 +153,10 @@ namespace On.HookEvents.Terraria {
             public static class OriginalMethodDelegate {
                 /// <summary>An alias for <c>IAsyncResult BeginInvoke(int i, int j, AsyncCallback callback, System.Object object)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_BeginInvoke"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, global::System.Object @object);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_BeginInvoke BeginInvoke {
@@ -169,10 +169,10 @@ namespace On.HookEvents.Terraria {
                 }
                 /// <summary>An alias for <c>void EndInvoke(IAsyncResult result)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_EndInvoke"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_EndInvoke EndInvoke {
@@ -201,10 +201,10 @@ namespace On.HookEvents.Terraria {
                 }
                 /// <summary>An alias for <c>.ctor(System.Object object, IntPtr method)</c>.</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>Allows you to consume or manipulate the arguments before <see cref="orig_ctor"/> is called</summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ShakeTreeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>Add a handler that is run before the default functionality of the hooked method is called.</summary>
                 public static event hook_ctor ctor {

@@ -16,14 +16,14 @@ public static partial class WorldGen
 			public unsafe delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, System.Int32 minl, System.Int32 minr, System.Int32 Y);
+			public unsafe delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, global::System.Int32 minl, global::System.Int32 minr, global::System.Int32 Y);
 
 			/// <summary>
 			/// Same arguments as Invoke, in the same order, followed by the completion callback and
 			/// a caller state object.
 			/// </summary>
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, System.Int32 minl, System.Int32 minr, System.Int32 Y, global::System.AsyncCallback callback, object @object);
+			public unsafe delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, global::System.Int32 minl, global::System.Int32 minr, global::System.Int32 Y, global::System.AsyncCallback callback, object @object);
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public unsafe delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GrowLivingTreePassageRoomEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);

@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria;
 
 using System;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class WorldGen
 {

@@ -25,9 +25,9 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(
 					global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self,
-					System.Int32 size,
-					System.Int32 firstX,
-					System.Int32 firstY);
+					global::System.Int32 size,
+					global::System.Int32 firstX,
+					global::System.Int32 firstY);
 			}
 
 			/// <summary>
@@ -109,7 +109,7 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_ctor(global::HookEvents.Terraria.RemoteClient.IsSectionActiveEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(
+				public delegate global::System.Boolean orig_Invoke(
 					global::HookEvents.Terraria.RemoteClient.IsSectionActiveEventArgs.OriginalMethodDelegate self,
 					global::Microsoft.Xna.Framework.Point sectionCoords);
 
@@ -121,7 +121,7 @@ namespace On.HookEvents.Terraria
 					global::HookEvents.Terraria.RemoteClient.IsSectionActiveEventArgs.OriginalMethodDelegate self,
 					global::Microsoft.Xna.Framework.Point sectionCoords,
 					global::System.AsyncCallback callback,
-					System.Object @object);
+					global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.Boolean orig_EndInvoke(
@@ -243,7 +243,7 @@ namespace On.HookEvents.Terraria
 				public delegate global::System.IAsyncResult orig_BeginInvoke(
 					global::HookEvents.Terraria.RemoteClient.ResetEventArgs.OriginalMethodDelegate self,
 					global::System.AsyncCallback callback,
-					System.Object @object);
+					global::System.Object @object);
 
 				/// <summary>
 				/// EndInvoke is void because Invoke is void.
@@ -349,9 +349,9 @@ namespace On.HookEvents.Terraria
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::System.IAsyncResult orig_BeginInvoke(
 					global::HookEvents.Terraria.RemoteClient.ServerWriteCallBackEventArgs.OriginalMethodDelegate self,
-					System.Object state,
+					global::System.Object state,
 					global::System.AsyncCallback callback,
-					System.Object @object);
+					global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(

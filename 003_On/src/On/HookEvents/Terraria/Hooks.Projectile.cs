@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria;
-using MonoMod.RuntimeDetour.HookGen;
-using System.ComponentModel;
-using System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 public static partial class Projectile
 {
@@ -181,11 +181,11 @@ public static partial class Projectile
 				);
 			}
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+			public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Damage_TryUsingPowdersEventArgs.OriginalMethodDelegate self, object @object, nint method);
 		}

@@ -1,5 +1,5 @@
 namespace On.HookEvents.Terraria {
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     
     public static partial class WorldGen {
         public static partial class GetGemTreeFoliageDataEventArgs {

@@ -67,9 +67,9 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event WorldGen.SpawnFallingBlockProjectileEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -167,9 +167,9 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckTorchEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event WorldGen.CheckTorchEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -262,9 +262,9 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event WorldGen.CheckProjectilePressurePadEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add

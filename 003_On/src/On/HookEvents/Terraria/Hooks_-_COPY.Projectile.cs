@@ -45,14 +45,14 @@ public static partial class Projectile
             public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns bool because EndInvoke yields the same result type as Invoke on this
             /// delegate.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.TurretShouldPersistEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// object and nint are the delegate's target and method pointer, in the order the
@@ -150,14 +150,14 @@ public static partial class Projectile
             /// after self.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns float to match Invoke, so a hook on EndInvoke can alter the completed
             /// result.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate float hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -173,7 +173,7 @@ public static partial class Projectile
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate float orig_EndInvoke(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.get_OpacityEventArgs.OriginalMethodDelegate self, object @object, nint method);
@@ -305,14 +305,14 @@ public static partial class Projectile
             /// above uses.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             /// <summary>
             /// Returns int, the same result type as Invoke, so a hook can change the value
             /// EndInvoke reports.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.get_IndexForVisualsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             /// <summary>
             /// Parameters follow the (object, nint) constructor lookup above: self, then target

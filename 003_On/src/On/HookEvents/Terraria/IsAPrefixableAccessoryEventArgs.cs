@@ -17,14 +17,14 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// IsAPrefixableAccessoryEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs self);
             #endregion - ctor orig -
             #region - ctor hook -
             /// <summary>
             /// IsAPrefixableAccessoryEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs self);
             /// <summary>
             /// IsAPrefixableAccessoryEventArgs..ctor()
@@ -61,14 +61,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 #endregion - ctor orig -
                 #region - ctor hook -
                 /// <summary>
                 /// IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
@@ -91,14 +91,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::Invoke()
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self);
                 #endregion - Invoke orig -
                 #region - Invoke hook -
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::Invoke()
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::Invoke()
@@ -122,14 +122,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.IAsyncResult IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 #endregion - BeginInvoke orig -
                 #region - BeginInvoke hook -
                 /// <summary>
                 /// System.IAsyncResult IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// System.IAsyncResult IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
@@ -151,14 +151,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 #endregion - EndInvoke orig -
                 #region - EndInvoke hook -
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// System.Boolean IsAPrefixableAccessoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)

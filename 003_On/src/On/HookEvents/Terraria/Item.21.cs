@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
             /// whatever item it reads the value from.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
@@ -56,7 +56,7 @@ namespace On.HookEvents.Terraria
             /// every caller of this delegate changes.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetStoreValueEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
@@ -78,14 +78,14 @@ namespace On.HookEvents.Terraria
             /// chance, which a hook may replace.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_EndInvoke(global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// A hook that ignores player and skips orig returns the same value for everyone.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)] public delegate int hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.GetVisualCritChanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
         }
 
@@ -164,7 +164,7 @@ namespace On.HookEvents.Terraria
             /// callback and state object. These must stay in this order to match the delegate's
             /// BeginInvoke.
             /// </summary>
-            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type, System.AsyncCallback callback, object @object);
+            [EditorBrowsable(EditorBrowsableState.Never)] public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate self, float x, float y, int type, global::System.AsyncCallback callback, object @object);
         }
     }
   }

@@ -10,22 +10,22 @@ namespace On.HookEvents.Terraria
 				/// EndInvoke returns void to match the void Invoke below. It only completes the
 				/// asynchronous call that began with the same IAsyncResult.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// velocity is nullable, and null is a different value from a zero vector. A hook
 				/// forwarding it to orig should pass it unchanged rather than through
 				/// GetValueOrDefault.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource source, Microsoft.Xna.Framework.Vector2 center, int type, int stack, int prefix, global::Terraria.NewItemOwnership ownership, Microsoft.Xna.Framework.Vector2? velocity, global::Terraria.Item.NewItemModifier modifier);
 
 				/// <summary>
 				/// Same object and pointer pair as the delegate constructor. Both are forwarded as
 				/// given, and nothing here checks them.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
@@ -34,14 +34,14 @@ namespace On.HookEvents.Terraria
 			/// constructor assigns hold default values until orig has run, so a hook should read
 			/// them only after calling orig.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.RequestNewItemEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
 
 			/// <summary>
 			/// The event-args constructor takes no arguments besides self. A hook cannot change
 			/// construction inputs; it can only act on self before or after orig.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.RequestNewItemEventArgs self);
 		}
 
@@ -62,7 +62,7 @@ namespace On.HookEvents.Terraria
 				/// The original takes nothing but self. A hook can only decide whether orig runs
 				/// and what happens before or after it.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
@@ -70,24 +70,24 @@ namespace On.HookEvents.Terraria
 				/// that does not pass both on to orig leaves the instance without the binding that
 				/// Invoke relies on.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.ResetPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.ResetPrefixEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
 
 			/// <summary>
 			/// Event-args constructors all follow this shape: self only, no inputs, and
 			/// initialization completes inside orig.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetPrefixEventArgs self);
 		}
 
@@ -103,39 +103,39 @@ namespace On.HookEvents.Terraria
 				/// Type sits between self and the callback pair, mirroring Invoke's parameter list
 				/// followed by callback and state.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Type is passed by value, so a hook may give orig a different Type. That changes
 				/// what the original works on for this one call only.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.ResetStatsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, int Type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.ResetStatsEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.ResetStatsEventArgs self);
 		}
 
@@ -153,33 +153,33 @@ namespace On.HookEvents.Terraria
 				/// A hook on this member decides what result the caller sees once the call
 				/// completes.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_EndInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool hook_EndInvoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// A hook of this shape replaces the whole call. The original body runs only if the
 				/// hook calls orig, and the bool the hook returns is what the caller gets, whatever
 				/// orig returned.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_Invoke(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.RollAPrefixEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate bool orig_EndInvoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// rolledPrefix is passed by ref, so a hook must hand its own ref on to orig.
 				/// Passing a copy makes the original's write land in a local, and the caller never
 				/// sees the rolled value.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, global::Terraria.Utilities.UnifiedRandom random, ref int rolledPrefix);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
 		}
 
@@ -195,45 +195,45 @@ namespace On.HookEvents.Terraria
 				/// The writer is used whenever the call actually runs. It must not be disposed or
 				/// repositioned before the matching EndInvoke has completed.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, bool writeFavorite, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Bytes written here go into the same stream as the original's output. A hook that
 				/// adds, skips or reorders writes around orig changes the layout that any reader of
 				/// that stream sees.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_Invoke(Item.SerializeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, bool writeFavorite);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SerializeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, bool writeFavorite, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Nothing is returned, so the only output is what ends up in writer. Any change a
 				/// hook wants must be written to writer before or after the orig call, and the
 				/// order decides where it lands.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, bool writeFavorite);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, bool writeFavorite);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SerializeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.SerializeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SerializeEventArgs self);
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SerializeEventArgs self);
 		}
 
@@ -251,23 +251,23 @@ namespace On.HookEvents.Terraria
 				/// type reaches the original only through what the hook passes to orig. Skipping
 				/// orig leaves this call without the original's effect.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SetDefaults1EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults1EventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.SetDefaults1EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults1EventArgs self);
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults1EventArgs self);
 		}
 
@@ -280,14 +280,14 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults2EventArgs self);
 		}
 
@@ -296,14 +296,14 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults3EventArgs self);
 		}
 
@@ -312,14 +312,14 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults4EventArgs self);
 		}
 
@@ -328,23 +328,23 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SetDefaults5EventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, int type);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(Item.SetDefaults5EventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
 
-			[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Item.SetDefaults5EventArgs self);
 		}
 
@@ -357,20 +357,20 @@ namespace On.HookEvents.Terraria
 				/// The hook shape therefore differs, and a numbered-variant hook cannot be attached
 				/// here.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// orig sees only the Type and variant the hook passes. Forward both unchanged to
 				/// keep the original behavior, or substitute either one for this call.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, int Type, global::Terraria.GameContent.Items.ItemVariant variant);
 
-				[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(Item.SetDefaultsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.SetDefaultsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 		}

@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria {
     using System;
     using Microsoft.Xna.Framework;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Terraria;
     using Terraria.DataStructures;
     

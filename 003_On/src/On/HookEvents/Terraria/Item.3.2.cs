@@ -90,9 +90,9 @@ namespace On.HookEvents.Terraria
             }, null), value);
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, System.Int32 projId, System.Int32 buffID, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, global::System.Int32 projId, global::System.Int32 buffID, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, System.Int32 projId, System.Int32 buffID, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.DefaultToVanitypetEventArgs.OriginalMethodDelegate self, global::System.Int32 projId, global::System.Int32 buffID, global::System.AsyncCallback callback, global::System.Object @object);
             }
         }
     }

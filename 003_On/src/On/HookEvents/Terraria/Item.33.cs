@@ -31,23 +31,23 @@ namespace On.HookEvents.Terraria
                 /// pointer.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Int32 to);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 to);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Int32 to, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 to, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// to reaches the original only through orig, so a hook may pass a different value
                 /// or none at all.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Int32 to);
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 to);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, System.Int32 to, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.Int32 to, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Item.ChangeItemTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }

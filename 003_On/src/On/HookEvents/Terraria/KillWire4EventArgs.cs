@@ -15,12 +15,12 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Constructor signature of the event args, with the instance as self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs self);
             /// <summary>
             /// Calling orig(self) keeps default initialisation.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWire4EventArgs self);
             /// <summary>
             /// Hooks on the delegate these event args carry. It is distinct from the other wire
@@ -31,12 +31,12 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// Takes i and j and returns bool as the original result.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, int i, int j);
                 /// <summary>
                 /// Delegate construction from a target and a method pointer.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWire4EventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
             }
         }

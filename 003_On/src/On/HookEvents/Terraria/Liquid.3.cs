@@ -14,63 +14,63 @@ namespace On.HookEvents.Terraria
                 /// the first parameter, self. EditorBrowsable Never hides them from IntelliSense
                 /// but does not stop code from using them.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
-                    System.Object @object);
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
                 /// <summary>
                 /// EndInvoke takes only the IAsyncResult, whatever parameters Invoke has.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// UpdateLiquid's Invoke takes nothing beyond self, so its hook carries only orig
                 /// and self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// A delegate constructor takes the target object and a native method pointer.
                 /// orig_ctor runs it on a self that is already allocated.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
                 /// <summary>
                 /// hook_ delegates receive the orig callback first. Calling orig with the received
                 /// arguments runs the original code, and returning without calling it skips that
                 /// code.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                    global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
             }
 
             /// <summary>
             /// The event-args constructor has no parameters, so its orig form needs only self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs self);
 
 
             /// <summary>
             /// A hook that never calls orig leaves the constructor body unrun on self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs self);
         }
 
@@ -140,50 +140,50 @@ namespace On.HookEvents.Terraria
                 /// The callback and state object trail x and y, in the same order as the type array
                 /// used by the BeginInvoke event.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
-                    System.AsyncCallback callback,
-                    System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// AddWater's original call returns nothing, so a hook only decides whether, and
                 /// with which coordinates, orig runs.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
                 /// <summary>
                 /// A hook here must return an IAsyncResult, either the one orig produced or
                 /// another.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
-                    System.AsyncCallback callback,
-                    System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// A hook may pass x and y to orig that differ from the ones it received, which
                 /// changes the cell the original call acts on.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y);
@@ -191,21 +191,21 @@ namespace On.HookEvents.Terraria
                 /// The object and IntPtr a hook forwards to orig become the new delegate's target
                 /// and method.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
             }
 
             /// <summary>
             /// Same parameterless constructor shape as the other event-args types in this class.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.AddWaterEventArgs self);
 
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.AddWaterEventArgs self);
         }
 
@@ -255,67 +255,67 @@ namespace On.HookEvents.Terraria
                     remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1]{typeof(System.IAsyncResult)}, null), value);
                 }
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
-                    System.AsyncCallback callback,
-                    System.Object @object);
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
                 /// <summary>
                 /// EndInvoke returns bool because Invoke does, while BeginInvoke still returns
                 /// IAsyncResult.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(
                     global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// The bool returned by the original call is what the caller of Invoke receives.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(
                     global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
-                    System.AsyncCallback callback,
-                    System.Object @object);
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
                 /// <summary>
                 /// A hook's return value replaces the bool the caller would get from EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// The caller receives this hook's bool, so a hook that skips orig must still
                 /// produce an answer on its own.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs self);
 
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs self);
         }
 
@@ -367,56 +367,56 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The parameter order follows Invoke, and the callback and state come last.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
                     int thisLiquidType,
                     bool createMergeTilesDuringGen,
-                    System.AsyncCallback callback,
-                    System.Object @object);
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
                 /// <summary>
                 /// LiquidCheck's original call returns void, so EndInvoke yields nothing, unlike
                 /// the desert check.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// thisLiquidType is an int here, so any value can reach the original call through
                 /// this delegate.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
                     int thisLiquidType,
                     bool createMergeTilesDuringGen);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
                     int thisLiquidType,
                     bool createMergeTilesDuringGen,
-                    System.AsyncCallback callback,
-                    System.Object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                    global::System.AsyncCallback callback,
+                    global::System.Object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result);
+                    global::System.IAsyncResult result);
                 /// <summary>
                 /// A hook may forward a different thisLiquidType or createMergeTilesDuringGen to
                 /// orig. The original call then runs with those values instead of the caller's.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
                     int x,
                     int y,
@@ -426,10 +426,10 @@ namespace On.HookEvents.Terraria
                 /// The nested hook_ctor for this delegate type, with the same (object, IntPtr)
                 /// parameters as its orig_ctor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate self,
-                    System.Object @object,
-                    System.IntPtr method);
+                    global::System.Object @object,
+                    global::System.IntPtr method);
             }
         }
     }

@@ -15,12 +15,12 @@ public static partial class Liquid
         /// <summary>
         /// The public delegate type for <see cref="ctor"/> as a event.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(global::On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.orig_ctor orig, global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs self);
         /// <summary>
         /// The public delegate type for <see cref="ctor"/>.
         /// </summary>
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs self);
     }
 }

@@ -30,7 +30,7 @@ namespace On.HookEvents.Terraria
         public static class Minion_FindTargetInRangeEventArgs
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs self);
 
             /// <summary>
@@ -38,11 +38,11 @@ namespace On.HookEvents.Terraria
             /// the instance's fields stay at their default values.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs self);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static class OriginalMethodDelegate
             {
                 /// <summary>
@@ -50,7 +50,7 @@ namespace On.HookEvents.Terraria
                 /// target comes back only through that variable.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget);
 
                 /// <summary>
@@ -59,26 +59,26 @@ namespace On.HookEvents.Terraria
                 /// the variable's final value.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, int startAttackRange, ref int attackTarget, bool skipIfCannotHitWithOwnBody, global::System.Func<global::Terraria.Entity, int, bool> customEliminationCheck, bool respectOwnerTarget, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// EndInvoke is matched by its IAsyncResult alone and returns nothing.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
@@ -86,11 +86,11 @@ namespace On.HookEvents.Terraria
                 /// method, and the nint is the function pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
@@ -98,7 +98,7 @@ namespace On.HookEvents.Terraria
                 /// called. Use Invoke to run code around the search itself.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -115,7 +115,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -135,7 +135,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -152,7 +152,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                [System.Runtime.CompilerServices.CompilerGenerated]
+                [global::System.Runtime.CompilerServices.CompilerGenerated]
                 public static event HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {
                     add
@@ -172,7 +172,7 @@ namespace On.HookEvents.Terraria
             /// nested delegate type.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [System.Runtime.CompilerServices.CompilerGenerated]
+            [global::System.Runtime.CompilerServices.CompilerGenerated]
             public static event HookEvents.Terraria.Projectile.Minion_FindTargetInRangeEventArgs.hook_ctor ctor
             {
                 add

@@ -1,6 +1,6 @@
 namespace On.HookEvents.Terraria {
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     public static partial class NPC {
         public static partial class GetItemSource_MiscEventArgs {

@@ -1,10 +1,10 @@
 namespace On.HookEvents.Terraria;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 using System.Runtime.CompilerServices;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Hook events for the <c>HookEvents.Terraria.NPC</c> event argument types.

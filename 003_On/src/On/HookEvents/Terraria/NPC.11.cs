@@ -19,10 +19,10 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FaceTargetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -47,22 +47,22 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, Vector2 Position, int type, global::System.AsyncCallback callback, object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

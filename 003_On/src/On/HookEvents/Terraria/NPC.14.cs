@@ -15,20 +15,20 @@ namespace On.HookEvents.Terraria
                 /// matching EndInvoke, which takes the IAsyncResult produced here.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate float orig_EndInvoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate float orig_Invoke(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Every hook_ delegate mirrors its orig_ counterpart with orig prepended. The
                 /// hook's return value replaces the original's, whether or not orig was called.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NPC.GetMyBalanceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(NPC.GetMyBalanceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate float hook_EndInvoke(NPC.GetMyBalanceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
                 /// Skipping orig leaves the delegate without a target or method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.GetMyBalanceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(NPC.GetMyBalanceEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetMyBalanceEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             /// <summary>
@@ -70,7 +70,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color orig_Invoke(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color npcColor);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// To tint on top of the normal result, call orig with npcColor and adjust what it
                 /// returns. Returning npcColor unchanged drops the buff tint.
@@ -78,7 +78,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Color npcColor);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCColorTintedByBuffsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -96,7 +96,7 @@ namespace On.HookEvents.Terraria
                 /// known only once EndInvoke completes.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
@@ -107,7 +107,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Any change a hook makes to index or pos reaches the caller only if it writes
@@ -115,7 +115,7 @@ namespace On.HookEvents.Terraria
                 /// so that what the original writes is not lost.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate IAsyncResult hook_BeginInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, System.AsyncCallback callback, object @object);
+                public delegate IAsyncResult hook_BeginInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos, global::System.AsyncCallback callback, object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, IAsyncResult result);
                 /// <summary>
@@ -125,7 +125,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, int i, bool seekHead, bool averageDirection, ref int index, ref global::Microsoft.Xna.Framework.Vector2 pos);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(NPC.GetNPCLocationEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetNPCLocationEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -145,7 +145,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Not calling orig suppresses the original shimmer handling entirely, because
                 /// there is no return value to stand in for it.
@@ -157,7 +157,7 @@ namespace On.HookEvents.Terraria
                 /// its target and method pointer.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(NPC.GetShimmeredEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(NPC.GetShimmeredEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetShimmeredEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }
     }

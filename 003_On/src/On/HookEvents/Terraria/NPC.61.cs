@@ -61,13 +61,13 @@ public static partial class NPC
             /// returns what the caller will see. A hook that never calls orig skips the original
             /// body entirely.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// The orig shape is the hook shape without its first parameter. Calling it runs the
             /// next hook in the chain, or the original method when none is left.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             /// <summary>
             /// This intercepts collection of an asynchronous call's result on the original-method
@@ -112,13 +112,13 @@ public static partial class NPC
             /// The result is bool because the wrapped delegate returns bool. A hook's return value
             /// replaces what EndInvoke's caller receives.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// EditorBrowsable(Never) hides these delegate types from code completion. They stay
             /// public and usable for typing handlers.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }
@@ -160,9 +160,9 @@ public static partial class NPC
                 value
             );
         }
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs self);
-        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs self);
         public static class OriginalMethodDelegate
         {
@@ -207,9 +207,9 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, object @object, nint method);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, object @object, nint method);
             /// <summary>
             /// This intercepts synchronous calls of the SpawnMechQueen original-method delegate.
@@ -253,9 +253,9 @@ public static partial class NPC
             /// onWhichPlayer is passed through unchanged unless the hook supplies a different value
             /// to orig.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, int onWhichPlayer);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, int onWhichPlayer);
             public static event hook_BeginInvoke? BeginInvoke
             {
@@ -301,9 +301,9 @@ public static partial class NPC
             /// The parameter order here must follow the reflected BeginInvoke: onWhichPlayer,
             /// callback, then state.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, int onWhichPlayer, global::System.AsyncCallback callback, object @object);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, int onWhichPlayer, global::System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke? EndInvoke
             {
@@ -340,9 +340,9 @@ public static partial class NPC
                     value
                 );
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool orig_EndInvoke(global::HookEvents.Terraria.NPC.SpawnMechQueenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }

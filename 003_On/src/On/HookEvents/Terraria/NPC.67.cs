@@ -3,13 +3,13 @@ namespace On.HookEvents.Terraria
     using Microsoft.Xna.Framework;
 
     using System;
-    using System.Collections.Generic;
-    using System.Collections.Concurrent;
+    using global::System.Collections.Generic;
+    using global::System.Collections.Concurrent;
     using System.Runtime.CompilerServices;
     using Mono.Cecil;
     using Mono.Cecil.Cil;
     using Newtonsoft.Json;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
 
     public static partial class NPC
     {

@@ -1,10 +1,10 @@
 namespace On.HookEvents.Terraria;
 
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 using global::HookEvents.Terraria;
 

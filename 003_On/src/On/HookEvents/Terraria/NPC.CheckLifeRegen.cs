@@ -41,7 +41,7 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.hook_ctor ctor
@@ -62,7 +62,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// The hook decides whether the wrapped call happens at all by calling orig or not.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self);
 
                 public static event global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -84,10 +84,10 @@ namespace On.HookEvents.Terraria
                 /// BeginInvoke's parameters are Invoke's, none here, followed by AsyncCallback and
                 /// the state object.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 public static event global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -109,10 +109,10 @@ namespace On.HookEvents.Terraria
                 /// EndInvoke returns void because Invoke does, and takes only the IAsyncResult that
                 /// BeginInvoke produced.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -136,7 +136,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Returning without calling orig skips the constructor body for self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs self);
             #endregion
         }

@@ -41,10 +41,10 @@ namespace On.HookEvents.Terraria
                 /// Delegate constructors take the target object and a native method pointer, in
                 /// that order.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.hook_ctor ctor
@@ -65,14 +65,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// Self first, then fromWho and time in the order Invoke declares them.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, int fromWho, int time);
 
                 /// <summary>
                 /// A hook may change fromWho or time before passing them on to orig, or return
                 /// without calling orig at all.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, int fromWho, int time);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -96,10 +96,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// BeginInvoke repeats Invoke's two ints, then adds the callback and state object.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, int fromWho, int time, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, int fromWho, int time, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
@@ -126,10 +126,10 @@ namespace On.HookEvents.Terraria
                 /// Void because Invoke returns void; only the IAsyncResult from BeginInvoke is
                 /// taken.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
@@ -153,13 +153,13 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// Self only, because the hooked constructor takes no arguments.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs self);
 
             /// <summary>
             /// A hook that skips orig leaves the constructor body unrun for self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.orig_ctor orig, global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs self);
             #endregion
         }

@@ -38,7 +38,7 @@ namespace On.HookEvents.Terraria
                 /// A hook wraps delegate creation. Skipping orig leaves self without its target and
                 /// method set by the constructor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 public static event global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.hook_ctor ctor
@@ -61,14 +61,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// Invoke has no parameters, so self is the whole argument list.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self);
 
                 /// <summary>
                 /// Calling orig runs the wrapped call, and returning without it replaces the call
                 /// entirely.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self);
 
                 public static event global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
@@ -92,10 +92,10 @@ namespace On.HookEvents.Terraria
                 /// With no Invoke parameters, BeginInvoke has only the callback and state object
                 /// after self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
                 public static event global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
@@ -116,10 +116,10 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// Void like Invoke; the IAsyncResult must be the one BeginInvoke returned.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 public static event global::On.HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke

@@ -14,14 +14,14 @@ namespace On.HookEvents.Terraria
         /// It must return the event args that the caller will use.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs hook_InvokeBootPlayer(orig_InvokeBootPlayer orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate originalMethod, System.Int32 plr, global::Terraria.Localization.NetworkText msg);
+        public delegate global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs hook_InvokeBootPlayer(orig_InvokeBootPlayer orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 plr, global::Terraria.Localization.NetworkText msg);
 
         /// <summary>
         /// Same shape as the boot hook, for the buffer check keyed by bufferIndex. The returned
         /// args replace what the unhooked call would have produced.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs hook_InvokeCheckBytes(orig_InvokeCheckBytes orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate originalMethod, System.Int32 bufferIndex);
+        public delegate global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs hook_InvokeCheckBytes(orig_InvokeCheckBytes orig, object instanceAsSender, global::HookEvents.Terraria.NetMessage.CheckBytesEventArgs.OriginalMethodDelegate originalMethod, global::System.Int32 bufferIndex);
 
         /// <summary>
         /// Hook points on the constructor and delegate members of the SendData event args type. The
@@ -86,7 +86,7 @@ namespace On.HookEvents.Terraria
             {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NetMessage.OnPacketWriteEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Matches the (object, IntPtr) constructor that every delegate type has. The array

@@ -31,7 +31,7 @@ namespace On.HookEvents.Terraria
             public delegate void orig_ctor(
                 global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs self
             );
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
                 orig_ctor orig,
                 global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs self
@@ -57,7 +57,7 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, object @object, nint method
                 );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     orig_ctor orig,
                     global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self, object @object, nint method
@@ -75,7 +75,7 @@ namespace On.HookEvents.Terraria
                 public delegate void orig_Invoke(
                     global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self
                 );
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     orig_Invoke orig,
                     global::HookEvents.Terraria.Projectile.AI_183_ZoologistStrikeEventArgs.OriginalMethodDelegate self

@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
                 /// <summary>
                 /// Every delegate type is compiled with a constructor that takes the target object
@@ -67,7 +67,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(
                     global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.String value);
+                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, global::System.String value);
 
                 public static event global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -83,7 +83,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     global::On.HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, System.String value, global::System.AsyncCallback callback, System.Object @object);
+                    global::HookEvents.Terraria.NPC.set_GivenNameEventArgs.OriginalMethodDelegate self, global::System.String value, global::System.AsyncCallback callback, global::System.Object @object);
 
                 /// <summary>
                 /// On .NET Core and later, calling BeginInvoke on a delegate throws
@@ -137,12 +137,12 @@ namespace On.HookEvents.Terraria
             public static class OriginalMethodDelegate
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -157,12 +157,12 @@ namespace On.HookEvents.Terraria
                 /// calling orig, or return its own string instead of orig's result.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.String orig_Invoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Int32 npcID);
+                public delegate global::System.String orig_Invoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Int32 npcID);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.String hook_Invoke(
+                public delegate global::System.String hook_Invoke(
                     global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.orig_Invoke orig,
-                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Int32 npcID);
+                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Int32 npcID);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
@@ -180,12 +180,12 @@ namespace On.HookEvents.Terraria
                 /// delegate with a single int parameter.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Int32 npcID, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Int32 npcID, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, System.Int32 npcID, global::System.AsyncCallback callback, System.Object @object);
+                    global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.Int32 npcID, global::System.AsyncCallback callback, global::System.Object @object);
 
                 public static event global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -200,10 +200,10 @@ namespace On.HookEvents.Terraria
                 /// the call.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.String orig_EndInvoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                public delegate global::System.String orig_EndInvoke(global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.String hook_EndInvoke(
+                public delegate global::System.String hook_EndInvoke(
                     global::On.HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.NPC.GetFullnameByIDEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
@@ -241,7 +241,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(
                     global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.orig_ctor orig,
-                    global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+                    global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
                 public static event global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
@@ -256,7 +256,7 @@ namespace On.HookEvents.Terraria
                 /// return a value without calling orig at all.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_Invoke(
+                public delegate global::System.Int32 hook_Invoke(
                     global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.orig_Invoke orig,
                     global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self);
 
@@ -273,7 +273,7 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(
                     global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
-                    global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, System.Object @object);
+                    global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, global::System.Object @object);
 
                 public static event global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
@@ -286,7 +286,7 @@ namespace On.HookEvents.Terraria
                 }
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Int32 hook_EndInvoke(
+                public delegate global::System.Int32 hook_EndInvoke(
                     global::On.HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.NPC.get_sWidthEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 

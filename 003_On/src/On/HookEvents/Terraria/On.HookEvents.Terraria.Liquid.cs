@@ -82,9 +82,9 @@ namespace On.HookEvents.Terraria
                 /// forwards x and y, changed or not, through orig.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
                 public static event On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -106,9 +106,9 @@ namespace On.HookEvents.Terraria
                 /// front, a handler has 4 + 2 = 6 parameters and must return the IAsyncResult.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.AsyncCallback callback, global::System.Object @object);
                 public static event On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -205,9 +205,9 @@ namespace On.HookEvents.Terraria
                 /// original Invoke runs with that value.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids);
                 public static event On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -225,9 +225,9 @@ namespace On.HookEvents.Terraria
                 /// Three hooked parameters plus orig and self gives 5 handler parameters.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids, global::System.AsyncCallback callback, global::System.Object @object);
                 public static event On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add
@@ -309,9 +309,9 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids);
                 public static event On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke Invoke
                 {
                     add
@@ -327,9 +327,9 @@ namespace On.HookEvents.Terraria
                     }
                 }
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, System.Boolean ignoreSolids, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate self, global::System.Boolean ignoreSolids, global::System.AsyncCallback callback, global::System.Object @object);
                 public static event On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke
                 {
                     add

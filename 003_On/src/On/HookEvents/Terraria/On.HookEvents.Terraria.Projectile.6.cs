@@ -10,28 +10,28 @@ namespace On.HookEvents.Terraria
 				/// The (Object, IntPtr) pair is the shape every delegate constructor has: the
 				/// target instance, null for a static method, and a pointer to the method to call.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 				/// <summary>
 				/// self is passed explicitly first because a static delegate stands in for an
 				/// instance method. The remaining parameters follow Invoke's own.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
 				/// <summary>
 				/// A hook receives orig, which runs the rest of the chain down to the real
 				/// constructor. If a hook never calls orig, the original constructor body does not
 				/// run for that instance.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 				/// <summary>
 				/// The bool a hook returns is what the caller sees. Calling orig(self, player)
 				/// yields the original answer; returning without calling it replaces the check
 				/// entirely.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
 
 				/// <summary>
 				/// Attaching takes effect for every instance of this delegate type, not one object.
@@ -73,13 +73,13 @@ namespace On.HookEvents.Terraria
 			/// These describe the parameterless constructor of the event-args type itself, where
 			/// self is the only argument.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs self);
 			/// <summary>
 			/// Taking orig lets a handler run code before and after the original constructor, or in
 			/// place of it.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs self);
 		}
 		public static class InterruptEventArgs
@@ -110,30 +110,30 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, System.Object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, global::System.Object @object);
 				/// <summary>
 				/// The void return matches Invoke's, so EndInvoke here only completes the call and
 				/// carries no result.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 				/// <summary>
 				/// Because Invoke returns void, a hook can only wrap or suppress the call. Skipping
 				/// orig means the original callback does not run for that player.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.AsyncCallback callback, System.Object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, global::System.Object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// The delegate object's own construction can be intercepted here, before its
@@ -192,9 +192,9 @@ namespace On.HookEvents.Terraria
 					}
 				}
 			}
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.InterruptEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.InterruptEventArgs self);
 		}
 		public static partial class GetNoneSourceEventArgs

@@ -67,7 +67,7 @@ namespace On.HookEvents.Terraria
 
                 //Original Method Signatures
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// These signatures stay public so handlers can name them, but they are hidden from
                 /// editor completion lists.
@@ -75,13 +75,13 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::Terraria.Entity targetEntity, bool isHostile, ref global::Microsoft.Xna.Framework.Vector2 spawnposition, ref global::Microsoft.Xna.Framework.Vector2 spawnvelocity, ref float ai0, ref float ai1);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::Terraria.Entity targetEntity, bool isHostile, ref global::Microsoft.Xna.Framework.Vector2 spawnposition, ref global::Microsoft.Xna.Framework.Vector2 spawnvelocity, ref float ai0, ref float ai1, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::Terraria.Entity targetEntity, bool isHostile, ref global::Microsoft.Xna.Framework.Vector2 spawnposition, ref global::Microsoft.Xna.Framework.Vector2 spawnvelocity, ref float ai0, ref float ai1, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 //Hooking Delegate Signatures
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// A handler gets orig first and decides whether and when to call it with self and
                 /// the other arguments. Spawn position, velocity and both ai values are passed by
@@ -95,9 +95,9 @@ namespace On.HookEvents.Terraria
                 /// value later handed to EndInvoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::Terraria.Entity targetEntity, bool isHostile, ref global::Microsoft.Xna.Framework.Vector2 spawnposition, ref global::Microsoft.Xna.Framework.Vector2 spawnvelocity, ref float ai0, ref float ai1, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::Terraria.Entity targetEntity, bool isHostile, ref global::Microsoft.Xna.Framework.Vector2 spawnposition, ref global::Microsoft.Xna.Framework.Vector2 spawnvelocity, ref float ai0, ref float ai1, global::System.AsyncCallback callback, global::System.Object @object);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
 
             //Original Method Signatures
@@ -159,7 +159,7 @@ namespace On.HookEvents.Terraria
 
                 //Original Method Signatures
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// orig_Invoke takes only self because the delegate's Invoke has no parameters.
                 /// </summary>
@@ -168,7 +168,7 @@ namespace On.HookEvents.Terraria
 
                 //Hooking Delegate Signatures
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHandEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// A handler that returns without calling orig keeps the original Invoke from
                 /// running at all.
@@ -228,7 +228,7 @@ namespace On.HookEvents.Terraria
 
                 //Hooking Delegate Signatures
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 /// <summary>
                 /// All three values are passed by ref. A handler can change the variation or either
                 /// counter before or after calling orig, and the caller sees whatever values remain

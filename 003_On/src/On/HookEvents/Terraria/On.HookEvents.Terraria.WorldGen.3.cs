@@ -39,36 +39,36 @@ namespace On.HookEvents.Terraria
                 /// A delegate constructor takes the bound target object and a native function
                 /// pointer. nint is the same type as IntPtr.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// EditorBrowsable(Never) only hides the type from IntelliSense. It stays public
                 /// and usable, and handlers must still name it in their signatures.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The orig delegate takes the delegate instance first, then Invoke's own
                 /// arguments. Calling it runs the original Invoke, or the next hook in the chain.
                 /// The int it returns reaches the caller unless the hook returns a different value.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
                 /// <summary>
                 /// A handler that never calls orig decides the result alone, and the method the
                 /// delegate wraps does not run.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             /// <summary>
             /// orig_ctor for the args type takes only the instance, matching the parameterless
             /// constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countTilesEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countTilesEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.countTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.countTilesEventArgs self);
         }
         /// <summary>
@@ -99,30 +99,30 @@ namespace On.HookEvents.Terraria
                 public static event @On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_Invoke Invoke { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value); }
                 public static event @On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(bool), typeof(bool), typeof(AsyncCallback), typeof(object) }, null), value); }
                 public static event @On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Call orig with the same object and method to keep the delegate bound to its
                 /// intended target. Passing different values changes what the new delegate calls.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Skipping orig here skips the wrapped call entirely, since there is no return
                 /// value to substitute.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, int x, int y, bool jungle, bool lavaOk, AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             /// <summary>
             /// Takes only the instance, since the ctor event above binds the parameterless
             /// constructor.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.nextCountEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.nextCountEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.nextCountEventArgs self);
         }
         /// <summary>
@@ -154,35 +154,35 @@ namespace On.HookEvents.Terraria
                 /// </summary>
                 public static event @On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke BeginInvoke { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value); }
                 public static event @On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke { add => HookEndpointManager.Add<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); remove => HookEndpointManager.Remove<@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The int returned by the hook, or by orig when the hook passes it through, is
                 /// what the caller receives.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate int orig_Invoke(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y);
                 /// <summary>
                 /// Returning without calling orig means the wrapped method never runs for that (x,
                 /// y).
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_Invoke(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate IAsyncResult hook_BeginInvoke(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, int x, int y, AsyncCallback callback, object @object);
                 /// <summary>
                 /// Receives the IAsyncResult from BeginInvoke, and the int it returns is what
                 /// EndInvoke yields to the caller.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate int hook_EndInvoke(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
             }
             /// <summary>
             /// Takes only the instance, matching the parameterless constructor bound by the ctor
             /// event.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(@On.HookEvents.Terraria.WorldGen.countDirtTilesEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.countDirtTilesEventArgs self);
         }
         public static partial class nextDirtCountEventArgs

@@ -28,7 +28,7 @@ namespace On.HookEvents.Terraria
 				/// delegate instance without its target and method.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts, global::System.AsyncCallback callback, object @object);
@@ -49,7 +49,7 @@ namespace On.HookEvents.Terraria
 				/// called, self stays unconstructed.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AddUpAlignmentCountsEventArgs.OriginalMethodDelegate self, bool clearCounts, global::System.AsyncCallback callback, object @object);
@@ -95,7 +95,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				/// <summary>
 				/// The itemIndex argument is passed by ref, so the routine or a hook can change the
@@ -117,7 +117,7 @@ namespace On.HookEvents.Terraria
 
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				/// <summary>
 				/// BeginInvoke keeps the ref on itemIndex, so an asynchronous call shares the same
@@ -303,7 +303,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileTopCache, global::System.AsyncCallback callback, object @object);
@@ -320,7 +320,7 @@ namespace On.HookEvents.Terraria
 
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				[EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.AllowsSandfallEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tileTopCache, global::System.AsyncCallback callback, object @object);

@@ -18,7 +18,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// OnlyNeedOneInInventoryEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs self);
             /// <summary>
             /// OnlyNeedOneInInventoryEventArgs..ctor()
@@ -55,14 +55,14 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 #endregion - ctor orig -
                 #region - ctor hook -
                 /// <summary>
                 /// OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
@@ -86,7 +86,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::Invoke()
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::Invoke()
@@ -110,7 +110,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.IAsyncResult OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// System.IAsyncResult OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::BeginInvoke(System.AsyncCallback, System.Object)
@@ -133,7 +133,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Item.OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 /// <summary>
                 /// System.Boolean OnlyNeedOneInInventoryEventArgs.OriginalMethodDelegate::EndInvoke(System.IAsyncResult)

@@ -60,19 +60,19 @@ namespace On.HookEvents.Terraria
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(
                     global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Object @object, 
-                    System.IntPtr method);
+                    global::System.Object @object, 
+                    global::System.IntPtr method);
                 
                 /// <summary>
                 /// Represents a method that can call the base implementation of the method.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(
+                public delegate global::System.Boolean orig_Invoke(
                     global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate self, 
-                    System.Int32 x, 
-                    System.Int32 y, 
-                    System.UInt16 type, 
-                    System.Int32 style);
+                    global::System.Int32 x, 
+                    global::System.Int32 y, 
+                    global::System.UInt16 type, 
+                    global::System.Int32 style);
                 
                 /// <summary>
                 /// Represents a typed event for the constructor of <see cref="global::HookEvents.Terraria.WorldGen.PlacePotEventArgs.OriginalMethodDelegate" />.

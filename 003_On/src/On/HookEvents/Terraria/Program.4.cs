@@ -1,12 +1,12 @@
 namespace On.HookEvents.Terraria
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using ModFramework;
-    using System.Collections.Generic;
+    using global::System.Collections.Generic;
 
     public static partial class Program
     {

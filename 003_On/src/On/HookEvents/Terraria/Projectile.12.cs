@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
 				/// seen.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// A hook_ delegate takes the orig_ delegate first, so a hook can run code before
@@ -46,7 +46,7 @@ namespace On.HookEvents.Terraria
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsInterruptibleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 		}
 
@@ -56,14 +56,14 @@ namespace On.HookEvents.Terraria
 			{
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// The treatPlatformsAsNonSolid flag is passed to the hook unchanged. If a hook
 				/// wants orig to see a different value, it has to pass that value to orig itself.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, System.Boolean treatPlatformsAsNonSolid);
+				public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, global::Terraria.ITile tile, global::System.Boolean treatPlatformsAsNonSolid);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsTileSolidForImpactEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -83,10 +83,10 @@ namespace On.HookEvents.Terraria
 			{
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsNPCIndexImmuneToProjectileTypeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 		}
 
@@ -126,14 +126,14 @@ namespace On.HookEvents.Terraria
 				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean orig_EndInvoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// There are no arguments besides self, so a hook can only see the instance and
 				/// decide the Boolean result.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
+				public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -142,10 +142,10 @@ namespace On.HookEvents.Terraria
 				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+				public delegate global::System.Boolean hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
+				public delegate global::System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.IsSentryBeingCarriedEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
@@ -216,7 +216,7 @@ namespace On.HookEvents.Terraria
 				/// wrap or replace it before passing it on to orig.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot, global::System.AsyncCallback callback, object @object);
+				public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, global::System.Single size, global::Terraria.Utils.TileActionAttempt plot, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -225,16 +225,16 @@ namespace On.HookEvents.Terraria
 				/// The size parameter is a float, passed through unchanged.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot);
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, global::System.Single size, global::Terraria.Utils.TileActionAttempt plot);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot, global::System.AsyncCallback callback, object @object);
+				public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, global::System.Single size, global::Terraria.Utils.TileActionAttempt plot, global::System.AsyncCallback callback, object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, System.Single size, global::Terraria.Utils.TileActionAttempt plot);
+				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.Kill_DirtAndFluidProjectiles_RunDelegateMethodPushUpForHalfBricksEventArgs.OriginalMethodDelegate self, global::Microsoft.Xna.Framework.Point pt, global::System.Single size, global::Terraria.Utils.TileActionAttempt plot);
 			}
 		}
 

@@ -20,7 +20,7 @@ namespace On.HookEvents.Terraria
 				/// int return value is used in its place. Any parameter list change here must be
 				/// mirrored in orig_Invoke, or the detour signatures stop matching.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate int hook_Invoke(
 				    global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
@@ -42,7 +42,7 @@ namespace On.HookEvents.Terraria
 				    /// this type as orig, so parameter order and types must stay identical to the
 				    /// delegate. That includes the modifer parameter name as spelled.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, 
 				    global::Terraria.DataStructures.IEntitySource spawnSource,
 				    float X,
@@ -63,7 +63,7 @@ namespace On.HookEvents.Terraria
 			/// Hook for constructing the event args object of the coordinate-based spawn. It
 			/// receives only the instance, because that constructor takes no arguments.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
@@ -72,7 +72,7 @@ namespace On.HookEvents.Terraria
 			/// Original parameterless constructor of the coordinate-based spawn event args, passed
 			/// as orig to the hook above.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(
 			    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Single_Single_Single_Single_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
 		}
@@ -94,8 +94,8 @@ namespace On.HookEvents.Terraria
 				/// that the paired hook_EndInvoke will later receive, so a replacement result has
 				/// to be understood by that end hook.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(
 				    global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 				    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
 				    global::Terraria.DataStructures.IEntitySource spawnSource,
@@ -115,17 +115,17 @@ namespace On.HookEvents.Terraria
 				    /// Hook over the end half, which returns the spawn result as an int. It sees
 				    /// only the IAsyncResult, not the spawn arguments.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int hook_EndInvoke(
 				        global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
 				        global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
-				        System.IAsyncResult result);
+				        global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Main interception point for the vector-based spawn. Calling orig with
 				    /// altered position, velocity or damage changes what the wrapped delegate
 				    /// receives. Returning without calling orig replaces its int result entirely.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int hook_Invoke(
 				        global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				        global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self,
@@ -144,7 +144,7 @@ namespace On.HookEvents.Terraria
 				    /// Exact shape of the wrapped vector-based Invoke, and the type of orig in
 				    /// hook_Invoke. It must match parameter for parameter.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.IEntitySource spawnSource,
 				    global::Microsoft.Xna.Framework.Vector2 position,
 				    global::Microsoft.Xna.Framework.Vector2 velocity,
@@ -160,19 +160,19 @@ namespace On.HookEvents.Terraria
 				    /// Hook over the delegate constructor. The object is the bound target and the
 				    /// nint is the method pointer.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				    /// <summary>
 				    /// Original delegate constructor passed to hook_ctor above.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
 			/// Hook over construction of the vector-based spawn event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
@@ -180,7 +180,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Original parameterless constructor for the vector-based spawn event args.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(
 			    global::HookEvents.Terraria.Projectile.NewProjectile_IEntitySource_Vector2_Vector2_Int32_Int32_Single_Int32_Single_Single_Single_NewProjectileModifierEventArgs self);
 		}
@@ -199,8 +199,8 @@ namespace On.HookEvents.Terraria
 				/// Hook over the begin half. It passes both indices plus the callback and state
 				/// object through to orig.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(
 				    global::On.HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 				    global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self,
 				    int npcIndex,
@@ -211,7 +211,7 @@ namespace On.HookEvents.Terraria
 				    /// Exact shape of the wrapped packing Invoke, and the type of orig in
 				    /// hook_Invoke.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int orig_Invoke(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, 
 				    int npcIndex,
 				    int playerIndex);
@@ -219,7 +219,7 @@ namespace On.HookEvents.Terraria
 				    /// Main hook for packing. Whatever int it returns is the packed value the
 				    /// caller sees, whether or not orig was called.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int hook_Invoke(
 				        global::On.HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				        global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self,
@@ -229,33 +229,33 @@ namespace On.HookEvents.Terraria
 				    /// Hook over the end half of the packing delegate. It receives only the
 				    /// IAsyncResult.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate int hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, 
 				        global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self,
-				        System.IAsyncResult result);
+				        global::System.IAsyncResult result);
 				        /// <summary>
 				        /// Original delegate constructor taking a target object and a method
 				        /// pointer.
 				        /// </summary>
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				        public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
 				        /// <summary>
 				        /// Hook over the delegate constructor. Not forwarding both arguments to
 				        /// orig leaves the delegate unbound.
 				        /// </summary>
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                         public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
 			/// Hook over construction of the packing event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.PackTargetIndexEventArgs.orig_ctor orig, global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs self);
 			/// <summary>
 			/// Original parameterless constructor for the packing event args.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PackTargetIndexEventArgs self);
 		}
 
@@ -274,23 +274,23 @@ namespace On.HookEvents.Terraria
 				/// Hook over the begin half. Only the callback and state object are passed, because
 				/// Invoke has no parameters.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 				    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
-				    System.AsyncCallback callback,
+				    global::System.AsyncCallback callback,
 				    object @object);
 				/// <summary>
 				/// Hook over the end half. It returns void, matching Invoke.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
 				    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
-				    System.IAsyncResult result);
+				    global::System.IAsyncResult result);
 				/// <summary>
 				/// Main hook for bomb preparation. Not calling orig means the wrapped preparation
 				/// never runs.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 				    global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self);
@@ -298,7 +298,7 @@ namespace On.HookEvents.Terraria
 				/// <summary>
 				/// Hook over the delegate constructor: a target object plus a method pointer.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 				    global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate.orig_ctor orig,
 				    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
@@ -308,35 +308,35 @@ namespace On.HookEvents.Terraria
 				/// <summary>
 				/// Original begin signature for bomb preparation.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
-				    System.AsyncCallback callback,
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
+				    global::System.AsyncCallback callback,
 				    object @object);
 
 				/// <summary>
 				/// Original end signature for bomb preparation. It returns nothing.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self,
-				    System.IAsyncResult result);
+				    global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Exact shape of the wrapped parameterless Invoke, used as orig by hook_Invoke.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self);
 
 				/// <summary>
 				/// Original delegate constructor for bomb preparation.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
 			/// Hook over construction of the bomb preparation event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs self);
@@ -344,7 +344,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Original parameterless constructor for the bomb preparation event args.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(
 			    global::HookEvents.Terraria.Projectile.PrepareBombToBlowEventArgs self);
 		}
@@ -365,7 +365,7 @@ namespace On.HookEvents.Terraria
 				/// context, which can be the one from orig, an edited one, or a replacement built
 				/// without calling orig.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate global::Terraria.GameContent.FishDropRules.FishingContext hook_Invoke(
 				    global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
@@ -375,7 +375,7 @@ namespace On.HookEvents.Terraria
 				/// <summary>
 				/// Hook over the delegate constructor: a target object plus a method pointer.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 				    global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate.orig_ctor orig,
 				    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.OriginalMethodDelegate self,
@@ -386,7 +386,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Hook over construction of the fishing context event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.PrepareFishingContextEventArgs self);
@@ -403,49 +403,49 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			public static partial class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 					global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self,
-					System.AsyncCallback callback,
+					global::System.AsyncCallback callback,
 					object @object);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
 					global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self,
-					System.IAsyncResult result);
+					global::System.IAsyncResult result);
 				/// <summary>
 				/// Main hook for lighting. Skipping orig means the wrapped lighting call does not
 				/// happen.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(
 				    global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_Invoke orig,
 				    global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(
 				    global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate.orig_ctor orig,
 				    global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self,
 				    object @object,
 				    nint method);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				    public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				    public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Exact shape of the wrapped parameterless lighting Invoke.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ProjLightEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.ProjLightEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.ProjLightEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(
 			    global::HookEvents.Terraria.Projectile.ProjLightEventArgs self);
 		}
@@ -462,46 +462,46 @@ namespace On.HookEvents.Terraria
 				/// Hook over the begin half. lastVelocity stays ref here as well, so the async
 				/// shape keeps the same aliasing as Invoke.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(
 				    global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 				    global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self,
 				    ref global::Microsoft.Xna.Framework.Vector2 lastVelocity,
-				    System.AsyncCallback callback,
+				    global::System.AsyncCallback callback,
 				    object @object);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Main bounce hook. Because lastVelocity is ref, a write before calling orig
 				    /// changes what orig sees. Writes made by orig are visible to the hook
 				    /// afterwards, and the caller sees the final value.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate void hook_ctor(
 				        global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate.orig_ctor orig,
 				        global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self,
 				        object @object,
 				        nint method);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity, System.AsyncCallback callback, object @object);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity, global::System.AsyncCallback callback, object @object);
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				        public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				        /// <summary>
 				        /// Exact shape of the wrapped bounce Invoke. It must keep lastVelocity as
 				        /// ref, or it no longer matches hook_Invoke.
 				        /// </summary>
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				        public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, ref global::Microsoft.Xna.Framework.Vector2 lastVelocity);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
 			/// Hook over construction of the bounce check event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs self);
@@ -509,7 +509,7 @@ namespace On.HookEvents.Terraria
 			/// <summary>
 			/// Original parameterless constructor for the bounce check event args.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(
 			    global::HookEvents.Terraria.Projectile.RainbowBoulder_CheckBounceEventArgs self);
 		}
@@ -526,46 +526,46 @@ namespace On.HookEvents.Terraria
 				/// Hook over the begin half. closestPlayer, playArea and closeToMe keep their ref
 				/// passing alongside the callback and state object.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(
 				    global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
 				    global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self,
 				    ref global::Terraria.Player closestPlayer,
 				    ref global::Microsoft.Xna.Framework.Rectangle playArea,
 				    ref global::Microsoft.Xna.Framework.Rectangle closeToMe,
-				    System.AsyncCallback callback,
+				    global::System.AsyncCallback callback,
 				    object @object);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				    /// <summary>
 				    /// Main area hook. The wrapped code fills closestPlayer, playArea and closeToMe
 				    /// through ref, so the hook can read or overwrite them after calling orig. The
 				    /// caller sees whatever values remain when the hook returns.
 				    /// </summary>
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe);
-				    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				    public delegate void hook_ctor(
 				        global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate.orig_ctor orig,
 				        global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self,
 				        object @object,
 				        nint method);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				        public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, System.AsyncCallback callback, object @object);
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				        public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe, global::System.AsyncCallback callback, object @object);
 				        /// <summary>
 				        /// Exact shape of the wrapped area Invoke. The order of the three ref
 				        /// parameters must stay closestPlayer, playArea, closeToMe.
 				        /// </summary>
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				        public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, ref global::Terraria.Player closestPlayer, ref global::Microsoft.Xna.Framework.Rectangle playArea, ref global::Microsoft.Xna.Framework.Rectangle closeToMe);
-				        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.OriginalMethodDelegate self, object @object, nint method);
 			}
 
 			/// <summary>
 			/// Hook over construction of the area query event args instance.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(
 			    global::On.HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs.orig_ctor orig,
 			    global::HookEvents.Terraria.Projectile.RainbowBoulder_GetAreasEventArgs self);

@@ -67,9 +67,9 @@ namespace On.HookEvents.Terraria
 		    public static class OriginalMethodDelegate
 		    {
 				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
+				public delegate void orig_ctor( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, global::System.Object @object, IntPtr method );
 				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method );
+				public delegate void hook_ctor( orig_ctor orig, global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, global::System.Object @object, IntPtr method );
 
 				[EditorBrowsable( EditorBrowsableState.Never )]
 				public delegate void orig_Invoke( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self );
@@ -77,9 +77,9 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke( orig_Invoke orig, global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self );
 
 				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
+				public delegate IAsyncResult orig_BeginInvoke( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, AsyncCallback callback, global::System.Object @object );
 				[EditorBrowsable( EditorBrowsableState.Never )]
-				public delegate IAsyncResult hook_BeginInvoke( orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, AsyncCallback callback, System.Object @object );
+				public delegate IAsyncResult hook_BeginInvoke( orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, AsyncCallback callback, global::System.Object @object );
 
 				[EditorBrowsable( EditorBrowsableState.Never )]
 				public delegate void orig_EndInvoke( global::HookEvents.Terraria.Projectile.DefaultToYoyoEventArgs.OriginalMethodDelegate self, IAsyncResult result );

@@ -24,7 +24,7 @@ namespace On.HookEvents.Terraria
 				/// void.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.FindBannerToAssociateToEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.FindBannerToAssociateToEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// Signature of the original Invoke. A hook calls this with the same self and
 				/// spawnSource to run the wrapped callback, or skips the call to replace it.
@@ -309,7 +309,7 @@ namespace On.HookEvents.Terraria
 				/// whether or not orig is called.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// The returned Color replaces the trail colour. Return orig(self, proj) to keep
 				/// the original value, or adjust it before returning.
@@ -317,7 +317,7 @@ namespace On.HookEvents.Terraria
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate global::Microsoft.Xna.Framework.Color hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::Terraria.Projectile proj);
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetGolfTrailColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <summary>
 				/// The orig delegates return Color so a hook can read the original colour before
 				/// deciding what to return.

@@ -15,7 +15,7 @@ public static partial class Projectile {
             /// and decides whether to pass them on to orig. If it never calls orig, the original
             /// constructor body does not run for that instance.
             /// </summary>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
             public static event hook_ctor ctor
             {
                 // Each subscription looks the constructor up again by reflection and hands it,
@@ -117,18 +117,18 @@ public static partial class Projectile {
             /// <param name="victim">victim.</param>
             /// <param name="callback">The completion callback.</param>
             /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
             /// <summary>Hook for OriginalMethodDelegate.EndInvoke.</summary>
             /// <param name="orig">The original method.</param>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>The original OriginalMethodDelegate.Invoke.</summary>
@@ -136,7 +136,7 @@ public static partial class Projectile {
             /// <param name="dmg">dmg.</param>
             /// <param name="Position">Position.</param>
             /// <param name="victim">victim.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim);
             /// <summary>The original OriginalMethodDelegate.BeginInvoke.</summary>
@@ -146,13 +146,13 @@ public static partial class Projectile {
             /// <param name="victim">victim.</param>
             /// <param name="callback">The completion callback.</param>
             /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
             /// <summary>The original OriginalMethodDelegate.EndInvoke.</summary>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHurtEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             #endregion Hook Helper
@@ -203,7 +203,7 @@ public static partial class Projectile {
             /// Subscribing detours this delegate type's (object, IntPtr) constructor. The handler
             /// receives the target and method pointer and must call orig to complete construction.
             /// </summary>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
             public static event hook_ctor ctor
             {
                 add
@@ -286,18 +286,18 @@ public static partial class Projectile {
             /// <param name="victim">victim.</param>
             /// <param name="callback">The completion callback.</param>
             /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
             /// <summary>Hook for OriginalMethodDelegate.EndInvoke.</summary>
             /// <param name="orig">The original method.</param>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2219:Do not raise exceptions in finally clauses", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>The original OriginalMethodDelegate.BeginInvoke.</summary>
@@ -307,13 +307,13 @@ public static partial class Projectile {
             /// <param name="victim">victim.</param>
             /// <param name="callback">The completion callback.</param>
             /// <param name="object">The state object.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, int dmg, global::Microsoft.Xna.Framework.Vector2 Position, global::Terraria.Entity victim, global::System.AsyncCallback callback, object @object);
             /// <summary>The original OriginalMethodDelegate.EndInvoke.</summary>
             /// <param name="self">An instance of OriginalMethodDelegate.</param>
             /// <param name="result">The asynchronous result.</param>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("cg", "CA1062:Validate arguments of public methods.", Justification = "<Pending>")]
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ghostHealEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             #endregion Hook Helper
@@ -363,7 +363,7 @@ public static partial class Projectile {
             /// Subscribing detours this delegate type's (object, IntPtr) constructor. The handler
             /// sees the target and method pointer before deciding whether to call orig.
             /// </summary>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
             public static event hook_ctor ctor
             {
                 add
@@ -480,7 +480,7 @@ public static partial class Projectile {
             /// OriginalMethodDelegate type. The handler gets the target and method pointer and must
             /// call orig to finish construction.
             /// </summary>
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
+            [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Performance", "CA1819:Properties should not return arrays", Justification = "<Pending>")]
             public static event hook_ctor ctor
             {
                 add

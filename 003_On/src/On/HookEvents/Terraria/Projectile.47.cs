@@ -178,12 +178,12 @@ namespace On.HookEvents.Terraria
                 /// different values to orig changes what the original step applies.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.Int32 buffType, System.Int32 buffTime);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.Int32 buffType, global::System.Int32 buffTime);
                 /// <summary>
                 /// Calling this runs the next hook or the original buff application.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.Int32 buffType, System.Int32 buffTime);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.Int32 buffType, global::System.Int32 buffTime);
                 /// <summary>
                 /// Separate endpoint for the asynchronous start of the buff delegate. Invoke hooks
                 /// do not see calls made here.
@@ -207,9 +207,9 @@ namespace On.HookEvents.Terraria
                 /// BeginInvoke.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.Int32 buffType, System.Int32 buffTime, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.Int32 buffType, global::System.Int32 buffTime, global::System.AsyncCallback callback, global::System.Object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, System.Int32 buffType, System.Int32 buffTime, global::System.AsyncCallback callback, global::System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.ApplyBuffToEventArgs.OriginalMethodDelegate self, global::Terraria.Player player, global::System.Int32 buffType, global::System.Int32 buffTime, global::System.AsyncCallback callback, global::System.Object @object);
                 /// <summary>
                 /// Completion endpoint for the buff delegate's asynchronous pair.
                 /// </summary>

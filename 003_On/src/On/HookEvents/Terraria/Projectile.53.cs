@@ -160,7 +160,7 @@ namespace On.HookEvents.Terraria
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(
                     global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
+                    global::System.IAsyncResult result
                 );
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -173,9 +173,9 @@ namespace On.HookEvents.Terraria
                 /// IAsyncResult.AsyncState.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(
+                public delegate global::System.IAsyncResult orig_BeginInvoke(
                     global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
 
@@ -200,7 +200,7 @@ namespace On.HookEvents.Terraria
                 public delegate void hook_EndInvoke(
                     Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig,
                     global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self,
-                    System.IAsyncResult result
+                    global::System.IAsyncResult result
                 );
 
                 /// <summary>
@@ -218,10 +218,10 @@ namespace On.HookEvents.Terraria
                 /// EndInvoke.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(
+                public delegate global::System.IAsyncResult hook_BeginInvoke(
                     Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig,
                     global::HookEvents.Terraria.Projectile.RecheckSectionsForSkippedUpdatesEventArgs.OriginalMethodDelegate self,
-                    System.AsyncCallback callback,
+                    global::System.AsyncCallback callback,
                     object @object
                 );
             }

@@ -52,8 +52,8 @@ namespace On.HookEvents.Terraria
             /// </summary>
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event Projectile.AI_016_CanAcornPlantEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -139,8 +139,8 @@ namespace On.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event Projectile.AI_016_BombsEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add
@@ -216,8 +216,8 @@ namespace On.HookEvents.Terraria
             }
             public static partial class OriginalMethodDelegate
             {
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
                 public static event Projectile.AI_166_DoveEventArgs.OriginalMethodDelegate.hook_ctor ctor
                 {
                     add

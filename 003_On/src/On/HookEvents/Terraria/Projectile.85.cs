@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria
 {
 	using System;
-    using System.Reflection;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Microsoft.Xna.Framework;
     using global::Terraria;
     using global::Terraria.Audio;
@@ -25,14 +25,14 @@ namespace On.HookEvents.Terraria
             /// EditorBrowsable(Never) hides these delegate types from code completion. They remain
             /// public and usable by hooks.
             /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs self);
 
             /// <summary>
             /// orig_ctor takes the instance explicitly as its first parameter, because the original
             /// constructor is an instance method with an implicit this.
             /// </summary>
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs self);
 
             /// <summary>
@@ -155,10 +155,10 @@ namespace On.HookEvents.Terraria
                 /// EndInvoke returns void here because Invoke returns void. Its only argument is
                 /// the IAsyncResult from BeginInvoke.
                 /// </summary>
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke
@@ -186,10 +186,10 @@ namespace On.HookEvents.Terraria
         /// </summary>
         public static partial class ExplodeCrackedTilesEventArgs
         {
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
 
-            [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs self);
 
             public static event hook_ctor ctor
@@ -207,7 +207,7 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, object @object, IntPtr method);
 
                 public static event hook_ctor ctor
@@ -290,10 +290,10 @@ namespace On.HookEvents.Terraria
                     }
                 }
 
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
-                [global::System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.ExplodeCrackedTilesEventArgs.OriginalMethodDelegate self, IAsyncResult result);
 
                 public static event hook_EndInvoke EndInvoke

@@ -11,7 +11,7 @@ public static partial class Projectile {
             public delegate void orig_ctor(
                 global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self,
                 object @object,
-                System.IntPtr method
+                global::System.IntPtr method
             );
                 
             

@@ -1,6 +1,6 @@
 namespace On.HookEvents.Terraria;
 using global::System;
-using MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour;
 using global::System.Reflection;
 
 public static partial class Projectile

@@ -24,28 +24,28 @@ namespace On.HookEvents.Terraria
 			{
 				/// <inheritdoc cref="Projectile.AI_192_JuminoAnimationEventArgs.ctor" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.Invoke" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback, object)" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.EndInvoke(global::System.IAsyncResult)" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 				/// <inheritdoc cref="Projectile.AI_192_JuminoAnimationEventArgs.ctor" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.Invoke" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.BeginInvoke(System.AsyncCallback, object)" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 				/// <inheritdoc cref="global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate.EndInvoke(global::System.IAsyncResult)" path="*" />
 				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Projectile.AI_192_JuminoAnimationEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 #pragma warning disable CS0067
 				/// <inheritdoc cref="Projectile.AI_192_JuminoAnimationEventArgs.ctor" path="*" />
 				public static event hook_ctor ctor {

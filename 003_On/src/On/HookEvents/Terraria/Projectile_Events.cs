@@ -19,7 +19,7 @@ namespace On.HookEvents.Terraria
 				/// to.
 				/// </summary>
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_111_DryadsWardEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_111_DryadsWardEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_111_DryadsWardEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_111_DryadsWardEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// Skipping orig here means the original routine does not run for that call. The
 				/// hook then replaces the behaviour instead of wrapping it.
@@ -81,9 +81,9 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_120_StardustGuardianEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 				/// <summary>
 				/// No arguments; the routine works on the state reachable from self.
@@ -140,7 +140,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_121_StardustDragonEventArgs.OriginalMethodDelegate self);
 
@@ -165,7 +165,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_123_FloatingTurretsEventArgs.OriginalMethodDelegate self);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
@@ -185,7 +185,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
 				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.OriginalMethodDelegate self);
 
@@ -211,7 +211,7 @@ namespace On.HookEvents.Terraria
 			public static partial class OriginalMethodDelegate
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)] // Never show it in completion lists.
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// The hook's return value replaces the original's. To keep the original behaviour
 				/// it must return what orig returns. Changing shot_range or the other arguments

@@ -29,22 +29,22 @@ namespace On.HookEvents.Terraria
                 /// Async form carries the same three values plus callback and state; the
                 /// IAsyncResult must be handed to EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, nint method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// The hook sees the buffer before orig does; calling orig with a different array
                 /// or streamLength changes what the original routine processes, and not calling it
                 /// drops the received data for that call.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Invoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, byte[] bytes, int streamLength, int i, global::System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
             /// <summary>
             /// Wraps the event-args constructor; orig must run for normal construction.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_ctor(global::On.HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs.orig_ctor orig, global::HookEvents.Terraria.NetMessage.ReceiveBytesEventArgs self);
         }
     }
 }

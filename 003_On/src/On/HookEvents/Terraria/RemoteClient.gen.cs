@@ -37,8 +37,8 @@ namespace On.HookEvents.Terraria
 
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.SpamClearEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }
 
@@ -53,15 +53,15 @@ namespace On.HookEvents.Terraria
                 /// that skips orig must still choose that value itself.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, int size, int firstX, int firstY);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, int size, int firstX, int firstY, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, int size, int firstX, int firstY, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The callback and the state object come after the three section arguments, which
                 /// matches the order in the delegate's own BeginInvoke.
                 /// </summary>
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, int size, int firstX, int firstY, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, int size, int firstX, int firstY, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.SectionRangeEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
                 /// <summary>
@@ -144,13 +144,13 @@ namespace On.HookEvents.Terraria
                 /// passes to orig, or by not calling orig at all.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, int playerIndex, global::Microsoft.Xna.Framework.Vector2 position, int fluff, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.CheckSectionEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
                 /// <summary>
@@ -219,13 +219,13 @@ namespace On.HookEvents.Terraria
                 /// not the game's client type.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Invoke(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff, System.AsyncCallback callback, object @object);
-                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::Terraria.RemoteClient client, global::Microsoft.Xna.Framework.Vector2 position, int fluff, global::System.AsyncCallback callback, object @object);
+                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EndInvoke(global::HookEvents.Terraria.RemoteClient.CheckSection_ForClientEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
                 public static event hook_ctor ctor

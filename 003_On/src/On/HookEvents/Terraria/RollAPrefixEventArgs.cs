@@ -22,7 +22,7 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// RollAPrefixEventArgs.OriginalMethodDelegate..ctor(System.Object,System.IntPtr)
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.Item.RollAPrefixEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 #endregion - ctor orig -
                 #endregion -- ctor --
@@ -35,7 +35,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// RollAPrefixEventArgs..ctor()
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.Item.RollAPrefixEventArgs.orig_ctor orig, global::HookEvents.Terraria.Item.RollAPrefixEventArgs self);
             #endregion - ctor hook -
             #endregion -- ctor --

@@ -27,14 +27,14 @@ namespace On.HookEvents.Terraria
                 /// detoured method is called with its arguments in this order after self.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
                 
                 /// <summary>
                 /// A handler may change i or j before passing them to orig, or return its own bool
                 /// without calling orig.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
                 
                 /// <summary>
                 /// Hooking Invoke detours the method itself, so every instance of this delegate
@@ -59,10 +59,10 @@ namespace On.HookEvents.Terraria
                 /// a constructor.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 /// <summary>
                 /// BindingFlags.Instance is required for the constructor lookup. Without it,
@@ -85,10 +85,10 @@ namespace On.HookEvents.Terraria
                 /// the four-entry Type[] in the lookup below.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
                 
                 /// <summary>
                 /// Only instance members are searched, because the flags omit Static. A static
@@ -109,10 +109,10 @@ namespace On.HookEvents.Terraria
                 /// Invoke produced.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 /// <summary>
                 /// Like Invoke and BeginInvoke, this event finds its target by name plus parameter

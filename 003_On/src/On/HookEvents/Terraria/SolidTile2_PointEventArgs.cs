@@ -21,17 +21,17 @@ namespace On.HookEvents.Terraria
                 /// target instance, which is null for static methods, and a pointer to the method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool orig_EndInvoke(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                public delegate bool hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
                 
                 public static event HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs.OriginalMethodDelegate.hook_EndInvoke EndInvoke
                 {

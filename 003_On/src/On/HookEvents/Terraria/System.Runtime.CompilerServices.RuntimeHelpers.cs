@@ -1,10 +1,10 @@
 namespace On.HookEvents.Terraria {
     using System;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
-    using System.Diagnostics.CodeAnalysis;  
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
+    using global::System.Diagnostics.CodeAnalysis;  
+    using global::System.ComponentModel;
+    using global::System.Reflection;
 
 
 

@@ -46,10 +46,10 @@ public static partial class Wiring
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.Object @object, nint method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
             public static event hook_Invoke Invoke
             {
                 // The empty Type array matches only a parameterless Invoke. Adding parameters to
@@ -76,10 +76,10 @@ public static partial class Wiring
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             public static event hook_EndInvoke EndInvoke
             {
                 // EndInvoke has the same shape for all three callbacks; only the declaring type
@@ -89,10 +89,10 @@ public static partial class Wiring
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.TeleportEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
         }
     }
 }

@@ -121,10 +121,10 @@ public static partial class Projectile
             /// Invoke.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::Microsoft.Xna.Framework.Color orig_EndInvoke(global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate global::Microsoft.Xna.Framework.Color hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Projectile.GetFloatingDaggerMinionGlowColorEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
             public static event hook_EndInvoke EndInvoke
             {
@@ -153,10 +153,10 @@ public static partial class Projectile
         public static partial class OriginalMethodDelegate
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
             public static event hook_ctor ctor
             {
@@ -168,10 +168,10 @@ public static partial class Projectile
             /// does and may pass orig different values from those it received.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Boolean explodeHardmodeOres);
+            public delegate bool orig_Invoke(global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean explodeHardmodeOres);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Boolean explodeHardmodeOres);
+            public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Projectile.CanExplodeTileEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Boolean explodeHardmodeOres);
 
             public static event hook_Invoke Invoke
             {

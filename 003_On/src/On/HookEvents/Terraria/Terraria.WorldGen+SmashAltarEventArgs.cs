@@ -16,30 +16,30 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
                 hook_Invoke(
                     orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, int i, int j);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
                 hook_ctor(
-                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
                 orig_Invoke(
                     global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, int i, int j);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
                 orig_ctor(
-                    global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                    global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(
                 orig_ctor orig, global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs self);
         }
     }

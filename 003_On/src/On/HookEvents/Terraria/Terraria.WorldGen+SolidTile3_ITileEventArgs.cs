@@ -16,15 +16,15 @@ namespace On.HookEvents.Terraria
             public static partial class OriginalMethodDelegate
             {
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool
                 hook_Invoke(
                     orig_Invoke orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::Terraria.ITile t);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void
                 hook_ctor(
-                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                    orig_ctor orig, global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
             }
         }
     }

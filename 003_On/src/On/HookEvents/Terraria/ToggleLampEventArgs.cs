@@ -47,9 +47,9 @@ namespace On.HookEvents.Terraria
 				/// delegate.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
+				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires);
 				/// <summary>
 				/// Both lookup arrays must list Int32, Int32, ITile, Nullable&lt;Boolean&gt;,
 				/// Boolean. Changing one accessor without the other lets add succeed while remove
@@ -96,9 +96,9 @@ namespace On.HookEvents.Terraria
 				/// Object.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ToggleLampEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::Terraria.ITile tileCache, global::System.Nullable<global::System.Boolean> forcedStateWhereTrueIsOn, global::System.Boolean doSkipWires, global::System.AsyncCallback callback, global::System.Object @object);
 				/// <summary>
 				/// A hook that does not call orig must return an IAsyncResult of its own, since the
 				/// delegate's return type requires one.

@@ -54,7 +54,7 @@ namespace On.HookEvents.Terraria
                 /// result. A hook can also alter it before or after calling orig.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid);
+                public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 wall, ref global::System.Int32 style, global::System.Boolean switchToWallIfInvalid);
 
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.Object @object, nint method);
@@ -65,7 +65,7 @@ namespace On.HookEvents.Terraria
                 /// case style keeps whatever the hook left in it.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 wall, ref System.Int32 style, System.Boolean switchToWallIfInvalid);
+                public delegate bool hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ValidateOrAttemptReorientingAnchorEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 wall, ref global::System.Int32 style, global::System.Boolean switchToWallIfInvalid);
 
                 /// <summary>
                 /// This targets the (object, nint) constructor, the target and function pointer

@@ -54,7 +54,7 @@ namespace On.HookEvents.Terraria
         #region MassWireOperationStepEventArgs 'Invoke' Event
 
         // Events
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate HookWiring.MassWireOperationStepEventArgs hook_InvokeMassWireOperationStep(orig_InvokeMassWireOperationStep orig, Object instanceAsSender, HookWiring.MassWireOperationStepEventArgs.OriginalMethodDelegate originalMethod, global::Terraria.Player user, Point pt, global::Terraria.GameContent.UI.WiresUI.Settings.MultiToolMode mode, int wiresLeftToConsume, int actuatorsLeftToConsume);
 #endregion
 #region PixelBoxPassEventArgs 'Invoke' Event

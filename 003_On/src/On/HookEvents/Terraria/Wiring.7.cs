@@ -15,7 +15,7 @@ public static partial class Wiring
             /// where the Point16 variant passes a single Point16.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Int32_Int32EventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Int32_Int32EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -115,7 +115,7 @@ public static partial class Wiring
             /// body. Whatever the hook returns becomes the result seen by the caller.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Point16EventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.Point16 point, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Point16EventArgs.OriginalMethodDelegate self, global::Terraria.DataStructures.Point16 point, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.SkipWire_Point16EventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -238,7 +238,7 @@ public static partial class Wiring
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.UpdateMechEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.UpdateMechEventArgs.OriginalMethodDelegate self, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.UpdateMechEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>

@@ -178,10 +178,10 @@ namespace On.HookEvents.Terraria
 				/// stay public, so handlers can still be written against them.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// A hook delegate is laid out as orig first, then the instance, then the hooked
@@ -190,27 +190,27 @@ namespace On.HookEvents.Terraria
 				/// the original method.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 
 				/// <summary>
 				/// The handler receives the target object and method pointer before orig does. It
 				/// may pass different ones on, or skip orig and leave the delegate unbound.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
 				/// <summary>
 				/// orig delegates have the hook's shape without the leading orig parameter. They
 				/// are the callable form of whatever runs next in the chain.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.HitSwitchEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 			}
 			/// <summary>
 			/// This wraps the parameterless constructor of HitSwitchEventArgs. orig performs the
@@ -336,28 +336,28 @@ namespace On.HookEvents.Terraria
 				/// The argument names follow the nested delegate's own parameter names.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.Int32 lampX, System.Int32 lampY, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Int32 lampX, global::System.Int32 lampY, global::System.AsyncCallback callback, global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.Int32 lampX, System.Int32 lampY);
+				public delegate void hook_Invoke(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Int32 lampX, global::System.Int32 lampY);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.Int32 lampX, System.Int32 lampY, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Int32 lampX, global::System.Int32 lampY, global::System.AsyncCallback callback, global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, System.Int32 lampX, System.Int32 lampY);
+				public delegate void orig_Invoke(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Int32 lampX, global::System.Int32 lampY);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.PokeLogicGateEventArgs.orig_ctor orig, global::HookEvents.Terraria.Wiring.PokeLogicGateEventArgs self);
@@ -469,7 +469,7 @@ namespace On.HookEvents.Terraria
 					}
 				}
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
 				/// <summary>
 				/// The bool that reaches the caller is the one this handler returns. Passing
@@ -477,16 +477,16 @@ namespace On.HookEvents.Terraria
 				/// calling orig replaces it completely.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j);
+				public delegate bool hook_Invoke(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.AsyncCallback callback, global::System.Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Object @object, System.IntPtr method);
+				public delegate void orig_ctor(global::HookEvents.Terraria.Wiring.ActuateEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(global::On.HookEvents.Terraria.Wiring.ActuateEventArgs.orig_ctor orig, global::HookEvents.Terraria.Wiring.ActuateEventArgs self);

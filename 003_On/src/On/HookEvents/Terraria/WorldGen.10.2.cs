@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria
 {
     using System;
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using System.Runtime.CompilerServices;
     
 #pragma warning disable CS0618

@@ -44,14 +44,14 @@ namespace On.HookEvents.Terraria
 				/// exception.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, global::System.AsyncCallback callback, Object @object);
 
 				/// <summary>
 				/// EndInvoke receives only the IAsyncResult that BeginInvoke returned. It yields
 				/// nothing here because Invoke returns void.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Hooking the delegate constructor sees every instance being built. If orig is not
@@ -68,10 +68,10 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckRockGolemHeadEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 
 			/// <summary>
@@ -146,10 +146,10 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, UInt16 type);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, UInt16 type, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, UInt16 type, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -162,10 +162,10 @@ namespace On.HookEvents.Terraria
 				/// it holds in Invoke.
 				/// </summary>
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, UInt16 type, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, Int32 x, Int32 y, UInt16 type, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSignEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -206,10 +206,10 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -218,10 +218,10 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, Int32 x, Int32 j, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckStalactiteEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -251,10 +251,10 @@ namespace On.HookEvents.Terraria
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Object @object, IntPtr method);
@@ -263,10 +263,10 @@ namespace On.HookEvents.Terraria
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type, System.AsyncCallback callback, Object @object);
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, Int32 i, Int32 j, Int32 type, global::System.AsyncCallback callback, Object @object);
 
 				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckSunflowerEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 			}
 
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -54,14 +54,14 @@ namespace On.HookEvents.Terraria
             /// Hidden from editor completion but still usable. This is the continuation a ctor
             /// handler receives, and it runs the real constructor for self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs self);
 
             /// <summary>
             /// A handler receives the real constructor as orig. Not calling it means the
             /// CloseDoorEventArgs constructor body does not run for self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs self);
 
             /// <summary>
@@ -105,30 +105,30 @@ namespace On.HookEvents.Terraria
                 /// Continuation that runs the delegate constructor with the given target and method
                 /// pointer.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Handler shape for the delegate constructor. The object and method arguments are
                 /// the target and method pointer being bound into self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Continuation handed to hook_Invoke. Here self is the OriginalMethodDelegate
                 /// being invoked.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Boolean forced);
 
                 /// <summary>
                 /// Call orig with i, j and forced to run the stored callback. The Boolean the
                 /// handler returns is what the caller of Invoke receives, so a handler that skips
                 /// orig must return its own result.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, System.Int32 i, System.Int32 j, System.Boolean forced);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.Boolean hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CloseDoorEventArgs.OriginalMethodDelegate self, global::System.Int32 i, global::System.Int32 j, global::System.Boolean forced);
             }
         }
         public static partial class ClearUnbreakableWallsWithPaintUpToEventArgs
@@ -160,39 +160,39 @@ namespace On.HookEvents.Terraria
                 /// Continuation for the OriginalMethodDelegate constructor: target object, then
                 /// method pointer.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Handler shape for that constructor, with orig first and the constructor's
                 /// arguments after self.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, global::System.Int32 tierColor);
 
                 /// <summary>
                 /// Invoke returns void, so the handler returns nothing. If it does not call orig,
                 /// the stored callback is not run for that tierColor.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, System.Int32 tierColor);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs.OriginalMethodDelegate self, global::System.Int32 tierColor);
             }
 
             /// <summary>
             /// Continuation for the parameterless ClearUnbreakableWallsWithPaintUpToEventArgs
             /// constructor. self is its only argument.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs self);
 
             /// <summary>
             /// Handler shape for that constructor. Skipping orig leaves the constructor body unrun
             /// for self.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.ClearUnbreakableWallsWithPaintUpToEventArgs self);
         }
         public static partial class PlaceDoorEventArgs

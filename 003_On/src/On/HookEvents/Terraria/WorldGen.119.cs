@@ -42,15 +42,15 @@ public static class outerTempledEventArgs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, global::System.Object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+		public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		/// <summary>
 		/// Passing self first lets orig run the constructor on the delegate instance that is being
 		/// built.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 		/// <summary>
 		/// A handler gets orig first and runs the original by calling orig(self, x, y). Returning
 		/// without that call skips the original, and x and y may be changed before they are passed
@@ -59,11 +59,11 @@ public static class outerTempledEventArgs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, global::System.Object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.outerTempledEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 		public static event hook_Invoke Invoke
 		{
@@ -126,17 +126,17 @@ public static partial class makeTempleEventArgs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, global::System.Object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+		public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, int x, int y, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, global::System.Object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTempleEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 		public static event hook_Invoke Invoke
 		{
@@ -178,7 +178,7 @@ public static partial class makeTemple_GenerateBricksEventArgs
 	public static partial class OriginalMethodDelegate
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, int numRooms, global::Microsoft.Xna.Framework.Rectangle[] roomRects, int[] roomDepths, bool forceStrictAngles, float progressCount, float progressPercentilePerLoop, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, int numRooms, global::Microsoft.Xna.Framework.Rectangle[] roomRects, int[] roomDepths, bool forceStrictAngles, float progressCount, float progressPercentilePerLoop, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, global::System.Object @object);
 		/// <summary>
 		/// roomRects and roomDepths are arrays, so anything a handler writes into them before
 		/// calling orig is what the original sees. Changes orig makes are still visible after it
@@ -187,11 +187,11 @@ public static partial class makeTemple_GenerateBricksEventArgs
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, int numRooms, global::Microsoft.Xna.Framework.Rectangle[] roomRects, int[] roomDepths, bool forceStrictAngles, float progressCount, float progressPercentilePerLoop, global::Terraria.WorldBuilding.GenerationProgress progress);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, int numRooms, global::Microsoft.Xna.Framework.Rectangle[] roomRects, int[] roomDepths, bool forceStrictAngles, float progressCount, float progressPercentilePerLoop, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, System.Object @object);
+		public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, int numRooms, global::Microsoft.Xna.Framework.Rectangle[] roomRects, int[] roomDepths, bool forceStrictAngles, float progressCount, float progressPercentilePerLoop, global::Terraria.WorldBuilding.GenerationProgress progress, global::System.AsyncCallback callback, global::System.Object @object);
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+		public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.makeTemple_GenerateBricksEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
 		/// <summary>
 		/// Subscribing wraps every call of this delegate's Invoke. The handler's parameter list

@@ -1,6 +1,6 @@
 namespace On.HookEvents.Terraria;
 using System;
-using System.Collections.Generic;
+using global::System.Collections.Generic;
 using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class WorldGen

@@ -1,6 +1,6 @@
 namespace On.HookEvents.Terraria
 {
-    using System.ComponentModel;
+    using global::System.ComponentModel;
     using global::MonoMod.RuntimeDetour.HookGen;
     using System;
     using global::On;

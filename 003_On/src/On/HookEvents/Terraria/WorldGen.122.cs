@@ -1,9 +1,9 @@
 namespace On.HookEvents.Terraria;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 #pragma warning disable IDE0001 // Simplify Names
 

@@ -36,7 +36,7 @@ namespace On.HookEvents.Terraria {
                 /// constructor lookup.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// The instance comes first, followed by Invoke's own parameters in the same order
@@ -50,7 +50,7 @@ namespace On.HookEvents.Terraria {
                 /// BeginInvoke appends to every delegate signature.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
@@ -60,7 +60,7 @@ namespace On.HookEvents.Terraria {
                 /// delegate instance is left without its target and method.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, System.Object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, global::System.Object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// A hook may pass different i, j or type values to orig, or not call orig at all.
@@ -70,7 +70,7 @@ namespace On.HookEvents.Terraria {
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, int i, int j, int type);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.CheckMBEventArgs.OriginalMethodDelegate self, int i, int j, int type, global::System.AsyncCallback callback, global::System.Object @object);
 
                 /// <summary>
                 /// EndInvoke hooks receive the IAsyncResult that BeginInvoke returned and pass it
@@ -129,13 +129,13 @@ namespace On.HookEvents.Terraria {
             public static partial class OriginalMethodDelegate {
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, global::System.Object @object);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, System.Object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.PlaceMBEventArgs.OriginalMethodDelegate self, int X, int y, ushort type, int style, global::System.AsyncCallback callback, global::System.Object @object);
 
                 /// <summary>Hook for adding code to the Terraria.WorldGen+PlaceMBEventArgs+OriginalMethodDelegate..ctor method.</summary>
                 public static event hook_ctor ctor {

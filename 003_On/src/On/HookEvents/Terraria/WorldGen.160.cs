@@ -1,7 +1,7 @@
 namespace On.HookEvents.Terraria;
-using System.ComponentModel;
+using global::System.ComponentModel;
 using System;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 public static partial class WorldGen
 {

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria
 				/// the original failure check to run. Whatever bool the hook returns is what the
 				/// caller sees.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs.OriginalMethodDelegate self, bool fail, global::Terraria.ITile tileCache);
 
 				/// <summary>
@@ -48,7 +48,7 @@ namespace On.HookEvents.Terraria
 			/// This orig_ctor belongs to the args class itself, not to its nested delegate, so it
 			/// takes only self.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_CheckFailureEventArgs self);
 		}
 
@@ -64,10 +64,10 @@ namespace On.HookEvents.Terraria
 				/// Invoke returns void here, so a hook cannot change a result. It can only run code
 				/// around orig or skip it.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
 
 				/// <summary>
@@ -91,10 +91,10 @@ namespace On.HookEvents.Terraria
 					}
 				}
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
 				/// <summary>
@@ -119,11 +119,11 @@ namespace On.HookEvents.Terraria
 				/// <summary>
 				/// The asynchronous completion of the void Invoke, so nothing is returned.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// Hooking EndInvoke on its own leaves BeginInvoke and Invoke untouched. Each has
@@ -147,11 +147,11 @@ namespace On.HookEvents.Terraria
 				/// BeginInvoke appends the callback and state object after i, j and tileCache, and
 				/// returns the IAsyncResult that EndInvoke expects.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache, global::System.AsyncCallback callback, object @object);
 
 				/// <summary>
 				/// Separate from Invoke: a hook on Invoke does not run when the delegate is started
@@ -176,10 +176,10 @@ namespace On.HookEvents.Terraria
 			/// The args type's own constructor takes no arguments apart from the instance being
 			/// built.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs self);
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillWall_PlaySoundsEventArgs self);
 
 			/// <summary>
@@ -216,7 +216,7 @@ namespace On.HookEvents.Terraria
 				/// As with the sound step, this returns void, so a hook can wrap or skip dropping
 				/// but cannot override any returned value.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs.OriginalMethodDelegate self, int i, int j, global::Terraria.ITile tileCache);
 
 				/// <summary>
@@ -289,7 +289,7 @@ namespace On.HookEvents.Terraria
 				}
 			}
 
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillWall_DropItemsEventArgs self);
 
 			/// <summary>

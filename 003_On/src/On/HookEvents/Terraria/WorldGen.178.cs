@@ -14,13 +14,13 @@ namespace On.HookEvents.Terraria
             /// instance being built. Calling orig(self) runs the original constructor body; not
             /// calling it leaves the instance without that initialisation.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.GetRopeEndsEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs self);
 
             /// <summary>
             /// Stands for the original constructor as handed to a hook_ctor handler.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs self);
 
             /// <summary>
@@ -42,31 +42,31 @@ namespace On.HookEvents.Terraria
                 /// Mirrors Invoke with self first. topRopeY and bottomRopeY are ref, so values
                 /// written to them reach the caller.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck);
 
                 /// <summary>
                 /// Same arguments as Invoke, including the ref pair, followed by the AsyncCallback
                 /// and the state object.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck, global::System.AsyncCallback callback, object @object);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The delegate constructor's form: the object the delegate is bound to (null for a
                 /// static method) and a native function pointer.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
                 /// A handler here sees each construction of this delegate type. It can change the
                 /// bound object or the pointer before passing them on to orig.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, object @object, nint method);
 
                 /// <summary>
@@ -75,22 +75,22 @@ namespace On.HookEvents.Terraria
                 /// those results for the caller. Returning without calling orig skips the original,
                 /// and the caller sees the ref values as the handler left them.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck);
 
                 /// <summary>
                 /// Asynchronous start. The handler must return an IAsyncResult, because the caller
                 /// later hands that value to EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate System.IAsyncResult hook_BeginInvoke(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck, System.AsyncCallback callback, object @object);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate global::System.IAsyncResult hook_BeginInvoke(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, int x, int y, ref int topRopeY, ref int bottomRopeY, bool treatEmptyAsTheRopeEnd, int rangeToCheck, global::System.AsyncCallback callback, object @object);
 
                 /// <summary>
                 /// Receives the IAsyncResult produced by BeginInvoke. Forward that same value to
                 /// orig so the matching call is completed.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_EndInvoke(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_EndInvoke(WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.GetRopeEndsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// The (object, nint) type array matches the delegate constructor's parameters. A

@@ -22,26 +22,26 @@ namespace On.HookEvents.Terraria
 				/// runs the original Invoke (or the next hook); returning without calling it skips
 				/// the original body.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j);
 
 				/// <summary>
 				/// Returns IAsyncResult, so a handler must return one, whether from orig or its
 				/// own. That result is what a caller later passes to EndInvoke.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 				/// <summary>
 				/// (object, IntPtr) is the CLR delegate constructor shape: target object and method
 				/// pointer. This hook runs when an OriginalMethodDelegate instance is created, not
 				/// when it is called.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 
 				/// <summary>
@@ -68,30 +68,30 @@ namespace On.HookEvents.Terraria
 				/// Mirrors hook_Invoke without its leading orig parameter. When a parameter
 				/// changes, change both delegates and the Type[] in the event together.
 				/// </summary>
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 			}
 
 			/// <summary>
 			/// Takes only self because the hooked constructor has no parameters. Keep this shape in
 			/// step with the empty Type[] used for the lookup.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MountinaterEventArgs self);
 			/// <summary>
 			/// EditorBrowsable Never only hides the type from editor completion; it stays public
 			/// and usable as a handler type.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MountinaterEventArgs self);
 		}
 
@@ -102,9 +102,9 @@ namespace On.HookEvents.Terraria
 		/// </summary>
 		public static class MakeWateryIceThingEventArgs
 		{
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs self);
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs self);
 			/// <summary>
 			/// An empty Type[] selects only the parameterless instance constructor. The handler
@@ -117,17 +117,17 @@ namespace On.HookEvents.Terraria
 			/// </summary>
 			public static class OriginalMethodDelegate
 			{
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
 
 				/// <summary>
@@ -140,17 +140,17 @@ namespace On.HookEvents.Terraria
 
 				public static event OriginalMethodDelegate.hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), value); } }
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j);
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j, System.AsyncCallback callback, object @object);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, int i, int j, global::System.AsyncCallback callback, object @object);
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
 
-				[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+				[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+				public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.MakeWateryIceThingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 				/// <summary>
 				/// Only the (object, IntPtr) constructor is selected; any other type list finds no
 				/// match. The Instance flag keeps static members out of the lookup.

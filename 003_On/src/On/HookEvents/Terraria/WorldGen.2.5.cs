@@ -2,12 +2,12 @@ namespace On.HookEvents.Terraria
 {
     #pragma warning disable CS0618
 
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using On.HookEvents;
     using System;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
 
     public static partial class WorldGen
     {

@@ -3,7 +3,7 @@ namespace On.HookEvents.Terraria
 {
 	using System;
 	using System.Runtime.CompilerServices;
-	using System.ComponentModel;
+	using global::System.ComponentModel;
 	public static partial class WorldGen
 	{
 		/// <summary>Contains information about the hook.</summary>

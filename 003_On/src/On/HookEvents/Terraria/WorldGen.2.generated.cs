@@ -5,11 +5,11 @@ namespace On.HookEvents.Terraria
     using IL = global::System.Runtime.CompilerServices;
     using SC = global::System.Collections;
     using SCG = global::System.Collections.Generic;
-    using System.Collections.Generic;
-    using System.ComponentModel;
-    using System.Reflection;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel;
+    using global::System.Reflection;
     using Microsoft.Xna.Framework;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using Mono.Cecil.Cil;
     using Microsoft.Xna.Framework.Graphics;
     using System.Runtime.CompilerServices;

@@ -19,7 +19,7 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool orig_Invoke(global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs.OriginalMethodDelegate self, ushort type);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.IsTileTypeFitForTreeEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
         }
     }
     /// <summary>
@@ -95,7 +95,7 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.KillTileEventArgs.OriginalMethodDelegate self, int i, int j, bool fail, bool effectOnly, bool noItem, global::System.AsyncCallback callback, object @object);
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -121,9 +121,9 @@ public static partial class WorldGen
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+            public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.KillTile_DropItemsEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             /// <summary>
             /// Mutations made through tileCache before calling orig affect which drops orig
             /// produces.

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 namespace On.HookEvents.Terraria {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::System;
     using reflection = global::System.Reflection;
     using global::Terraria;

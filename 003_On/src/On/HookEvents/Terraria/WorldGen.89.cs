@@ -6,13 +6,13 @@ namespace On.HookEvents.Terraria {
             /// explicit first parameter. EditorBrowsable Never keeps these types out of
             /// IntelliSense, but they can still be called.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
             /// <summary>
             /// A hook_ handler receives orig before the original arguments. Calling orig(self) runs
             /// the original constructor body, and not calling it skips that body.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs self);
 
             public static partial class OriginalMethodDelegate {
@@ -21,18 +21,18 @@ namespace On.HookEvents.Terraria {
                 /// constructor. It takes the target instance, or null for a static method, and a
                 /// pointer to the method's code.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
 
                 /// <summary>
                 /// Apart from self, the parameters match the delegate's own Invoke, which takes no
                 /// arguments here.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.playWorldEventArgs.OriginalMethodDelegate self);
                 /// <summary>
                 /// Attaching registers a runtime detour on this delegate type's EndInvoke. The
@@ -66,9 +66,9 @@ namespace On.HookEvents.Terraria {
         /// Invoke, BeginInvoke and EndInvoke of its nested delegate type.
         /// </summary>
         public static partial class saveAndPlayCallBackEventArgs {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs self);
             /// <summary>
             /// The handler runs wherever this parameterless constructor runs. A handler that does
@@ -96,10 +96,10 @@ namespace On.HookEvents.Terraria {
             /// They shadow the outer class's constructor delegates, which have the same names.
             /// </summary>
             public static partial class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// This event uses the nested hook_ctor. Its handler takes the delegate-constructor
                 /// arguments (object, IntPtr), not the outer form with no arguments.
@@ -123,9 +123,9 @@ namespace On.HookEvents.Terraria {
                 /// threadContext is the only argument of this delegate's Invoke. In every signature
                 /// below it comes right after self and before any async parameters.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object threadContext);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayCallBackEventArgs.OriginalMethodDelegate self, object threadContext);
                 /// <summary>
                 /// The handler runs every time a delegate of this type is invoked, not once per
@@ -185,9 +185,9 @@ namespace On.HookEvents.Terraria {
         /// list one type fewer.
         /// </summary>
         public static partial class saveAndPlayEventArgs {
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs self);
             public static event hook_ctor ctor {
                 add {
@@ -208,10 +208,10 @@ namespace On.HookEvents.Terraria {
             /// IntPtr) forms, not the outer class's delegates.
             /// </summary>
             public static partial class OriginalMethodDelegate {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 public static event hook_ctor ctor {
                     add {
                         // Same delegate-constructor signature as every other
@@ -230,9 +230,9 @@ namespace On.HookEvents.Terraria {
                 /// <summary>
                 /// The only parameter is self, because this delegate's Invoke takes no arguments.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.WorldGen.saveAndPlayEventArgs.OriginalMethodDelegate self);
                 public static event hook_Invoke Invoke {
                     add {

@@ -219,9 +219,9 @@ namespace On.HookEvents.Terraria
                     }
         #pragma warning restore CS0067
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+        			public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                    public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                    public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                     
                     /// orig: Function pointer to the original method (edit/remove with <see cref="Invoke" />, check with <see cref="Invoke(hook_Invoke)" />)
         #pragma warning disable CS0067 // event is never used
@@ -283,13 +283,13 @@ namespace On.HookEvents.Terraria
             {
                 /// orig: Function pointer to the original method (edit/remove with <see cref="ctor" />, check with <see cref="ctor(hook_ctor)" />)
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Delegate constructors take the (object, IntPtr) pair. orig_ctor binds self to
                 /// that target and method pointer.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object @object, System.IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.saveToonWhilePlayingCallBackEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                
                 /// orig: Function pointer to the original method (edit/remove with <see cref="Invoke" />, check with <see cref="Invoke(hook_Invoke)" />)
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

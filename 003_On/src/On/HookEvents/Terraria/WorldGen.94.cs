@@ -59,9 +59,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, global::System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrap_CanContinueEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y);
             }
         }
 
@@ -95,9 +95,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, global::System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, System.Int32 x2, System.Int32 y2, System.Int32 type);
+                public delegate global::System.Boolean orig_Invoke(global::HookEvents.Terraria.WorldGen.placeTrapEventArgs.OriginalMethodDelegate self, global::System.Int32 x2, global::System.Int32 y2, global::System.Int32 type);
             }
         }
 
@@ -126,9 +126,9 @@ namespace On.HookEvents.Terraria
                 public static event hook_EndInvoke EndInvoke { add { HookEndpointManager.Add<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } remove { HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate).GetMethod(nameof(EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value); } }
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Object @object, IntPtr method);
+                public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, global::System.Object @object, IntPtr method);
                 [EditorBrowsable(EditorBrowsableState.Never)]
-                public delegate System.Int32 orig_Invoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, System.Int32 x, System.Int32 y, System.Int32 size);
+                public delegate global::System.Int32 orig_Invoke(global::HookEvents.Terraria.WorldGen.countWiresEventArgs.OriginalMethodDelegate self, global::System.Int32 x, global::System.Int32 y, global::System.Int32 size);
             }
         }
 

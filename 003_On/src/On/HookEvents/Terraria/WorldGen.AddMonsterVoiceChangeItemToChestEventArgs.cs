@@ -27,30 +27,30 @@ namespace On.HookEvents.Terraria
                 /// <param name="self">The original method.</param>
                 /// <param name="object">Internal type, used when hooking constructors.</param>
                 /// <param name="method">Internal type, used when hooking constructors.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>Low-level hook signature for the constructor.</summary>
                 /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
                 /// <param name="self">The original method.</param>
                 /// <param name="object">Internal type, used when hooking constructors.</param>
                 /// <param name="method">Internal type, used when hooking constructors.</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex);
                 /// <summary>Low-level hook signature for the method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.OriginalMethodDelegate self, global::Terraria.Chest chest, ref int itemIndex);
             }
             /// <summary>Low-level hook signature for the constructor.</summary>
             /// <param name="self">The original method.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs self);
             /// <summary>Low-level hook signature for the constructor.</summary>
             /// <param name="self">The original method.</param>
             /// <param name="orig">Delegate used to invoke the original method <see cref="Terraria.WorldGen.AddMonsterVoiceChangeItemToChest(Terraria.Chest, Int32 ByRef)"/>.</param>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(WorldGen.AddMonsterVoiceChangeItemToChestEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.AddMonsterVoiceChangeItemToChestEventArgs self);
         }
     }

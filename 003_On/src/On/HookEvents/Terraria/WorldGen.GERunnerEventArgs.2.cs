@@ -20,10 +20,10 @@ namespace On.HookEvents.Terraria
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs self);
 
             /// <summary>
@@ -68,14 +68,14 @@ namespace On.HookEvents.Terraria
                 /// speedX and speedY are double to match typeof(double) in the lookups. The
                 /// delegate types and the type lists must change together.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_Invoke(global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good);
 
                 /// <summary>
                 /// Calling orig runs the original body with whatever arguments the handler passes.
                 /// Skipping the call replaces that body.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Invoke(On.HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.GERunnerEventArgs.OriginalMethodDelegate self, int i, int j, double speedX, double speedY, bool good);
             }
         }

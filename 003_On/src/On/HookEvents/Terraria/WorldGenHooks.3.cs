@@ -27,32 +27,32 @@ namespace On.HookEvents.Terraria
             orig_InvokeGrowLivingTree_MakePassage(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.GrowLivingTree_MakePassageEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 j, System.Int32 W, System.Int32 minl, System.Int32 minr, System.Boolean noSecretRoom);
+            global::System.Int32 j, global::System.Int32 W, global::System.Int32 minl, global::System.Int32 minr, global::System.Boolean noSecretRoom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowMoreVinesEventArgs orig_InvokeGrowMoreVines(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowMoreVinesEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs orig_InvokeGrowPalmTree(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowPalmTreeEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+            global::System.Int32 i, global::System.Int32 y, global::System.Int32 treeHeightAddon, global::System.Boolean ignoreWalls);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs orig_InvokeGrowPumpkin(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowPumpkinEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j, System.Int32 type);
+            global::System.Int32 i, global::System.Int32 j, global::System.Int32 type);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowSeaOatEventArgs orig_InvokeGrowSeaOat(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowSeaOatEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs orig_InvokeGrowShroom(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowShroomEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 y);
+            global::System.Int32 i, global::System.Int32 y);
 
         /// <summary>
         /// spikeType and landType are both UInt16, so Int32 tile types need an explicit cast.
@@ -61,12 +61,12 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs orig_InvokeGrowSpike(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowSpikeEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j, System.UInt16 spikeType, System.UInt16 landType);
+            global::System.Int32 i, global::System.Int32 j, global::System.UInt16 spikeType, global::System.UInt16 landType);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowTreeEventArgs orig_InvokeGrowTree(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowTreeEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+            global::System.Int32 i, global::System.Int32 y, global::System.Int32 treeHeightAddon, global::System.Boolean ignoreWalls);
 
         /// <summary>
         /// Every type in these signatures is written with global:: for a reason. Inside this class,
@@ -81,18 +81,18 @@ namespace On.HookEvents.Terraria
             orig_InvokeGrowTreeWithSettings(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.GrowTreeWithSettingsEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 checkedX, System.Int32 checkedY, global::Terraria.WorldGen.GrowTreeSettings settings,
-            System.Int32 treeHeightAddon, System.Boolean ignoreWalls);
+            global::System.Int32 checkedX, global::System.Int32 checkedY, global::Terraria.WorldGen.GrowTreeSettings settings,
+            global::System.Int32 treeHeightAddon, global::System.Boolean ignoreWalls);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs orig_InvokeGrowUndergroundTree(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowUndergroundTreeEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 y, System.Int32 treeHeightAddon);
+            global::System.Int32 i, global::System.Int32 y, global::System.Int32 treeHeightAddon);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.GrowWebEventArgs orig_InvokeGrowWeb(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.GrowWebEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j);
+            global::System.Int32 i, global::System.Int32 j);
 
         /// <summary>
         /// This has the same parameters as the _Inner delegate below but a separate type and event
@@ -104,19 +104,19 @@ namespace On.HookEvents.Terraria
             orig_InvokeHandleRopeEndFraming(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HandleRopeEndFramingEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j);
+            global::System.Int32 i, global::System.Int32 j);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs
             orig_InvokeHandleRopeEndFraming_Inner(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HandleRopeEndFraming_InnerEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j);
+            global::System.Int32 i, global::System.Int32 j);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs orig_InvokeHasAnyWireNearby(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.HasAnyWireNearbyEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 sourceX, System.Int32 sourceY, System.Int32 boxSpread);
+            global::System.Int32 sourceX, global::System.Int32 sourceY, global::System.Int32 boxSpread);
 
         /// <summary>
         /// The three HasValidGround delegates share the same x and y parameters but are separate
@@ -127,21 +127,21 @@ namespace On.HookEvents.Terraria
             orig_InvokeHasValidGroundForAbigailsFlowerBelowSpot(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HasValidGroundForAbigailsFlowerBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.HasValidGroundForChilletEggBelowSpotEventArgs
             orig_InvokeHasValidGroundForChilletEggBelowSpot(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HasValidGroundForChilletEggBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs
             orig_InvokeHasValidGroundForGlowTulipBelowSpot(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HasValidGroundForGlowTulipBelowSpotEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         /// <summary>
         /// tileType is UInt16 while wallType is Byte, so an Int32 value needs an explicit cast for
@@ -151,7 +151,7 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.HellFortEventArgs orig_InvokeHellFort(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.HellFortEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j, System.UInt16 tileType, System.Byte wallType);
+            global::System.Int32 i, global::System.Int32 j, global::System.UInt16 tileType, global::System.Byte wallType);
 
         /// <summary>
         /// wallX, wallTop and wallBottom are arrays, so these parameters carry references. Element
@@ -163,7 +163,7 @@ namespace On.HookEvents.Terraria
             orig_InvokeHellFort_AttemptToCrumbleWall(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HellFort_AttemptToCrumbleWallEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y, System.Int32[] wallX, System.Int32[] wallTop, System.Int32[] wallBottom);
+            global::System.Int32 x, global::System.Int32 y, global::System.Int32[] wallX, global::System.Int32[] wallTop, global::System.Int32[] wallBottom);
 
         /// <summary>
         /// This takes the same three arrays as the attempt routine above, with dir added first.
@@ -175,15 +175,15 @@ namespace On.HookEvents.Terraria
             orig_InvokeHellFort_CanCrumbleWall(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.HellFort_CanCrumbleWallEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 dir, System.Int32 x, System.Int32 y, System.Int32[] wallX,
-            System.Int32[] wallTop, System.Int32[] wallBottom);
+            global::System.Int32 dir, global::System.Int32 x, global::System.Int32 y, global::System.Int32[] wallX,
+            global::System.Int32[] wallTop, global::System.Int32[] wallBottom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs
             orig_InvokeHousing_CheckIfInRoom(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.Housing_CheckIfInRoomEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 i, System.Int32 j);
+            global::System.Int32 i, global::System.Int32 j);
 
         /// <summary>
         /// The bounds arrive as startX, endX, startY, endY, not as two corner points. All four are
@@ -195,7 +195,7 @@ namespace On.HookEvents.Terraria
             orig_InvokeHousing_GetTestedRoomBounds(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.Housing_GetTestedRoomBoundsEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 startX, System.Int32 endX, System.Int32 startY, System.Int32 endY);
+            global::System.Int32 startX, global::System.Int32 endX, global::System.Int32 startY, global::System.Int32 endY);
 
         /// <summary>
         /// The routine takes no arguments, so the delegate carries only the sender and the original
@@ -218,14 +218,14 @@ namespace On.HookEvents.Terraria
             orig_InvokeInAPlaceWithWind_Int32_Int32_Int32_Int32(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Int32_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y, System.Int32 width, System.Int32 height);
+            global::System.Int32 x, global::System.Int32 y, global::System.Int32 width, global::System.Int32 height);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs
             orig_InvokeInAPlaceWithWind_Vector2_Int32_Int32(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.InAPlaceWithWind_Vector2_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
-            global::Microsoft.Xna.Framework.Vector2 position, System.Int32 width, System.Int32 height);
+            global::Microsoft.Xna.Framework.Vector2 position, global::System.Int32 width, global::System.Int32 height);
 
         /// <summary>
         /// This is the first of three InWorld overloads. They take either x and y, a Point, or a
@@ -237,24 +237,24 @@ namespace On.HookEvents.Terraria
             orig_InvokeInWorld_Int32_Int32_Int32(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.InWorld_Int32_Int32_Int32EventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y, System.Int32 fluff);
+            global::System.Int32 x, global::System.Int32 y, global::System.Int32 fluff);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs orig_InvokeInWorld_Point_Int32(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate originalMethod,
-            global::Microsoft.Xna.Framework.Point p, System.Int32 fluff);
+            global::Microsoft.Xna.Framework.Point p, global::System.Int32 fluff);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs orig_InvokeInWorld_Rectangle_Int32(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.InWorld_Rectangle_Int32EventArgs.OriginalMethodDelegate originalMethod,
-            global::Microsoft.Xna.Framework.Rectangle rect, System.Int32 fluff);
+            global::Microsoft.Xna.Framework.Rectangle rect, global::System.Int32 fluff);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.InvalidTileForPilesOrSpeleothemsEventArgs
             orig_InvokeInvalidTileForPilesOrSpeleothems(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.InvalidTileForPilesOrSpeleothemsEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         /// <summary>
         /// ITile is an interface type, so any implementation can be passed as t. Nothing in this
@@ -270,31 +270,31 @@ namespace On.HookEvents.Terraria
             orig_InvokeIsAlchemyPlantHarvestable(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.IsAlchemyPlantHarvestableEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 style, System.Int32 y);
+            global::System.Int32 style, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsBackgroundConsideredTheSameEventArgs
             orig_InvokeIsBackgroundConsideredTheSame(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.IsBackgroundConsideredTheSameEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 oldBG, System.Int32 newBG);
+            global::System.Int32 oldBG, global::System.Int32 newBG);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs
             orig_InvokeIsBelowANonHammeredPlatform(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.IsBelowANonHammeredPlatformEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs orig_InvokeIsChestRigged(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsChestRiggedEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs orig_InvokeIsDungeon(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsDungeonEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y);
+            global::System.Int32 x, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs
@@ -306,14 +306,14 @@ namespace On.HookEvents.Terraria
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs orig_InvokeIsFitToPlaceFlowerIn(
             object instanceAsSender, global::HookEvents.Terraria.WorldGen.IsFitToPlaceFlowerInEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 x, System.Int32 y, System.Int32 typeAttemptedToPlace);
+            global::System.Int32 x, global::System.Int32 y, global::System.Int32 typeAttemptedToPlace);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsHarvestableHerbWithSeedEventArgs
             orig_InvokeIsHarvestableHerbWithSeed(
             object instanceAsSender,
             global::HookEvents.Terraria.WorldGen.IsHarvestableHerbWithSeedEventArgs.OriginalMethodDelegate originalMethod,
-            System.Int32 type, System.Int32 style, System.Int32 y);
+            global::System.Int32 type, global::System.Int32 style, global::System.Int32 y);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs orig_InvokeIsItATrap(

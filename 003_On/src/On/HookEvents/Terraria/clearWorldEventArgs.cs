@@ -94,13 +94,13 @@ namespace On.HookEvents.Terraria {
                 /// <summary>
                 /// Provides a way to asynchronously invoke the hooked method via its method handle.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self
                     , global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Provides a way to complete an asynchronous invocation of the hooked method via its method handle.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_EndInvoke(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
@@ -109,24 +109,24 @@ namespace On.HookEvents.Terraria {
                 /// <param name="self">The delegate being constructed</param>
                 /// <param name="object">Target object of the method</param>
                 /// <param name="method">Pointer to the method</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
                 /// <summary>
                 /// Removable hook event, called to invoke the original, hooked method via its method handle.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self
                     , global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Removable hook event, called to complete an asynchronous invocation of the hooked method via its method handle.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
 
                 /// <summary>
                 /// Main hook that can completely replace the initialization code for this specific object.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(orig_ctor orig, global::HookEvents.Terraria.WorldGen.clearWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }

@@ -10,23 +10,23 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Replaces Invoke. A hook that returns a bool without calling orig decides the
                 /// outcome on its own.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects);
                 /// <summary>
                 /// Replaces BeginInvoke. The returned IAsyncResult must be accepted by EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, int x, int y, byte color, bool broadCast, bool paintEffects, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Replaces EndInvoke. The bool it returns is the one the asynchronous caller sees.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }

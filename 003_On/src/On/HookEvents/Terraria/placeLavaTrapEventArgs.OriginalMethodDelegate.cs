@@ -10,23 +10,23 @@ namespace On.HookEvents.Terraria
                 /// <summary>
                 /// A hook on the constructor. Skipping orig leaves the delegate instance unbound.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, object @object, nint method);
                 /// <summary>
                 /// Replaces Invoke. Returning a value without calling orig means no placement
                 /// happens through the wrapped routine.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_Invoke(global::On.HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y);
                 /// <summary>
                 /// Replaces BeginInvoke. The returned IAsyncResult must be accepted by EndInvoke.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, int x, int y, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// Replaces EndInvoke. The bool it returns is the one the asynchronous caller sees.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_EndInvoke(global::On.HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate.orig_EndInvoke orig, global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             }
         }

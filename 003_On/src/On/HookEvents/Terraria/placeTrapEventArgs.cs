@@ -8,7 +8,7 @@ namespace On.HookEvents.Terraria
             /// <summary>
             /// A hook on that constructor. The instance is only initialised if orig is called.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ctor(global::On.HookEvents.Terraria.WorldGen.placeTrapEventArgs.orig_ctor orig, global::HookEvents.Terraria.WorldGen.placeTrapEventArgs self);
         }
     }

@@ -12,7 +12,7 @@ namespace On.HookEvents.Terraria {
                 /// <param name="self">The delegate being constructed</param>
                 /// <param name="object">Target object of the method</param>
                 /// <param name="method">Pointer to the method</param>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void orig_ctor(global::HookEvents.Terraria.WorldGen.serverLoadWorldEventArgs.OriginalMethodDelegate self, object @object, global::System.IntPtr method);
             }
         }

@@ -1,8 +1,8 @@
 namespace On.HookEvents.Terraria;
 
 using global::MonoMod.RuntimeDetour.HookGen;
-using System.ComponentModel;
-using System.Reflection;
+using global::System.ComponentModel;
+using global::System.Reflection;
 
 public static partial class WorldGen
 {

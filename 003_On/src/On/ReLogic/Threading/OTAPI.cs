@@ -111,7 +111,7 @@ namespace IL.ReLogic.Threading
     /// </summary>
     public static class AsyncActionDispatcher
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The type argument is the matching On hook_ delegate, and the lookup repeats the
                 // one in that On event, so both refer to the same member.
@@ -124,7 +124,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Dispose {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Dispose {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
             }
@@ -133,7 +133,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Dispose_bool {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Dispose_bool {
             add {
                 // typeof(bool) selects Dispose(bool), matching the Dispose_bool event in the On
                 // class.
@@ -144,7 +144,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator LoaderThreadStart {
+        public static event global::MonoMod.Cil.ILContext.Manipulator LoaderThreadStart {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
             }
@@ -153,7 +153,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Queue {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Queue {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
             }
@@ -162,7 +162,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Start {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Start {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
             }
@@ -171,7 +171,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Stop {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Stop {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
             }
@@ -261,7 +261,7 @@ namespace IL.ReLogic.Threading
     /// </summary>
     public static class ParallelForAction
     {
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
             add {
                 // This is the same five-entry lookup as
                 // On.ReLogic.Threading.ParallelForAction.BeginInvoke. Keep the two in step when
@@ -273,7 +273,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // This is the same (object, nint) constructor lookup as the On ctor event.
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
@@ -283,7 +283,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
             }
@@ -292,7 +292,7 @@ namespace IL.ReLogic.Threading
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
             }

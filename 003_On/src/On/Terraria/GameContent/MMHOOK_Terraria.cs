@@ -142,7 +142,7 @@ namespace IL.Terraria.GameContent {
         /// The parameter list must match UpdateCache in the On class above, or the manipulator
         /// would target a different overload.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateCache {
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateCache {
             add {
                 // The type argument names the On delegate for the same method, so the manipulator
                 // is registered against that method. A manipulator rewrites the method's IL
@@ -158,7 +158,7 @@ namespace IL.Terraria.GameContent {
         /// <summary>
         /// Uses the same two-int type list as the On event for this method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateVariation {
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateVariation {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.BackgroundChangeFlashInfo.hook_UpdateVariation>(typeof(global::Terraria.GameContent.BackgroundChangeFlashInfo).GetMethod("UpdateVariation", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
@@ -167,7 +167,7 @@ namespace IL.Terraria.GameContent {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ValueChanged {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ValueChanged {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.BackgroundChangeFlashInfo.hook_ValueChanged>(typeof(global::Terraria.GameContent.BackgroundChangeFlashInfo).GetMethod("ValueChanged", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
             }
@@ -176,7 +176,7 @@ namespace IL.Terraria.GameContent {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator UpdateFlashValues {
+        public static event global::MonoMod.Cil.ILContext.Manipulator UpdateFlashValues {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.BackgroundChangeFlashInfo.hook_UpdateFlashValues>(typeof(global::Terraria.GameContent.BackgroundChangeFlashInfo).GetMethod("UpdateFlashValues", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
@@ -185,7 +185,7 @@ namespace IL.Terraria.GameContent {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetFlashPower {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFlashPower {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.BackgroundChangeFlashInfo.hook_GetFlashPower>(typeof(global::Terraria.GameContent.BackgroundChangeFlashInfo).GetMethod("GetFlashPower", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
             }
@@ -199,7 +199,7 @@ namespace IL.Terraria.GameContent {
         /// manipulator is registered. Objects built earlier keep whatever the unmodified
         /// constructor set.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.BackgroundChangeFlashInfo.hook_ctor>(typeof(global::Terraria.GameContent.BackgroundChangeFlashInfo).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
@@ -220,7 +220,7 @@ namespace IL.Terraria.GameContent {
         /// If an edit changes the bytes written to the BinaryWriter, whatever reads this data back
         /// must read the same sequence in the same order, or every later read loses alignment.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Save {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Save {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_Save>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("Save", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::System.IO.BinaryWriter) }, null), value);
             }
@@ -233,7 +233,7 @@ namespace IL.Terraria.GameContent {
         /// The lookup needs exactly a BinaryReader followed by an int. An overload with other
         /// parameter types or another order is not matched.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Load {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Load {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_Load>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("Load", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::System.IO.BinaryReader), typeof(int) }, null), value);
             }
@@ -246,7 +246,7 @@ namespace IL.Terraria.GameContent {
         /// The same alignment rule holds for sync data. A change to what is written here needs the
         /// matching change wherever that stream is read.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SyncSend {
+        public static event global::MonoMod.Cil.ILContext.Manipulator SyncSend {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_SyncSend>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("SyncSend", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::System.IO.BinaryWriter) }, null), value);
             }
@@ -258,7 +258,7 @@ namespace IL.Terraria.GameContent {
         /// <summary>
         /// Matches only the overload taking a single BinaryReader.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SyncReceive {
+        public static event global::MonoMod.Cil.ILContext.Manipulator SyncReceive {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_SyncReceive>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("SyncReceive", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::System.IO.BinaryReader) }, null), value);
             }
@@ -270,7 +270,7 @@ namespace IL.Terraria.GameContent {
         /// <summary>
         /// Matches only the single-int overload of GetTreeStyle.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetTreeStyle {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetTreeStyle {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_GetTreeStyle>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("GetTreeStyle", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
             }
@@ -283,7 +283,7 @@ namespace IL.Terraria.GameContent {
         /// The parameter types must be UnifiedRandom then Vector2, in that order. This is resolved
         /// separately from RandomizeTreeStyle below, which takes an int in the second place.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator RandomizeTreeStyleBasedOnWorldPosition {
+        public static event global::MonoMod.Cil.ILContext.Manipulator RandomizeTreeStyleBasedOnWorldPosition {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_RandomizeTreeStyleBasedOnWorldPosition>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("RandomizeTreeStyleBasedOnWorldPosition", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
@@ -296,7 +296,7 @@ namespace IL.Terraria.GameContent {
         /// Matches the UnifiedRandom and int overload only. Hooking the position-based variant
         /// above does not touch this method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator RandomizeTreeStyle {
+        public static event global::MonoMod.Cil.ILContext.Manipulator RandomizeTreeStyle {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_RandomizeTreeStyle>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("RandomizeTreeStyle", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int) }, null), value);
             }
@@ -308,7 +308,7 @@ namespace IL.Terraria.GameContent {
         /// <summary>
         /// Matches only the single-int overload of DoTreeFX.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DoTreeFX {
+        public static event global::MonoMod.Cil.ILContext.Manipulator DoTreeFX {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_DoTreeFX>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("DoTreeFX", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(int) }, null), value);
             }
@@ -321,7 +321,7 @@ namespace IL.Terraria.GameContent {
         /// Parameterless. This method and CopyExistingWorldInfo below are distinct, so editing one
         /// leaves the other as it was.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CopyExistingWorldInfoForWorldGeneration {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CopyExistingWorldInfoForWorldGeneration {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_CopyExistingWorldInfoForWorldGeneration>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("CopyExistingWorldInfoForWorldGeneration", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
@@ -333,7 +333,7 @@ namespace IL.Terraria.GameContent {
         /// <summary>
         /// Parameterless and matched by exact name only.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CopyExistingWorldInfo {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CopyExistingWorldInfo {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_CopyExistingWorldInfo>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetMethod("CopyExistingWorldInfo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
@@ -346,7 +346,7 @@ namespace IL.Terraria.GameContent {
         /// Targets the parameterless instance constructor of TreeTopsInfo, not a static
         /// constructor, since the flags include Instance and no static.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.hook_ctor>(typeof(global::Terraria.GameContent.TreeTopsInfo).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
@@ -364,7 +364,7 @@ namespace IL.Terraria.GameContent {
             /// <summary>
             /// The IL edit applies to every AreaId constructed while it is registered.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
                     HookEndpointManager.Modify<On.Terraria.GameContent.TreeTopsInfo.AreaId.hook_ctor>(typeof(global::Terraria.GameContent.TreeTopsInfo.AreaId).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
                 }

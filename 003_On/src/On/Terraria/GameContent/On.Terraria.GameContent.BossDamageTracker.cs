@@ -124,7 +124,7 @@ namespace IL.Terraria.GameContent
         /// <summary>
         /// Unmodify only matches the manipulator instance that was passed to Modify.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -137,7 +137,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
+        public static event global::MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
         {
             add
             {
@@ -148,7 +148,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator CheckActive
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckActive
         {
             add
             {
@@ -161,7 +161,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator IsActive
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsActive
         {
             add
             {
@@ -172,7 +172,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator OnBossKilled
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnBossKilled
         {
             add
             {

@@ -98,7 +98,7 @@ namespace IL.Terraria.GameContent
         /// Modify and Unmodify pair by manipulator instance, so keep the reference used when
         /// adding.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -111,7 +111,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
+        public static event global::MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
         {
             add
             {
@@ -122,7 +122,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator CheckActive
+        public static event global::MonoMod.Cil.ILContext.Manipulator CheckActive
         {
             add
             {
@@ -135,7 +135,7 @@ namespace IL.Terraria.GameContent
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator IsActive
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsActive
         {
             add
             {

@@ -27,7 +27,7 @@ namespace On.Terraria.GameInput
 namespace IL.Terraria.GameInput
 {
     using System;
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
 
     /// <summary>
     /// Targets the same constructor as the On class of the same name above. The difference is that

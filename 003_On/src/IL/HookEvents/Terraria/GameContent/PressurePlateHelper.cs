@@ -24,7 +24,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 /// Subscribing rewrites the delegate constructor itself, and that constructor runs
                 /// whenever an instance of this delegate type is created.
                 /// </summary>
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Every delegate type's constructor takes (object, nint), which is the target
                     // instance and a native function pointer, so this lookup does not depend on
@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes no arguments, so the empty array is what selects it. Passing
                     // null in place of the array makes GetMethod throw rather than return null.
@@ -48,7 +48,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // BeginInvoke always takes Invoke's parameters followed by AsyncCallback and
                     // an object state. Invoke here takes none, so only those two entries remain.
@@ -57,7 +57,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult. It would also list any ref or out
                     // parameters of Invoke, but none of the Invoke signatures in this file have
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The empty type array matches only the parameterless instance constructor of
                 // UpdateEventArgs. If that constructor gains parameters, this lookup returns null.
@@ -89,14 +89,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes no parameters, so the empty array selects it, just as it does
                     // for UpdateEventArgs.
@@ -105,7 +105,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Invoke takes no parameters, so only AsyncCallback and object remain in this
                     // list.
@@ -114,7 +114,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -122,7 +122,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Only the parameterless instance constructor of ResetEventArgs matches this empty
                 // list.
@@ -141,14 +141,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes one int, and the same int follows the sender and delegate in
                     // InvokeResetPlayer.
@@ -157,7 +157,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is Invoke's int plus AsyncCallback and object, which makes 1 + 2 =
                     // 3 types.
@@ -166,7 +166,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -174,7 +174,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Only the parameterless instance constructor of ResetPlayerEventArgs matches this
                 // empty list.
@@ -193,14 +193,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes a Terraria.Player. A lookup with a base type or a derived type
                     // of Player would not match, because GetMethod compares these types exactly.
@@ -209,7 +209,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is Player plus AsyncCallback and object, which makes 1 + 2 = 3
                     // types.
@@ -218,7 +218,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -226,7 +226,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -243,14 +243,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Invoke takes a single Point. PokeLocation's delegate has this same
                     // signature.
@@ -259,7 +259,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is Point plus AsyncCallback and object, which makes 1 + 2 = 3
                     // types.
@@ -268,7 +268,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -276,7 +276,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -293,14 +293,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // These three types and their order must match the trailing parameters of
                     // InvokeUpdatePlatePosition.
@@ -309,7 +309,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is UpdatePlatePosition's Invoke list (Point, int, bool) plus
                     // AsyncCallback and object, which makes 3 + 2 = 5 types. Its order must follow
@@ -319,7 +319,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -327,7 +327,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlatePositionEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -343,14 +343,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // This Invoke takes a Point and an int, in that order. The same pair follows
                     // the sender and delegate in InvokeMoveInto.
@@ -359,7 +359,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list holds 2 + 2 = 4 types: Invoke's Point and int, then AsyncCallback
                     // and object.
@@ -368,7 +368,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -376,7 +376,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -393,14 +393,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // MoveAwayFrom's Invoke has the same (Point, int) shape as MoveInto's. Only
                     // the typeof target separates the two, so a wrong declaring type would still
@@ -410,7 +410,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is identical to MoveInto's BeginInvoke list. The two lookups
                     // differ only in the declaring type passed to typeof, so copying code between
@@ -420,7 +420,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -428,7 +428,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); 
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
@@ -445,14 +445,14 @@ namespace IL.HookEvents.Terraria.GameContent
             public static class OriginalMethodDelegate
             {
 
-                public static event MonoMod.Cil.ILContext.Manipulator ctor
+                public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator Invoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // This has the same signature as DestroyPlate's Invoke, so only the typeof
                     // target keeps the two lookups apart.
@@ -461,7 +461,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // This list is Point plus AsyncCallback and object, which makes 1 + 2 = 3
                     // types.
@@ -470,7 +470,7 @@ namespace IL.HookEvents.Terraria.GameContent
                 }
 
 
-                public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+                public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value); 
                     remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
@@ -478,7 +478,7 @@ namespace IL.HookEvents.Terraria.GameContent
 
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Only the parameterless instance constructor of PokeLocationEventArgs matches
                 // this empty list.
@@ -493,7 +493,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// UpdateEventArgs.OriginalMethodDelegate). UpdateEventArgs' Invoke takes nothing, so there
         /// are no trailing types after those two.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdate
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdate
         {
             // Modify's type argument names the On-side hook_InvokeUpdate delegate for this same
             // method. The manipulator in value receives an ILContext for the body to rewrite.
@@ -511,7 +511,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// ResetEventArgs.OriginalMethodDelegate). That has the same shape as InvokeUpdate, so the
         /// method name and the delegate type are what distinguish the lookups.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeReset
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeReset
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeReset>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeReset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeReset>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeReset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetEventArgs.OriginalMethodDelegate) }, null), value); }
@@ -523,7 +523,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// ResetPlayerEventArgs.OriginalMethodDelegate, int). The trailing int must stay matched to
         /// the delegate's Invoke(int).
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeResetPlayer
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeResetPlayer
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeResetPlayer>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeResetPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate), typeof(int) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeResetPlayer>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeResetPlayer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.ResetPlayerEventArgs.OriginalMethodDelegate), typeof(int) }, null), value); }
@@ -535,7 +535,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// UpdatePlayerPositionEventArgs.OriginalMethodDelegate, Terraria.Player). That is 2 + 1 =
         /// 3 types.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdatePlayerPosition
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdatePlayerPosition
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeUpdatePlayerPosition>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeUpdatePlayerPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeUpdatePlayerPosition>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeUpdatePlayerPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.UpdatePlayerPositionEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Player) }, null), value); }
@@ -547,7 +547,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// DestroyPlateEventArgs.OriginalMethodDelegate, Point). Point here is the
         /// Microsoft.Xna.Framework type, and no other Point type would match.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeDestroyPlate
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDestroyPlate
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeDestroyPlate>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeDestroyPlate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeDestroyPlate>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeDestroyPlate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.DestroyPlateEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value); }
@@ -561,7 +561,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// + 3 = 5 entries. If Invoke gains or loses a parameter, this list must change with it, or
         /// the exact-match lookup returns null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeUpdatePlatePosition
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeUpdatePlatePosition
         {
             // The flags name Static and not Instance, so only a static InvokeUpdatePlatePosition
             // can match. An instance method with the same parameter list would be passed over.
@@ -575,7 +575,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// MoveIntoEventArgs.OriginalMethodDelegate, Point, int). That is 2 + 2 = 4 types, and its
         /// trailing pair must stay aligned with the delegate's Invoke.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeMoveInto
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeMoveInto
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeMoveInto>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeMoveInto", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeMoveInto>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeMoveInto", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveIntoEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null), value); }
@@ -587,7 +587,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// as InvokeMoveInto's, so the method name string is the only thing that tells them apart
         /// in this lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokeMoveAwayFrom
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokeMoveAwayFrom
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeMoveAwayFrom>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeMoveAwayFrom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokeMoveAwayFrom>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokeMoveAwayFrom", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.MoveAwayFromEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point), typeof(int) }, null), value); }
@@ -599,7 +599,7 @@ namespace IL.HookEvents.Terraria.GameContent
         /// PokeLocationEventArgs.OriginalMethodDelegate, Point). It has the same shape as
         /// InvokeDestroyPlate except for the delegate type.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator InvokePokeLocation
+        public static event global::MonoMod.Cil.ILContext.Manipulator InvokePokeLocation
         {
             add { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokePokeLocation>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokePokeLocation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value); }
             remove { global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.GameContent.PressurePlateHelper.hook_InvokePokeLocation>(typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper).GetMethod("InvokePokeLocation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.GameContent.PressurePlateHelper.PokeLocationEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value); }

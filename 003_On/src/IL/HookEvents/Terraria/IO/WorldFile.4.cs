@@ -1,8 +1,8 @@
 namespace IL.HookEvents.Terraria.IO;
 
-using MonoMod.Cil;
+using global::MonoMod.Cil;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// Exposes IL manipulation hooks for the event argument types and delegates of the <see cref="global::Terraria.IO.WorldFile"/> class events.

@@ -3,7 +3,7 @@ namespace IL.HookEvents.Terraria.IO;
 using global::MonoMod.Cil;
 using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 public static partial class WorldFile
 {

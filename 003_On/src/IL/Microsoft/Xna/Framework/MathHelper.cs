@@ -1,6 +1,6 @@
 namespace IL.Microsoft.Xna.Framework;
 
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour.HookGen;
 using Microsoft.Xna.Framework;
 
 #pragma warning disable CS0618 // 'type' is obsolete

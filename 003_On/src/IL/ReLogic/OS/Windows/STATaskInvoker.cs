@@ -19,7 +19,7 @@ namespace IL.ReLogic.OS.Windows
 		/// This targets only the parameterless instance constructor. The empty Type[] means a
 		/// constructor that takes any argument is not matched.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
@@ -37,7 +37,7 @@ namespace IL.ReLogic.OS.Windows
 		/// Only a static method with that signature matches; an instance Invoke(Action) would
 		/// resolve to null.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Invoke
+		public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
 		{
 			add
 			{
@@ -51,7 +51,7 @@ namespace IL.ReLogic.OS.Windows
 		/// <summary>
 		/// InvokeAndWait is matched as an instance method that takes a single Action.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator InvokeAndWait
+		public static event global::MonoMod.Cil.ILContext.Manipulator InvokeAndWait
 		{
 			add
 			{
@@ -62,7 +62,7 @@ namespace IL.ReLogic.OS.Windows
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.STATaskInvoker.hook_InvokeAndWait>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("InvokeAndWait", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Action) }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator TaskThreadStart
+		public static event global::MonoMod.Cil.ILContext.Manipulator TaskThreadStart
 		{
 			add
 			{
@@ -73,7 +73,7 @@ namespace IL.ReLogic.OS.Windows
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.OS.Windows.STATaskInvoker.hook_TaskThreadStart>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("TaskThreadStart", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator Shutdown
+		public static event global::MonoMod.Cil.ILContext.Manipulator Shutdown
 		{
 			add
 			{
@@ -89,7 +89,7 @@ namespace IL.ReLogic.OS.Windows
 		/// and Dispose() below. A lookup of "Dispose" by name alone would throw
 		/// AmbiguousMatchException because the name is overloaded.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Dispose_bool
+		public static event global::MonoMod.Cil.ILContext.Manipulator Dispose_bool
 		{
 			add
 			{
@@ -103,7 +103,7 @@ namespace IL.ReLogic.OS.Windows
 		/// <summary>
 		/// This matches only the parameterless Dispose. The bool overload has its own event above.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Dispose
+		public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
 		{
 			add
 			{
@@ -118,7 +118,7 @@ namespace IL.ReLogic.OS.Windows
 		/// The target is found by the literal name "&lt;Shutdown&gt;b__11_0" with no parameters.
 		/// The string must equal the target's metadata name exactly, or GetMethod returns null.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ShutdownLambda
+		public static event global::MonoMod.Cil.ILContext.Manipulator ShutdownLambda
 		{
 			add
 			{

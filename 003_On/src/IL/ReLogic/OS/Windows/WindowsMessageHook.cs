@@ -1,7 +1,7 @@
 namespace IL.ReLogic.OS.Windows;
 
 using System;
-using MonoMod.Cil;
+using global::MonoMod.Cil;
 
 /// <summary>
 /// Each event here hands an IL manipulator to HookEndpointManager for one member of

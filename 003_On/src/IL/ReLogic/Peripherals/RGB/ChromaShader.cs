@@ -23,7 +23,7 @@ namespace IL.ReLogic.Peripherals.RGB
             /// The (object, nint) pair is the target object and function pointer that every
             /// delegate constructor takes.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -46,7 +46,7 @@ namespace IL.ReLogic.Peripherals.RGB
             /// Invoke's parameters are (RgbDevice, Fragment, EffectDetailLevel, float), the same
             /// list as ChromaShader.Process below. Keep the two lookups in step.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 add
                 {
@@ -64,7 +64,7 @@ namespace IL.ReLogic.Peripherals.RGB
             /// BeginInvoke takes Invoke's four parameters followed by AsyncCallback and a state
             /// object. Its leading types must match Invoke's list, or this lookup finds nothing.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 add
                 {
@@ -81,7 +81,7 @@ namespace IL.ReLogic.Peripherals.RGB
             /// <summary>
             /// EndInvoke takes only the IAsyncResult that BeginInvoke handed out.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 add
                 {
@@ -102,7 +102,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// </summary>
         public static class BoundProcessor
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -121,7 +121,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// The empty Type[] selects the parameterless constructor. The Instance flag keeps the
         /// static type initializer out of the lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -139,7 +139,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// IsTransparentAt is matched by its single EffectDetailLevel parameter. An overload with
         /// other parameters would not be picked up.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator IsTransparentAt
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsTransparentAt
         {
             add
             {
@@ -153,7 +153,7 @@ namespace IL.ReLogic.Peripherals.RGB
             }
         }
         
-        public static event MonoMod.Cil.ILContext.Manipulator Update
+        public static event global::MonoMod.Cil.ILContext.Manipulator Update
         {
             add
             {
@@ -171,7 +171,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// Same parameter list as Processor.Invoke, so a manipulator written for one sees the same
         /// arguments in the other.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Process
+        public static event global::MonoMod.Cil.ILContext.Manipulator Process
         {
             add
             {
@@ -188,7 +188,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// <summary>
         /// The empty Type[] restricts the match to a BindProcessors overload with no parameters.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator BindProcessors
+        public static event global::MonoMod.Cil.ILContext.Manipulator BindProcessors
         {
             add
             {
@@ -206,7 +206,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// BindProcessor is matched on (Processor, RgbProcessorAttribute). Both types must match
         /// exactly, since GetMethod with explicit types does no loose matching on them.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator BindProcessor
+        public static event global::MonoMod.Cil.ILContext.Manipulator BindProcessor
         {
             add
             {
@@ -332,7 +332,7 @@ namespace IL.ReLogic.Peripherals.RGB
     /// </summary>
     public static class ShaderOperation
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -350,7 +350,7 @@ namespace IL.ReLogic.Peripherals.RGB
         /// Same (RgbDevice, Fragment, float) lookup as On.ShaderOperation.Process. If the two
         /// differ, the IL and On hooks address different methods.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Process
+        public static event global::MonoMod.Cil.ILContext.Manipulator Process
         {
             add
             {
@@ -364,7 +364,7 @@ namespace IL.ReLogic.Peripherals.RGB
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator WithBlendState
+        public static event global::MonoMod.Cil.ILContext.Manipulator WithBlendState
         {
             add
             {

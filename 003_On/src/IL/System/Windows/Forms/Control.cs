@@ -11,7 +11,7 @@ namespace IL.System.Windows.Forms
 		/// <summary>
 		/// FromHandle is static and is matched by its single IntPtr parameter.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator FromHandle
+		public static event global::MonoMod.Cil.ILContext.Manipulator FromHandle
 		{
 			add
 			{
@@ -29,7 +29,7 @@ namespace IL.System.Windows.Forms
 		/// SendToBack and BringToFront are instance members. The empty type array matches only
 		/// their parameterless form.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator SendToBack
+		public static event global::MonoMod.Cil.ILContext.Manipulator SendToBack
 		{
 			add
 			{
@@ -41,7 +41,7 @@ namespace IL.System.Windows.Forms
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator BringToFront
+		public static event global::MonoMod.Cil.ILContext.Manipulator BringToFront
 		{
 			add
 			{
@@ -56,7 +56,7 @@ namespace IL.System.Windows.Forms
 		/// <summary>
 		/// Only the parameterless constructor is matched here.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{

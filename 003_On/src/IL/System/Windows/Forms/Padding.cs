@@ -13,7 +13,7 @@ namespace IL.System.Windows.Forms
 		/// The hook delegate in the type argument comes from the On class. Its parameters,
 		/// including ref self, have to match the constructor found here.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_int
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_int
 		{
 			add
 			{
@@ -27,7 +27,7 @@ namespace IL.System.Windows.Forms
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_int_int_int_int
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_int_int_int_int
 		{
 			add
 			{
@@ -43,7 +43,7 @@ namespace IL.System.Windows.Forms
 		/// Add and Subtract are found by static lookups. They take two Padding values and have no
 		/// self.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Add
+		public static event global::MonoMod.Cil.ILContext.Manipulator Add
 		{
 			add
 			{
@@ -55,7 +55,7 @@ namespace IL.System.Windows.Forms
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Subtract
+		public static event global::MonoMod.Cil.ILContext.Manipulator Subtract
 		{
 			add
 			{
@@ -71,7 +71,7 @@ namespace IL.System.Windows.Forms
 		/// Only Equals(object) is matched, as in the On class. Its body also receives null and
 		/// non-Padding arguments.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Equals
+		public static event global::MonoMod.Cil.ILContext.Manipulator Equals
 		{
 			add
 			{
@@ -87,7 +87,7 @@ namespace IL.System.Windows.Forms
 		/// A manipulator that changes the GetHashCode result must keep equal Padding values hashing
 		/// alike.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode
 		{
 			add
 			{
@@ -103,7 +103,7 @@ namespace IL.System.Windows.Forms
 		/// ToString is matched in its parameterless instance form. The event name hides object's
 		/// member inside this class.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ToString
+		public static event global::MonoMod.Cil.ILContext.Manipulator ToString
 		{
 			add
 			{

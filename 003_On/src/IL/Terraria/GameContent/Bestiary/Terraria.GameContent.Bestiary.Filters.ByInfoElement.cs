@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class Filters
     {
         /// <summary>
@@ -11,7 +11,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// </summary>
         public static class ByInfoElement
         {
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -27,7 +27,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByInfoElement.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.IBestiaryInfoElement), }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator FitsFilter
+            public static event global::MonoMod.Cil.ILContext.Manipulator FitsFilter
             {
                 add
                 {
@@ -40,7 +40,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByInfoElement.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
             {
                 add
                 {
@@ -54,7 +54,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByInfoElement.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetImage
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetImage
             {
                 add
                 {

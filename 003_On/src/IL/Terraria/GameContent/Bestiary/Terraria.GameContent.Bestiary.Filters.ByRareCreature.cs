@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class Filters
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace IL.Terraria.GameContent.Bestiary
             /// Reflection is repeated on every add and remove rather than cached, so each call
             /// resolves FitsFilter(BestiaryEntry) afresh.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator FitsFilter
+            public static event global::MonoMod.Cil.ILContext.Manipulator FitsFilter
             {
                 add
                 {
@@ -29,7 +29,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
             {
                 add
                 {
@@ -43,7 +43,7 @@ namespace IL.Terraria.GameContent.Bestiary
             /// <summary>
             /// GetImage is matched by name, with no parameters and instance binding only.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator GetImage
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetImage
             {
                 add
                 {
@@ -54,7 +54,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByRareCreature.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {

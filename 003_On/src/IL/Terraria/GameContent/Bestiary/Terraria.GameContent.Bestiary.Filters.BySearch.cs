@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class Filters
     {
         /// <summary>
@@ -17,7 +17,7 @@ namespace IL.Terraria.GameContent.Bestiary
             /// Targets the parameterless instance constructor. The empty type array rules out any
             /// overload that takes arguments, and the Instance flag excludes a static constructor.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {
@@ -33,7 +33,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.BySearch.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator FitsFilter
+            public static event global::MonoMod.Cil.ILContext.Manipulator FitsFilter
             {
                 add
                 {
@@ -44,7 +44,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.BySearch.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
             {
                 add
                 {
@@ -55,7 +55,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.BySearch.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetImage
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetImage
             {
                 add
                 {
@@ -66,7 +66,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.BySearch.hook_GetImage>(typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetMethod("GetImage", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator SetSearch
+            public static event global::MonoMod.Cil.ILContext.Manipulator SetSearch
             {
                 add
                 {

@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.Bestiary
 {
     using System;
-    using System.Reflection;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::System.Reflection;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     public static partial class Filters
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace IL.Terraria.GameContent.Bestiary
             /// NonPublic is included so the lookup still finds FitsFilter if it is not public. Only
             /// instance methods taking a single BestiaryEntry match.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator FitsFilter
+            public static event global::MonoMod.Cil.ILContext.Manipulator FitsFilter
             {
                 add
                 {
@@ -29,7 +29,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_FitsFilter>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("FitsFilter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry), }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetDisplayNameKey
             {
                 add
                 {
@@ -42,7 +42,7 @@ namespace IL.Terraria.GameContent.Bestiary
                     HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Bestiary.Filters.ByUnlockState.hook_GetDisplayNameKey>(typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetMethod("GetDisplayNameKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{  }, null), value);
                 }
             }
-            public static event MonoMod.Cil.ILContext.Manipulator GetImage
+            public static event global::MonoMod.Cil.ILContext.Manipulator GetImage
             {
                 add
                 {
@@ -57,7 +57,7 @@ namespace IL.Terraria.GameContent.Bestiary
             /// Hooks the parameterless instance constructor. It is declared last here, but
             /// declaration order does not change which member each event targets.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 add
                 {

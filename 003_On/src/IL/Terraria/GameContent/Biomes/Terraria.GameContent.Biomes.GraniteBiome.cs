@@ -1,11 +1,11 @@
 namespace IL.Terraria.GameContent.Biomes;
 
 using System;
-using System.ComponentModel;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.ComponentModel;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
 using DL = global::Terraria.GameContent.Biomes;
 
 /// <summary>

@@ -22,7 +22,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// ValidateWorld event. The two are looked up on different declaring types, so subscribing to
       /// one leaves the other untouched.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ValidateWorld {
+      public static event global::MonoMod.Cil.ILContext.Manipulator ValidateWorld {
         // HookEndpointManager.Modify applies the manipulator to the IL body of the method found by
         // reflection here. The generic argument is the On hook delegate type for that same method,
         // and it must name the same member as the GetMethod call.
@@ -48,7 +48,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// This is looked up as an instance method taking one UIElement. A change to that parameter
       /// list makes GetMethod return null.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator UpdateMouseOverNoItemText {
+      public static event global::MonoMod.Cil.ILContext.Manipulator UpdateMouseOverNoItemText {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateMouseOverNoItemText>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateMouseOverNoItemText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -63,7 +63,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// The target name lacks the word Color used in DifficultySliderPower's similar event. It
       /// takes one UIElement and is an instance method.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator UpdateSliderAndShowMultiplierMouseOver {
+      public static event global::MonoMod.Cil.ILContext.Manipulator UpdateSliderAndShowMultiplierMouseOver {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate.hook_UpdateSliderAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.ModifyTimeRate).GetMethod("UpdateSliderAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -86,7 +86,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// This targets the parameterless instance constructor. A rewrite only affects objects built
       /// after it is applied; instances constructed earlier have already run the previous body.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ctor {
+      public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
         add {
           // GetConstructor takes no name. The empty Type[] is what selects the overload with no
           // parameters, so adding a type here would target a different constructor or none.
@@ -103,7 +103,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// The empty type array selects the parameterless Reset. An overload of Reset that takes
       /// arguments would not be reached through this event.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Reset {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Reset {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Reset>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Reset", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     }, null), value);
@@ -118,7 +118,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// The lookup is parameterless, like Reset and ProvideSlider. It is an instance method, so
       /// the Instance flag is required.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator UpdateInfoFromSliderValueCache {
+      public static event global::MonoMod.Cil.ILContext.Manipulator UpdateInfoFromSliderValueCache {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateInfoFromSliderValueCache>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateInfoFromSliderValueCache", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     }, null), value);
@@ -132,7 +132,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// <summary>
       /// The empty type array matches only a ProvideSlider that takes no arguments.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ProvideSlider {
+      public static event global::MonoMod.Cil.ILContext.Manipulator ProvideSlider {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_ProvideSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("ProvideSlider", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     }, null), value);
@@ -148,7 +148,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// UIElement) parameter list and are looked up as instance methods. Each event reaches
       /// exactly one of them by name.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Click_Master {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Click_Master {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -165,7 +165,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// This must keep the same flags and parameter list as the other Click_ events. Only the name
       /// string picks Click_Expert.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Click_Expert {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Click_Expert {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -178,7 +178,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator Click_Normal {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Click_Normal {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -191,7 +191,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator Click_Journey {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Click_Journey {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Click_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Click_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -204,7 +204,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator AddIndication {
+      public static event global::MonoMod.Cil.ILContext.Manipulator AddIndication {
         add {
           // AddIndication is looked up with BindingFlags.Static because it is a static method.
           // With Instance the lookup would find nothing. The six types must stay in the order of
@@ -235,7 +235,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// and MouseOver_ handlers in this class are looked up as instance methods. Keep each flag as
       /// it is when copying one event to make another.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Button_OnMouseOver {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Button_OnMouseOver {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOver", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -252,7 +252,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// Uses the same static lookup and (UIMouseEvent, UIElement) list as Button_OnMouseOver. Only
       /// the name string tells the two targets apart.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Button_OnMouseOut {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Button_OnMouseOut {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Button_OnMouseOut>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Button_OnMouseOut", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIMouseEvent),
@@ -270,7 +270,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// methods. This differs from Button_OnMouseOver, which takes a UIMouseEvent as well and is
       /// static.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator MouseOver_Journey {
+      public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Journey {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Journey>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Journey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -281,7 +281,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator MouseOver_Normal {
+      public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Normal {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Normal>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Normal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -292,7 +292,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator MouseOver_Expert {
+      public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Expert {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Expert>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Expert", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -303,7 +303,7 @@ namespace IL.Terraria.GameContent.Creative {
         }
       }
       
-      public static event MonoMod.Cil.ILContext.Manipulator MouseOver_Master {
+      public static event global::MonoMod.Cil.ILContext.Manipulator MouseOver_Master {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_MouseOver_Master>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("MouseOver_Master", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -318,7 +318,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// This name differs from ModifyTimeRate's UpdateSliderAndShowMultiplierMouseOver by the word
       /// Color. Because lookups go by exact name string, the two targets stay separate.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator UpdateSliderColorAndShowMultiplierMouseOver {
+      public static event global::MonoMod.Cil.ILContext.Manipulator UpdateSliderColorAndShowMultiplierMouseOver {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_UpdateSliderColorAndShowMultiplierMouseOver>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("UpdateSliderColorAndShowMultiplierMouseOver", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(global::Terraria.UI.UIElement)}, null), value);
@@ -333,7 +333,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// GetIsUnlocked is looked up as a parameterless instance method. The Static flag would not
       /// find it.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator GetIsUnlocked {
+      public static event global::MonoMod.Cil.ILContext.Manipulator GetIsUnlocked {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_GetIsUnlocked>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("GetIsUnlocked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     }, null), value);
@@ -348,7 +348,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// Save takes a single BinaryWriter, while Load and ValidateWorld take a BinaryReader and an
       /// int. Each is a separate event, so a manipulator on one does not change the others.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Save {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Save {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Save>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Save", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(System.IO.BinaryWriter)}, null), value);
@@ -363,7 +363,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// The lookup needs BinaryReader followed by int, exactly as in ValidateWorld of this class.
       /// The name string is the only thing that separates the two lookups.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator Load {
+      public static event global::MonoMod.Cil.ILContext.Manipulator Load {
         add {
           MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower.hook_Load>(typeof(global::Terraria.GameContent.Creative.CreativePowers.DifficultySliderPower).GetMethod("Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
                     typeof(System.IO.BinaryReader),
@@ -380,7 +380,7 @@ namespace IL.Terraria.GameContent.Creative {
       /// This has the same name and parameter list as ModifyTimeRate.ValidateWorld, but it is
       /// looked up on DifficultySliderPower. Changing it has no effect on the time-rate check.
       /// </summary>
-      public static event MonoMod.Cil.ILContext.Manipulator ValidateWorld {
+      public static event global::MonoMod.Cil.ILContext.Manipulator ValidateWorld {
         add {
           // The BinaryReader must come before the int. Reordering the array makes the lookup miss
           // even though both types are present.

@@ -1,8 +1,8 @@
 namespace IL.Terraria.GameContent.Drawing
 {
     using global::System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using global::Microsoft.Xna.Framework;
     using global::Microsoft.Xna.Framework.Graphics;
     using global::Terraria.GameContent;

@@ -12,7 +12,7 @@ public static class FishingContext
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever fishing loot context is initialized.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
     {
         // Only the parameterless instance constructor is matched. This manipulator edits its IL,
         // unlike the On hook for the same constructor, which wraps the call.

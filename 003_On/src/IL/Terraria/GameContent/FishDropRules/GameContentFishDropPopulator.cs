@@ -12,7 +12,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever a fishing loot populator is constructed.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
     {
         // The constructor is picked by its single FishDropRuleList parameter, so one with any
         // other parameter list is not matched. Modify attaches the manipulator as an IL edit that
@@ -45,7 +45,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever the fishing loot is populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Populate
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Populate
     {
         // The empty type array selects only the parameterless Populate overload, and GetMethod
         // throws on a null array here instead of matching any overload. The ! only silences the
@@ -78,7 +78,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever remix drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? RemixDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? RemixDrops
     {
         // The name is matched case-sensitively because IgnoreCase is not among the flags. If the
         // game method is renamed, this lookup finds nothing.
@@ -110,7 +110,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever surface drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? SurfaceDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? SurfaceDrops
     {
         // Public and NonPublic are both set, so SurfaceDrops is found whatever its access level.
         // Instance without Static means a static method of that name is not matched.
@@ -142,7 +142,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever floating island drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? FloatingIslandDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? FloatingIslandDrops
     {
         // The manipulator changes the FloatingIslandDrops body itself, so its edits apply on every
         // later call until it is removed.
@@ -174,7 +174,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever desert drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DesertDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DesertDrops
     {
         // Only a DesertDrops method taking no arguments is matched, and an overload with
         // parameters is ignored.
@@ -205,7 +205,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever beach/ocean drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? OceanDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? OceanDrops
     {
         // The lookup goes by the method name OceanDrops, not by the event name, so the two can
         // differ without breaking anything. Only the string has to match the game method.
@@ -236,7 +236,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever jungle drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? JungleDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? JungleDrops
     {
         // JungleDrops is resolved by reflection each time a manipulator is added, and no result is
         // cached.
@@ -267,7 +267,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever snow drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? SnowDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? SnowDrops
     {
         // Only the parameterless instance method SnowDrops is matched.
         add => HookEndpointManager.Modify(
@@ -297,7 +297,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever mushroom drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GlowingMushroomsDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GlowingMushroomsDrops
     {
         // The string must be exactly GlowingMushroomsDrops, matching the game method rather than
         // the shorter wording in the summary.
@@ -329,7 +329,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever hallowed drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? HallowedDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? HallowedDrops
     {
         // HallowedDrops is matched by name, instance binding and an empty parameter list.
         add => HookEndpointManager.Modify(
@@ -359,7 +359,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever crimson drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? CrimsonDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? CrimsonDrops
     {
         // CrimsonDrops and CorruptionDrops are separate methods, so a manipulator added here does
         // not touch corruption drops.
@@ -390,7 +390,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever corruption drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? CorruptionDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? CorruptionDrops
     {
         // This edits only the CorruptionDrops body, not the crimson one.
         add => HookEndpointManager.Modify(
@@ -420,7 +420,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever dungeon drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? DungeonDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? DungeonDrops
     {
         // Only the parameterless instance DungeonDrops is targeted.
         add => HookEndpointManager.Modify(
@@ -450,7 +450,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever rare biome drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? RareDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? RareDrops
     {
         // The RareDrops manipulator is attached to that method alone. The other drop methods keep
         // their own manipulators.
@@ -481,7 +481,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever crate drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? CrateDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? CrateDrops
     {
         // CrateDrops is matched by name with no parameters. An overload taking arguments would not
         // be hooked.
@@ -512,7 +512,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever junk drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? JunkDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? JunkDrops
     {
         // JunkDrops is looked up with both access levels and instance binding only.
         add => HookEndpointManager.Modify(
@@ -542,7 +542,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever hive drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? HoneyDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? HoneyDrops
     {
         // The string is HoneyDrops, even though the summary speaks of hive drops. Only the method
         // name decides the match.
@@ -573,7 +573,7 @@ public static class GameContentFishDropPopulator
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever lava drops are populated.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? LavaDrops
+    public static event global::MonoMod.Cil.ILContext.Manipulator? LavaDrops
     {
         // LavaDrops is matched as a parameterless instance method, and a static one is not found.
         add => HookEndpointManager.Modify(

@@ -12,7 +12,7 @@ public static class Roller
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever a round of loot is rolled.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Roll
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Roll
     {
         // Only the Roll overload taking Projectile then FishingAttempt is edited. Changing the
         // order or the types in this array selects a different method, or none.
@@ -43,7 +43,7 @@ public static class Roller
     /// <summary>
     /// This <see cref="MonoMod.Cil.ILContext.Manipulator"/> is used whenever a loot roller is constructed.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
     {
         // Only the parameterless constructor is matched, and the manipulator rewrites its IL
         // rather than wrapping it.

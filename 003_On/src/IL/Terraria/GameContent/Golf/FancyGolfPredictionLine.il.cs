@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent.Golf
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
 
     /// <summary>
     /// IL hooks for the same members. A manipulator receives an ILContext and rewrites the method

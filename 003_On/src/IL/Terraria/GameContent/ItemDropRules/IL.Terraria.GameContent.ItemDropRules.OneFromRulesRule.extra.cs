@@ -29,7 +29,7 @@ public static class OneFromRulesRule
     ///      ]]></code>
     ///     
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         // The params modifier does not exist in reflection, so the lookup names the plain
         // IItemDropRule[] type. Instance excludes the static constructor.
@@ -63,7 +63,7 @@ public static class OneFromRulesRule
     ///      ]]></code>
     ///     
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator CanDrop
+    public static event global::MonoMod.Cil.ILContext.Manipulator CanDrop
     {
         // If no method has exactly this name and parameter list, GetMethod returns null; the !
         // only silences the compiler's nullable warning.
@@ -99,7 +99,7 @@ public static class OneFromRulesRule
     ///      ]]></code>
     ///     
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator TryDroppingItem_DropAttemptInfo
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryDroppingItem_DropAttemptInfo
     {
         // This type array matches only the single-parameter overload. The other TryDroppingItem
         // overload is reached through the _ItemDropRuleResolveAction event.
@@ -134,7 +134,7 @@ public static class OneFromRulesRule
     ///      ]]></code>
     ///     
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction
+    public static event global::MonoMod.Cil.ILContext.Manipulator TryDroppingItem_DropAttemptInfo_ItemDropRuleResolveAction
     {
         // Two TryDroppingItem overloads exist, so this type array selects the one that also takes
         // an ItemDropRuleResolveAction; the event name's suffix records which.
@@ -169,7 +169,7 @@ public static class OneFromRulesRule
     ///      ]]></code>
     ///     
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ReportDroprates
+    public static event global::MonoMod.Cil.ILContext.Manipulator ReportDroprates
     {
         // The parameter must be given as the closed List<DropRateInfo> type; an open List<> or
         // another element type would not match.

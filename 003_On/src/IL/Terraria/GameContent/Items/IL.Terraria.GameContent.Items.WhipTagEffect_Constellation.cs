@@ -7,8 +7,8 @@ namespace IL.Terraria.GameContent.Items
 
     using Mono.Cecil;
     using Mono.Cecil.Cil;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using On;
     using global::On.Terraria.GameContent.Items;
 

@@ -10,7 +10,7 @@ namespace IL.Terraria.GameContent.Items {
 												/// parameterless instance constructor. A constructor
 												/// that takes arguments would not match.
 												/// </summary>
-												public static event MonoMod.Cil.ILContext.Manipulator ctor {
+												public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
 					// Unmodify looks the method up again the same way and needs the same delegate
 					// instance that was added. A new lambda with an identical body is a different
@@ -23,7 +23,7 @@ namespace IL.Terraria.GameContent.Items {
 		/// The parameter list must match exactly: one Int32. If the game changes this signature,
 		/// GetMethod returns null, and that null is what gets passed to HookEndpointManager.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CanApplyTagToNPC {
+		public static event global::MonoMod.Cil.ILContext.Manipulator CanApplyTagToNPC {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_CanApplyTagToNPC>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("CanApplyTagToNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(System.Int32)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_CanApplyTagToNPC>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("CanApplyTagToNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(System.Int32)}, null), value);
 				}
@@ -33,7 +33,7 @@ namespace IL.Terraria.GameContent.Items {
 		/// Because of the Instance flag, only a non-static OnRemovedFromPlayer(Player) is found. A
 		/// static method with the same name and parameters would be skipped.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator OnRemovedFromPlayer {
+		public static event global::MonoMod.Cil.ILContext.Manipulator OnRemovedFromPlayer {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_OnRemovedFromPlayer>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("OnRemovedFromPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_OnRemovedFromPlayer>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("OnRemovedFromPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
 				}
@@ -43,13 +43,13 @@ namespace IL.Terraria.GameContent.Items {
 		/// Order matters here: Player, then NPC. A method taking the same types in the reverse
 		/// order would not match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator OnTagAppliedToNPC {
+		public static event global::MonoMod.Cil.ILContext.Manipulator OnTagAppliedToNPC {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_OnTagAppliedToNPC>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("OnTagAppliedToNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.NPC)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_OnTagAppliedToNPC>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("OnTagAppliedToNPC", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.NPC)}, null), value);
 				}
 
 
-		public static event MonoMod.Cil.ILContext.Manipulator AddTheBuff {
+		public static event global::MonoMod.Cil.ILContext.Manipulator AddTheBuff {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_AddTheBuff>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("AddTheBuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_AddTheBuff>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("AddTheBuff", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player)}, null), value);
 				}
@@ -61,7 +61,7 @@ namespace IL.Terraria.GameContent.Items {
 		/// return null. Any writes through that argument in a rewritten body reach the caller's
 		/// TagDamageChanges.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ModifyTaggedHit {
+		public static event global::MonoMod.Cil.ILContext.Manipulator ModifyTaggedHit {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_ModifyTaggedHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("ModifyTaggedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(global::Terraria.GameContent.Items.TagDamageChanges).MakeByRefType()}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_ModifyTaggedHit>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("ModifyTaggedHit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(global::Terraria.GameContent.Items.TagDamageChanges).MakeByRefType()}, null), value);
 				}
@@ -71,7 +71,7 @@ namespace IL.Terraria.GameContent.Items {
 		/// Public and NonPublic are both set, so the lookup finds CanRunHitEffects whatever its
 		/// access level. It still needs Player, Projectile and NPC in exactly that order.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CanRunHitEffects {
+		public static event global::MonoMod.Cil.ILContext.Manipulator CanRunHitEffects {
 					add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Items.WhipTagEffect.hook_CanRunHitEffects>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("CanRunHitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC)}, null), value);
 					remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Items.WhipTagEffect.hook_CanRunHitEffects>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.Items.WhipTagEffect).GetMethod("CanRunHitEffects", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::Terraria.Player), typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC)}, null), value);
 				}

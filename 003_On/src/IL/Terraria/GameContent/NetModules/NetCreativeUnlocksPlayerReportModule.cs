@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent.NetModules;
 
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.IO;
-using System.Reflection;
+using global::System.IO;
+using global::System.Reflection;
 
 /// <summary>
 /// Events that rewrite the instructions of the same three targets instead of wrapping them.

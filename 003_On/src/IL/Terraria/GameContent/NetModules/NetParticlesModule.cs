@@ -1,11 +1,11 @@
 namespace IL.Terraria.GameContent.NetModules;
 
 using global::Terraria.GameContent.Drawing;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.IO;
-using System.Reflection;
+using global::System.IO;
+using global::System.Reflection;
 
 /// <summary>
 /// IL rewriting events for the NetParticlesModule targets hooked by the On events.

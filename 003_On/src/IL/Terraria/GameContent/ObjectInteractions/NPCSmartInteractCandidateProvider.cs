@@ -12,7 +12,7 @@ public static class NPCSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="NPCSmartInteractCandidateProvider.ClearSelfAndPrepareForCheck"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ClearSelfAndPrepareForCheck
+    public static event global::MonoMod.Cil.ILContext.Manipulator ClearSelfAndPrepareForCheck
     {
         // Modify gives the manipulator the IL of ClearSelfAndPrepareForCheck to rewrite. The
         // generic argument is the matching On hook delegate, so this file depends on those
@@ -26,7 +26,7 @@ public static class NPCSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="NPCSmartInteractCandidateProvider.ProvideCandidate"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ProvideCandidate
+    public static event global::MonoMod.Cil.ILContext.Manipulator ProvideCandidate
     {
         // The out candidate needs MakeByRefType. A plain ISmartInteractCandidate type would not
         // match, and GetMethod would return null.
@@ -37,7 +37,7 @@ public static class NPCSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="NPCSmartInteractCandidateProvider.ctor"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         // This targets the provider's parameterless instance constructor. The Instance flag
         // excludes the static initializer.
@@ -54,7 +54,7 @@ public static class NPCSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.Reuse"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Reuse
+        public static event global::MonoMod.Cil.ILContext.Manipulator Reuse
         {
             // Unlike the tile candidate, the NPC Reuse takes only an int and a float, in that
             // order.
@@ -65,7 +65,7 @@ public static class NPCSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.WinCandidacy"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator WinCandidacy
+        public static event global::MonoMod.Cil.ILContext.Manipulator WinCandidacy
         {
             // WinCandidacy is matched with an empty parameter list on the nested type.
             add => HookEndpointManager.Modify<On.Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider.ReusableCandidate.hook_WinCandidacy>(typeof(global::Terraria.GameContent.ObjectInteractions.NPCSmartInteractCandidateProvider.ReusableCandidate).GetMethod("WinCandidacy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ }, null), value);
@@ -75,7 +75,7 @@ public static class NPCSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.ctor"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // This rewrites the nested type's constructor. It is separate from the provider's ctor
             // event.

@@ -11,7 +11,7 @@ public static class TileSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="TileSmartInteractCandidateProvider.ClearSelfAndPrepareForCheck"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ClearSelfAndPrepareForCheck
+    public static event global::MonoMod.Cil.ILContext.Manipulator ClearSelfAndPrepareForCheck
     {
         // Adding a manipulator rewrites the IL of the game's ClearSelfAndPrepareForCheck. The
         // flags include non-public instance members, and the empty type array matches only the
@@ -25,7 +25,7 @@ public static class TileSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="TileSmartInteractCandidateProvider.ProvideCandidate"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ProvideCandidate
+    public static event global::MonoMod.Cil.ILContext.Manipulator ProvideCandidate
     {
         // The candidate parameter is an out parameter, which reflection sees as a by-ref type.
         // Without MakeByRefType no method matches and GetMethod returns null.
@@ -38,7 +38,7 @@ public static class TileSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="TileSmartInteractCandidateProvider.FillPotentialTargetTiles"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator FillPotentialTargetTiles
+    public static event global::MonoMod.Cil.ILContext.Manipulator FillPotentialTargetTiles
     {
         // FillPotentialTargetTiles is matched by its single SmartInteractScanSettings parameter.
         // The generic argument names the On hook delegate, so that delegate type has to exist
@@ -52,7 +52,7 @@ public static class TileSmartInteractCandidateProvider
     /// <summary>
     /// <inheritdoc cref="TileSmartInteractCandidateProvider.ctor"/>
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         // GetConstructor with no parameter types and the Instance flag selects the parameterless
         // instance constructor, never the static initializer.
@@ -69,7 +69,7 @@ public static class TileSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.Reuse"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Reuse
+        public static event global::MonoMod.Cil.ILContext.Manipulator Reuse
         {
             // Parameter order matters here: one bool, one float, then six ints. Reordering or
             // changing any of them makes GetMethod match nothing and return null.
@@ -81,7 +81,7 @@ public static class TileSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.WinCandidacy"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator WinCandidacy
+        public static event global::MonoMod.Cil.ILContext.Manipulator WinCandidacy
         {
             // WinCandidacy takes no arguments and is looked up on the nested type, not on the
             // provider.
@@ -92,7 +92,7 @@ public static class TileSmartInteractCandidateProvider
         /// <summary>
         /// <inheritdoc cref="ReusableCandidate.ctor"/>
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // This targets the nested type's constructor. It is a separate event from the
             // provider's ctor above.

@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent.Personalities;
 
 using On.Terraria.GameContent.Personalities;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
-using System.Reflection;
-using MonoMod.ModInterop;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.ModInterop;
 
 /// <summary>Modify <see cref="global::Terraria.GameContent.Personalities.JungleBiome"/> with an IL edit.</summary>
 public static class JungleBiome

@@ -2,7 +2,7 @@
 namespace IL.Terraria.GameContent.RGB
 {
     using System;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     /// <summary>
     /// IL-side mirror of the game's EyeballShader. Each event takes an ILContext.Manipulator that

@@ -9,7 +9,7 @@ namespace IL.Terraria.GameContent.RGB
     /// </summary>
     public static class TwinsShader
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -26,7 +26,7 @@ namespace IL.Terraria.GameContent.RGB
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ProcessLowDetail
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessLowDetail
         {
             add
             {
@@ -41,7 +41,7 @@ namespace IL.Terraria.GameContent.RGB
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ProcessHighDetail
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessHighDetail
         {
             add
             {

@@ -8,7 +8,7 @@ namespace IL.Terraria.GameContent.RGB
     /// </summary>
     public static class UnderworldShader
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -25,7 +25,7 @@ namespace IL.Terraria.GameContent.RGB
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ProcessLowDetail
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessLowDetail
         {
             add
             {
@@ -40,7 +40,7 @@ namespace IL.Terraria.GameContent.RGB
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ProcessHighDetail
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProcessHighDetail
         {
             add
             {

@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.Shaders;
 
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// Provides IL edits for <see cref="global::Terraria.GameContent.Shaders.BloodMoonScreenShaderData"/>.

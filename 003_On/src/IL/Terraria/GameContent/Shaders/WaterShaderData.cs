@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent.Shaders;
 
 using Microsoft.Xna.Framework;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using System;
-using System.Reflection;
+using global::System.Reflection;
 
 /// <summary>
 /// Provides IL edits for <see cref="global::Terraria.GameContent.Shaders.WaterShaderData"/>.

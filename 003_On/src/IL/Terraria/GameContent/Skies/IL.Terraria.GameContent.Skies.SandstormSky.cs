@@ -6,7 +6,7 @@ namespace IL.Terraria.GameContent.Skies
     /// </summary>
     public static class SandstormSky
     {
-        public static event MonoMod.Cil.ILContext.Manipulator OnLoad
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnLoad
         {
             // The empty Type array selects only the overload with no parameters. Public together
             // with NonPublic and Instance matches the member whatever its visibility, but never a
@@ -18,7 +18,7 @@ namespace IL.Terraria.GameContent.Skies
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_OnLoad>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("OnLoad", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Update
+        public static event global::MonoMod.Cil.ILContext.Manipulator Update
         {
             // The parameter list must match Update(GameTime) exactly. If the signature differs,
             // GetMethod returns null rather than a near match.
@@ -26,7 +26,7 @@ namespace IL.Terraria.GameContent.Skies
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_Update>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.GameTime) }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw
         {
             // Draw is matched on a SpriteBatch followed by two floats, in that order. Swapping or
             // dropping one type makes the lookup find nothing.
@@ -34,7 +34,7 @@ namespace IL.Terraria.GameContent.Skies
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_Draw>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Draw", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(float), typeof(float) }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Activate
+        public static event global::MonoMod.Cil.ILContext.Manipulator Activate
         {
             // Activate is resolved by its Vector2 and object[] parameters, so the trailing
             // argument array is part of the lookup key.
@@ -42,7 +42,7 @@ namespace IL.Terraria.GameContent.Skies
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_Activate>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Activate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(object[]) }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Deactivate
+        public static event global::MonoMod.Cil.ILContext.Manipulator Deactivate
         {
             // Deactivate is looked up with only the object[] parameter. An overload taking no
             // arguments would not be selected here.
@@ -50,20 +50,20 @@ namespace IL.Terraria.GameContent.Skies
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_Deactivate>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Deactivate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object[]) }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Reset
+        public static event global::MonoMod.Cil.ILContext.Manipulator Reset
         {
             // Reset has no parameters, so the same empty-array lookup as OnLoad applies.
             add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Skies.SandstormSky.hook_Reset>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_Reset>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("Reset", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsActive
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsActive
         {
             add { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Skies.SandstormSky.hook_IsActive>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("IsActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
             remove { MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Skies.SandstormSky.hook_IsActive>(typeof(global::Terraria.GameContent.Skies.SandstormSky).GetMethod("IsActive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // GetConstructor with an empty Type array picks the parameterless instance
             // constructor, so manipulators added here rewrite the constructor body itself.

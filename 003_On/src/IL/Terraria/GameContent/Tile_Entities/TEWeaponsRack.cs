@@ -20,7 +20,7 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// An empty Type array selects only the parameterless constructor. The Instance flag keeps
         /// the static constructor out of the lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The add and remove accessors must use the same generic type argument and the same
             // method lookup. A handler can only be detached by passing the same delegate instance
@@ -33,12 +33,12 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// suffix. It takes the Instance flag, while NetPlaceEntity takes Static. Copying the flags
         /// from one to the other would make the lookup miss.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator NetPlaceEntityAttempt
+        public static event global::MonoMod.Cil.ILContext.Manipulator NetPlaceEntityAttempt
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_NetPlaceEntityAttempt>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("NetPlaceEntityAttempt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_NetPlaceEntityAttempt>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("NetPlaceEntityAttempt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator NetPlaceEntity
+        public static event global::MonoMod.Cil.ILContext.Manipulator NetPlaceEntity
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_NetPlaceEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("NetPlaceEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_NetPlaceEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("NetPlaceEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
@@ -47,12 +47,12 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// IsTileValidForEntity is looked up as an instance method and ValidTile as a static one,
         /// although both take (int, int).
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator IsTileValidForEntity
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsTileValidForEntity
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("IsTileValidForEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("IsTileValidForEntity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ValidTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator ValidTile
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ValidTile>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ValidTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ValidTile>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ValidTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
@@ -60,12 +60,12 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// <summary>
         /// The lookup needs exactly six int parameters. Five or seven would match no method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Hook_AfterPlacement
+        public static event global::MonoMod.Cil.ILContext.Manipulator Hook_AfterPlacement
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("Hook_AfterPlacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("Hook_AfterPlacement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator WriteExtraData
+        public static event global::MonoMod.Cil.ILContext.Manipulator WriteExtraData
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_WriteExtraData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("WriteExtraData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter), typeof(bool) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_WriteExtraData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("WriteExtraData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryWriter), typeof(bool) }, null), value);
@@ -74,7 +74,7 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// The read side takes an extra int between the reader and the bool, so its type array is
         /// not a mirror of WriteExtraData's.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ReadExtraData
+        public static event global::MonoMod.Cil.ILContext.Manipulator ReadExtraData
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ReadExtraData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ReadExtraData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int), typeof(bool) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ReadExtraData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ReadExtraData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(BinaryReader), typeof(int), typeof(bool) }, null), value);
@@ -84,17 +84,17 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// If TEWeaponsRack declares no parameterless ToString, this resolves to the inherited one,
         /// and the edit is made to that method instead.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ToString
+        public static event global::MonoMod.Cil.ILContext.Manipulator ToString
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ToString>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_ToString>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator Framing_CheckTile
+        public static event global::MonoMod.Cil.ILContext.Manipulator Framing_CheckTile
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_Framing_CheckTile>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("Framing_CheckTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_Framing_CheckTile>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("Framing_CheckTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator DropItem
+        public static event global::MonoMod.Cil.ILContext.Manipulator DropItem
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_DropItem>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_DropItem>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("DropItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
@@ -103,7 +103,7 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// The lookup needs exactly five int parameters. Hook_AfterPlacement takes six, so the two
         /// arrays cannot be shared.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator TryPlacing
+        public static event global::MonoMod.Cil.ILContext.Manipulator TryPlacing
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_TryPlacing>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("TryPlacing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_TryPlacing>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("TryPlacing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
@@ -112,7 +112,7 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// This has the same (Player, int, int) signature as PlaceItemInFrame. Only the method name
         /// tells the two lookups apart.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator OnPlayerInteraction
+        public static event global::MonoMod.Cil.ILContext.Manipulator OnPlayerInteraction
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_OnPlayerInteraction>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("OnPlayerInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_OnPlayerInteraction>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("OnPlayerInteraction", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int) }, null), value);
@@ -120,12 +120,12 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// <summary>
         /// This is the only hook here keyed on a single Item parameter.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator FitsWeaponFrame
+        public static event global::MonoMod.Cil.ILContext.Manipulator FitsWeaponFrame
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_FitsWeaponFrame>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("FitsWeaponFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_FitsWeaponFrame>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("FitsWeaponFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item) }, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator PlaceItemInFrame
+        public static event global::MonoMod.Cil.ILContext.Manipulator PlaceItemInFrame
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_PlaceItemInFrame>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("PlaceItemInFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int) }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_PlaceItemInFrame>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("PlaceItemInFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int) }, null), value);
@@ -134,7 +134,7 @@ namespace IL.Terraria.GameContent.Tile_Entities
         /// This is an instance method with no parameters, looked up with an empty Type array, the
         /// same way as DropItem.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator FixLoadedData
+        public static event global::MonoMod.Cil.ILContext.Manipulator FixLoadedData
         {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_FixLoadedData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("FixLoadedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.Tile_Entities.TEWeaponsRack.hook_FixLoadedData>(typeof(global::Terraria.GameContent.Tile_Entities.TEWeaponsRack).GetMethod("FixLoadedData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);

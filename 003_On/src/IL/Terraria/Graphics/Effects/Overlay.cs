@@ -1,10 +1,10 @@
 namespace IL.Terraria.Graphics.Effects
 {
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using On.Terraria.Graphics.Effects;
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     using global::Terraria.Graphics.Effects;
 
     public static class Overlay

@@ -14,7 +14,7 @@ namespace IL.Terraria.Net.Sockets
         /// A delegate constructor takes the target object and a native pointer to the method, so
         /// the lookup names object and IntPtr.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -39,7 +39,7 @@ namespace IL.Terraria.Net.Sockets
         /// Invoke is matched by name and by its single ISocket parameter. If the delegate's
         /// signature changes, the lookup no longer finds it.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
             add
             {
@@ -61,7 +61,7 @@ namespace IL.Terraria.Net.Sockets
         /// carries. BeginInvoke takes the arguments, a callback and a state object, and EndInvoke
         /// takes the IAsyncResult.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
             add
             {
@@ -82,7 +82,7 @@ namespace IL.Terraria.Net.Sockets
                 }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
             add
             {

@@ -15,7 +15,7 @@ public static class TcpSocket
     /// Reflection runs again on every add and remove and nothing is cached. Each lookup therefore
     /// reflects TcpSocket as it currently is.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? GetStream
+    public static event global::MonoMod.Cil.ILContext.Manipulator? GetStream
     {
         // Public, NonPublic and Instance together match the method at any access level, but never
         // a static method of the same name. The empty Type array selects only the parameterless
@@ -30,7 +30,7 @@ public static class TcpSocket
     /// This is named ctor because a constructor has no method name of its own. The empty Type array
     /// picks the parameterless constructor, apart from the TcpClient one below.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
     {
         // GetConstructor takes no name, so the parameter list alone tells the two constructors
         // apart.
@@ -40,7 +40,7 @@ public static class TcpSocket
     /// <summary>
     /// This covers the constructor whose single parameter is a TcpClient.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ctor_TcpClient
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ctor_TcpClient
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_ctor_TcpClient>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -56,12 +56,12 @@ public static class TcpSocket
     /// interface-qualified name. That is why this lookup uses "Terraria.Net.Sockets.ISocket.Close"
     /// and depends on the NonPublic flag. A plain "Close" would not match it.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_Close
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_Close
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Close>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Close>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.Close", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_IsConnected
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_IsConnected
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsConnected>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.IsConnected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsConnected>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.IsConnected", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -70,7 +70,7 @@ public static class TcpSocket
     /// The RemoteAddress entry limits the match to the Connect overload with exactly that one
     /// parameter.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_Connect
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_Connect
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Connect>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.Connect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -85,7 +85,7 @@ public static class TcpSocket
     /// This is matched by its single IAsyncResult parameter and name. Unlike the ISocket members,
     /// it is looked up by its plain name.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ReadCallback
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ReadCallback
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_ReadCallback>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("ReadCallback", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -100,7 +100,7 @@ public static class TcpSocket
     /// This is matched the same way as ReadCallback: a plain name and a single IAsyncResult
     /// parameter.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? SendCallback
+    public static event global::MonoMod.Cil.ILContext.Manipulator? SendCallback
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_SendCallback>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("SendCallback", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -116,7 +116,7 @@ public static class TcpSocket
     /// callback and an object. GetMethod returns null when no overload has exactly these types in
     /// this order.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_AsyncSend
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_AsyncSend
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_AsyncSend>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.AsyncSend", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -139,7 +139,7 @@ public static class TcpSocket
     /// This has the same parameter shape as AsyncSend except for the callback, which here must be
     /// SocketReceiveCallback for the lookup to match.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_AsyncReceive
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_AsyncReceive
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_AsyncReceive>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.AsyncReceive", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -162,7 +162,7 @@ public static class TcpSocket
     /// This is an interface-qualified name with no parameters, so the lookup needs NonPublic just
     /// like Close.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_IsDataAvailable
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_IsDataAvailable
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsDataAvailable>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.IsDataAvailable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_IsDataAvailable>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.IsDataAvailable", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -171,7 +171,7 @@ public static class TcpSocket
     /// This is an interface-qualified, parameterless lookup. A change in the return type does not
     /// affect the match, because GetMethod compares only name and parameters.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_GetRemoteAddress
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_GetRemoteAddress
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.GetRemoteAddress", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_GetRemoteAddress>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.GetRemoteAddress", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -180,7 +180,7 @@ public static class TcpSocket
     /// The SocketConnectionAccepted entry is the only parameter, so an overload with extra
     /// parameters would not match.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_StartListening
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_StartListening
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StartListening>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StartListening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
         {
@@ -191,7 +191,7 @@ public static class TcpSocket
             typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted)
         }, null), value);
     }
-    public static event MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_StopListening
+    public static event global::MonoMod.Cil.ILContext.Manipulator? Terraria_Net_Sockets_ISocket_StopListening
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StopListening>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StopListening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StopListening>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StopListening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
@@ -200,7 +200,7 @@ public static class TcpSocket
     /// This is looked up by its plain name with no parameters, since the name carries no interface
     /// prefix.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator? ListenLoop
+    public static event global::MonoMod.Cil.ILContext.Manipulator? ListenLoop
     {
         add => HookEndpointManager.Modify<global::On.Terraria.Net.Sockets.TcpSocket.hook_ListenLoop>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("ListenLoop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         remove => HookEndpointManager.Unmodify<global::On.Terraria.Net.Sockets.TcpSocket.hook_ListenLoop>(typeof(global::Terraria.Net.Sockets.TcpSocket).GetMethod("ListenLoop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);

@@ -1,6 +1,6 @@
 namespace IL.Terraria.Social.WeGame
 {
-    using ILHook = MonoMod.RuntimeDetour.ILHook;
+    using ILHook = global::MonoMod.RuntimeDetour.ILHook;
     using global::Mono.Cecil;
     using global::Mono.Cecil.Cil;
     using global::MonoMod.Cil;

@@ -9,7 +9,7 @@ namespace IL.Terraria.Social.WeGame {
         /// The generic argument names the On hook delegate for this same member. Keep each Modify
         /// and Unmodify pair tied to its own member's hook type.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Initialize {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Initialize {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Initialize>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Unmodify only takes out a manipulator when given the same instance that was passed
             // to Modify. An equivalent new lambda stays applied.
@@ -20,12 +20,12 @@ namespace IL.Terraria.Social.WeGame {
         /// The empty Type array selects the parameterless Shutdown overload. Adding a parameter to
         /// the original would leave this lookup without a match.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Shutdown {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Shutdown {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Shutdown>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Shutdown", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetFiles {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFiles {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_GetFiles>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("GetFiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_GetFiles>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("GetFiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
@@ -34,12 +34,12 @@ namespace IL.Terraria.Social.WeGame {
         /// The Type array lists string, byte[], int in parameter order. It must stay identical to
         /// the one used by the On Write event.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Write {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Write {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Write>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Write", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(byte[]), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Write>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Write", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(byte[]), typeof(int) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetFileSize {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFileSize {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_GetFileSize>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("GetFileSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_GetFileSize>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("GetFileSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
@@ -48,7 +48,7 @@ namespace IL.Terraria.Social.WeGame {
         /// Read uses the same three types as Write, but each lookup has its own Type array. A
         /// signature change to one does not update the other.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Read {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Read {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Read>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Read", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(byte[]), typeof(int) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Read>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Read", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(byte[]), typeof(int) }, null), value);
         }
@@ -57,22 +57,22 @@ namespace IL.Terraria.Social.WeGame {
         /// OpenRead is matched by its single string parameter. The parameter name does not take
         /// part in the lookup.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator OpenRead {
+        public static event global::MonoMod.Cil.ILContext.Manipulator OpenRead {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_OpenRead>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("OpenRead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_OpenRead>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("OpenRead", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator HasFile {
+        public static event global::MonoMod.Cil.ILContext.Manipulator HasFile {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_HasFile>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("HasFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_HasFile>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("HasFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Delete {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Delete {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Delete>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Delete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Delete>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Delete", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Forget {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Forget {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Forget>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Forget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Social.WeGame.CloudSocialModule.hook_Forget>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetMethod("Forget", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
         }
@@ -81,7 +81,7 @@ namespace IL.Terraria.Social.WeGame {
         /// IL edits here apply to the parameterless instance constructor only. GetConstructor
         /// without the Static flag never returns the static constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // This uses GetConstructor instead of GetMethod because constructors are not found by
             // GetMethod. The flags still have to match the On ctor event.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Social.WeGame.CloudSocialModule.hook_ctor>(typeof(global::Terraria.Social.WeGame.CloudSocialModule).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);

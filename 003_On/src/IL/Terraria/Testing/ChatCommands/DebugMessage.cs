@@ -15,7 +15,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// The event name lists the parameter types in order. The Type array must match the
 		/// constructor signature exactly, because the lookup goes by signature.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_byte_string
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_byte_string
 		{
 			add
 			{
@@ -43,7 +43,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// This overload differs from ctor_byte_string only by the trailing Vector2. Dropping
 		/// Vector2 from the array would resolve the byte, string constructor instead.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_byte_string_Vector2
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_byte_string_Vector2
 		{
 			add
 			{
@@ -69,7 +69,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// There are two string parameters in a row, and the array keeps them in the constructor's
 		/// order.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor_byte_string_string_Vector2
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor_byte_string_string_Vector2
 		{
 			add
 			{
@@ -97,7 +97,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// Reply, ReplyError and CreateSubMessage each take a single string, so only the method
 		/// name tells their lookups apart.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Reply
+		public static event global::MonoMod.Cil.ILContext.Manipulator Reply
 		{
 			add
 			{
@@ -109,7 +109,7 @@ namespace IL.Terraria.Testing.ChatCommands
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ReplyError
+		public static event global::MonoMod.Cil.ILContext.Manipulator ReplyError
 		{
 			add
 			{
@@ -121,7 +121,7 @@ namespace IL.Terraria.Testing.ChatCommands
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator DisplayMessage
+		public static event global::MonoMod.Cil.ILContext.Manipulator DisplayMessage
 		{
 			add
 			{
@@ -145,7 +145,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// Serialize takes a BinaryWriter and is looked up as an instance method, unlike
 		/// Deserialize.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Serialize
+		public static event global::MonoMod.Cil.ILContext.Manipulator Serialize
 		{
 			add
 			{
@@ -161,7 +161,7 @@ namespace IL.Terraria.Testing.ChatCommands
 		/// Deserialize is looked up with Static rather than Instance. If it were looked up with
 		/// Instance, GetMethod would not find a static method and would return null.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator Deserialize
+		public static event global::MonoMod.Cil.ILContext.Manipulator Deserialize
 		{
 			add
 			{
@@ -183,7 +183,7 @@ namespace IL.Terraria.Testing.ChatCommands
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator CreateSubMessage
+		public static event global::MonoMod.Cil.ILContext.Manipulator CreateSubMessage
 		{
 			add
 			{

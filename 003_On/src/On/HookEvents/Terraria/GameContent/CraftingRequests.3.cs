@@ -220,10 +220,10 @@ public static partial class CraftingRequests
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
+			public delegate void orig_Invoke(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer);
+			public delegate void hook_Invoke(orig_Invoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer);
 
 			public static event hook_Invoke Invoke
 			{
@@ -240,10 +240,10 @@ public static partial class CraftingRequests
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
+			public delegate IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
+			public delegate IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.GameContent.CraftingRequests.SavePossibleRefundsEventArgs.OriginalMethodDelegate self, global::System.IO.BinaryWriter writer, AsyncCallback callback, object @object);
 
 			public static event hook_BeginInvoke BeginInvoke
 			{

@@ -106,24 +106,24 @@ public static partial class WorldFile
             /// Void like Invoke, because it completes a call whose result type is void.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void orig_EndInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// Call orig(self, result) to finish the pending call; a handler that skips it never
             /// completes that call through the original.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, System.IAsyncResult result);
+            public delegate void hook_EndInvoke(orig_EndInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, global::System.IAsyncResult result);
             /// <summary>
             /// The state object is handed back unchanged through the returned IAsyncResult.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryReader reader, System.AsyncCallback callback, Object @object);
+            public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryReader reader, global::System.AsyncCallback callback, Object @object);
             /// <summary>
             /// Must return an IAsyncResult, either the one orig gives or its own, because EndInvoke
             /// expects one.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryReader reader, System.AsyncCallback callback, Object @object);
+            public delegate global::System.IAsyncResult hook_BeginInvoke(orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.LoadTileEntitiesEventArgs.OriginalMethodDelegate self, BinaryReader reader, global::System.AsyncCallback callback, Object @object);
         }
         /// <summary>
         /// The empty Type[] matches only the parameterless instance constructor. Any other

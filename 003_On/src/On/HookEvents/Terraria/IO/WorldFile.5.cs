@@ -44,9 +44,9 @@ namespace On.HookEvents.Terraria.IO {
                 /// reordering values of one type raises no compile error.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, System.Boolean resetTime, System.Boolean useTemps, System.Boolean canBeSkipped, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult hook_BeginInvoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate.orig_BeginInvoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, global::System.Boolean resetTime, global::System.Boolean useTemps, global::System.Boolean canBeSkipped, global::System.AsyncCallback callback, object @object);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, System.Boolean resetTime, System.Boolean useTemps, System.Boolean canBeSkipped, global::System.AsyncCallback callback, object @object);
+                public delegate global::System.IAsyncResult orig_BeginInvoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, global::System.Boolean resetTime, global::System.Boolean useTemps, global::System.Boolean canBeSkipped, global::System.AsyncCallback callback, object @object);
                 /// <summary>
                 /// EndInvoke takes the IAsyncResult that BeginInvoke returned on the same delegate
                 /// and yields what Invoke yields, which here is nothing.
@@ -62,9 +62,9 @@ namespace On.HookEvents.Terraria.IO {
                 /// delegate wraps.
                 /// </summary>
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, System.Boolean resetTime, System.Boolean useTemps, System.Boolean canBeSkipped);
+                public delegate void hook_Invoke(global::On.HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate.orig_Invoke orig, global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, global::System.Boolean resetTime, global::System.Boolean useTemps, global::System.Boolean canBeSkipped);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, System.Boolean resetTime, System.Boolean useTemps, System.Boolean canBeSkipped);
+                public delegate void orig_Invoke(global::HookEvents.Terraria.IO.WorldFile.SaveWorldEventArgs.OriginalMethodDelegate self, global::System.Boolean resetTime, global::System.Boolean useTemps, global::System.Boolean canBeSkipped);
             }
         }
 

@@ -80,25 +80,25 @@ namespace IL.Microsoft.Xna.Framework
 	/// </summary>
 	public static class GraphicsDeviceInformation
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator Equals
+		public static event global::MonoMod.Cil.ILContext.Manipulator Equals
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_Equals>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_Equals>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("Equals", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object) }, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator GetHashCode
+		public static event global::MonoMod.Cil.ILContext.Manipulator GetHashCode
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_GetHashCode>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_GetHashCode>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("GetHashCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Clone
+		public static event global::MonoMod.Cil.ILContext.Manipulator Clone
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_Clone>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_Clone>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetMethod("Clone", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_ctor>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceInformation.hook_ctor>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);

@@ -79,7 +79,7 @@ namespace IL.Microsoft.Xna.Framework
 	/// </summary>
 	public static class GraphicsDeviceManager
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// The generic argument is the matching On hook type and must stay paired with the
 			// member resolved here.
@@ -88,19 +88,19 @@ namespace IL.Microsoft.Xna.Framework
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_ctor>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Game) }, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ToggleFullScreen
+		public static event global::MonoMod.Cil.ILContext.Manipulator ToggleFullScreen
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_ToggleFullScreen>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("ToggleFullScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_ToggleFullScreen>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("ToggleFullScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator ApplyChanges
+		public static event global::MonoMod.Cil.ILContext.Manipulator ApplyChanges
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_ApplyChanges>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("ApplyChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_ApplyChanges>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("ApplyChanges", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null), value);
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator CanResetDevice
+		public static event global::MonoMod.Cil.ILContext.Manipulator CanResetDevice
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_CanResetDevice>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("CanResetDevice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.GraphicsDeviceManager.hook_CanResetDevice>(typeof(global::Microsoft.Xna.Framework.GraphicsDeviceManager).GetMethod("CanResetDevice", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation) }, null), value);

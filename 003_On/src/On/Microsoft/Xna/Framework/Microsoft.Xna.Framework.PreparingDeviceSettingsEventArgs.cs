@@ -34,7 +34,7 @@ namespace IL.Microsoft.Xna.Framework
 		/// Rewrites this same constructor's instructions; remove needs the manipulator instance
 		/// that was added.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs.hook_ctor>(typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation) }, null), value);
 			remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs.hook_ctor>(typeof(global::Microsoft.Xna.Framework.PreparingDeviceSettingsEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.GraphicsDeviceInformation) }, null), value);

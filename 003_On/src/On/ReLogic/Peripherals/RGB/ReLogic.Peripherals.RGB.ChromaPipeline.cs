@@ -208,8 +208,8 @@ namespace On.ReLogic.Peripherals.RGB
 
 namespace IL.ReLogic.Peripherals.RGB
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
     using global::System.Collections.Generic;
 

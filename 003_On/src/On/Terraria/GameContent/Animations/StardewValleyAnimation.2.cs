@@ -103,7 +103,7 @@ namespace IL.Terraria.GameContent.Animations {
     /// call. Each one targets the same member, found the same way as its On counterpart.
     /// </summary>
     public static class StardewValleyAnimation {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The hook_ctor type argument ties this manipulator to the same constructor that
                 // the On.ctor event targets.
@@ -114,7 +114,7 @@ namespace IL.Terraria.GameContent.Animations {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ComposeAnimation {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ComposeAnimation {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.Animations.StardewValleyAnimation.hook_ComposeAnimation>(typeof(global::Terraria.GameContent.Animations.StardewValleyAnimation).GetMethod("ComposeAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
             }
@@ -123,7 +123,7 @@ namespace IL.Terraria.GameContent.Animations {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetMatrixForAnimation {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetMatrixForAnimation {
             add {
                 HookEndpointManager.Modify<On.Terraria.GameContent.Animations.StardewValleyAnimation.hook_GetMatrixForAnimation>(typeof(global::Terraria.GameContent.Animations.StardewValleyAnimation).GetMethod("GetMatrixForAnimation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{}, null), value);
             }
@@ -132,7 +132,7 @@ namespace IL.Terraria.GameContent.Animations {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
             add {
                 // The parameter types must stay in step with the On.Draw lookup, or the
                 // manipulator will target a different overload.

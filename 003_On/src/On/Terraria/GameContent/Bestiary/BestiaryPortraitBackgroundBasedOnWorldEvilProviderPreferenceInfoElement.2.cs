@@ -62,7 +62,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// The manipulator runs against the constructor that takes the two provider parameters.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // Modify takes the matching On hook delegate type as its type argument. The lookup is
             // the same one the On events use.
@@ -74,7 +74,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// Edits the body of ProvideUIElement(BestiaryUICollectionInfo).
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ProvideUIElement
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProvideUIElement
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
@@ -83,7 +83,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// Edits the body of Matches(provider).
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Matches
+        public static event global::MonoMod.Cil.ILContext.Manipulator Matches
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_Matches>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_Matches>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("Matches", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.IBestiaryBackgroundImagePathAndColorProvider) }, null), value);
@@ -92,7 +92,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// Edits the body of the parameterless GetPreferredProvider.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetPreferredProvider
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetPreferredProvider
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_GetPreferredProvider>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("GetPreferredProvider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement.hook_GetPreferredProvider>(typeof(global::Terraria.GameContent.Bestiary.BestiaryPortraitBackgroundBasedOnWorldEvilProviderPreferenceInfoElement).GetMethod("GetPreferredProvider", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);

@@ -67,7 +67,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// Targets the parameterless constructor found by the same lookup as the On event.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The type argument is the On hook delegate for the same member, which ties the edit
             // to the same method lookup.
@@ -79,7 +79,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// Edits the body of GetBackgroundImage. A rewrite must still leave a texture asset on the
         /// stack at each return.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetBackgroundImage
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetBackgroundImage
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
@@ -88,7 +88,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// A rewrite must still return a nullable Color value, whether or not it has a value.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetBackgroundColor
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetBackgroundColor
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
@@ -97,7 +97,7 @@ namespace IL.Terraria.GameContent.Bestiary
         /// <summary>
         /// Removal requires the same Manipulator instance that was passed to add.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ProvideUIElement
+        public static event global::MonoMod.Cil.ILContext.Manipulator ProvideUIElement
         {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);

@@ -291,7 +291,7 @@ namespace IL.Terraria.GameContent.Bestiary
     using global::System.ComponentModel;
     using global::System.Reflection;
     using Mono.Cecil;
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
     using On.Terraria.GameContent.Bestiary;
     
     /// <summary>

@@ -212,7 +212,7 @@ namespace IL.Terraria.GameContent.Drawing
         // Manipulators for Terraria.GameContent.Drawing.EmptyHorizonRenderer
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawHorizon</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawHorizon
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawHorizon
         {
             // The On hook delegate type is used only as a type argument identifying the hook
             // family. The manipulator itself receives the method body's IL context.
@@ -223,14 +223,14 @@ namespace IL.Terraria.GameContent.Drawing
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawLensFlare</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawLensFlare
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawLensFlare
         {
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawLensFlare>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawLensFlare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawLensFlare>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawLensFlare", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.ModifyHorizonLight</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ModifyHorizonLight
+        public static event global::MonoMod.Cil.ILContext.Manipulator ModifyHorizonLight
         {
             // The by-ref Color parameter type must match the On event's lookup exactly.
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
@@ -238,28 +238,28 @@ namespace IL.Terraria.GameContent.Drawing
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawSun</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawSun
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawSun
         {
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
             remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawSurfaceLayer</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawSurfaceLayer
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawSurfaceLayer
         {
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSurfaceLayer>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSurfaceLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
             remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSurfaceLayer>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSurfaceLayer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.CloudsStart</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CloudsStart
+        public static event global::MonoMod.Cil.ILContext.Manipulator CloudsStart
         {
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_CloudsStart>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("CloudsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_CloudsStart>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("CloudsStart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawCloud</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawCloud
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawCloud
         {
             // The parameter order float, Cloud, int, float must match the On hook's lookup.
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawCloud>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawCloud", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::Terraria.Cloud), typeof(int), typeof(float) }, null), value); }
@@ -267,14 +267,14 @@ namespace IL.Terraria.GameContent.Drawing
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.CloudsEnd</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CloudsEnd
+        public static event global::MonoMod.Cil.ILContext.Manipulator CloudsEnd
         {
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_CloudsEnd>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("CloudsEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
             remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_CloudsEnd>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("CloudsEnd", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer..ctor</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // This targets the parameterless instance constructor, as the On ctor event does.
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ctor>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }
@@ -350,7 +350,7 @@ namespace IL.Terraria.GameContent.Drawing
         // Manipulators for Terraria.GameContent.Drawing.SunGradients
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.SunGradients.Ocean</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Ocean
+        public static event global::MonoMod.Cil.ILContext.Manipulator Ocean
         {
             // Static lookup, as for the On Ocean event. Using Instance here would resolve no
             // method.
@@ -359,7 +359,7 @@ namespace IL.Terraria.GameContent.Drawing
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.SunGradients..ctor</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // This targets the parameterless instance constructor, as the On ctor event does.
             add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.SunGradients.hook_ctor>(typeof(global::Terraria.GameContent.Drawing.SunGradients).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value); }

@@ -157,7 +157,7 @@ namespace On.Terraria.GameContent.Drawing {
     }
 }
 namespace IL.Terraria.GameContent.Drawing {
-    using MonoMod.Cil;
+    using global::MonoMod.Cil;
 
     /// <summary>
     /// Contains various event-prefixed IL edits that allow you to modify the IL of their respective methods.

@@ -70,7 +70,7 @@ namespace IL.Terraria.GameContent.ItemDropRules
     /// </summary>
     public static class DropRateInfo
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -83,7 +83,7 @@ namespace IL.Terraria.GameContent.ItemDropRules
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator AddCondition
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddCondition
         {
             add
             {

@@ -91,7 +91,7 @@ namespace IL.Terraria.GameContent.ItemDropRules
     /// </summary>
     public static class DropRateInfoChainFeed
     {
-        public static event MonoMod.Cil.ILContext.Manipulator AddCondition
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddCondition
         {
             add
             {
@@ -102,7 +102,7 @@ namespace IL.Terraria.GameContent.ItemDropRules
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed.hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -113,7 +113,7 @@ namespace IL.Terraria.GameContent.ItemDropRules
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfoChainFeed).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator With
+        public static event global::MonoMod.Cil.ILContext.Manipulator With
         {
             add
             {

@@ -49,7 +49,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 }
 namespace IL.Terraria.GameContent.LeashedEntities
 {
-     using MonoMod.RuntimeDetour.HookGen;
+     using global::MonoMod.RuntimeDetour.HookGen;
      using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
@@ -85,7 +85,7 @@ namespace IL.Terraria.GameContent.LeashedEntities
 namespace IL.Terraria.GameContent.LeashedEntities
 {
      using global::MonoMod.Cil;
-     using MonoMod.RuntimeDetour.HookGen;
+     using global::MonoMod.RuntimeDetour.HookGen;
      using System;
      using global::System.Reflection;
      using global::Terraria.GameContent.LeashedEntities;
@@ -235,7 +235,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 }
 namespace IL.Terraria.GameContent.LeashedEntities
 {
-     using MonoMod.RuntimeDetour.HookGen;
+     using global::MonoMod.RuntimeDetour.HookGen;
      using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
@@ -305,7 +305,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 }
 namespace IL.Terraria.GameContent.LeashedEntities
 {
-     using MonoMod.RuntimeDetour.HookGen;
+     using global::MonoMod.RuntimeDetour.HookGen;
      using global::System.Reflection;
      using global::MonoMod.Cil;
      using System;
@@ -383,7 +383,7 @@ namespace On.Terraria.GameContent.LeashedEntities
 namespace IL.Terraria.GameContent.LeashedEntities
 {
      using global::MonoMod.Cil;
-     using MonoMod.RuntimeDetour.HookGen;
+     using global::MonoMod.RuntimeDetour.HookGen;
      using System;
      using global::System.Reflection;
      using global::Terraria.GameContent.LeashedEntities;

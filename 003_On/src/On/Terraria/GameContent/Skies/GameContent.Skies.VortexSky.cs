@@ -384,8 +384,8 @@ namespace On.Terraria.GameContent.Skies
 namespace IL.Terraria.GameContent.Skies
 {
     using System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     /// <summary>
     /// Mirrors the On class member for member, but each event takes an ILContext.Manipulator that

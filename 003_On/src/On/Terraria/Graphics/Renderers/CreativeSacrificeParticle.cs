@@ -90,7 +90,7 @@ namespace IL.Terraria.Graphics.Renderers
 	/// </summary>
 	public static class CreativeSacrificeParticle
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
@@ -117,7 +117,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Update
+		public static event global::MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
@@ -129,7 +129,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Draw
+		public static event global::MonoMod.Cil.ILContext.Manipulator Draw
 		{
 			add
 			{

@@ -151,7 +151,7 @@ namespace IL.Terraria.Graphics.Renderers
 	/// </summary>
 	public static class ItemTransferParticle
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			add
 			{
@@ -166,7 +166,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Update
+		public static event global::MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
@@ -178,7 +178,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Prepare
+		public static event global::MonoMod.Cil.ILContext.Manipulator Prepare
 		{
 			add
 			{
@@ -216,7 +216,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator Draw
+		public static event global::MonoMod.Cil.ILContext.Manipulator Draw
 		{
 			add
 			{
@@ -238,7 +238,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator RestInPool
+		public static event global::MonoMod.Cil.ILContext.Manipulator RestInPool
 		{
 			add
 			{
@@ -250,7 +250,7 @@ namespace IL.Terraria.Graphics.Renderers
 			}
 		}
 
-		public static event MonoMod.Cil.ILContext.Manipulator FetchFromPool
+		public static event global::MonoMod.Cil.ILContext.Manipulator FetchFromPool
 		{
 			add
 			{

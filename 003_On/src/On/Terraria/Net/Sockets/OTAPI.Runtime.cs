@@ -91,7 +91,7 @@ namespace IL.Terraria.Net.Sockets
     /// </summary>
     public static class SocketReceiveCallback
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -108,7 +108,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
             add
             {
@@ -122,7 +122,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
             add
             {
@@ -134,7 +134,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
             add
             {
@@ -221,7 +221,7 @@ namespace IL.Terraria.Net.Sockets
     /// </summary>
     public static class SocketSendCallback
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -233,7 +233,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Invoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
         {
             add
             {
@@ -246,7 +246,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
         {
             add
             {
@@ -258,7 +258,7 @@ namespace IL.Terraria.Net.Sockets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator EndInvoke
+        public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
         {
             add
             {

@@ -218,8 +218,8 @@ namespace On.Terraria.Social.Base {
     }
 }
 namespace IL.Terraria.Social.Base {
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
 
     /// <summary>
     /// IL-level counterpart to the On class. Each event takes an ILContext.Manipulator that

@@ -3,10 +3,10 @@
 namespace IL.Microsoft.Xna.Framework.Content;
 
 using System;
-using System.IO;
-using MonoMod.RuntimeDetour;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.IO;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Used to hook <see cref="Microsoft.Xna.Framework.Content.ContentReader">Microsoft.Xna.Framework.Content.ContentReader</see>.

@@ -3,9 +3,9 @@
 namespace IL.Microsoft.Xna.Framework.Content;
 
 using System;
-using MonoMod.RuntimeDetour;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 
 /// <summary>
 /// Used to hook <see cref="Microsoft.Xna.Framework.Content.ContentTypeReader">Microsoft.Xna.Framework.Content.ContentTypeReader</see>.

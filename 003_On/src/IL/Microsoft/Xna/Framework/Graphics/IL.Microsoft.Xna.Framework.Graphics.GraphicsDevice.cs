@@ -1,9 +1,9 @@
 namespace IL.Microsoft.Xna.Framework.Graphics
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
     using System;
-    using System.Reflection;
+    using global::System.Reflection;
     
     
     /// <summary>

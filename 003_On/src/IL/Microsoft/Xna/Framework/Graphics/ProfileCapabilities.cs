@@ -1,10 +1,10 @@
 namespace IL.Microsoft.Xna.Framework.Graphics;
 
 using System;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
 using On;
 
 public static class ProfileCapabilities

@@ -8,19 +8,19 @@ namespace IL.Microsoft.Xna.Framework.Graphics {
     /// Each event targets one constructor overload, named by its parameter types in order.
     /// </summary>
     public static class RenderTarget2D {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int)), value);
             // Removal looks the constructor up again with the same types as add, so the rewriter
             // is detached from the overload it was attached to.
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int)), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int), typeof(bool), typeof(Xna.SurfaceFormat), typeof(Xna.DepthFormat), typeof(int), typeof(Xna.RenderTargetUsage)), value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat_int_RenderTargetUsage>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int), typeof(bool), typeof(Xna.SurfaceFormat), typeof(Xna.DepthFormat), typeof(int), typeof(Xna.RenderTargetUsage)), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat {
             add => HookEndpointManager.Modify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int), typeof(bool), typeof(Xna.SurfaceFormat), typeof(Xna.DepthFormat)), value);
             remove => HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.RenderTarget2D.hook_ctor_GraphicsDevice_int_int_bool_SurfaceFormat_DepthFormat>(FindConstructor(typeof(Xna.GraphicsDevice), typeof(int), typeof(int), typeof(bool), typeof(Xna.SurfaceFormat), typeof(Xna.DepthFormat)), value);
         }

@@ -6,7 +6,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
     /// </summary>
     public static class CorsairDeviceGroup
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -22,7 +22,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Initialize
+        public static event global::MonoMod.Cil.ILContext.Manipulator Initialize
         {
             add
             {
@@ -36,7 +36,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Uninitialize
+        public static event global::MonoMod.Cil.ILContext.Manipulator Uninitialize
         {
             add
             {
@@ -50,7 +50,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator AddDeviceIfSupported
+        public static event global::MonoMod.Cil.ILContext.Manipulator AddDeviceIfSupported
         {
             add
             {
@@ -64,7 +64,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetEnumerator
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetEnumerator
         {
             add
             {

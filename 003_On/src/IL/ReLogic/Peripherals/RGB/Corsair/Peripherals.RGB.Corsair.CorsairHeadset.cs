@@ -6,7 +6,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
     /// </summary>
     public static class CorsairHeadset
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -20,7 +20,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Create
+        public static event global::MonoMod.Cil.ILContext.Manipulator Create
         {
             add
             {

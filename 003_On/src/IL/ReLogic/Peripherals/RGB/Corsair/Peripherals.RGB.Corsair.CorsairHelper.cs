@@ -5,7 +5,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
     /// </summary>
     public static class CorsairHelper
     {
-        public static event MonoMod.Cil.ILContext.Manipulator CreateFragment
+        public static event global::MonoMod.Cil.ILContext.Manipulator CreateFragment
         {
             add
             {
@@ -19,7 +19,7 @@ namespace IL.ReLogic.Peripherals.RGB.Corsair
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GetLedPositionsForMouseMatOrKeyboard
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetLedPositionsForMouseMatOrKeyboard
         {
             add
             {

@@ -1,8 +1,8 @@
 namespace IL.ReLogic.Peripherals.RGB.Logitech;
 using System;
-using System.Reflection;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour.HookGen;
 using Target = global::ReLogic.Peripherals.RGB.Logitech.NativeMethods;
 using KeyName = global::ReLogic.Peripherals.RGB.Logitech.KeyName;
 using Hooks = global::On.ReLogic.Peripherals.RGB.Logitech.NativeMethods;

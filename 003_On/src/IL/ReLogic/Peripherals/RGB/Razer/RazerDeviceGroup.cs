@@ -8,7 +8,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
     public static class RazerDeviceGroup {
         #nullable disable
         /// <summary>IL Manipulator for constructor <see cref="ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.#ctor(ReLogic.Peripherals.RGB.VendorColorProfile)" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // This rewrites the body of the VendorColorProfile constructor. The type argument is
             // the On hook_ctor type, which must track the constructor's parameters.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_ctor>(
@@ -19,7 +19,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
         }
         #nullable disable
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.Initialize()" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Initialize {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Initialize {
             // The target is found by name with no parameters. Because the doc reference is
             // unchecked, a rename is noticed only when this lookup returns null.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Initialize>(
@@ -29,7 +29,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
                 typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.Uninitialize()" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Uninitialize {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Uninitialize {
             // Uninitialize is edited separately from Initialize. A change that adds setup in one
             // body does not touch the other.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_Uninitialize>(
@@ -39,7 +39,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
                 typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
         }
         /// <summary>IL Manipulator for method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.GetEnumerator()" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetEnumerator {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetEnumerator {
             // Editing this body can change which devices the returned enumerator yields. The
             // method must still return an IEnumerator<RgbDevice>.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.hook_GetEnumerator>(

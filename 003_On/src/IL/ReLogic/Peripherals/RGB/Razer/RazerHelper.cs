@@ -7,7 +7,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
     public static class RazerHelper {
         #nullable disable
         /// <summary>IL Manipulator for static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.Vector4ToDeviceColor(Microsoft.Xna.Framework.Vector4)" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Vector4ToDeviceColor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Vector4ToDeviceColor {
             // An IL manipulator edits the target's own body instead of wrapping it. The type
             // argument is the On hook delegate, so it must change in step with the On class when
             // the signature does.
@@ -19,7 +19,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
         }
         #nullable disable
         /// <summary>IL Manipulator for static method <see cref="ReLogic.Peripherals.RGB.Razer.RazerHelper.XnaColorToDeviceColor(Microsoft.Xna.Framework.Color)" />.</summary>
-        public static event MonoMod.Cil.ILContext.Manipulator XnaColorToDeviceColor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator XnaColorToDeviceColor {
             // The lookup rules match the On hook for this method: non-public members are included,
             // and exactly one Color parameter is required.
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerHelper.hook_XnaColorToDeviceColor>(

@@ -8,7 +8,7 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 
 namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
-    using MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour;
     using static global::On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone;
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// order. The type array must match that signature exactly, or the lookup finds no
 		/// constructor.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			add
 			{
@@ -39,7 +39,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// Targets the exit handler through its (object, EventArgs) handler signature. An edit here
 		/// changes what runs whenever that handler is invoked.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? Application_ApplicationExit
+		public static event global::MonoMod.Cil.ILContext.Manipulator? Application_ApplicationExit
 		{
 			add
 			{
@@ -54,7 +54,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// Initialize takes no parameters, so the empty type array selects it; an overload with
 		/// parameters would not match.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? Initialize
+		public static event global::MonoMod.Cil.ILContext.Manipulator? Initialize
 		{
 			add
 			{
@@ -69,7 +69,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// Matches only the overload taking the device list first and the single device second;
 		/// swapping the order finds nothing.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? TrackDeviceAndAddItToList
+		public static event global::MonoMod.Cil.ILContext.Manipulator? TrackDeviceAndAddItToList
 		{
 			add
 			{
@@ -84,7 +84,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// Uninitialize is selected the same way as Initialize, by name and an empty parameter
 		/// array.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? Uninitialize
+		public static event global::MonoMod.Cil.ILContext.Manipulator? Uninitialize
 		{
 			add
 			{
@@ -99,7 +99,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// LoadSpecialRules is looked up with one parameter of type object. A target declaring a
 		/// more specific parameter type would not match this array.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? LoadSpecialRules
+		public static event global::MonoMod.Cil.ILContext.Manipulator? LoadSpecialRules
 		{
 			add
 			{
@@ -114,7 +114,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// SendUpdatesForBindEvents, OnceProcessed and SendRelevantChangesToGameSense are all
 		/// parameterless, so only the name tells these lookups apart.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? SendUpdatesForBindEvents
+		public static event global::MonoMod.Cil.ILContext.Manipulator? SendUpdatesForBindEvents
 		{
 			add
 			{
@@ -129,7 +129,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// Without DeclaredOnly in the flags, an inherited public or protected GetEnumerator with
 		/// no parameters can also satisfy this lookup.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? GetEnumerator
+		public static event global::MonoMod.Cil.ILContext.Manipulator? GetEnumerator
 		{
 			add
 			{
@@ -140,7 +140,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_GetEnumerator>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator? OnceProcessed
+		public static event global::MonoMod.Cil.ILContext.Manipulator? OnceProcessed
 		{
 			add
 			{
@@ -151,7 +151,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_OnceProcessed>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("OnceProcessed", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator? SendRelevantChangesToGameSense
+		public static event global::MonoMod.Cil.ILContext.Manipulator? SendRelevantChangesToGameSense
 		{
 			add
 			{
@@ -166,7 +166,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// UpdateDeviceList is matched with the device list as its only parameter, unlike
 		/// TrackDeviceAndAddItToList, which also takes a device.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? UpdateDeviceList
+		public static event global::MonoMod.Cil.ILContext.Manipulator? UpdateDeviceList
 		{
 			add
 			{
@@ -181,7 +181,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// ConnectToGameSense and DisconnectFromGameSense are matched as parameterless instance
 		/// methods; an edit to one does not touch the other.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? ConnectToGameSense
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ConnectToGameSense
 		{
 			add
 			{
@@ -192,7 +192,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup.hook_ConnectToGameSense>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesDeviceGroup).GetMethod("ConnectToGameSense", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
-		public static event MonoMod.Cil.ILContext.Manipulator? DisconnectFromGameSense
+		public static event global::MonoMod.Cil.ILContext.Manipulator? DisconnectFromGameSense
 		{
 			add
 			{
@@ -207,7 +207,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// The leading underscore belongs to the method's own name. The reflection string must
 		/// match it character for character, since the lookup compares names exactly.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? _gameSenseConnection_OnConnectionBecameActive
+		public static event global::MonoMod.Cil.ILContext.Manipulator? _gameSenseConnection_OnConnectionBecameActive
 		{
 			add
 			{
@@ -221,7 +221,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// <summary>
 		/// Same rule as the active-connection handler: an exact name and an empty parameter array.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? _gameSenseConnection_OnConnectionBecameInactive
+		public static event global::MonoMod.Cil.ILContext.Manipulator? _gameSenseConnection_OnConnectionBecameInactive
 		{
 			add
 			{

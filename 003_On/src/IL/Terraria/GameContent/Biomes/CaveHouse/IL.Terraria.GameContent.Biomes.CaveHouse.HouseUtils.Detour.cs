@@ -1,8 +1,8 @@
 namespace IL.Terraria.GameContent.Biomes.CaveHouse
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
     using global::System.Collections;
     using global::System.Collections.Generic;
@@ -340,9 +340,9 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 }
 namespace IL.Terraria.GameContent.Biomes.CaveHouse
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
     using global::System.Collections;
     using global::System.Collections.Generic;
@@ -472,9 +472,9 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
 }
 namespace IL.Terraria.GameContent.Biomes.CaveHouse
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using System;
     using global::System.Collections;
     using global::System.Collections.Generic;

@@ -4,7 +4,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
     /// than wrapping the call as the On events do.
     /// </summary>
     public static class CommonBossBigProgressBar {
-        public static event MonoMod.Cil.ILContext.Manipulator ValidateAndCollectNecessaryInfo {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ValidateAndCollectNecessaryInfo {
             // The On hook delegate type argument carries the target's signature. This ties the
             // manipulator to the same method that the On event of this name detours.
             add {
@@ -17,7 +17,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
             // The lookup must match Draw's parameters exactly: the by-ref BigProgressBarInfo
             // first, then SpriteBatch.
             add {
@@ -28,7 +28,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // The empty type array targets only the parameterless constructor, so a manipulator
             // added here edits that constructor's body.
             add {

@@ -4,7 +4,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
     /// it. It resolves the same methods as the matching On events.
     /// </summary>
     public static class DeerclopsBigProgressBar {
-        public static event MonoMod.Cil.ILContext.Manipulator ValidateAndCollectNecessaryInfo {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ValidateAndCollectNecessaryInfo {
             // The On hook type argument fixes the target signature to the single ref
             // BigProgressBarInfo parameter.
             add {
@@ -16,7 +16,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
             // The lookup must list ref BigProgressBarInfo and then SpriteBatch, in that order, to
             // reach this Draw.
             add {
@@ -27,7 +27,7 @@ namespace IL.Terraria.GameContent.UI.BigProgressBar {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             // An empty type array selects the parameterless constructor only, so the manipulator
             // rewrites that constructor's body.
             add {

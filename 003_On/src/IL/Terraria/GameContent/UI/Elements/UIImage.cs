@@ -12,7 +12,7 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// only undoes an edit when it gets the same delegate instance that was added, so keep a
         /// reference to it rather than passing a fresh lambda.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The generic argument is the On hook delegate for this member, not the manipulator
             // type. If the target's parameters change, this argument, the Type array and the On
@@ -30,14 +30,14 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// The lookup is the same as above, but the single Asset&lt;Texture2D&gt; entry picks the
         /// overload that takes an asset, not the one that takes a bare Texture2D.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_Asset1
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Asset1
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImage.hook_ctor_Asset1>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImage.hook_ctor_Asset1>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_Texture2D
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_Texture2D
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImage.hook_ctor_Texture2D>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
@@ -48,14 +48,14 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// Both SetImage events pass the same name to GetMethod. Only the Type array decides which
         /// overload is edited, so it must name the exact declared parameter type.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator SetImage_Asset1
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetImage_Asset1
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImage.hook_SetImage_Asset1>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.UI.Elements.UIImage.hook_SetImage_Asset1>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
-        public static event MonoMod.Cil.ILContext.Manipulator SetImage_Texture2D
+        public static event global::MonoMod.Cil.ILContext.Manipulator SetImage_Texture2D
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImage.hook_SetImage_Texture2D>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetMethod("SetImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
@@ -66,7 +66,7 @@ namespace IL.Terraria.GameContent.UI.Elements {
         /// DrawSelf is resolved by name with one SpriteBatch argument. The flags let the lookup
         /// find it even when it is not public.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator DrawSelf
+        public static event global::MonoMod.Cil.ILContext.Manipulator DrawSelf
         {
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.UI.Elements.UIImage.hook_DrawSelf>((global::System.Reflection.MethodBase)typeof(global::Terraria.GameContent.UI.Elements.UIImage).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
 {typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);

@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.UI.ResourceSets;
 
 using System;
-using System.Reflection;
+using global::System.Reflection;
 using Terraria.GameContent.UI.ResourceSets;
-using MonoMod.Cil;
+using global::MonoMod.Cil;
 
 /// <summary>
 /// There is one event per method of the horizontal bars display set. Subscribing hands an IL

@@ -8,7 +8,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
     /// </summary>
     public static class PlayerResourceSetsManager2
     {
-        public static event MonoMod.Cil.ILContext.Manipulator Configuration_Save
+        public static event global::MonoMod.Cil.ILContext.Manipulator Configuration_Save
         {
             add
             {
@@ -26,7 +26,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Configuration_OnLoad
+        public static event global::MonoMod.Cil.ILContext.Manipulator Configuration_OnLoad
         {
             add
             {
@@ -43,7 +43,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
         /// The AssetRequestMode argument lets callers choose how the assets this method requests
         /// are loaded.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator PopulateOptionsAndLoadContent
+        public static event global::MonoMod.Cil.ILContext.Manipulator PopulateOptionsAndLoadContent
         {
             add
             {
@@ -56,7 +56,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator TryToHoverOverResources
+        public static event global::MonoMod.Cil.ILContext.Manipulator TryToHoverOverResources
         {
             add
             {
@@ -71,7 +71,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw
         {
             add
             {
@@ -86,7 +86,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

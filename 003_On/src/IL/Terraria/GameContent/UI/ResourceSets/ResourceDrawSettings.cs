@@ -3,13 +3,13 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
         /// <summary>
         /// NonPublic is included so non-public members also match.
         /// </summary>
-        private const System.Reflection.BindingFlags AnyInstance =
-            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+        private const global::System.Reflection.BindingFlags AnyInstance =
+            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance;
 
         /// <summary>
         /// The bool is matched by reference. GetMethod returns null if the signature differs.
         /// </summary>
-        private static System.Reflection.MethodBase DrawMethod =>
+        private static global::System.Reflection.MethodBase DrawMethod =>
             typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings).GetMethod("Draw", AnyInstance, null,
                 new System.Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(bool).MakeByRefType() }, null);
 
@@ -17,7 +17,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
         /// Add and remove resolve the same method and hook type, so a manipulator is detached by
         /// passing the same delegate instance it was attached with.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.hook_Draw>(DrawMethod, value);
         }
@@ -25,13 +25,13 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
         /// The target has a delegate's shape. Each event rewrites one of its members.
         /// </summary>
         public static class TextureGetter {
-            private static System.Type Target => typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter);
+            private static global::System.Type Target => typeof(global::Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter);
 
             /// <summary>
             /// The order must follow the delegate's by-ref parameters after the three ints. A fresh
             /// array is built on every read.
             /// </summary>
-            private static System.Type[] OutParameters => new System.Type[] {
+            private static global::System.Type[] OutParameters => new System.Type[] {
                 typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>).MakeByRefType(),
                 typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
                 typeof(float).MakeByRefType(),
@@ -42,10 +42,10 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
             /// Delegate types are built from a target object and a native function pointer, so the
             /// constructor is matched on (object, nint).
             /// </summary>
-            private static System.Reflection.MethodBase CtorMethod =>
+            private static global::System.Reflection.MethodBase CtorMethod =>
                 Target.GetConstructor(AnyInstance, null, new System.Type[] { typeof(object), typeof(nint) }, null);
 
-            private static System.Reflection.MethodBase InvokeMethod {
+            private static global::System.Reflection.MethodBase InvokeMethod {
                 get {
                     var types = new System.Collections.Generic.List<System.Type> { typeof(int), typeof(int), typeof(int) };
                     types.AddRange(OutParameters);
@@ -53,7 +53,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
                 }
             }
 
-            private static System.Reflection.MethodBase BeginInvokeMethod {
+            private static global::System.Reflection.MethodBase BeginInvokeMethod {
                 get {
                     // BeginInvoke takes Invoke's parameters followed by the callback and the state
                     // object.
@@ -65,7 +65,7 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
                 }
             }
 
-            private static System.Reflection.MethodBase EndInvokeMethod {
+            private static global::System.Reflection.MethodBase EndInvokeMethod {
                 get {
                     // EndInvoke repeats only the by-ref parameters, because the three ints are
                     // passed by value, and takes the IAsyncResult last.
@@ -75,19 +75,19 @@ namespace IL.Terraria.GameContent.UI.ResourceSets {
                 }
             }
 
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_ctor>(CtorMethod, value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator Invoke {
+            public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_Invoke>(InvokeMethod, value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
+            public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_BeginInvoke>(BeginInvokeMethod, value);
             }
-            public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
+            public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                 add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
                 remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.ResourceSets.ResourceDrawSettings.TextureGetter.hook_EndInvoke>(EndInvokeMethod, value);
             }

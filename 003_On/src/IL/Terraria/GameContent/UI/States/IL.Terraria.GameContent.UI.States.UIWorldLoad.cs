@@ -1,10 +1,10 @@
 namespace IL.Terraria.GameContent.UI.States;
 
 using System;
-using MonoMod.Cil;
-using MonoMod.RuntimeDetour;
-using MonoMod.RuntimeDetour.HookGen;
-using System.Reflection;
+using global::MonoMod.Cil;
+using global::MonoMod.RuntimeDetour;
+using global::MonoMod.RuntimeDetour.HookGen;
+using global::System.Reflection;
 
 
 /// <summary>
@@ -16,7 +16,7 @@ public static class UIWorldLoad
     /// <summary>
     /// Every lookup includes NonPublic, so members that are not public still resolve.
     /// </summary>
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         add
         {
@@ -32,7 +32,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator OnActivate
+    public static event global::MonoMod.Cil.ILContext.Manipulator OnActivate
     {
         add
         {
@@ -44,7 +44,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Update
+    public static event global::MonoMod.Cil.ILContext.Manipulator Update
     {
         add
         {
@@ -58,7 +58,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator Draw
+    public static event global::MonoMod.Cil.ILContext.Manipulator Draw
     {
         add
         {
@@ -71,7 +71,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator DrawSelf
+    public static event global::MonoMod.Cil.ILContext.Manipulator DrawSelf
     {
         add
         {
@@ -83,7 +83,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator UpdateGamepadSquiggle
+    public static event global::MonoMod.Cil.ILContext.Manipulator UpdateGamepadSquiggle
     {
         add
         {
@@ -97,7 +97,7 @@ public static class UIWorldLoad
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GetStatusText
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetStatusText
     {
         add
         {

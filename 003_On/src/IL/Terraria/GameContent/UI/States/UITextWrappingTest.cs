@@ -16,7 +16,7 @@ namespace IL.Terraria.GameContent.UI.States {
         /// <summary>
         /// An empty parameter array matches only the parameterless instance constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetConstructor(Public | NonPublic | Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetConstructor(Public | NonPublic | Instance, null, [], null), value);
         }
@@ -25,32 +25,32 @@ namespace IL.Terraria.GameContent.UI.States {
         /// Lookups use Public | NonPublic | Instance, so private members match but static ones
         /// never do. The parameter array must list the exact types, here a single Int32.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CycleMode {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CycleMode {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(System.Int32)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_CycleMode>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("CycleMode", Public | NonPublic | Instance, null, [typeof(System.Int32)], null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator ResetList {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ResetList {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_ResetList>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("ResetList", Public | NonPublic | Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_ResetList>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("ResetList", Public | NonPublic | Instance, null, [], null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator NewSeparator {
+        public static event global::MonoMod.Cil.ILContext.Manipulator NewSeparator {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_NewSeparator>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("NewSeparator", Public | NonPublic | Instance, null, [], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_NewSeparator>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("NewSeparator", Public | NonPublic | Instance, null, [], null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator MakeElement {
+        public static event global::MonoMod.Cil.ILContext.Manipulator MakeElement {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(System.String)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_MakeElement>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("MakeElement", Public | NonPublic | Instance, null, [typeof(System.String)], null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Draw {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Draw {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("Draw", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("Draw", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Update {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Update {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_Update>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("Update", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.hook_Update>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("Update", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
         }
@@ -59,7 +59,7 @@ namespace IL.Terraria.GameContent.UI.States {
         /// This target is found by the literal name "&lt;.ctor&gt;b__8_0" plus a UIMouseEvent and
         /// UIElement parameter pair. The string must match exactly, or GetMethod returns null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ala {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ala {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.ej>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.ej>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_0", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
         }
@@ -68,7 +68,7 @@ namespace IL.Terraria.GameContent.UI.States {
         /// This matches the event above except for the "&lt;.ctor&gt;b__8_1" string and the
         /// delegate type argument. Swapping either one retargets the other handler.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator alb {
+        public static event global::MonoMod.Cil.ILContext.Manipulator alb {
             add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.el>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
             remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.el>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest).GetMethod("<.ctor>b__8_1", Public | NonPublic | Instance, null, [typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)], null), value);
         }
@@ -83,7 +83,7 @@ namespace IL.Terraria.GameContent.UI.States {
             /// This matches only the constructor taking (string, float, Mode) in that order. A
             /// reordered array finds nothing.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator ctor {
+            public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(System.String), typeof(System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
                 remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_ctor>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetConstructor(Public | NonPublic | Instance, null, [typeof(System.String), typeof(System.Single), typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.Mode)], null), value);
             }
@@ -92,7 +92,7 @@ namespace IL.Terraria.GameContent.UI.States {
             /// This targets TestElement's own DrawSelf, a separate method from the screen's Draw,
             /// so a manipulator added here leaves UITextWrappingTest.Draw untouched.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator DrawSelf {
+            public static event global::MonoMod.Cil.ILContext.Manipulator DrawSelf {
                 add => HookEndpointManager.Modify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetMethod("DrawSelf", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
                 remove => HookEndpointManager.Unmodify<global::On.Terraria.GameContent.UI.States.UITextWrappingTest.TestElement.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.States.UITextWrappingTest.TestElement).GetMethod("DrawSelf", Public | NonPublic | Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)], null), value);
             }

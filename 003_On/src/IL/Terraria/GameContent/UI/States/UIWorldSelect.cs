@@ -1,9 +1,9 @@
 namespace IL.Terraria.GameContent.UI.States
 {
-	using MonoMod.Cil;
+	using global::MonoMod.Cil;
 	using System;
-	using System.Reflection;
-	using MonoMod.RuntimeDetour.HookGen;
+	using global::System.Reflection;
+	using global::MonoMod.RuntimeDetour.HookGen;
 
     // Terraria.GameContent.UI.States.UIWorldSelect
     public static class UIWorldSelect

@@ -67,7 +67,7 @@ namespace IL.Microsoft.Xna.Framework.Audio
     /// </summary>
     public static class WaveBank
     {
-        public static event MonoMod.Cil.ILContext.Manipulator Dispose
+        public static event global::MonoMod.Cil.ILContext.Manipulator Dispose
         {
             add
             {
@@ -83,7 +83,7 @@ namespace IL.Microsoft.Xna.Framework.Audio
         }
         ///<param name="audioEngine">Type: Microsoft.Xna.Framework.Audio.AudioEngine</param>
         ///<param name="nonStreamingWaveBankFilename">Type: System.String</param>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_AudioEngine_string
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_AudioEngine_string
         {
             add
             {
@@ -98,7 +98,7 @@ namespace IL.Microsoft.Xna.Framework.Audio
         ///<param name="streamingWaveBankFilename">Type: System.String</param>
         ///<param name="offset">Type: System.Int32</param>
         ///<param name="packetsize">Type: System.Int16</param>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_AudioEngine_string_int_short
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_AudioEngine_string_int_short
         {
             add
             {

@@ -41,7 +41,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
 {
     public static partial class DepthStencilState
     {
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

@@ -63,7 +63,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
 {
     public static partial class DisplayModeCollection
     {
-        public static event MonoMod.Cil.ILContext.Manipulator GetEnumerator
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetEnumerator
         {
             add
             {
@@ -77,7 +77,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.DisplayModeCollection.hook_GetEnumerator>(typeof(global::Microsoft.Xna.Framework.Graphics.DisplayModeCollection).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {

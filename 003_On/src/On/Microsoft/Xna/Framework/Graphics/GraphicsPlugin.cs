@@ -117,7 +117,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
         /// call. Modify is keyed by the matching On hook delegate type, so both kinds of hook
         /// address one method.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
             add
             {
@@ -129,7 +129,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException.hook_ctor>(typeof(global::Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_string
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_string
         {
             add
             {
@@ -140,7 +140,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException.hook_ctor_string>(typeof(global::Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_string_Exception
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_string_Exception
         {
             add
             {
@@ -151,7 +151,7 @@ namespace IL.Microsoft.Xna.Framework.Graphics
                 HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException.hook_ctor_string_Exception>(typeof(global::Microsoft.Xna.Framework.Graphics.NoSuitableGraphicsDeviceException).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Exception) }, null), value);
             }
         }
-        public static event MonoMod.Cil.ILContext.Manipulator ctor_SerializationInfo_StreamingContext
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor_SerializationInfo_StreamingContext
         {
             add
             {

@@ -56,7 +56,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
     /// </summary>
     public static class RazerKeyboard {
         
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeyboard.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeyboard).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
@@ -65,7 +65,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Render {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Render {
             add {
                 // The IEnumerable<RgbKey> parameter type must stay identical to the On.Render
                 // lookup, or the IL edit and the wrapper target different methods.
@@ -76,7 +76,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Present {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
                 // The edit is keyed by the On hook_Present delegate type together with the
                 // parameterless instance Present.

@@ -44,7 +44,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
 namespace IL.ReLogic.Peripherals.RGB.Razer {
     public static class RazerKeypad {
         
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The On hook_ctor type argument ties this IL edit to the constructor's delegate
                 // shape. This class breaks if the On delegates are renamed.
@@ -55,7 +55,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Present {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
                 HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }

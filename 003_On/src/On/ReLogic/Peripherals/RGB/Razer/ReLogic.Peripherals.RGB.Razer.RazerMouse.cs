@@ -42,7 +42,7 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
 namespace IL.ReLogic.Peripherals.RGB.Razer {
     public static class RazerMouse {
         
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The IL edit gets the constructor body through an ILContext. The generic argument
                 // must name this type's own hook_ctor.
@@ -53,7 +53,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Present {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
                 HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMouse.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMouse).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }

@@ -60,7 +60,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
     /// </summary>
     public static class RazerMousepad {
         
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
@@ -69,7 +69,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator CreatePositionList {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CreatePositionList {
             add {
                 // The static lookup is paired with the On hook_CreatePositionList delegate, whose
                 // shape has no instance parameter.
@@ -80,7 +80,7 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator Present {
+        public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
                 HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
             }

@@ -43,7 +43,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 	/// </summary>
 	public static class GameSenseSpecificInfo
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			add
 			{

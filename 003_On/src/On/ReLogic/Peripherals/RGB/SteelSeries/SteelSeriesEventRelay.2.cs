@@ -63,7 +63,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 	/// </summary>
 	public static class SteelSeriesEventRelay
 	{
-		public static event MonoMod.Cil.ILContext.Manipulator? ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			add
 			{
@@ -78,7 +78,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		/// An edit here changes the list of update requests built inside the method body, before
 		/// any On hook sees the result.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator? TryGetEventUpdateRequest
+		public static event global::MonoMod.Cil.ILContext.Manipulator? TryGetEventUpdateRequest
 		{
 			add
 			{

@@ -3,14 +3,14 @@
 
 namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 {
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour;
+    using global::MonoMod.RuntimeDetour.HookGen;
     using ModFramework;
     using ModFramework.Relinker;
     using System;
     // ReSharper disable once UnusedImport
-    using System.Reflection;
+    using global::System.Reflection;
     using global::System;
     using global::System.Collections.Generic;
     using global::System.ComponentModel;

@@ -7,7 +7,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms;
 /// </summary>
 public static class DungeonRoomSettings
 {
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         add
         {

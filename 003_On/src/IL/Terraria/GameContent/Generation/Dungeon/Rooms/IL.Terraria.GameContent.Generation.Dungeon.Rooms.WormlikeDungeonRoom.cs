@@ -13,7 +13,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// selects that exact overload, so if the signature changes, GetConstructor returns null
         /// rather than matching another constructor.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ctor {
+        public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // The binding flags combine Public, NonPublic and Instance, so private instance
                 // members are found as well and static members are never matched.
@@ -30,7 +30,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// CalculateRoom and GenerateRoom have the same single DungeonData parameter, so only the
         /// name string tells the two lookups apart; a misspelt name makes GetMethod return null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator CalculateRoom {
+        public static event global::MonoMod.Cil.ILContext.Manipulator CalculateRoom {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_CalculateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("CalculateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
@@ -39,7 +39,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator GenerateRoom {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GenerateRoom {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GenerateRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GenerateRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData) }, null), value);
             }
@@ -51,7 +51,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// <summary>
         /// The empty Type array selects the parameterless overload only.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetFloodedRoomTileCount {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetFloodedRoomTileCount {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetFloodedRoomTileCount>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetFloodedRoomTileCount", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] {  }, null), value);
             }
@@ -63,7 +63,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// <summary>
         /// The parameter is a byte, so floodAmount always lies in 0 to 255.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator FloodRoom {
+        public static event global::MonoMod.Cil.ILContext.Manipulator FloodRoom {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_FloodRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("FloodRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(byte) }, null), value);
             }
@@ -76,7 +76,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// GetProtectionTypeFromPoint and IsInsideRoom both take two ints, x then y, so again only
         /// the name separates the lookups.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator GetProtectionTypeFromPoint {
+        public static event global::MonoMod.Cil.ILContext.Manipulator GetProtectionTypeFromPoint {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_GetProtectionTypeFromPoint>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("GetProtectionTypeFromPoint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
@@ -85,7 +85,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
             }
         }
 
-        public static event MonoMod.Cil.ILContext.Manipulator IsInsideRoom {
+        public static event global::MonoMod.Cil.ILContext.Manipulator IsInsideRoom {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_IsInsideRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("IsInsideRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
@@ -98,7 +98,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// All four parameter types are listed in declaration order: DungeonData, two ints and a
         /// bool. Reordering or dropping one makes the lookup return null.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator WormlikeRoom {
+        public static event global::MonoMod.Cil.ILContext.Manipulator WormlikeRoom {
             add {
                 MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom.hook_WormlikeRoom>((typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoom)).GetMethod("WormlikeRoom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Generation.Dungeon.DungeonData), typeof(int), typeof(int), typeof(bool) }, null), value);
             }

@@ -1,7 +1,7 @@
 namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms {
     using global::System;
-    using MonoMod.Cil;
-    using MonoMod.RuntimeDetour.HookGen;
+    using global::MonoMod.Cil;
+    using global::MonoMod.RuntimeDetour.HookGen;
     
     
     /// <summary>

@@ -8,7 +8,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms;
 /// </summary>
 public static class RegularDungeonRoom
 {
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         add
         {
@@ -25,7 +25,7 @@ public static class RegularDungeonRoom
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator CalculateRoom
+    public static event global::MonoMod.Cil.ILContext.Manipulator CalculateRoom
     {
         add
         {
@@ -39,7 +39,7 @@ public static class RegularDungeonRoom
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator GenerateRoom
+    public static event global::MonoMod.Cil.ILContext.Manipulator GenerateRoom
     {
         add
         {
@@ -51,7 +51,7 @@ public static class RegularDungeonRoom
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator RegularRoom
+    public static event global::MonoMod.Cil.ILContext.Manipulator RegularRoom
     {
         add
         {

@@ -8,7 +8,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Rooms;
 /// </summary>
 public static class StepBasedDungeonRoomSettings
 {
-    public static event MonoMod.Cil.ILContext.Manipulator GetBoundingRadius
+    public static event global::MonoMod.Cil.ILContext.Manipulator GetBoundingRadius
     {
         add
         {
@@ -23,7 +23,7 @@ public static class StepBasedDungeonRoomSettings
         }
     }
 
-    public static event MonoMod.Cil.ILContext.Manipulator ctor
+    public static event global::MonoMod.Cil.ILContext.Manipulator ctor
     {
         add
         {

@@ -161,7 +161,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonDropTrap.#ctor(Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings,System.Boolean)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// This event takes an IL manipulator instead of a detour delegate. hook_ctor appears
 			// only as the type argument. The constructor is found by the same lookup as the On
@@ -175,7 +175,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonDropTrap.GenerateFeature(Terraria.GameContent.Generation.Dungeon.DungeonData,System.Int32,System.Int32)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GenerateFeature
+		public static event global::MonoMod.Cil.ILContext.Manipulator GenerateFeature
 		{
 			// The type argument is the On delegate of the same target. The manipulator works on
 			// the method body and does not receive orig or the bool result.
@@ -188,7 +188,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonDropTrap.CanGenerateFeatureAt(Terraria.GameContent.Generation.Dungeon.DungeonData,Terraria.GameContent.Generation.Dungeon.Features.IDungeonFeature,System.Int32,System.Int32)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator CanGenerateFeatureAt
+		public static event global::MonoMod.Cil.ILContext.Manipulator CanGenerateFeatureAt
 		{
 			// The lookup uses the same four types in the same order as the On event. A mismatch
 			// with that event would make the IL edit and the detour address different members.
@@ -201,7 +201,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonDropTrap.DropTrap(Terraria.GameContent.Generation.Dungeon.DungeonData,System.Int32,System.Int32)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator DropTrap
+		public static event global::MonoMod.Cil.ILContext.Manipulator DropTrap
 		{
 			// Only the name string separates this from the GenerateFeature IL event above, because
 			// the type lists are identical.

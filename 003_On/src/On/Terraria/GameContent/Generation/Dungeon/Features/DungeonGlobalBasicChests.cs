@@ -124,7 +124,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests.#ctor(Terraria.GameContent.Generation.Dungeon.Features.DungeonFeatureSettings)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator ctor
+		public static event global::MonoMod.Cil.ILContext.Manipulator ctor
 		{
 			// This takes an IL manipulator rather than a detour delegate. hook_ctor is only the
 			// type argument. The lookup matches the On ctor event, so both address the
@@ -138,7 +138,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests.GenerateFeature(Terraria.GameContent.Generation.Dungeon.DungeonData)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator GenerateFeature
+		public static event global::MonoMod.Cil.ILContext.Manipulator GenerateFeature
 		{
 			// The IL edit for GenerateFeature uses the same single DungeonData type as the On
 			// event, so the edit and the detour target one method.
@@ -151,7 +151,7 @@ namespace IL.Terraria.GameContent.Generation.Dungeon.Features
 		/// <summary>
 		/// A method used to override <see cref="M:Terraria.GameContent.Generation.Dungeon.Features.DungeonGlobalBasicChests.BasicChests(Terraria.GameContent.Generation.Dungeon.DungeonData)" />.
 		/// </summary>
-		public static event MonoMod.Cil.ILContext.Manipulator BasicChests
+		public static event global::MonoMod.Cil.ILContext.Manipulator BasicChests
 		{
 			// The type argument is hook_BasicChests, the On delegate for the same void method. The
 			// manipulator receives the body, not orig.
