@@ -42,7 +42,6 @@ using global::Terraria.DataStructures;
 using global::OTAPI;
 using hookevents = HookEvents.Terraria.WorldGen;
 using global::MonoMod.Cil;
-using HookEvents.Terraria.WorldGen;
 
 
 #pragma warning disable CS0618

@@ -4,11 +4,9 @@ namespace IL.HookEvents.Terraria {
     using HookEndpointManager = global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager;
     using MethodInfo = global::System.Reflection.MethodInfo;
     using ILContext = global::MonoMod.Cil.ILContext;
-    using ILCursor = global::MonoMod.Cil.ILCursor;
     using Delegate = global::System.Delegate;
     using PropertyInfo = global::System.Reflection.PropertyInfo;
     using OpCodes = global::Mono.Cecil.Cil.OpCodes;
-    using MethodSignature = global::MonoMod.Utils.MethodSignature;
     
     public static partial class Wiring {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using HookEvents;
-using HookEvents.Terraria.WorldGen;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 namespace IL.HookEvents.Terraria

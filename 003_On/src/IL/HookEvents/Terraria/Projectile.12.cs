@@ -5,8 +5,6 @@ using Terraria.IO;
 using Terraria.DataStructures;
 using Terraria.ID;
 using MonoMod.RuntimeDetour.HookGen;
-using ILReference = MonoMod.Cil.ILReference;
-using ILLabel = MonoMod.Cil.ILLabel;
 using ILContext = MonoMod.Cil.ILContext;
 using Cil = MonoMod.Cil;
 using Target = HookEvents.Terraria.Projectile;

@@ -1,7 +1,5 @@
 using System;
 using HookGen = MonoMod.RuntimeDetour.HookGen;
-using RuntimeILReferenceBag = MonoMod.RuntimeDetour.RuntimeILReferenceBag;
-using HookEvents.Common;
 using HookEvents.Terraria;
 using Microsoft.Xna.Framework;
 using MonoMod.Cil;

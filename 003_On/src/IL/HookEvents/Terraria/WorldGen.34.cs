@@ -8,7 +8,6 @@ using global::Microsoft.Xna.Framework;
 using Terraria;
 using global::Terraria.DataStructures;
 using global::Terraria.GameContent;
-using global::HookEvents.Terraria.WorldGen;
 public static partial class WorldGen
 {
 	public static partial class SetBoulderSolidityEventArgs

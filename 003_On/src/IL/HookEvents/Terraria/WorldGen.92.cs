@@ -4,9 +4,7 @@ using System.Runtime.CompilerServices;
 
 using MonoMod.Cil;
 using MonoMod.RuntimeDetour.HookGen;
-using On.HookEvents.Terraria.WorldGen;
 
-using HookEvents.Terraria.WorldGen;
 
 #nullable enable
 #pragma warning disable CS0067
