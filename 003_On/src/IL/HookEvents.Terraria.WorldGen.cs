@@ -27,10 +27,10 @@ namespace IL
                             // IL is rewritten. The remove accessor repeats the same lookup, so
                             // keep both Type arrays identical or the removal names a different
                             // method.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                             // This must resolve the same EndInvoke as the add accessor so the
                             // rewrite registered there is the one removed.
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_TileBreakEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                         }
                     }
                 }
@@ -46,10 +46,10 @@ namespace IL
                         // An empty Type array matches only the parameterless constructor, so a
                         // constructor with parameters would not be found. Instance is in the flags
                         // because constructors are instance members.
-                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                         // The removal names this constructor and the given delegate, so pass the
                         // same delegate that was handed to add.
-                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                     public static partial class OriginalMethodDelegate
                     {
@@ -58,30 +58,30 @@ namespace IL
                             // Every delegate constructor takes the target object and a native
                             // function pointer. That makes this (object, nint) shape the same for
                             // each OriginalMethodDelegate, whatever its Invoke signature.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
                         }
                         public static event ILContext.Manipulator Invoke
                         {
                             // Only an instance method named Invoke taking (int, int) matches.
                             // NonPublic is in the flags so the lookup does not depend on the
                             // method's visibility.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
                         }
                         public static event ILContext.Manipulator BeginInvoke
                         {
                             // The two Invoke parameters plus AsyncCallback and object give the
                             // four types listed.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                         }
                         public static event ILContext.Manipulator EndInvoke
                         {
                             // Same single IAsyncResult parameter as every other EndInvoke lookup
                             // here.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetNPCSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                         }
                     }
                 }
@@ -93,8 +93,8 @@ namespace IL
                     /// </summary>
                     public static event ILContext.Manipulator ctor
                     {
-                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                     public static partial class OriginalMethodDelegate
                     {
@@ -104,27 +104,27 @@ namespace IL
                         /// </summary>
                         public static event ILContext.Manipulator ctor
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
                         }
                         public static event ILContext.Manipulator Invoke
                         {
                             // Keep these two int types in step with the projectile tree-shake
                             // callback's Invoke.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
                         }
                         public static event ILContext.Manipulator BeginInvoke
                         {
                             // The Invoke parameters (int, int) followed by AsyncCallback and
                             // object.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                         }
                         public static event ILContext.Manipulator EndInvoke
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                         }
                     }
                 }
@@ -136,8 +136,8 @@ namespace IL
                     /// </summary>
                     public static event ILContext.Manipulator ctor
                     {
-                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                     public static partial class OriginalMethodDelegate
                     {
@@ -147,27 +147,27 @@ namespace IL
                         /// </summary>
                         public static event ILContext.Manipulator ctor
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
                         }
                         public static event ILContext.Manipulator Invoke
                         {
                             // Keep these two int types in step with the item tree-shake callback's
                             // Invoke.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int)}, null), value);
                         }
                         public static event ILContext.Manipulator BeginInvoke
                         {
                             // Two Invoke parameters plus AsyncCallback and object, four types in
                             // all.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                         }
                         public static event ILContext.Manipulator EndInvoke
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_ShakeTreeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                         }
                     }
                 }
@@ -178,8 +178,8 @@ namespace IL
                     /// </summary>
                     public static event ILContext.Manipulator ctor
                     {
-                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                     public static partial class OriginalMethodDelegate
                     {
@@ -189,8 +189,8 @@ namespace IL
                         /// </summary>
                         public static event ILContext.Manipulator ctor
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.Object), typeof(nint)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Object), typeof(nint)}, null), value);
                         }
                         public static event ILContext.Manipulator Invoke
                         {
@@ -199,15 +199,15 @@ namespace IL
                             // here resolves to IL.HookEvents.Terraria. If the callback gains or
                             // loses a parameter, update this array, the remove line and the
                             // BeginInvoke array together.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player)}, null), value);
                         }
                         public static event ILContext.Manipulator BeginInvoke
                         {
                             // BeginInvoke takes the Invoke parameters followed by AsyncCallback
                             // and object, so the four Invoke parameters become six types here.
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player), typeof(System.AsyncCallback), typeof(System.Object)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.Player), typeof(global::System.AsyncCallback), typeof(global::System.Object)}, null), value);
                         }
                         /// <summary>
                         /// EndInvoke keeps the single IAsyncResult parameter even though Invoke
@@ -215,8 +215,8 @@ namespace IL
                         /// </summary>
                         public static event ILContext.Manipulator EndInvoke
                         {
-                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
-                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult)}, null), value);
+                            add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
+                            remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.GetProjectileSource_PlayerOrWiresEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult)}, null), value);
                         }
                     }
                 }
@@ -228,8 +228,8 @@ namespace IL
                     /// </summary>
                     public static event ILContext.Manipulator ctor
                     {
-                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
-                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                        add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                        remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.EmptyLiquidEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                     }
                 }
             }

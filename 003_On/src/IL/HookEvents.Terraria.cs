@@ -210,11 +210,11 @@ namespace IL { namespace HookEvents { namespace Terraria {
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSaveAndQuit>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSaveAndQuit", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate), typeof(System.Action)}, null), value);
+				HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSaveAndQuit>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSaveAndQuit", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate), typeof(global::System.Action)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSaveAndQuit>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSaveAndQuit", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate), typeof(System.Action)}, null), value);
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSaveAndQuit>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSaveAndQuit", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.SaveAndQuitEventArgs.OriginalMethodDelegate), typeof(global::System.Action)}, null), value);
 			}
 		}
 		/// <summary>
@@ -225,11 +225,11 @@ namespace IL { namespace HookEvents { namespace Terraria {
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeRenameWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRenameWorld", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate), typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(System.Action<string>)}, null), value);
+				HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeRenameWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRenameWorld", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate), typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(global::System.Action<string>)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeRenameWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRenameWorld", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate), typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(System.Action<string>)}, null), value);
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeRenameWorld>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeRenameWorld", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new[]{typeof(object),typeof(global::HookEvents.Terraria.WorldGen.RenameWorldEventArgs.OriginalMethodDelegate), typeof(global::Terraria.IO.WorldFileData), typeof(string), typeof(global::System.Action<string>)}, null), value);
 			}
 		}
 		/// <summary>

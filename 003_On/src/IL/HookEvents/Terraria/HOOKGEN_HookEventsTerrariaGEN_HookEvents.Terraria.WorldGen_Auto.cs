@@ -36,18 +36,18 @@ namespace IL.HookEvents.Terraria {
                     // Invoke here takes no parameters, so BeginInvoke has only the callback and
                     // the state object.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     // EndInvoke is looked up by its single IAsyncResult parameter. The return type
                     // is not part of the match, so a change in what Invoke returns does not alter
                     // this lookup.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.FinishRemixWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -69,18 +69,18 @@ namespace IL.HookEvents.Terraria {
                     // own Invoke signature plays no part here, so this lookup stays the same for
                     // all four delegates in this file.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                 }
                 public static event ILContext.Manipulator Invoke {
                     // GetMethod matches the Type[] exactly, so only the Invoke that takes one int
                     // is selected. If the delegate's parameter list changes, reflection returns
                     // null rather than a near match.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Int32) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Int32) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Int32) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Int32) }, null), value);
                 }
                 public static event ILContext.Manipulator BeginInvoke {
                     // BeginInvoke takes Invoke's parameters followed by AsyncCallback and a state
@@ -88,16 +88,16 @@ namespace IL.HookEvents.Terraria {
                     // object), three types in this order. If a type is added to Invoke, it has to
                     // be inserted before AsyncCallback here as well.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Int32) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Int32) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Int32) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Int32) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     // EndInvoke takes only the IAsyncResult returned by the matching BeginInvoke.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.isThisInTheRockLayerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -118,9 +118,9 @@ namespace IL.HookEvents.Terraria {
                     // lookup is the same as for the other delegates, because it does not depend on
                     // Invoke's parameters.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                 }
                 public static event ILContext.Manipulator Invoke {
                     // The parameter type is written as global::Terraria.ITile because this file
@@ -137,15 +137,15 @@ namespace IL.HookEvents.Terraria {
                     // object, in the same order as Invoke's parameter followed by the two async
                     // parameters.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -165,9 +165,9 @@ namespace IL.HookEvents.Terraria {
                     // This is the delegate constructor with target and function pointer, the same
                     // object and IntPtr pair as the other delegates.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                 }
                 public static event ILContext.Manipulator Invoke {
                     // Invoke is matched by its single ITile parameter. The global:: prefix is
@@ -181,15 +181,15 @@ namespace IL.HookEvents.Terraria {
                     // This has the same shape as the trap delegate's BeginInvoke: one ITile
                     // followed by AsyncCallback and object.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::Terraria.ITile) ,typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.IsItATriggerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }
@@ -209,9 +209,9 @@ namespace IL.HookEvents.Terraria {
                     // This is the delegate constructor with target and function pointer,
                     // independent of this delegate's parameterless Invoke.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.Object) ,typeof(System.IntPtr) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.Object) ,typeof(global::System.IntPtr) }, null), value);
                 }
                 public static event ILContext.Manipulator Invoke {
                     // Invoke here takes no parameters. An empty Type[] matches only the
@@ -225,15 +225,15 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event ILContext.Manipulator BeginInvoke {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(System.Object) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(AsyncCallback) ,typeof(global::System.Object) }, null), value);
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(System.IAsyncResult) }, null), value);
+                        typeof(global::HookEvents.Terraria.WorldGen.ClearAllBrokenTrapsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] {typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
         }

@@ -32,14 +32,14 @@ public static partial class NPC {
 				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [  ], null), value);
 			}
 			public static event ILContext.Manipulator BeginInvoke {
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
 			}
 			public static event ILContext.Manipulator EndInvoke {
 				// EndInvoke receives only the IAsyncResult, because Invoke declares no ref or out
 				// parameters to hand back.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_FullNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
 			}
 		}
 	}

@@ -33,8 +33,8 @@ public static partial class NPC {
 			}
 			public static event ILContext.Manipulator BeginInvoke {
 				// Only the callback and state appear, because Invoke has no parameters to prepend.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
 			}
 		}
 	}

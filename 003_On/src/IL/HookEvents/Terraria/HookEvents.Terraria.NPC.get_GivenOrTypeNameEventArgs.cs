@@ -34,14 +34,14 @@ public static partial class NPC {
 			public static event ILContext.Manipulator BeginInvoke {
 				// BeginInvoke's signature is Invoke's parameters plus AsyncCallback and object,
 				// and here Invoke contributes none.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
 			}
 			public static event ILContext.Manipulator EndInvoke {
 				// EndInvoke carries only the IAsyncResult since Invoke has no ref or out
 				// parameters.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_GivenOrTypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
 			}
 		}
 	}

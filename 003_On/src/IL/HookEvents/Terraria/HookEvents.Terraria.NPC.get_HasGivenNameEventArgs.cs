@@ -38,13 +38,13 @@ public static partial class NPC {
 			public static event ILContext.Manipulator BeginInvoke {
 				// The callback and state pair follows Invoke's own parameters. With an empty
 				// Invoke, nothing precedes them.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
 			}
 			public static event ILContext.Manipulator EndInvoke {
 				// A single IAsyncResult parameter matches an Invoke with no ref or out parameters.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_HasGivenNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
 			}
 		}
 	}

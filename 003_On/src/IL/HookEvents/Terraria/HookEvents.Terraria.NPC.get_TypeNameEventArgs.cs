@@ -34,12 +34,12 @@ public static partial class NPC {
 			public static event ILContext.Manipulator BeginInvoke {
 				// BeginInvoke takes Invoke's parameters, then the callback and state. Invoke has
 				// none, so only those two remain.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.AsyncCallback), typeof(object) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.AsyncCallback), typeof(object) ], null), value);
 			}
 			public static event ILContext.Manipulator EndInvoke {
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.IAsyncResult) ], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_TypeNameEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.IAsyncResult) ], null), value);
 			}
 		}
 	}

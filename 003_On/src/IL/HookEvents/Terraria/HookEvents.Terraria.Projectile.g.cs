@@ -48,11 +48,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_099_2_YoyosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -119,11 +119,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTowerEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -190,11 +190,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_130_FlameBurstTower_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -261,11 +261,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Projectile.AI_134_Ballista_FindTargetEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 

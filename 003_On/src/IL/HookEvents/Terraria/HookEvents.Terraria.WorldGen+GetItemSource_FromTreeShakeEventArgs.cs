@@ -11,10 +11,10 @@ public static partial class WorldGen
 		{
 			// The empty parameter array picks the parameterless constructor. Public and non-public
 			// instance constructors are both searched.
-			add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs.hook_ctor>((System.Reflection.ConstructorInfo)typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			// Must match add's type argument and lookup so the edit comes off the same
 			// constructor.
-			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs.hook_ctor>((System.Reflection.ConstructorInfo)typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs.hook_ctor>((global::System.Reflection.ConstructorInfo)typeof(global::HookEvents.Terraria.WorldGen.GetItemSource_FromTreeShakeEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 		}
 	}
 }

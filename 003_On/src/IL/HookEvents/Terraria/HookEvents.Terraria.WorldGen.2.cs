@@ -25,7 +25,7 @@ namespace IL.HookEvents.Terraria
 				// Keep this type array identical to the one in remove. If the two drift apart,
 				// detaching resolves a different overload or none, and the manipulator stays
 				// attached.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckJunglePlant>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckJunglePlant", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckJunglePlant>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckJunglePlant", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckJunglePlantEventArgs.OriginalMethodDelegate),
@@ -38,7 +38,7 @@ namespace IL.HookEvents.Terraria
 			// built from the same lambda is a different object.
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckJunglePlant>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckJunglePlant", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckJunglePlant>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckJunglePlant", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckJunglePlantEventArgs.OriginalMethodDelegate),
@@ -56,7 +56,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckSuper>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckSuper", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckSuper>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckSuper", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate),
@@ -67,7 +67,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckSuper>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckSuper", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckSuper>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckSuper", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckSuperEventArgs.OriginalMethodDelegate),
@@ -85,7 +85,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck2x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck2x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck2x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck2x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate),
@@ -96,7 +96,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck2x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck2x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck2x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck2x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check2x2EventArgs.OriginalMethodDelegate),
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckBoulderChest>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckBoulderChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckBoulderChest>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckBoulderChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate),
@@ -126,7 +126,7 @@ namespace IL.HookEvents.Terraria
 			remove
 			{
 				// This mirrors the two-int array in add. Changes go in both places together.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckBoulderChest>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckBoulderChest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckBoulderChest>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckBoulderChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckBoulderChestEventArgs.OriginalMethodDelegate),
@@ -146,7 +146,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// Only one original argument follows the sender and delegate, so the array has
 				// three entries.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAContainer>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAContainer>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate),
@@ -155,7 +155,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAContainer>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAContainer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAContainer>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAContainer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.IsAContainerEventArgs.OriginalMethodDelegate),
@@ -175,7 +175,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// Rectangle is written as Microsoft.Xna.Framework.Rectangle in full. A using
 				// directive would be needed otherwise, and this file has none.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeOreRunner>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeOreRunner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeOreRunner>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeOreRunner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate),
@@ -185,7 +185,7 @@ namespace IL.HookEvents.Terraria
 					typeof(int),
 					typeof(int),
 					typeof(int),
-					typeof(Microsoft.Xna.Framework.Rectangle?),
+					typeof(global::Microsoft.Xna.Framework.Rectangle?),
 					typeof(int),
 					typeof(int)
 				}, null), value);
@@ -194,7 +194,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// These nine argument types must stay in the same order as in add. Reordering two
 				// ints would still find no method, or a different one.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeOreRunner>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeOreRunner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeOreRunner>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeOreRunner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.OreRunnerEventArgs.OriginalMethodDelegate),
@@ -204,7 +204,7 @@ namespace IL.HookEvents.Terraria
 					typeof(int),
 					typeof(int),
 					typeof(int),
-					typeof(Microsoft.Xna.Framework.Rectangle?),
+					typeof(global::Microsoft.Xna.Framework.Rectangle?),
 					typeof(int),
 					typeof(int)
 				}, null), value);
@@ -219,7 +219,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSmashAltar>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSmashAltar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSmashAltar>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSmashAltar", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate),
@@ -229,7 +229,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSmashAltar>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSmashAltar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSmashAltar>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSmashAltar", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.SmashAltarEventArgs.OriginalMethodDelegate),
@@ -246,7 +246,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x1>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x1>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x1EventArgs.OriginalMethodDelegate),
@@ -257,7 +257,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x1>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x1>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x1", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x1EventArgs.OriginalMethodDelegate),
@@ -271,7 +271,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x2EventArgs.OriginalMethodDelegate),
@@ -282,7 +282,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x2EventArgs.OriginalMethodDelegate),
@@ -300,7 +300,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemDrop_Dressers>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Dressers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemDrop_Dressers>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Dressers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate),
@@ -309,7 +309,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemDrop_Dressers>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Dressers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemDrop_Dressers>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemDrop_Dressers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_DressersEventArgs.OriginalMethodDelegate),
@@ -325,7 +325,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetCampfireItemDrop>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetCampfireItemDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetCampfireItemDrop>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetCampfireItemDrop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate),
@@ -334,7 +334,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetCampfireItemDrop>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetCampfireItemDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetCampfireItemDrop>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetCampfireItemDrop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.GetCampfireItemDropEventArgs.OriginalMethodDelegate),
@@ -346,7 +346,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x4EventArgs.OriginalMethodDelegate),
@@ -357,7 +357,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck3x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck3x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check3x4EventArgs.OriginalMethodDelegate),
@@ -371,7 +371,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck5x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck5x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck5x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck5x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate),
@@ -382,7 +382,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck5x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck5x4", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck5x4>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck5x4", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check5x4EventArgs.OriginalMethodDelegate),
@@ -396,7 +396,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck6x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck6x3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate),
@@ -407,7 +407,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck6x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheck6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheck6x3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Check6x3EventArgs.OriginalMethodDelegate),
@@ -427,7 +427,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// The ushort entry must stay in third position. Moving it changes which signature
 				// is requested.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace6x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace6x3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Place6x3EventArgs.OriginalMethodDelegate),
@@ -440,7 +440,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace6x3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace6x3>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace6x3", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Place6x3EventArgs.OriginalMethodDelegate),
@@ -460,7 +460,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace4x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace4x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace4x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace4x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Place4x2EventArgs.OriginalMethodDelegate),
@@ -473,7 +473,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace4x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace4x2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlace4x2>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlace4x2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.Place4x2EventArgs.OriginalMethodDelegate),
@@ -493,7 +493,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeShootFromCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeShootFromCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeShootFromCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeShootFromCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.ShootFromCannonEventArgs.OriginalMethodDelegate),
@@ -509,7 +509,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeShootFromCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeShootFromCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeShootFromCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeShootFromCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.ShootFromCannonEventArgs.OriginalMethodDelegate),
@@ -534,7 +534,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// With no original arguments, the rewritten Invoke body has only the delegate call
 				// to work with.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeBunnyCannonCanFire>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBunnyCannonCanFire", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeBunnyCannonCanFire>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBunnyCannonCanFire", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.BunnyCannonCanFireEventArgs.OriginalMethodDelegate)
@@ -542,7 +542,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeBunnyCannonCanFire>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBunnyCannonCanFire", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeBunnyCannonCanFire>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeBunnyCannonCanFire", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.BunnyCannonCanFireEventArgs.OriginalMethodDelegate)
@@ -556,7 +556,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSwitchCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSwitchCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSwitchCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSwitchCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate),
@@ -566,7 +566,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSwitchCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSwitchCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSwitchCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSwitchCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.SwitchCannonEventArgs.OriginalMethodDelegate),
@@ -583,7 +583,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckCannonEventArgs.OriginalMethodDelegate),
@@ -594,7 +594,7 @@ namespace IL.HookEvents.Terraria
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeCheckCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeCheckCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.CheckCannonEventArgs.OriginalMethodDelegate),
@@ -612,7 +612,7 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlaceCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.hook_InvokePlaceCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate),
@@ -625,7 +625,7 @@ namespace IL.HookEvents.Terraria
 			// Keep these four types identical to the add accessor above.
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlaceCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceCannon", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokePlaceCannon>(typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokePlaceCannon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(object),
 					typeof(global::HookEvents.Terraria.WorldGen.PlaceCannonEventArgs.OriginalMethodDelegate),

@@ -57,12 +57,12 @@ namespace IL.HookEvents.Terraria
                         // native function pointer. So (object, IntPtr) picks it out whatever the
                         // delegate's own signature is, and every delegate in this file uses the
                         // same pair.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
                 }
 
@@ -90,12 +90,12 @@ namespace IL.HookEvents.Terraria
                         // BeginInvoke takes Invoke's parameters followed by an AsyncCallback and a
                         // state object. Here Invoke has two parameters, so BeginInvoke has four:
                         // GenerationProgress, Controller, AsyncCallback, object.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.WorldBuilding.WorldGenerator.Controller), typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.WorldBuilding.WorldGenerator.Controller), typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.WorldBuilding.WorldGenerator.Controller), typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.WorldBuilding.GenerationProgress), typeof(global::Terraria.WorldBuilding.WorldGenerator.Controller), typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
                 }
 
@@ -105,12 +105,12 @@ namespace IL.HookEvents.Terraria
                     {
                         // EndInvoke takes only the IAsyncResult, because Invoke has no ref or out
                         // parameters that would be appended to it.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.GenerateWorldEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
                 }
             }
@@ -140,12 +140,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
                 }
 
@@ -171,12 +171,12 @@ namespace IL.HookEvents.Terraria
                     {
                         // Invoke has zero parameters, so BeginInvoke keeps only the two trailing
                         // async parameters, callback then state.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
                 }
 
@@ -184,12 +184,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.ResetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
                 }
             }
@@ -218,12 +218,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
                 }
 
@@ -249,12 +249,12 @@ namespace IL.HookEvents.Terraria
                     {
                         // Three parameters: the ITile from Invoke, then the callback and the state
                         // object.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.ITile), typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.ITile), typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::Terraria.ITile), typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
                 }
 
@@ -262,12 +262,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.IsDungeonPlatformOrShelfEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
                 }
             }
@@ -297,12 +297,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
                 }
 
@@ -323,12 +323,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.AsyncCallback), typeof(object) }, null) as MethodBase), value);
                     }
                 }
 
@@ -336,12 +336,12 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.AddPassesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
                     }
                 }
             }
@@ -375,12 +375,12 @@ namespace IL.HookEvents.Terraria
                     {
                         // The same (object, IntPtr) constructor lookup as every other delegate
                         // type in this file.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(System.IntPtr) }) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, new Type[]{ typeof(object), typeof(global::System.IntPtr) }) as MethodBase), value);
                     }
                 }
 
@@ -391,14 +391,14 @@ namespace IL.HookEvents.Terraria
                         // The closed generic List<GenPass> must be named exactly. The open List<>
                         // or a list of a different element type would not match, and the lookup
                         // would yield null.
-                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Collections.Generic.List<global::Terraria.WorldBuilding.GenPass>) }, null) as MethodBase), value);
+                        HookEndpointManager.Modify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Collections.Generic.List<global::Terraria.WorldBuilding.GenPass>) }, null) as MethodBase), value);
                     }
 
                     remove
                     {
                         // Mirrors the add accessor's lookup so that Unmodify targets the same
                         // Invoke that Modify changed.
-                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Collections.Generic.List<global::Terraria.WorldBuilding.GenPass>) }, null) as MethodBase), value);
+                        HookEndpointManager.Unmodify((typeof(global::HookEvents.Terraria.WorldGen.DisablePassesForSpecialSeedsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Collections.Generic.List<global::Terraria.WorldBuilding.GenPass>) }, null) as MethodBase), value);
                     }
                 }
             }

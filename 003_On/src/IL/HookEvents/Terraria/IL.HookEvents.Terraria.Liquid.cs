@@ -31,7 +31,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeNetSendLiquid>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeNetSendLiquid",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate),
@@ -50,7 +50,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeNetSendLiquid>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeNetSendLiquid",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate),
@@ -74,7 +74,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvoketilesIgnoreWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvoketilesIgnoreWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate),
@@ -87,7 +87,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvoketilesIgnoreWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvoketilesIgnoreWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate),
@@ -110,7 +110,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeworldGenTilesIgnoreWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeworldGenTilesIgnoreWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate),
@@ -123,7 +123,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeworldGenTilesIgnoreWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeworldGenTilesIgnoreWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate),
@@ -144,7 +144,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeReInit>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeReInit",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate)
@@ -156,7 +156,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeReInit>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeReInit",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate)
@@ -176,7 +176,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeQuickWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeQuickWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate),
@@ -191,7 +191,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeQuickWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeQuickWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate),
@@ -213,7 +213,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeSettleWaterAt>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeSettleWaterAt",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate),
@@ -227,7 +227,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeSettleWaterAt>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeSettleWaterAt",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.SettleWaterAtEventArgs.OriginalMethodDelegate),
@@ -251,7 +251,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveHoney>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveHoney",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveHoneyEventArgs.OriginalMethodDelegate),
@@ -266,7 +266,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveHoney>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveHoney",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveHoneyEventArgs.OriginalMethodDelegate),
@@ -289,7 +289,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveLava>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveLava",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveLavaEventArgs.OriginalMethodDelegate),
@@ -304,7 +304,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveLava>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveLava",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveLavaEventArgs.OriginalMethodDelegate),
@@ -327,7 +327,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveShimmer>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveShimmer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveShimmerEventArgs.OriginalMethodDelegate),
@@ -342,7 +342,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeAttemptToMoveShimmer>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAttemptToMoveShimmer",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AttemptToMoveShimmerEventArgs.OriginalMethodDelegate),
@@ -365,7 +365,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdateProgressDisplay>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdateProgressDisplay",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateProgressDisplayEventArgs.OriginalMethodDelegate),
@@ -381,7 +381,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdateProgressDisplay>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdateProgressDisplay",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateProgressDisplayEventArgs.OriginalMethodDelegate),
@@ -408,7 +408,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdate>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdate",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(global::Terraria.Liquid),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateEventArgs.OriginalMethodDelegate)
@@ -422,7 +422,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdate>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdate",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(global::Terraria.Liquid),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateEventArgs.OriginalMethodDelegate)
@@ -441,7 +441,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeStartPanic>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeStartPanic",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.StartPanicEventArgs.OriginalMethodDelegate)
@@ -453,7 +453,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeStartPanic>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeStartPanic",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.StartPanicEventArgs.OriginalMethodDelegate)
@@ -473,7 +473,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdateLiquid>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdateLiquid",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate)
@@ -485,7 +485,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeUpdateLiquid>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUpdateLiquid",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UpdateLiquidEventArgs.OriginalMethodDelegate)
@@ -505,7 +505,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeAddWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAddWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate),
@@ -519,7 +519,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeAddWater>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeAddWater",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.AddWaterEventArgs.OriginalMethodDelegate),
@@ -542,7 +542,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeUndergroundDesertCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUndergroundDesertCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate),
@@ -556,7 +556,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeUndergroundDesertCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeUndergroundDesertCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.UndergroundDesertCheckEventArgs.OriginalMethodDelegate),
@@ -578,7 +578,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeLiquidCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLiquidCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate),
@@ -594,7 +594,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeLiquidCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLiquidCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate),
@@ -617,7 +617,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeLiquidOverwriteStrip>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLiquidOverwriteStrip",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate),
@@ -632,7 +632,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeLiquidOverwriteStrip>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLiquidOverwriteStrip",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate),
@@ -657,7 +657,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeCreateLiquidMergeTile>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeCreateLiquidMergeTile",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.CreateLiquidMergeTileEventArgs.OriginalMethodDelegate),
@@ -675,7 +675,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeCreateLiquidMergeTile>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeCreateLiquidMergeTile",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.CreateLiquidMergeTileEventArgs.OriginalMethodDelegate),
@@ -703,7 +703,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeGetLiquidMergeTypes>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeGetLiquidMergeTypes",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate),
@@ -722,7 +722,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeGetLiquidMergeTypes>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeGetLiquidMergeTypes",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.GetLiquidMergeTypesEventArgs.OriginalMethodDelegate),
@@ -750,7 +750,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeLavaCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLavaCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate),
@@ -764,7 +764,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeLavaCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeLavaCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.LavaCheckEventArgs.OriginalMethodDelegate),
@@ -786,7 +786,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeHoneyCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeHoneyCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate),
@@ -800,7 +800,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeHoneyCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeHoneyCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.HoneyCheckEventArgs.OriginalMethodDelegate),
@@ -823,7 +823,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.hook_InvokeShimmerCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeShimmerCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate),
@@ -837,7 +837,7 @@ namespace IL.HookEvents.Terraria
                 HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.hook_InvokeShimmerCheck>(typeof(global::HookEvents.Terraria.Liquid).GetMethod("InvokeShimmerCheck",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
                     null,
-                    new System.Type[]
+                    new global::System.Type[]
                     {
                         typeof(object),
                         typeof(global::HookEvents.Terraria.Liquid.ShimmerCheckEventArgs.OriginalMethodDelegate),

@@ -28,14 +28,14 @@ namespace IL.HookEvents.Terraria
                         // IL.HookEvents.Terraria, the name HookEvents binds to IL.HookEvents
                         // first, so an unqualified path would resolve to this hook class rather
                         // than to the event-args delegate being rewritten.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                     remove
                     {
                         // Keep this lookup, the generic argument and the passed delegate identical
                         // to the add accessor, so that both accessors address the same method and
                         // the same registration.
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                 }
 
@@ -51,13 +51,13 @@ namespace IL.HookEvents.Terraria
                         // The method name is a string and the parameter types must match exactly,
                         // so renaming or retyping the target member is not caught by the compiler.
                         // GetMethod then returns null instead of a method.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                     }
                     remove
                     {
                         // An empty type array matches only the parameterless Invoke, so this
                         // delegate takes no arguments.
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                     }
                 }
 
@@ -67,11 +67,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // BeginInvoke repeats Invoke's parameters and appends an AsyncCallback and
                         // an object state. With a parameterless Invoke, only those two remain.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                 }
 
@@ -81,14 +81,14 @@ namespace IL.HookEvents.Terraria
                     {
                         // EndInvoke takes the IAsyncResult plus any ref or out parameters of
                         // Invoke. A single IAsyncResult here means Invoke has none.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                     remove
                     {
                         // The remove accessor mirrors the add accessor's lookup, including the
                         // generic argument, so that the manipulator is removed from the same
                         // EndInvoke it was added to.
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPiratesEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                 }
             }
@@ -111,11 +111,11 @@ namespace IL.HookEvents.Terraria
                     // The generic argument names the On-side hook delegate for the same
                     // constructor. It must stay paired with the member resolved in the first
                     // argument.
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
             }
 
@@ -128,11 +128,11 @@ namespace IL.HookEvents.Terraria
                         // The (object, IntPtr) pair is the fixed delegate constructor signature:
                         // the target instance and the method pointer. It stays the same whatever
                         // Invoke's parameters are.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                 }
 
@@ -143,11 +143,11 @@ namespace IL.HookEvents.Terraria
                         // This matches an Invoke taking exactly three Vector2 values. Because all
                         // three share one type, only their count decides the match, not their
                         // order.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
                     }
                 }
 
@@ -159,11 +159,11 @@ namespace IL.HookEvents.Terraria
                         // BeginInvoke(Vector2, Vector2, Vector2, AsyncCallback, object), five
                         // parameters in all. If Invoke gains or loses a parameter, this list must
                         // change with it.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                 }
 
@@ -173,11 +173,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // EndInvoke still takes only IAsyncResult even though Invoke has three
                         // parameters, because none of them is ref or out.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryJumpingToTargetEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                 }
             }
@@ -193,11 +193,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
             }
 
@@ -207,11 +207,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                 }
 
@@ -221,11 +221,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // This matches an Invoke taking one Vector2. The BeginInvoke below
                         // therefore has three parameters: the Vector2, the callback and the state.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null)), value);
                     }
                 }
 
@@ -235,11 +235,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // The Vector2 comes first because BeginInvoke keeps Invoke's parameters
                         // ahead of the callback and state.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                 }
 
@@ -247,11 +247,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_HitIntentionEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                 }
             }
@@ -267,11 +267,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
             }
 
@@ -281,11 +281,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                 }
 
@@ -295,11 +295,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // An empty type array here means the delegate takes no arguments, which
                         // matches the BeginInvoke below having only the callback and state.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "Invoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                     }
                 }
 
@@ -307,11 +307,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "BeginInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null)), value);
                     }
                 }
 
@@ -319,11 +319,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.IAsyncResult) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Projectile.AI_067_FreakingPirates_TryAssigningHelpEventArgs.OriginalMethodDelegate).GetMethod(name: "EndInvoke", bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.IAsyncResult) }, null)), value);
                     }
                 }
             }
@@ -339,11 +339,11 @@ namespace IL.HookEvents.Terraria
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { }, null)), value);
+                    HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { }, null)), value);
                 }
             }
 
@@ -360,11 +360,11 @@ namespace IL.HookEvents.Terraria
                         // The (object, IntPtr) lookup is the same delegate constructor signature
                         // as the other OriginalMethodDelegate hooks, so the same pair of types
                         // must be used in both accessors.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, types: new System.Type[] { typeof(System.Object), typeof(System.IntPtr) }, null)), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Projectile.AI_157_SharpTearsEventArgs.OriginalMethodDelegate).GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, types: new global::System.Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null)), value);
                     }
                 }
             }

@@ -81,8 +81,8 @@ namespace IL.HookEvents.Terraria
                 // EmptyTypes means only a parameterless instance constructor matches. If the
                 // event-args constructor gains parameters, this array must change in both add and
                 // remove.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
             }
             /// <summary>
             /// This targets the delegate type nested inside the event-args class. Its own members,
@@ -102,8 +102,8 @@ namespace IL.HookEvents.Terraria
                 {
                     // Invoke is looked up with EmptyTypes, so this delegate takes no parameters.
                     // Its BeginInvoke therefore takes only the two async arguments (0 + 2 = 2).
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
                 }
                 public static event ILContext.Manipulator BeginInvoke
                 {
@@ -134,8 +134,8 @@ namespace IL.HookEvents.Terraria
                 // The generic argument and the typeof target must name the same event-args type.
                 // Otherwise the hook type and the method being rewritten belong to different
                 // classes.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
             }
             public static class OriginalMethodDelegate
             {
@@ -152,8 +152,8 @@ namespace IL.HookEvents.Terraria
                     // Manipulators attached here rewrite the body of the delegate's Invoke.
                     // Because that one method is shared, every call through any instance of this
                     // delegate type sees the change.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_CeilingAndHoverTurretEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
                 }
                 public static event ILContext.Manipulator BeginInvoke
                 {
@@ -179,8 +179,8 @@ namespace IL.HookEvents.Terraria
             {
                 // Only a constructor with no parameters is looked up. Any other overload on this
                 // type is not reachable through this event.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
             }
             /// <summary>
             /// The nested delegate again has a parameterless Invoke, so its BeginInvoke and
@@ -195,8 +195,8 @@ namespace IL.HookEvents.Terraria
                 }
                 public static event ILContext.Manipulator Invoke
                 {
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_196_PetalEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
                 }
                 public static event ILContext.Manipulator BeginInvoke
                 {
@@ -221,8 +221,8 @@ namespace IL.HookEvents.Terraria
             {
                 // The add and remove lookups below must stay identical, as elsewhere. A lookup
                 // that matches nothing yields null for both accessors alike.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.hook_ctor>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
             }
             public static class OriginalMethodDelegate
             {
@@ -233,8 +233,8 @@ namespace IL.HookEvents.Terraria
                 }
                 public static event ILContext.Manipulator Invoke
                 {
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate.hook_Invoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_113_TargetStickerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Type.EmptyTypes, null), (Delegate)(object)value);
                 }
                 public static event ILContext.Manipulator BeginInvoke
                 {

@@ -289,11 +289,11 @@ namespace IL.HookEvents.Terraria
 				// Unlike the other hooks, the first parameter here is typed as object, not
 				// Terraria.Item, so the array starts with typeof(System.Object). Writing
 				// typeof(Terraria.Item) instead would find no method.
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate),typeof(int),typeof(bool)}, null), value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate),typeof(int),typeof(bool)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate),typeof(int),typeof(bool)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColor", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorEventArgs.OriginalMethodDelegate),typeof(int),typeof(bool)}, null), value);
 			}
 		}
 		
@@ -303,11 +303,11 @@ namespace IL.HookEvents.Terraria
 			{
 				// This uses the same object-typed first parameter as InvokeGetPhaseColor, but it
 				// takes only the int and no bool.
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColorDirect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.OriginalMethodDelegate),typeof(int)}, null), value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColorDirect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.OriginalMethodDelegate),typeof(int)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColorDirect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.OriginalMethodDelegate),typeof(int)}, null), value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetPhaseColorDirect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] {typeof(global::System.Object), typeof(global::HookEvents.Terraria.Item.GetPhaseColorDirectEventArgs.OriginalMethodDelegate),typeof(int)}, null), value);
 			}
 		}
 		

@@ -16,16 +16,16 @@ namespace IL.HookEvents.Terraria
             // rewritten is therefore that dispatcher's body, not a method on Terraria.Item itself.
             // The generic argument names the On hook type for the same dispatcher, and every event
             // in this class keeps those two paired.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetAlpha>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
             // Unsubscribing repeats the lookup from the add accessor and passes the caller's
             // delegate, so removal only matches when the caller hands back the instance it
             // subscribed with. If this type list drifts from the one in add, Unmodify targets a
             // different method, or none, and the manipulator stays applied.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetAlpha>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetAlpha", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetAlphaEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
         }
 
         /// <summary>
@@ -38,14 +38,14 @@ namespace IL.HookEvents.Terraria
             // matches nothing. Public and NonPublic are both set so the lookup holds whichever
             // visibility the dispatcher has. The type array is matched exactly and in order, and
             // if it doesn't match, GetMethod returns null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetColor>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
             // The Color parameter comes last, after the delegate, as it does for InvokeGetAlpha.
             // The two lists differ only in their delegate types and name strings.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetColor>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetColor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetColorEventArgs.OriginalMethodDelegate), typeof(Microsoft.Xna.Framework.Color)}, null), value);
         }
 
         /// <summary>
@@ -56,12 +56,12 @@ namespace IL.HookEvents.Terraria
             // The first parameter in this list is object, not Terraria.Item. The exact-type lookup
             // needs object in that slot, and the same holds for every event below whose list opens
             // with typeof(object).
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeMechSpawn>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeMechSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(int)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeMechSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeMechSpawn>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeMechSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(int)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeMechSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.MechSpawnEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -72,12 +72,12 @@ namespace IL.HookEvents.Terraria
         {
             // After the delegate come four ints, in the dispatcher's own order. Swapping two of
             // them still compiles, but the lookup will no longer match.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokebuyPrice>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokebuyPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokebuyPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokebuyPrice>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokebuyPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokebuyPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.buyPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokesellPrice
@@ -85,130 +85,130 @@ namespace IL.HookEvents.Terraria
             // This has the same shape as InvokebuyPrice. When copying between the two, change the
             // name string, the generic On hook type and the OriginalMethodDelegate type together
             // in both accessors. A partial copy binds one event to the other's dispatcher.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokesellPrice>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokesellPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokesellPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokesellPrice>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokesellPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokesellPrice", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.sellPriceEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetRandomVoiceItem
         {
             // Only object and the delegate are listed, so the dispatcher carries no further
             // arguments.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetRandomVoiceItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetRandomVoiceItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetRandomVoiceItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetRandomVoiceItemEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanShimmer
         {
             // An Item plus the delegate is the whole signature. Many events here share this
             // two-entry shape, so the name string alone picks the method.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeCanShimmer>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeCanShimmer>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanShimmer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanShimmerEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFindDecraftAmount
         {
             // This is the same two-entry shape as InvokeCanShimmer, and the name string decides
             // the target.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeFindDecraftAmount>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeFindDecraftAmount>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFindDecraftAmount", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FindDecraftAmountEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetShimmerEquivalentType
         {
             // The trailing bool is part of the signature. Leaving it out makes the lookup search
             // for a two-parameter method and find nothing.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetShimmerEquivalentType>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate), typeof(bool)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetShimmerEquivalentType>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate), typeof(bool)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetShimmerEquivalentType", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetShimmerEquivalentTypeEventArgs.OriginalMethodDelegate), typeof(bool)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeFixAgainstExploit
         {
             // This is the same two-entry shape again. Keep the name string and both delegate types
             // consistent.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeFixAgainstExploit>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeFixAgainstExploit>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeFixAgainstExploit", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.FixAgainstExploitEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetFlexibleTileWand
         {
             // This is the same two-entry shape, so a mistyped name string makes GetMethod return
             // null.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetFlexibleTileWand>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetFlexibleTileWand>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetFlexibleTileWand", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.GetFlexibleTileWandEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeTryAddStack
         {
             // The two ints after the delegate are separate parameters, and both must be listed.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeTryAddStack>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeTryAddStack>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeTryAddStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate), typeof(int), typeof(int)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanPassivelyStackInWorld
         {
             // This is the same two-entry shape. InvokeCanPassivelyStackInWorld is unrelated to
             // InvokeCanStack, whose first slot is object and which takes two Items.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeCanPassivelyStackInWorld>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeCanPassivelyStackInWorld>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanPassivelyStackInWorld", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CanPassivelyStackInWorldEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeGetDrawHitbox
         {
             // The int comes before the Player. The Player type is global::Terraria.Player, not
             // anything under HookEvents.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeGetDrawHitbox>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.Player)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.Player)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeGetDrawHitbox>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.Player)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeGetDrawHitbox", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.GetDrawHitboxEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Terraria.Player)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDefaultAssignNewItemsToPlayer
         {
             // The list holds a single int after the delegate, with object in the first slot.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeDefaultAssignNewItemsToPlayer>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate), typeof(int)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeDefaultAssignNewItemsToPlayer>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate), typeof(int)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.DefaultAssignNewItemsToPlayerEventArgs.OriginalMethodDelegate), typeof(int)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeRequestNewItem
@@ -217,49 +217,49 @@ namespace IL.HookEvents.Terraria
             // in that position. The optional position is Nullable<Vector2>, and a plain Vector2
             // there would not match. NewItemModifier is resolved as a type nested in
             // global::Terraria.Item.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeRequestNewItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
             // Keep this list identical to the one in add, entry for entry. With ten parameters, a
             // single reordered or retyped entry here is enough for removal to miss.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeRequestNewItem>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeRequestNewItem", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.RequestNewItemEventArgs.OriginalMethodDelegate), typeof(global::Terraria.DataStructures.IEntitySource), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int), typeof(global::Terraria.NewItemOwnership), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Vector2>), typeof(global::Terraria.Item.NewItemModifier)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokePickAnItemSlotToSpawnItemOn
         {
             // Like InvokeGetRandomVoiceItem, this lists only object and the delegate.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokePickAnItemSlotToSpawnItemOn>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokePickAnItemSlotToSpawnItemOn>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokePickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.PickAnItemSlotToSpawnItemOnEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeClone
         {
             // InvokeClone and InvokeDeepClone both take only an Item and their delegate. The name
             // string and the delegate types are all that distinguish them.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeClone>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeClone>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.CloneEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeDeepClone
         {
             // This must name DeepClone in the string and in both delegate types, or subscriptions
             // land on the shallow clone dispatcher.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeDeepClone>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeDeepClone>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeDeepClone", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.DeepCloneEventArgs.OriginalMethodDelegate)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsNotTheSameAs
@@ -267,36 +267,36 @@ namespace IL.HookEvents.Terraria
             // The list is the subject Item, the delegate and the Item it is compared with.
             // InvokeIsNetStateDifferent uses exactly the same types, so only the name string keeps
             // the two apart.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeIsNotTheSameAs>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeIsNotTheSameAs>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNotTheSameAs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNotTheSameAsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeIsNetStateDifferent
         {
             // The parameter types here match InvokeIsNotTheSameAs exactly. A wrong name string
             // would silently bind this event to the other dispatcher.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeIsNetStateDifferent>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeIsNetStateDifferent>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeIsNetStateDifferent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(global::Terraria.Item), typeof(global::HookEvents.Terraria.Item.IsNetStateDifferentEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item)}, null), value);
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator InvokeCanStack
         {
             // After object come two Item parameters, and their order must follow the dispatcher's.
             // Two identical types in a row cannot reveal a swap through the lookup itself.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Modify<On.HookEvents.Terraria.Item.hook_InvokeCanStack>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(global::Terraria.Item)}, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(global::Terraria.Item)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                 .Unmodify<On.HookEvents.Terraria.Item.hook_InvokeCanStack>(
-                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, System.Type.DefaultBinder, new System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(global::Terraria.Item)}, null), value);
+                    typeof(global::HookEvents.Terraria.Item).GetMethod("InvokeCanStack", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, global::System.Type.DefaultBinder, new global::System.Type[]{typeof(object), typeof(global::HookEvents.Terraria.Item.CanStackEventArgs.OriginalMethodDelegate), typeof(global::Terraria.Item), typeof(global::Terraria.Item)}, null), value);
         }
     }
 }

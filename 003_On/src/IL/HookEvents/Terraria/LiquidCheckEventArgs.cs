@@ -23,11 +23,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(nint)], null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(nint)], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(nint)], null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(nint)], null), value);
                     }
                 }
 
@@ -53,11 +53,11 @@ namespace IL.HookEvents.Terraria
                         // BeginInvoke's list is Invoke's four parameters plus AsyncCallback and
                         // object. Keep it in step with the Invoke lookup above, in both the add
                         // and remove accessors.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(System.Object)], null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(System.Object)], null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidCheckEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
                     }
                 }
 

@@ -25,11 +25,11 @@ namespace IL.HookEvents.Terraria
                         // The generic argument names the On hook delegate for this same
                         // constructor. It has to correspond to the member looked up, as it does in
                         // every accessor here.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(nint)], null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(nint)], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(nint)], null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(nint)], null), value);
                     }
                 }
 
@@ -53,11 +53,11 @@ namespace IL.HookEvents.Terraria
                     {
                         // BeginInvoke appends AsyncCallback and a state object to Invoke's three
                         // ints. Any change to Invoke's parameters must be repeated here.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(System.Object)], null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(System.Object)], null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Liquid.LiquidOverwriteStripEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
                     }
                 }
 

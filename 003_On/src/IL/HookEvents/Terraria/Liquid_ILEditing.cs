@@ -40,8 +40,8 @@ public static partial class Liquid
             // parameterless instance constructor. Any other constructor overload is never chosen.
             // Public and NonPublic are both set, so a change in the constructor's visibility does
             // not break the lookup.
-            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ public static partial class Liquid
                 // A delegate constructor always takes (object, IntPtr): the target instance and a
                 // pointer to the method. This lookup is therefore identical for every delegate,
                 // whatever its Invoke accepts.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
             }
 
             /// <summary>
@@ -69,8 +69,8 @@ public static partial class Liquid
                 // The parameter types must match the delegate's Invoke exactly, here (int, int).
                 // If the delegate's signature changes, this list and the BeginInvoke list below
                 // must change together, or GetMethod finds nothing.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
@@ -78,16 +78,16 @@ public static partial class Liquid
                 // BeginInvoke takes Invoke's parameters followed by AsyncCallback and object. For
                 // Invoke(int, int) that gives (int, int, AsyncCallback, object). For Invoke(bool)
                 // it gives (bool, AsyncCallback, object).
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
                 // EndInvoke always takes a single IAsyncResult, so this list never follows
                 // Invoke's parameters. It stays the same even when the delegate signature changes.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.NetSendLiquidEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
             }
         }
     }
@@ -100,36 +100,36 @@ public static partial class Liquid
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
         }
 
         public static class OriginalMethodDelegate
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // This single bool must also lead the BeginInvoke list below. Changing one list
                 // without the other leaves one of the two accessors unresolved.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.tilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
             }
         }
     }
@@ -143,34 +143,34 @@ public static partial class Liquid
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
         }
 
         public static class OriginalMethodDelegate
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(System.AsyncCallback), typeof(object)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(bool), typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.worldGenTilesIgnoreWaterEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
             }
         }
     }
@@ -183,38 +183,38 @@ public static partial class Liquid
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
         }
 
         public static class OriginalMethodDelegate
         {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
             {
                 // An empty type array matches only a parameterless Invoke. If the delegate gains a
                 // parameter, this lookup returns null.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_Invoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
             {
                 // With no Invoke parameters, BeginInvoke reduces to just the trailing pair
                 // (AsyncCallback, object).
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!), value);
             }
 
             public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.Liquid.ReInitEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!), value);
             }
         }
     }
@@ -226,8 +226,8 @@ public static partial class Liquid
             // The parameterless instance constructor is resolved in the same way as for the other
             // event-argument types. Add and remove must stay identical apart from Modify versus
             // Unmodify.
-            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
-            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
+            remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [], null)!), value);
         }
 
         public static partial class OriginalMethodDelegate
@@ -236,8 +236,8 @@ public static partial class Liquid
             {
                 // The lookup uses the fixed (object, IntPtr) delegate constructor shape again, so
                 // it does not depend on this delegate's Invoke signature.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(System.IntPtr)], null)!), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.Liquid.QuickWaterEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(global::System.IntPtr)], null)!), value);
             }
         }
     }

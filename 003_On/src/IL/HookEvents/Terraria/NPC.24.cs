@@ -27,14 +27,14 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove
                     {
                         // Unmodify must get the same manipulator instance that add received. A new
                         // lambda with the same body is a different delegate and leaves the earlier
                         // rewrite in place.
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(AsyncCallback), typeof(System.Object) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Int32), typeof(AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
 
@@ -42,11 +42,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.TransformCopperSlimeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -30,7 +30,7 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeSpawnAllowed_Nurse>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Nurse", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_NurseEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeSpawnAllowed_Nurse>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Nurse", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_NurseEventArgs.OriginalMethodDelegate) }, null), value);
             }
             // Removal rebuilds the same lookup as add. When a name, type argument or signature
             // changes, change both copies together, or Unmodify will aim at a different method, or
@@ -41,7 +41,7 @@ namespace IL.HookEvents.Terraria
                 
                 // Detach with the same delegate instance that was attached. A second lambda with
                 // the same body is a different delegate and does not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeSpawnAllowed_Nurse>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Nurse", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_NurseEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeSpawnAllowed_Nurse>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Nurse", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_NurseEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -56,13 +56,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeSpawnAllowed_Merchant>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Merchant", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_MerchantEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeSpawnAllowed_Merchant>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Merchant", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_MerchantEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeSpawnAllowed_Merchant>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Merchant", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_MerchantEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeSpawnAllowed_Merchant>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSpawnAllowed_Merchant", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.SpawnAllowed_MerchantEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -77,13 +77,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeClearFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundActiveNPCs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeClearFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundActiveNPCs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeClearFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundActiveNPCs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeClearFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundActiveNPCs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -97,13 +97,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeUpdateFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateFoundActiveNPCs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.UpdateFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeUpdateFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateFoundActiveNPCs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.UpdateFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeUpdateFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateFoundActiveNPCs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.UpdateFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeUpdateFoundActiveNPCs>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateFoundActiveNPCs", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.UpdateFoundActiveNPCsEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -114,13 +114,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeClearFoundNPCTypesForBestiary>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundNPCTypesForBestiary", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundNPCTypesForBestiaryEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeClearFoundNPCTypesForBestiary>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundNPCTypesForBestiary", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundNPCTypesForBestiaryEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeClearFoundNPCTypesForBestiary>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundNPCTypesForBestiary", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundNPCTypesForBestiaryEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeClearFoundNPCTypesForBestiary>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeClearFoundNPCTypesForBestiary", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.ClearFoundNPCTypesForBestiaryEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -135,13 +135,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeEncourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeEncourageDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.EncourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeEncourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeEncourageDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.EncourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeEncourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeEncourageDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.EncourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeEncourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeEncourageDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.EncourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
         
@@ -156,13 +156,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeDiscourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDiscourageDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeDiscourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDiscourageDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeDiscourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDiscourageDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeDiscourageDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDiscourageDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.DiscourageDespawnEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
         
@@ -177,13 +177,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeWouldBeEncouragedToDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeWouldBeEncouragedToDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeWouldBeEncouragedToDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeWouldBeEncouragedToDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeWouldBeEncouragedToDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeWouldBeEncouragedToDespawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeWouldBeEncouragedToDespawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeWouldBeEncouragedToDespawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.WouldBeEncouragedToDespawnEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
             }
         }
         
@@ -198,13 +198,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokegetNewNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokegetNewNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokegetNewNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokegetNewNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
 
@@ -220,13 +220,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokegetNewNPCNameInner>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCNameInner", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokegetNewNPCNameInner>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCNameInner", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokegetNewNPCNameInner>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCNameInner", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokegetNewNPCNameInner>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokegetNewNPCNameInner", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.getNewNPCNameInnerEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
 
@@ -241,13 +241,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTypeNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTypeNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTypeNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetTypeNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -262,13 +262,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetLifeStats>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifeStats", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetLifeStats>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifeStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetLifeStats>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifeStats", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetLifeStats>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifeStats", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifeStatsEventArgs.OriginalMethodDelegate), typeof(Int32), typeof(Int32) }, null), value);
             }
         }
 
@@ -282,13 +282,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetLifePercent>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifePercent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifePercentEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetLifePercent>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifePercent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifePercentEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetLifePercent>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifePercent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifePercentEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetLifePercent>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetLifePercent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetLifePercentEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
 
@@ -304,13 +304,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetFullNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFullNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFullNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetFullNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFullNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFullNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetFullNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFullNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFullNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetFullNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFullNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFullNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -325,13 +325,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetGivenOrTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenOrTypeNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenOrTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetGivenOrTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenOrTypeNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenOrTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetGivenOrTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenOrTypeNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenOrTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetGivenOrTypeNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenOrTypeNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenOrTypeNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
         
@@ -346,13 +346,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetGivenNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetGivenNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetGivenNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenNetName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenNetNameEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetGivenNetName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetGivenNetName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetGivenNetNameEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
 
@@ -368,13 +368,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokesetNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokesetNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate), typeof(String), typeof(Int32), typeof(Boolean) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokesetNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokesetNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate), typeof(String), typeof(Int32), typeof(Boolean) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokesetNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokesetNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate), typeof(String), typeof(Int32), typeof(Boolean) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokesetNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokesetNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.setNPCNameEventArgs.OriginalMethodDelegate), typeof(String), typeof(Int32), typeof(Boolean) }, null), value);
             }
         }
         
@@ -388,13 +388,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokefirstNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokefirstNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokefirstNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokefirstNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokefirstNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokefirstNPCName", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokefirstNPCName>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokefirstNPCName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.firstNPCNameEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
         
@@ -409,13 +409,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetFirstNPCNameOrNull>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFirstNPCNameOrNull", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.GetFirstNPCNameOrNullEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetFirstNPCNameOrNull>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFirstNPCNameOrNull", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.GetFirstNPCNameOrNullEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetFirstNPCNameOrNull>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFirstNPCNameOrNull", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.GetFirstNPCNameOrNullEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetFirstNPCNameOrNull>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFirstNPCNameOrNull", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.GetFirstNPCNameOrNullEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
 
@@ -430,13 +430,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeMechSpawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeMechSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Single), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeMechSpawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeMechSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Single), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeMechSpawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeMechSpawn", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Single), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeMechSpawn>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeMechSpawn", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.MechSpawnEventArgs.OriginalMethodDelegate), typeof(Single), typeof(Single), typeof(Int32) }, null), value);
             }
         }
         
@@ -450,13 +450,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeTypeToDefaultHeadIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTypeToDefaultHeadIndex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeTypeToDefaultHeadIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTypeToDefaultHeadIndex", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeTypeToDefaultHeadIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTypeToDefaultHeadIndex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(System.Object), typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeTypeToDefaultHeadIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeTypeToDefaultHeadIndex", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::System.Object), typeof(global::HookEvents.Terraria.NPC.TypeToDefaultHeadIndexEventArgs.OriginalMethodDelegate), typeof(Int32) }, null), value);
             }
         }
         
@@ -471,13 +471,13 @@ namespace IL.HookEvents.Terraria
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetBossHeadTextureIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadTextureIndex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadTextureIndexEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<hook_InvokeGetBossHeadTextureIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadTextureIndex", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadTextureIndexEventArgs.OriginalMethodDelegate) }, null), value);
             }
             remove
             {
 #pragma warning disable CS0618 // Type or member is obsolete
                 
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetBossHeadTextureIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadTextureIndex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadTextureIndexEventArgs.OriginalMethodDelegate) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<hook_InvokeGetBossHeadTextureIndex>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBossHeadTextureIndex", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetBossHeadTextureIndexEventArgs.OriginalMethodDelegate) }, null), value);
             }
         }
     }

@@ -50,8 +50,8 @@ public static partial class NPC
                 // pointer to the method, so this signature picks out the constructor that binds
                 // OriginalMethodDelegate to its target. Add and remove must pass the same two
                 // types, or remove resolves a different MethodBase than add did.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator Invoke
@@ -69,16 +69,16 @@ public static partial class NPC
                 // object. Invoke takes none here, so those two are the whole list. If Invoke ever
                 // gains parameters, this type array must grow to match, or the lookup finds
                 // nothing.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator EndInvoke
             {
                 // EndInvoke takes only the IAsyncResult because Invoke has no ref or out
                 // parameters to hand back.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.ExcludedFromDeathTallyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
             }
         }
     }
@@ -102,8 +102,8 @@ public static partial class NPC
             {
                 // Delegate constructor signature of target object and method pointer, shared by
                 // every delegate type.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator Invoke
@@ -115,14 +115,14 @@ public static partial class NPC
             public static event ILContext.Manipulator BeginInvoke
             {
                 // Only the two trailing parameters, matching the parameterless Invoke.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForBannersAndDropThemEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
             }
         }
     }
@@ -143,8 +143,8 @@ public static partial class NPC
         {
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator Invoke
@@ -155,14 +155,14 @@ public static partial class NPC
 
             public static event ILContext.Manipulator BeginInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator EndInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.GetWereThereAnyInteractionsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
             }
         }
     }
@@ -182,8 +182,8 @@ public static partial class NPC
         {
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator Invoke
@@ -194,16 +194,16 @@ public static partial class NPC
 
             public static event ILContext.Manipulator BeginInvoke
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.AsyncCallback), typeof(System.Object) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null) as MethodBase), value);
             }
 
             public static event ILContext.Manipulator EndInvoke
             {
                 // Matches the IAsyncResult-only EndInvoke of a delegate without ref or out
                 // parameters.
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.IAsyncResult) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate.hook_EndInvoke>((typeof(global::HookEvents.Terraria.NPC.CountKillForAchievementsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.IAsyncResult) }, null) as MethodBase), value);
             }
         }
     }
@@ -227,8 +227,8 @@ public static partial class NPC
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
-                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(System.Object), typeof(System.IntPtr) }, null) as MethodBase), value);
+                add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
+                remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate.hook_ctor>((typeof(global::HookEvents.Terraria.NPC.TryTeleportingCaughtMysticFrogEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | (BindingFlags.Public | BindingFlags.NonPublic), null, new Type[]{ typeof(global::System.Object), typeof(global::System.IntPtr) }, null) as MethodBase), value);
             }
 
             /// <summary>

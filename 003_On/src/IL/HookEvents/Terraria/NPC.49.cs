@@ -45,8 +45,8 @@ namespace IL.HookEvents.Terraria
 					// Every delegate type's constructor has the shape (object, IntPtr): the target
 					// instance and the method pointer. Changing the delegate's own parameters
 					// never changes this lookup.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
 				}
 
 				public static event ILContext.Manipulator Invoke
@@ -55,25 +55,25 @@ namespace IL.HookEvents.Terraria
 					// bool) here. nameof only checks the member name at compile time, so if the
 					// parameter list changes, this array and the one in remove must both be
 					// updated by hand.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Boolean)], null), value);
 					// Keep this identical to the add lookup; a different types array would make
 					// Unmodify target another method, or none.
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Boolean)], null), value);
 				}
 
 				public static event ILContext.Manipulator BeginInvoke
 				{
 					// BeginInvoke takes Invoke's parameters followed by AsyncCallback and object,
 					// so (int, bool) becomes (int, bool, AsyncCallback, object).
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
 				}
 
 				public static event ILContext.Manipulator EndInvoke
 				{
 					// EndInvoke takes only the IAsyncResult, whatever Invoke's parameters are.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.LadyBugLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 			}
 		}
@@ -95,8 +95,8 @@ namespace IL.HookEvents.Terraria
 				{
 					// This is the same (object, IntPtr) delegate constructor shape as every
 					// OriginalMethodDelegate here.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
 				}
 
 				public static event ILContext.Manipulator Invoke
@@ -111,14 +111,14 @@ namespace IL.HookEvents.Terraria
 				{
 					// With no Invoke parameters, BeginInvoke keeps only the two trailing ones:
 					// (AsyncCallback, object).
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(System.Object)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(System.Object)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
 				}
 
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.NPCLuckEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 			}
 		}
@@ -139,30 +139,30 @@ namespace IL.HookEvents.Terraria
 			{
 				public static event ILContext.Manipulator ctor
 				{
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
 				}
 
 				public static event ILContext.Manipulator Invoke
 				{
 					// The order (int, double) must match Invoke. Swapped types match no method,
 					// and GetMethod then returns null.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Double)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Double)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Double)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Double)], null), value);
 				}
 
 				public static event ILContext.Manipulator BeginInvoke
 				{
 					// Invoke's two parameters plus the two async ones give four in all: (int,
 					// double, AsyncCallback, object).
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Double), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.Double), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Double), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.Double), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
 				}
 
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.HitEffectEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 			}
 		}
@@ -182,28 +182,28 @@ namespace IL.HookEvents.Terraria
 			{
 				public static event ILContext.Manipulator ctor
 				{
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
 				}
 
 				public static event ILContext.Manipulator Invoke
 				{
 					// A single int, so the types array has exactly one entry.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.Invoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32)], null), value);
 				}
 
 				public static event ILContext.Manipulator BeginInvoke
 				{
 					// One Invoke parameter plus the two async ones: (int, AsyncCallback, object).
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Int32), typeof(System.AsyncCallback), typeof(System.Object)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
 				}
 
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.CountNPCSEventArgs.OriginalMethodDelegate.EndInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null), value);
 				}
 			}
 		}
@@ -226,8 +226,8 @@ namespace IL.HookEvents.Terraria
 				{
 					// This uses the standard delegate constructor shape, the same as the other
 					// nested delegates.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.Object), typeof(System.IntPtr)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.Object), typeof(global::System.IntPtr)], null), value);
 				}
 
 				public static event ILContext.Manipulator Invoke
@@ -241,8 +241,8 @@ namespace IL.HookEvents.Terraria
 				public static event ILContext.Manipulator BeginInvoke
 				{
 					// No Invoke parameters, so only (AsyncCallback, object) remain.
-					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(System.Object)], null), value);
-					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(System.Object)], null), value);
+					add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
+					remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate).GetMethod(nameof(HookEvents.Terraria.NPC.AnyHelpfulFairiesEventArgs.OriginalMethodDelegate.BeginInvoke), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(global::System.Object)], null), value);
 				}
 			}
 		}

@@ -17,7 +17,7 @@ public static partial class NPC {
             // IL.HookEvents.Terraria. An unqualified HookEvents.Terraria.NPC would bind to
             // IL.HookEvents.Terraria.NPC first, so typeof would name this class and the lookup
             // would search the wrong type.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyCircleOffset>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyCircleOffset>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(float) }, null), value);
         }
         // Detaching with -= must pass the same delegate instance that was attached. A second
         // lambda with the same body is a different delegate object.
@@ -26,7 +26,7 @@ public static partial class NPC {
             // Removal repeats the lookup from the add accessor, so the name and type array here
             // must stay identical to those in add. Otherwise Unmodify is aimed at a different
             // method from the one Modify registered against.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyCircleOffset>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(float) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyCircleOffset>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyCircleOffset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyCircleOffsetEventArgs.OriginalMethodDelegate), typeof(float), typeof(float), typeof(float) }, null), value);
         }
     }
 
@@ -36,11 +36,11 @@ public static partial class NPC {
         {
             // Point is listed by its full global:: path, so the alias cannot be captured by a
             // nested namespace of the same name.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyTreasureCoords>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyTreasureCoords", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyTreasureCoords>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyTreasureCoords", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyTreasureCoords>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyTreasureCoords", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetFairyTreasureCoords>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetFairyTreasureCoords", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
         }
     }
 
@@ -50,11 +50,11 @@ public static partial class NPC {
         {
             // This wrapper takes only the instance and the delegate, so the array has exactly two
             // entries.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_069_DukeFishron>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_069_DukeFishron", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_069_DukeFishronEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_069_DukeFishron>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_069_DukeFishron", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_069_DukeFishronEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_069_DukeFishron>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_069_DukeFishron", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_069_DukeFishronEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_069_DukeFishron>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_069_DukeFishron", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_069_DukeFishronEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -62,11 +62,11 @@ public static partial class NPC {
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_037_Destroyer>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_037_Destroyer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_037_Destroyer>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_037_Destroyer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_037_Destroyer>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_037_Destroyer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_037_Destroyer>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_037_Destroyer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_037_DestroyerEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -74,11 +74,11 @@ public static partial class NPC {
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_005_EaterOfSouls>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_005_EaterOfSouls", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_005_EaterOfSouls>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_005_EaterOfSouls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_005_EaterOfSouls>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_005_EaterOfSouls", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_005_EaterOfSouls>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_005_EaterOfSouls", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_005_EaterOfSoulsEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -88,11 +88,11 @@ public static partial class NPC {
         {
             // The trailing Terraria.NPC is a second NPC argument that follows the instance and the
             // delegate. Both NPC entries are needed, and in this order.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCopyInteractions>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCopyInteractions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCopyInteractions>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCopyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCopyInteractions>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCopyInteractions", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCopyInteractions>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeCopyInteractions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.CopyInteractionsEventArgs.OriginalMethodDelegate), typeof(global::Terraria.NPC) }, null), value);
         }
     }
 
@@ -103,12 +103,12 @@ public static partial class NPC {
             // Unlike most hooks in this class, this wrapper's first parameter is typed object
             // rather than Terraria.NPC. The array has to keep typeof(object) in that slot to
             // describe the declared signature.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetEaterOfWorldsSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetEaterOfWorldsSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
             // This must mirror the typeof(object) first slot used in the add accessor above.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetEaterOfWorldsSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetEaterOfWorldsSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetEaterOfWorldsSegmentsCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetEaterOfWorldsSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -117,11 +117,11 @@ public static partial class NPC {
         add
         {
             // This wrapper's first slot is also object, the same as the other count hook above.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetBrainOfCthuluCreepersCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetBrainOfCthuluCreepersCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetBrainOfCthuluCreepersCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetBrainOfCthuluCreepersCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetBrainOfCthuluCreepersCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetBrainOfCthuluCreepersCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -131,11 +131,11 @@ public static partial class NPC {
         {
             // The first slot is object here as well, matching the declared parameter of
             // InvokeGetDestroyerSegmentsCount.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetDestroyerSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetDestroyerSegmentsCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetDestroyerSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetDestroyerSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetDestroyerSegmentsCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetDestroyerSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetDestroyerSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetDestroyerSegmentsCount", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetDestroyerSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetDestroyerSegmentsCount>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetDestroyerSegmentsCount", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.GetDestroyerSegmentsCountEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -145,11 +145,11 @@ public static partial class NPC {
         {
             // There are only two entries here: the instance and
             // GetMechQueenCenterEventArgs.OriginalMethodDelegate.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetMechQueenCenter>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMechQueenCenter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMechQueenCenterEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetMechQueenCenter>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMechQueenCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMechQueenCenterEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMechQueenCenter>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMechQueenCenter", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMechQueenCenterEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMechQueenCenter>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMechQueenCenter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMechQueenCenterEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -157,11 +157,11 @@ public static partial class NPC {
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_006_Worms>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_006_Worms", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_006_Worms>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_006_Worms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_006_Worms>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_006_Worms", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_006_Worms>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_006_Worms", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_006_WormsEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -169,11 +169,11 @@ public static partial class NPC {
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_002_FloatingEye>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_002_FloatingEye", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_002_FloatingEye>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_002_FloatingEye", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_002_FloatingEye>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_002_FloatingEye", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_002_FloatingEye>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_002_FloatingEye", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_002_FloatingEyeEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -181,11 +181,11 @@ public static partial class NPC {
     {
         add
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeStingerExplosion>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeStingerExplosion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeStingerExplosion>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeStingerExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeStingerExplosion>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeStingerExplosion", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeStingerExplosion>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeStingerExplosion", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.StingerExplosionEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 
@@ -196,11 +196,11 @@ public static partial class NPC {
             // The first slot is object, and the trailing arguments are int, Vector2 and int in
             // that order. Swapping the two ints would still compile but would describe a different
             // signature.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeDespawnEncouragement_AIStyle2_FloatingEye_IsDiscouraged", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.DespawnEncouragement_AIStyle2_FloatingEye_IsDiscouragedEventArgs.OriginalMethodDelegate), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int) }, null), value);
         }
     }
 
@@ -211,11 +211,11 @@ public static partial class NPC {
             // This wrapper and InvokeAI_007_FindGoodRestingSpot both take the NPC, a delegate and
             // four ints. Only the method name and the delegate type tell the two lookups apart, so
             // the name string must stay exact.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TownEntities_IsInAGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TownEntities_IsInAGoodRestingSpot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TownEntities_IsInAGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TownEntities_IsInAGoodRestingSpot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TownEntities_IsInAGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TownEntities_IsInAGoodRestingSpot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TownEntities_IsInAGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TownEntities_IsInAGoodRestingSpot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TownEntities_IsInAGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
     }
 
@@ -225,11 +225,11 @@ public static partial class NPC {
         {
             // The argument is listed as the ITile interface type. The array must name the
             // interface the wrapper declares.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeSolidOrSlopedTileOrPlatform>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSolidOrSlopedTileOrPlatform", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SolidOrSlopedTileOrPlatformEventArgs.OriginalMethodDelegate), typeof(global::Terraria.ITile) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeSolidOrSlopedTileOrPlatform>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSolidOrSlopedTileOrPlatform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SolidOrSlopedTileOrPlatformEventArgs.OriginalMethodDelegate), typeof(global::Terraria.ITile) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSolidOrSlopedTileOrPlatform>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSolidOrSlopedTileOrPlatform", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SolidOrSlopedTileOrPlatformEventArgs.OriginalMethodDelegate), typeof(global::Terraria.ITile) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeSolidOrSlopedTileOrPlatform>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeSolidOrSlopedTileOrPlatform", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.SolidOrSlopedTileOrPlatformEventArgs.OriginalMethodDelegate), typeof(global::Terraria.ITile) }, null), value);
         }
     }
 
@@ -239,11 +239,11 @@ public static partial class NPC {
         {
             // This has the same four-int tail as InvokeAI_007_TownEntities_IsInAGoodRestingSpot.
             // The name string is what selects this wrapper.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_FindGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_FindGoodRestingSpot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_FindGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_FindGoodRestingSpot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_FindGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_FindGoodRestingSpot", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_FindGoodRestingSpot>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_FindGoodRestingSpot", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_FindGoodRestingSpotEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(int) }, null), value);
         }
     }
 
@@ -253,11 +253,11 @@ public static partial class NPC {
         {
             // After the instance and the delegate, this wrapper takes exactly two ints. A third
             // entry would make the lookup find nothing.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TryForcingSitting>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TryForcingSitting", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TryForcingSitting>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TryForcingSitting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TryForcingSitting>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TryForcingSitting", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeAI_007_TryForcingSitting>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeAI_007_TryForcingSitting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.AI_007_TryForcingSittingEventArgs.OriginalMethodDelegate), typeof(int), typeof(int) }, null), value);
         }
     }
 
@@ -267,11 +267,11 @@ public static partial class NPC {
         {
             // The arguments after the delegate are bool, int, int, which must stay in the
             // wrapper's declared order.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateHomeTileState>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateHomeTileState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateHomeTileStateEventArgs.OriginalMethodDelegate), typeof(bool), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateHomeTileState>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateHomeTileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateHomeTileStateEventArgs.OriginalMethodDelegate), typeof(bool), typeof(int), typeof(int) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateHomeTileState>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateHomeTileState", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateHomeTileStateEventArgs.OriginalMethodDelegate), typeof(bool), typeof(int), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateHomeTileState>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeUpdateHomeTileState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.UpdateHomeTileStateEventArgs.OriginalMethodDelegate), typeof(bool), typeof(int), typeof(int) }, null), value);
         }
     }
 
@@ -281,11 +281,11 @@ public static partial class NPC {
         {
             // There are only two entries here: the instance and
             // GetMagicAuraColorEventArgs.OriginalMethodDelegate.
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetMagicAuraColor>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMagicAuraColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMagicAuraColorEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetMagicAuraColor>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMagicAuraColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMagicAuraColorEventArgs.OriginalMethodDelegate) }, null), value);
         }
         remove
         {
-            MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMagicAuraColor>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMagicAuraColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMagicAuraColorEventArgs.OriginalMethodDelegate) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetMagicAuraColor>(typeof(global::HookEvents.Terraria.NPC).GetMethod("InvokeGetMagicAuraColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.NPC), typeof(global::HookEvents.Terraria.NPC.GetMagicAuraColorEventArgs.OriginalMethodDelegate) }, null), value);
         }
     }
 }

@@ -25,11 +25,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                     }
                 }
 
@@ -58,11 +58,11 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
 
@@ -74,14 +74,14 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                     remove
                     {
                         // Removal repeats the reflection lookup rather than reusing the add's
                         // result. Both must resolve to the same method for the rewrite to be
                         // undone.
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.get_IsMechQueenUpEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -18,7 +18,7 @@ namespace IL.HookEvents.Terraria {
 				// renamed target fail at compile time instead. The flags include NonPublic, so
 				// access level does not matter, but they leave out Instance, so only static
 				// methods match.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeBeHurtByOtherNPC>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeBeHurtByOtherNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeBeHurtByOtherNPC>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeBeHurtByOtherNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate),
 					typeof(int),
@@ -33,7 +33,7 @@ namespace IL.HookEvents.Terraria {
 				// add, or the removal will address a different target than the one the rewrite was
 				// attached to. The reflection lookup runs again on every add and remove and is not
 				// cached.
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeBeHurtByOtherNPC>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeBeHurtByOtherNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeBeHurtByOtherNPC>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeBeHurtByOtherNPC), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.BeHurtByOtherNPCEventArgs.OriginalMethodDelegate),
 					typeof(int),
@@ -47,7 +47,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// This target takes nothing beyond the NPC and the original delegate, so the array
 				// has only those two entries.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCheckLifeRegen>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCheckLifeRegen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCheckLifeRegen>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCheckLifeRegen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -55,7 +55,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCheckLifeRegen>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCheckLifeRegen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCheckLifeRegen>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCheckLifeRegen), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.CheckLifeRegenEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -68,7 +68,7 @@ namespace IL.HookEvents.Terraria {
 				// Both trailing parameters are int, so the lookup succeeds whichever one comes
 				// first. Their meaning depends only on the target's own parameter order, which a
 				// manipulator must follow when it reads arguments.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetImmuneTime>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetImmuneTime), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetImmuneTime>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetImmuneTime), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate),
 					typeof(int),
@@ -79,7 +79,7 @@ namespace IL.HookEvents.Terraria {
 
 			remove {
 				// The array must stay the same as the one in add, including both int entries.
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetImmuneTime>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetImmuneTime), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetImmuneTime>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetImmuneTime), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.GetImmuneTimeEventArgs.OriginalMethodDelegate),
 					typeof(int),
@@ -91,7 +91,7 @@ namespace IL.HookEvents.Terraria {
 
 		public static event ILContext.Manipulator InvokeUpdateCollision {
 			add {
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeUpdateCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeUpdateCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -99,7 +99,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeUpdateCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeUpdateCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeUpdateCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.UpdateCollisionEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -109,7 +109,7 @@ namespace IL.HookEvents.Terraria {
 
 		public static event ILContext.Manipulator InvokeConveyorBeltCollision {
 			add {
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeConveyorBeltCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeConveyorBeltCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeConveyorBeltCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeConveyorBeltCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -117,7 +117,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeConveyorBeltCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeConveyorBeltCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeConveyorBeltCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeConveyorBeltCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.ConveyorBeltCollisionEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -127,7 +127,7 @@ namespace IL.HookEvents.Terraria {
 
 		public static event ILContext.Manipulator InvokeCollision_MoveWhileDry {
 			add {
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileDry>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileDry), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileDry>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileDry), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -135,7 +135,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileDry>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileDry), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileDry>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileDry), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileDryEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -148,7 +148,7 @@ namespace IL.HookEvents.Terraria {
 				// Several Collision_Move targets share this shape of bool, Vector2, int, int, so
 				// only the name tells them apart. The nameof argument, the hook type and the
 				// OriginalMethodDelegate type must all refer to the same method.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeApplyTileCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeApplyTileCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeApplyTileCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeApplyTileCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -161,7 +161,7 @@ namespace IL.HookEvents.Terraria {
 
 			remove {
 				// This matches the bool, Vector2, int, int list in add, with the same order.
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeApplyTileCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeApplyTileCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeApplyTileCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeApplyTileCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.ApplyTileCollisionEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -177,7 +177,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// The single trailing bool is the one original argument passed through to the
 				// target.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSlopesAndStairFall>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSlopesAndStairFall), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSlopesAndStairFall>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSlopesAndStairFall), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate),
 					typeof(bool)
@@ -186,7 +186,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSlopesAndStairFall>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSlopesAndStairFall), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSlopesAndStairFall>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSlopesAndStairFall), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSlopesAndStairFallEventArgs.OriginalMethodDelegate),
 					typeof(bool)
@@ -198,7 +198,7 @@ namespace IL.HookEvents.Terraria {
 		public static event ILContext.Manipulator InvokeCollision_MoveSnailOnSlopes {
 			add {
 				// This target takes only the NPC and its original delegate.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSnailOnSlopes>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSnailOnSlopes), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSnailOnSlopes>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSnailOnSlopes), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -206,7 +206,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSnailOnSlopes>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSnailOnSlopes), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSnailOnSlopes>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSnailOnSlopes), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSnailOnSlopesEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -219,7 +219,7 @@ namespace IL.HookEvents.Terraria {
 				// This has the same parameter shape as ApplyTileCollision and the other movement
 				// targets that take bool, Vector2, int, int. A copy-paste slip in the name would
 				// still compile whenever the named method exists with this shape.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveNormal>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveNormal), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveNormal>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveNormal), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -231,7 +231,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveNormal>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveNormal), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveNormal>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveNormal), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveNormalEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -247,7 +247,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// This target has the bool, Vector2, int, int shape. The hook type, the EventArgs
 				// delegate and the nameof target must all name Collision_MoveSandshark.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSandshark>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSandshark), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSandshark>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSandshark), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -259,7 +259,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSandshark>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSandshark), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSandshark>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSandshark), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSandsharkEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -275,7 +275,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// The name is used exactly as the target method spells it, since nameof must
 				// resolve to an existing member.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSolarSroller>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSolarSroller), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSolarSroller>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSolarSroller), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -287,7 +287,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSolarSroller>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSolarSroller), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveSolarSroller>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveSolarSroller), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveSolarSrollerEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -303,7 +303,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// This target has the bool, Vector2, int, int shape, like the other movement
 				// variants.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveStardustCell>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveStardustCell), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveStardustCell>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveStardustCell), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -315,7 +315,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveStardustCell>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveStardustCell), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveStardustCell>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveStardustCell), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveStardustCellEventArgs.OriginalMethodDelegate),
 					typeof(bool),
@@ -331,7 +331,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// Unlike most movement variants, this target takes no arguments beyond the NPC and
 				// its original delegate.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveBlazingWheel>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveBlazingWheel), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveBlazingWheel>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveBlazingWheel), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -339,7 +339,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveBlazingWheel>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveBlazingWheel), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveBlazingWheel>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveBlazingWheel), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveBlazingWheelEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -351,7 +351,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// The original arguments here are a Vector2 followed by a float. No other target
 				// in this class has this shape.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileWet>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileWet), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileWet>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileWet), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -362,7 +362,7 @@ namespace IL.HookEvents.Terraria {
 
 			remove {
 				// The Vector2 and float entries must stay in the same order as in add.
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileWet>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileWet), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_MoveWhileWet>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_MoveWhileWet), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_MoveWhileWetEventArgs.OriginalMethodDelegate),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -376,7 +376,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// The list is Vector2, int, int with no leading bool, which differs from
 				// ApplyTileCollision. Adding a bool here would make the lookup miss this method.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetTileCollisionParameters>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetTileCollisionParameters), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeGetTileCollisionParameters>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetTileCollisionParameters), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -388,7 +388,7 @@ namespace IL.HookEvents.Terraria {
 
 			remove {
 				// This must match the three-argument list in add.
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetTileCollisionParameters>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetTileCollisionParameters), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeGetTileCollisionParameters>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeGetTileCollisionParameters), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.GetTileCollisionParametersEventArgs.OriginalMethodDelegate),
 					typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -402,7 +402,7 @@ namespace IL.HookEvents.Terraria {
 		public static event ILContext.Manipulator InvokeFishTransformationDuringRain {
 			add {
 				// This target takes only the NPC and its original delegate.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeFishTransformationDuringRain>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeFishTransformationDuringRain), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeFishTransformationDuringRain>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeFishTransformationDuringRain), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -410,7 +410,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeFishTransformationDuringRain>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeFishTransformationDuringRain), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeFishTransformationDuringRain>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeFishTransformationDuringRain), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.FishTransformationDuringRainEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -422,7 +422,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// This target takes only the NPC and its original delegate, so the array has two
 				// entries.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_DecideFallThroughPlatforms>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_DecideFallThroughPlatforms), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_DecideFallThroughPlatforms>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_DecideFallThroughPlatforms), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_DecideFallThroughPlatformsEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -430,7 +430,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_DecideFallThroughPlatforms>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_DecideFallThroughPlatforms), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_DecideFallThroughPlatforms>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_DecideFallThroughPlatforms), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_DecideFallThroughPlatformsEventArgs.OriginalMethodDelegate)
 				}, null),
@@ -441,7 +441,7 @@ namespace IL.HookEvents.Terraria {
 		public static event ILContext.Manipulator InvokeCollision_WaterCollision {
 			add {
 				// The single bool is the one original argument passed through to the target.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_WaterCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_WaterCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_WaterCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_WaterCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate),
 					typeof(bool)
@@ -450,7 +450,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_WaterCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_WaterCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeCollision_WaterCollision>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeCollision_WaterCollision), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.Collision_WaterCollisionEventArgs.OriginalMethodDelegate),
 					typeof(bool)
@@ -463,7 +463,7 @@ namespace IL.HookEvents.Terraria {
 			add {
 				// The single bool is the one original argument. The array must stay the same in
 				// add and remove.
-				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeTryRemovingWaterPerishableEffects>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeTryRemovingWaterPerishableEffects), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.hook_InvokeTryRemovingWaterPerishableEffects>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeTryRemovingWaterPerishableEffects), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate),
 					typeof(bool)
@@ -472,7 +472,7 @@ namespace IL.HookEvents.Terraria {
 			}
 
 			remove {
-				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeTryRemovingWaterPerishableEffects>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeTryRemovingWaterPerishableEffects), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] {
+				HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.hook_InvokeTryRemovingWaterPerishableEffects>((MethodBase)typeof(global::HookEvents.Terraria.NPC).GetMethod(nameof(global::HookEvents.Terraria.NPC.InvokeTryRemovingWaterPerishableEffects), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[] {
 					typeof(global::Terraria.NPC),
 					typeof(global::HookEvents.Terraria.NPC.TryRemovingWaterPerishableEffectsEventArgs.OriginalMethodDelegate),
 					typeof(bool)

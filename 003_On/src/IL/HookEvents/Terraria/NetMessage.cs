@@ -19,12 +19,12 @@ namespace IL.HookEvents.Terraria
                 // Nothing is stored in this class. The manipulator goes straight to the manager
                 // together with the resolved constructor, and the reflection lookup runs again on
                 // every add.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.hook_ctor>(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -32,12 +32,12 @@ namespace IL.HookEvents.Terraria
                 // Must resolve the same constructor, with the same flags and type list, as the add
                 // accessor. The method and the delegate are all the manager receives, so removal
                 // needs the same delegate instance that was added.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.hook_ctor>(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -61,14 +61,14 @@ namespace IL.HookEvents.Terraria
                     // Instance is required because delegate constructors and Invoke are instance
                     // members. With only Public and NonPublic, the lookup finds nothing and yields
                     // null.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -77,14 +77,14 @@ namespace IL.HookEvents.Terraria
                         value);
                     // Mirrors the add lookup exactly, so the rewrite is withdrawn from the same
                     // constructor it was applied to.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -103,12 +103,12 @@ namespace IL.HookEvents.Terraria
                     // The method is matched by name and by exact parameter types in order. A null
                     // binder selects the default binder, and the cast only gives the null
                     // modifiers argument a type.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -119,12 +119,12 @@ namespace IL.HookEvents.Terraria
                         value);
                     // Same name, flags and types as add. If one side is edited without the other,
                     // the removal resolves a different method or none at all.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -143,37 +143,37 @@ namespace IL.HookEvents.Terraria
                 {
                     // The two trailing entries must stay last, after the Invoke parameters, or the
                     // positional match fails.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod(
                             "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
-                            null,
-                            new System.Type[]
-                            {
-                                typeof(int),
-                                typeof(global::Terraria.Localization.NetworkText),
-                                typeof(System.AsyncCallback),
-                                typeof(object),
-                            },
-                            (global::System.Reflection.ParameterModifier[])null),
-                        value);
-                    // Kept identical to the add list of four types.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        (global::System.Reflection.MethodBase)typeof(
-                            global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod(
-                            "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
                                 typeof(int),
                                 typeof(global::Terraria.Localization.NetworkText),
-                                typeof(System.AsyncCallback),
+                                typeof(global::System.AsyncCallback),
+                                typeof(object),
+                            },
+                            (global::System.Reflection.ParameterModifier[])null),
+                        value);
+                    // Kept identical to the add list of four types.
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(
+                            global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod(
+                            "BeginInvoke",
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
+                            null,
+                            new global::System.Type[]
+                            {
+                                typeof(int),
+                                typeof(global::Terraria.Localization.NetworkText),
+                                typeof(global::System.AsyncCallback),
                                 typeof(object),
                             },
                             (global::System.Reflection.ParameterModifier[])null),
@@ -189,13 +189,13 @@ namespace IL.HookEvents.Terraria
                 {
                     // A single-entry list; an empty array here would match no method, because
                     // EndInvoke always has this one parameter.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -204,13 +204,13 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Same single IAsyncResult parameter as add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.BootPlayerEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -234,23 +234,23 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.hook_ctor>(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
                     value);
                 // Must match the add lookup so the same constructor's rewrite is withdrawn.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.hook_ctor>(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -270,14 +270,14 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed; the constructor is not static.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -285,14 +285,14 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Identical to the add lookup.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -310,12 +310,12 @@ namespace IL.HookEvents.Terraria
                 {
                     // Exactly eight typeof(int) entries; the same count appears in the remove list
                     // and ahead of the two extra BeginInvoke entries.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -331,12 +331,12 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Eight ints, matching add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -361,37 +361,13 @@ namespace IL.HookEvents.Terraria
                 {
                     // The callback and state go after the eighth int. Moving them earlier breaks
                     // the positional match.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod(
                             "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
-                            null,
-                            new System.Type[]
-                            {
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(System.AsyncCallback),
-                                typeof(object),
-                            },
-                            (global::System.Reflection.ParameterModifier[])null),
-                        value);
-                    // Same ten entries as add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        (global::System.Reflection.MethodBase)typeof(
-                            global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod(
-                            "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -403,7 +379,31 @@ namespace IL.HookEvents.Terraria
                                 typeof(int),
                                 typeof(int),
                                 typeof(int),
-                                typeof(System.AsyncCallback),
+                                typeof(global::System.AsyncCallback),
+                                typeof(object),
+                            },
+                            (global::System.Reflection.ParameterModifier[])null),
+                        value);
+                    // Same ten entries as add.
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(
+                            global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod(
+                            "BeginInvoke",
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
+                            null,
+                            new global::System.Type[]
+                            {
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(global::System.AsyncCallback),
                                 typeof(object),
                             },
                             (global::System.Reflection.ParameterModifier[])null),
@@ -416,13 +416,13 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Single-parameter lookup by name, unaffected by the eight Invoke ints.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -431,13 +431,13 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Matches add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendObjectPlacementEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -461,23 +461,23 @@ namespace IL.HookEvents.Terraria
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Forwarded directly to the manager; this class holds no state.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.hook_ctor>(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
                     value);
                 // Same constructor lookup as add.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.hook_ctor>(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -496,14 +496,14 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Public, NonPublic and Instance together, as in every lookup in this file.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -511,14 +511,14 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Identical to add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -534,12 +534,12 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Five typeof(int) entries, in step with the remove list.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -552,12 +552,12 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Five ints, matching add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -577,34 +577,13 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // The callback and state stay after the fifth int.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod(
                             "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
-                            null,
-                            new System.Type[]
-                            {
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(System.AsyncCallback),
-                                typeof(object),
-                            },
-                            (global::System.Reflection.ParameterModifier[])null),
-                        value);
-                    // Same seven entries as add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        (global::System.Reflection.MethodBase)typeof(
-                            global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod(
-                            "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -613,7 +592,28 @@ namespace IL.HookEvents.Terraria
                                 typeof(int),
                                 typeof(int),
                                 typeof(int),
-                                typeof(System.AsyncCallback),
+                                typeof(global::System.AsyncCallback),
+                                typeof(object),
+                            },
+                            (global::System.Reflection.ParameterModifier[])null),
+                        value);
+                    // Same seven entries as add.
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(
+                            global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod(
+                            "BeginInvoke",
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
+                            null,
+                            new global::System.Type[]
+                            {
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(global::System.AsyncCallback),
                                 typeof(object),
                             },
                             (global::System.Reflection.ParameterModifier[])null),
@@ -626,13 +626,13 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Looked up by name and its single parameter type.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -641,13 +641,13 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Matches add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendTemporaryAnimationEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -671,23 +671,23 @@ namespace IL.HookEvents.Terraria
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Goes directly to the manager with the resolved constructor.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.hook_ctor>(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
                     value);
                 // Same lookup as add.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.hook_ctor>(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -707,14 +707,14 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed for the delegate constructor.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -722,14 +722,14 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Identical to add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -746,12 +746,12 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke
                 {
                     // Nine entries in this order; the same order opens the BeginInvoke list.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -768,12 +768,12 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Same nine types in the same order as add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_Invoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -798,38 +798,13 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke
                 {
                     // Keep the nine entries in Invoke's order, then AsyncCallback, then object.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod(
                             "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
-                            null,
-                            new System.Type[]
-                            {
-                                typeof(int),
-                                typeof(global::Terraria.DataStructures.PlayerDeathReason),
-                                typeof(int),
-                                typeof(int),
-                                typeof(bool),
-                                typeof(bool),
-                                typeof(int),
-                                typeof(int),
-                                typeof(int),
-                                typeof(System.AsyncCallback),
-                                typeof(object),
-                            },
-                            (global::System.Reflection.ParameterModifier[])null),
-                        value);
-                    // Same eleven entries as add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                        (global::System.Reflection.MethodBase)typeof(
-                            global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod(
-                            "BeginInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -842,7 +817,32 @@ namespace IL.HookEvents.Terraria
                                 typeof(int),
                                 typeof(int),
                                 typeof(int),
-                                typeof(System.AsyncCallback),
+                                typeof(global::System.AsyncCallback),
+                                typeof(object),
+                            },
+                            (global::System.Reflection.ParameterModifier[])null),
+                        value);
+                    // Same eleven entries as add.
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                        (global::System.Reflection.MethodBase)typeof(
+                            global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod(
+                            "BeginInvoke",
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
+                            null,
+                            new global::System.Type[]
+                            {
+                                typeof(int),
+                                typeof(global::Terraria.DataStructures.PlayerDeathReason),
+                                typeof(int),
+                                typeof(int),
+                                typeof(bool),
+                                typeof(bool),
+                                typeof(int),
+                                typeof(int),
+                                typeof(int),
+                                typeof(global::System.AsyncCallback),
                                 typeof(object),
                             },
                             (global::System.Reflection.ParameterModifier[])null),
@@ -855,13 +855,13 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // Single-parameter lookup by name.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -870,13 +870,13 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Matches add.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerHurtEventArgs.OriginalMethodDelegate).GetMethod(
                             "EndInvoke",
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[]
                             {
@@ -897,23 +897,23 @@ namespace IL.HookEvents.Terraria
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // Forwarded to the manager; nothing is stored here.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.hook_ctor>(
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
                     value);
                 // Same lookup as add so the rewrite is withdrawn from the same constructor.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.hook_ctor>(
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.hook_ctor>(
                     (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs)
                         .GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
                             new global::System.Type[] {},
                             (global::System.Reflection.ParameterModifier[])null),
@@ -929,14 +929,14 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor
                 {
                     // Instance flag needed; without it this lookup yields null.
-                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),
@@ -944,14 +944,14 @@ namespace IL.HookEvents.Terraria
                             (global::System.Reflection.ParameterModifier[])null),
                         value);
                     // Identical to the add lookup.
-                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate.hook_ctor>(
+                    remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate.hook_ctor>(
                         (global::System.Reflection.MethodBase)typeof(
                             global::HookEvents.Terraria.NetMessage.SendPlayerDeathEventArgs.OriginalMethodDelegate).GetConstructor(
-                            System.Reflection.BindingFlags.Public
-                            | System.Reflection.BindingFlags.NonPublic
-                            | System.Reflection.BindingFlags.Instance,
+                            global::System.Reflection.BindingFlags.Public
+                            | global::System.Reflection.BindingFlags.NonPublic
+                            | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[]
+                            new global::System.Type[]
                             {
                                 typeof(object),
                                 typeof(nint),

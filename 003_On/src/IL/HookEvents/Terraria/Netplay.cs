@@ -22,11 +22,11 @@ namespace IL.HookEvents.Terraria
         // The global:: prefix is required here. Inside namespace IL.HookEvents.Terraria, an
         // unqualified HookEvents.Terraria.Netplay would bind to this class,
         // IL.HookEvents.Terraria.Netplay, rather than to the wrapper class.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeget_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeget_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       // Remove repeats the add lookup word for word, so Unmodify targets the same MethodBase that
       // Modify did. Any edit to one Type array has to be made to the other as well.
@@ -35,11 +35,11 @@ namespace IL.HookEvents.Terraria
         // The getter wrapper has only the common pair: the leading object and its original-method
         // delegate. The declared size in new System.Type[2] must equal the number of initializers,
         // or the file does not compile.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeget_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeget_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.get_ServerIPEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -53,21 +53,21 @@ namespace IL.HookEvents.Terraria
       {
         // Three entries: object, the setter's delegate type, then IPAddress. If the setter's
         // argument type changes, this array and the one in remove both need the new type.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeset_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeset_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate),
-          typeof (System.Net.IPAddress)
-        }, null), (System.Delegate) value);
+          typeof (global::System.Net.IPAddress)
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeset_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("Invokeset_ServerIP", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.set_ServerIPEventArgs.OriginalMethodDelegate),
-          typeof (System.Net.IPAddress)
-        }, null), (System.Delegate) value);
+          typeof (global::System.Net.IPAddress)
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -81,19 +81,19 @@ namespace IL.HookEvents.Terraria
         // Each wrapper's OriginalMethodDelegate is nested in its own EventArgs class, so the types
         // differ between events. An array copied from another event without renaming that class
         // will not match.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateServerInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateServerInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateServerInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateServerInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateServerInMainThreadEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -105,19 +105,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeGetLocalIPAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeGetLocalIPAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.GetLocalIPAddressEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeGetLocalIPAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeGetLocalIPAddress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.GetLocalIPAddressEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -128,19 +128,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetNetDiag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetNetDiag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetNetDiag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetNetDiag", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ResetNetDiagEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -151,19 +151,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetSections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetSections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetSections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeResetSections", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ResetSectionsEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -176,21 +176,21 @@ namespace IL.HookEvents.Terraria
       {
         // The third entry must be exactly typeof(int). A wrapper declared with long or uint would
         // not be found by this lookup.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddBan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddBan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddBan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddBan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.AddBanEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -203,21 +203,21 @@ namespace IL.HookEvents.Terraria
       add
       {
         // Three entries: object, delegate, RemoteAddress.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeIsBanned", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeIsBanned", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.RemoteAddress)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeIsBanned", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeIsBanned", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.IsBannedEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.RemoteAddress)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -230,21 +230,21 @@ namespace IL.HookEvents.Terraria
       add
       {
         // The int is the single original argument passed through after the delegate.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOpenPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOpenPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOpenPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOpenPort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OpenPortEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -256,21 +256,21 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeClosePort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeClosePort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeClosePort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeClosePort", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ClosePortEventArgs.OriginalMethodDelegate),
           typeof (int)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -285,21 +285,21 @@ namespace IL.HookEvents.Terraria
       {
         // The third entry is object because the wrapper declares it as object. A narrower type in
         // the array would not match.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerFullWriteCallBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerFullWriteCallBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate),
           typeof (object)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerFullWriteCallBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerFullWriteCallBack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ServerFullWriteCallBackEventArgs.OriginalMethodDelegate),
           typeof (object)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -312,21 +312,21 @@ namespace IL.HookEvents.Terraria
       add
       {
         // Three entries: object, delegate, ISocket.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectionAccepted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectionAccepted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OnConnectionAcceptedEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectionAccepted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectionAccepted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OnConnectionAcceptedEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -340,23 +340,23 @@ namespace IL.HookEvents.Terraria
       {
         // The array size is 4 to cover object, delegate, ISocket and NetworkText. The order must
         // follow the wrapper, socket before text.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeKickClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeKickClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.KickClientEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket),
           typeof (global::Terraria.Localization.NetworkText)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeKickClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[4]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeKickClient", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[4]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.KickClientEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket),
           typeof (global::Terraria.Localization.NetworkText)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -370,21 +370,21 @@ namespace IL.HookEvents.Terraria
       {
         // The ISocket entry is fully qualified with global:: for the same name-binding reason as
         // the wrapper class itself.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectedToSocialServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectedToSocialServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectedToSocialServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeOnConnectedToSocialServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.OnConnectedToSocialServerEventArgs.OriginalMethodDelegate),
           typeof (global::Terraria.Net.Sockets.ISocket)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -395,19 +395,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartListening", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.StartListeningEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -418,19 +418,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeStartServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.StartServerEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -441,19 +441,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeInitializeServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeInitializeServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeInitializeServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeInitializeServer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.InitializeServerEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -464,19 +464,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeServerLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.ServerLoopEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -487,19 +487,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateConnectedClients", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateConnectedClients", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateConnectedClientsEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateConnectedClients", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateConnectedClients", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateConnectedClientsEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -511,19 +511,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateClientInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateClientInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateClientInMainThreadEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateClientInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeUpdateClientInMainThread", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.UpdateClientInMainThreadEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -534,19 +534,19 @@ namespace IL.HookEvents.Terraria
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddCurrentServerToRecentList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddCurrentServerToRecentList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddCurrentServerToRecentList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[2]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeAddCurrentServerToRecentList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[2]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.AddCurrentServerToRecentListEventArgs.OriginalMethodDelegate)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
 
@@ -560,21 +560,21 @@ namespace IL.HookEvents.Terraria
       {
         // Three entries. The last is object because that is how the wrapper declares the loop's
         // argument.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeSocialClientLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeSocialClientLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate),
           typeof (object)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeSocialClientLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[3]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase) typeof (global::HookEvents.Terraria.Netplay).GetMethod("InvokeSocialClientLoop", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[3]
         {
           typeof (object),
           typeof (global::HookEvents.Terraria.Netplay.SocialClientLoopEventArgs.OriginalMethodDelegate),
           typeof (object)
-        }, null), (System.Delegate) value);
+        }, null), (global::System.Delegate) value);
       }
     }
   }

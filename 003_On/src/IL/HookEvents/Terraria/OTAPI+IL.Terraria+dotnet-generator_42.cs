@@ -39,7 +39,7 @@ namespace IL.HookEvents.Terraria {
                         // between add and remove. Both accessors must therefore name the same hook
                         // type and the same parameter list, or removal would address a different
                         // method than the one that was modified.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -48,7 +48,7 @@ namespace IL.HookEvents.Terraria {
                     // to it. A separately created lambda with the same body is not guaranteed to
                     // compare equal.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -61,13 +61,13 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
@@ -79,14 +79,14 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
@@ -97,13 +97,13 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_Celeb2RocketEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
@@ -122,13 +122,13 @@ namespace IL.HookEvents.Terraria {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
@@ -143,13 +143,13 @@ namespace IL.HookEvents.Terraria {
             public static class OriginalMethodDelegate {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -157,13 +157,13 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
@@ -171,27 +171,27 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_148_StarSpawnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
@@ -207,13 +207,13 @@ namespace IL.HookEvents.Terraria {
         public static class AI_147_ExplosionEventArgs {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
@@ -227,13 +227,13 @@ namespace IL.HookEvents.Terraria {
             public static class OriginalMethodDelegate {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -241,13 +241,13 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { }, null),
                             value
                         );
@@ -255,27 +255,27 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.AI_147_ExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
@@ -291,13 +291,13 @@ namespace IL.HookEvents.Terraria {
         public static class CreateGroundExplosionEventArgs {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
@@ -312,13 +312,13 @@ namespace IL.HookEvents.Terraria {
             public static class OriginalMethodDelegate {
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -330,13 +330,13 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) }, null),
                             value
                         );
@@ -348,14 +348,14 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null),
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
+                            typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", full, null, new Type[] { typeof(float), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null),
                             value
                         );
                     }
@@ -366,13 +366,13 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CreateGroundExplosionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", full, null, new Type[] { typeof(IAsyncResult) }, null),
                             value
                         );
@@ -388,13 +388,13 @@ namespace IL.HookEvents.Terraria {
         public static class CheckUsabilityEventArgs {
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.hook_ctor>(
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.hook_ctor>(
                         typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs).GetConstructor(full, null, new Type[] { }, null),
                         value
                     );
@@ -412,13 +412,13 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_ctor>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_ctor>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetConstructor(full, null, new Type[] { typeof(object), typeof(IntPtr) }, null),
                             value
                         );
@@ -431,7 +431,7 @@ namespace IL.HookEvents.Terraria {
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(global::Terraria.Player), typeof(bool).MakeByRefType() }, null),
                             value
                         );
@@ -439,7 +439,7 @@ namespace IL.HookEvents.Terraria {
                     // This must repeat the exact lookup used by add, including the by-ref bool, so
                     // Unmodify resolves the same method that Modify was given.
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_Invoke>(
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate.hook_Invoke>(
                             typeof(global::HookEvents.Terraria.Projectile.CheckUsabilityEventArgs.OriginalMethodDelegate).GetMethod("Invoke", full, null, new Type[] { typeof(global::Terraria.Player), typeof(bool).MakeByRefType() }, null),
                             value
                         );

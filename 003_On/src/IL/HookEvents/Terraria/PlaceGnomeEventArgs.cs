@@ -20,34 +20,34 @@ public static partial class WorldGen
 			{
 				// This is the delegate constructor, always (object, IntPtr). It does not vary with
 				// the delegate's own parameters.
-				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate)value);
+				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(object), typeof(IntPtr) }, null), (Delegate)value);
 			}
 
 			public static event ILContext.Manipulator Invoke
 			{
 				// There are three ints here, one more than the gnome check delegate. A stale
 				// parameter list makes the lookup yield null.
-				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
 				// This must mirror the add lookup so that the manipulator is removed from the same
 				// Invoke it was applied to.
-				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_Invoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null), (Delegate)value);
 			}
 
 			public static event ILContext.Manipulator BeginInvoke
 			{
 				// BeginInvoke carries the three ints, then the AsyncCallback and the state object.
 				// Keep it in step with Invoke when that changes.
-				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), (Delegate)value);
+				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(int), typeof(AsyncCallback), typeof(object) }, null), (Delegate)value);
 			}
 
 			public static event ILContext.Manipulator EndInvoke
 			{
 				// The signature does not depend on the delegate's parameters: it takes only the
 				// IAsyncResult.
-				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
-				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
+				add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
+				remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), (Delegate)value);
 			}
 		}
 
@@ -55,8 +55,8 @@ public static partial class WorldGen
 		{
 			// This is the parameterless constructor of the args type itself, found even if it is
 			// non-public. It is distinct from the delegate constructor above.
-			add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
-			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.hook_ctor>((System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			add => HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
+			remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.PlaceGnomeEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), (Delegate)value);
 		}
 	}
 }

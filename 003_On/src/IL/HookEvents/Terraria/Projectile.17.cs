@@ -72,8 +72,8 @@ namespace IL.HookEvents.Terraria
                     // BeginInvoke takes the Invoke parameters followed by AsyncCallback and
                     // object. Here that is 4 + 2 = 6 types, and dropping or reordering either
                     // trailing type makes the lookup miss.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.Projectile), typeof(global::Terraria.NPC), typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
                 }
                 /// <summary>
                 /// ノードを編集します。
@@ -87,8 +87,8 @@ namespace IL.HookEvents.Terraria
                 {
                     // EndInvoke takes only the IAsyncResult, whatever Invoke's parameters are. The
                     // return value of Invoke does not appear in this list.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SpawnMoonLordWhipProcEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
                 }
             }
         }
@@ -166,8 +166,8 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 2 Invoke parameters + AsyncCallback + object = 4 types.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.NPC), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.NPC), typeof(int), typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.NPC), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::Terraria.NPC), typeof(int), typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
                 }
                 /// <summary>
                 /// ノードを編集します。
@@ -181,8 +181,8 @@ namespace IL.HookEvents.Terraria
                 {
                     // EndInvoke has the same single IAsyncResult parameter for every delegate
                     // type.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.ConstellationWhip_SpawnConstellationStarsTowardsEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
                 }
             }
         }
@@ -254,8 +254,8 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 0 Invoke parameters + AsyncCallback + object = 2 types.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
                 }
                 /// <summary>
                 /// ノードを編集します。
@@ -268,8 +268,8 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
                     // This must stay identical in the matching remove.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.Damage_GetHitboxEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
                 }
             }
         }
@@ -340,8 +340,8 @@ namespace IL.HookEvents.Terraria
                 public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
                 {
                     // 0 + 2 = 2 types: AsyncCallback and object.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"BeginInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.AsyncCallback), typeof(object)], null)!, (Delegate)value);
                 }
                 /// <summary>
                 /// ノードを編集します。
@@ -353,8 +353,8 @@ namespace IL.HookEvents.Terraria
                 /// </param>
                 public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(System.IAsyncResult)], null)!, (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.SelfHurtPlayersEventArgs.OriginalMethodDelegate).GetMethod(@"EndInvoke", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, [typeof(global::System.IAsyncResult)], null)!, (Delegate)value);
                 }
             }
         }

@@ -275,11 +275,11 @@ namespace IL.HookEvents.Terraria {
                         // as (Player, bool, AsyncCallback, object), with Invoke's parameters first
                         // and then the callback and state. The types must stay in this order; a
                         // reordered array matches nothing.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
 
                     remove {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                     }
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
@@ -298,11 +298,11 @@ namespace IL.HookEvents.Terraria {
                         // These are the same two parameters as the BeginInvoke lookup above,
                         // without the trailing callback and state. If the delegate's signature
                         // changes, both arrays have to change together.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(System.Boolean) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(global::System.Boolean) }, null), value);
                     }
 
                     remove {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(System.Boolean) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Projectile.DoPalAppearEffectEventArgs.OriginalMethodDelegate).GetMethod("Invoke", (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance), null, new Type[] {  typeof(global::Terraria.Player), typeof(global::System.Boolean) }, null), value);
                     }
                 }
             }

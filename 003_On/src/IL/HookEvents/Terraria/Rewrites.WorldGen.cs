@@ -59,11 +59,11 @@ public static partial class WorldGen
             {
                 // Type.EmptyTypes selects the parameterless constructor only. If the type declares
                 // only parameterized constructors, this lookup yields null.
-                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.TopEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -183,11 +183,11 @@ public static partial class WorldGen
             {
                 // The type argument and the reflected type must name the same game type, or the
                 // hook and the rewritten method disagree.
-                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.RightEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -293,11 +293,11 @@ public static partial class WorldGen
             add
             {
                 // This is the parameterless constructor of the event-args type itself.
-                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.LeftEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -395,11 +395,11 @@ public static partial class WorldGen
             add
             {
                 // This is the parameterless constructor of the event-args type.
-                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.BottomEdgeCanBeAttachedToEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -497,11 +497,11 @@ public static partial class WorldGen
         {
             add
             {
-                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_PointEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }

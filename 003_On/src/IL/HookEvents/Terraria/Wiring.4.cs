@@ -36,8 +36,8 @@ namespace IL.HookEvents.Terraria {
                     // (object, IntPtr) is the constructor shape of every C# delegate type: the
                     // target instance, or null for a static method, and a pointer to the method.
                     // Any other list finds nothing.
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// Invoke carries the delegate's signature, here a DoubleStack&lt;Point16&gt; and
@@ -59,8 +59,8 @@ namespace IL.HookEvents.Terraria {
                 public static event ILContext.Manipulator BeginInvoke {
                     // Same flags and exact type matching as the Invoke lookup, so a stale list
                     // here fails alone while Invoke still resolves.
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.DoubleStack<global::Terraria.DataStructures.Point16>), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.DoubleStack<global::Terraria.DataStructures.Point16>), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.DoubleStack<global::Terraria.DataStructures.Point16>), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.DoubleStack<global::Terraria.DataStructures.Point16>), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
                 /// <summary>
                 /// EndInvoke takes IAsyncResult plus any ref or out parameters of Invoke. Both
@@ -69,8 +69,8 @@ namespace IL.HookEvents.Terraria {
                 public static event ILContext.Manipulator EndInvoke {
                     // For a delegate that returns void, EndInvoke returns void as well. The lookup
                     // matches on parameters only, so a return-type change does not affect it.
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.HitWireEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 #endregion
             }
@@ -95,8 +95,8 @@ namespace IL.HookEvents.Terraria {
                 /// only the declaring type changes.
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// Invoke here takes two Int32 values, so the lookup array holds Int32 twice. Order
@@ -112,15 +112,15 @@ namespace IL.HookEvents.Terraria {
                 /// the Invoke list above.
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
                 /// <summary>
                 /// Both Int32 parameters are by value, so EndInvoke again takes only IAsyncResult.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetProjectileSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 #endregion
             }
@@ -145,8 +145,8 @@ namespace IL.HookEvents.Terraria {
                 /// IntPtr) shape.
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// The Invoke list here and the BeginInvoke list below share the same two leading
@@ -157,15 +157,15 @@ namespace IL.HookEvents.Terraria {
                     remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32) }, null), value);
                 }
                 public static event ILContext.Manipulator BeginInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
                 /// <summary>
                 /// Only IAsyncResult, for the same by-value reason as the other delegates.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetNPCSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 #endregion
             }
@@ -190,8 +190,8 @@ namespace IL.HookEvents.Terraria {
                 /// IntPtr) shape.
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// The Int32 pair must match the delegate's declaration exactly. A wider or
@@ -205,15 +205,15 @@ namespace IL.HookEvents.Terraria {
                 /// Two Int32, AsyncCallback and Object, in that order, mirroring Invoke.
                 /// </summary>
                 public static event ILContext.Manipulator BeginInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(System.Object) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Int32), typeof(Int32), typeof(global::System.AsyncCallback), typeof(global::System.Object) }, null), value);
                 }
                 /// <summary>
                 /// EndInvoke takes IAsyncResult only, because Invoke has no ref or out parameters.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.GetItemSourceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 #endregion
             }
@@ -238,8 +238,8 @@ namespace IL.HookEvents.Terraria {
                 /// every delegate type.
                 /// </summary>
                 public static event ILContext.Manipulator ctor {
-                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
-                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Object), typeof(System.IntPtr) }, null), value);
+                    add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
+                    remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.HitWireSingleEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) }, null), value);
                 }
                 /// <summary>
                 /// For this delegate, only the constructor and Invoke are exposed as events. Its

@@ -23,11 +23,11 @@ public static partial class Wiring
 				// Terraria to this namespace itself, not to the game types. The type array must
 				// list BeginInvoke's parameters in order. If it differs, GetMethod returns null
 				// and no game method is resolved for the rewrite.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
 				// This lookup mirrors the one in add. Any change to the parameter list has to be
 				// made in both accessors, or removal resolves a different method, or none, than
 				// the one that was rewritten.
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
 			/// <summary>
@@ -36,8 +36,8 @@ public static partial class Wiring
 			/// </summary>
 			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHolidayLightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 			}
 		}
 	}
@@ -57,8 +57,8 @@ public static partial class Wiring
 		{
 			// An empty type array matches only a parameterless instance constructor.
 			// GetConstructor returns null if the event args type has none.
-			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
+			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
 
 		/// <summary>
@@ -76,8 +76,8 @@ public static partial class Wiring
 				// A delegate type's constructor always takes the target object and a native-sized
 				// pointer to the bound method. That is why the list is (object, nint), not the
 				// Invoke signature.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
 			/// <summary>
@@ -90,24 +90,24 @@ public static partial class Wiring
 				// tile, a nullable bool and a plain bool. Instance is needed in the flags because
 				// Invoke, BeginInvoke, EndInvoke and constructors are all instance members and
 				// would not be found without it.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				// BeginInvoke takes the Invoke parameters followed by an AsyncCallback and a state
 				// object. For example, the five Invoke types become seven here.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				// EndInvoke takes only the IAsyncResult returned by BeginInvoke, so this list is
 				// the same for every delegate in this file.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleHangingLanternEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 			}
 		}
 	}
@@ -120,8 +120,8 @@ public static partial class Wiring
 	{
 		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
-			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
+			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
 
 		public static class OriginalMethodDelegate
@@ -130,28 +130,28 @@ public static partial class Wiring
 			{
 				// Same (object, nint) delegate constructor signature as the other delegate types
 				// here.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// Same five parameters as the lantern delegate. The two lists are kept separately,
 				// so a signature change in one game delegate affects only its own entry.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.Toggle2x2LightEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 			}
 		}
 	}
@@ -164,36 +164,36 @@ public static partial class Wiring
 	{
 		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
-			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
+			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
 
 		public static class OriginalMethodDelegate
 		{
 			public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
 			{
 				// Five parameters, matching the lantern and 2x2 light delegates rather than the
 				// torch.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(bool), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleLampPostEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 			}
 		}
 	}
@@ -207,8 +207,8 @@ public static partial class Wiring
 		public static event global::MonoMod.Cil.ILContext.Manipulator? ctor
 		{
 			// Parameterless constructor lookup, as for the other event args types.
-			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
-			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [], null), value);
+			add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+			remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
 		}
 
 		public static class OriginalMethodDelegate
@@ -217,8 +217,8 @@ public static partial class Wiring
 			{
 				// Delegate constructor lookup with the standard (object, nint) pair, unaffected by
 				// the shorter Invoke signature.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(object), typeof(nint)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? Invoke
@@ -226,24 +226,24 @@ public static partial class Wiring
 				// Only four parameters here. Unlike the lantern, 2x2 light and lamp post
 				// delegates, the torch delegate has no trailing plain bool, so copying their list
 				// would make GetMethod return null.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? BeginInvoke
 			{
 				// The torch's four Invoke parameters plus AsyncCallback and the state object make
 				// six types, one fewer than the other delegates' BeginInvoke.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(int), typeof(ITile), typeof(bool?), typeof(AsyncCallback), typeof(object)], null), value);
 			}
 
 			public static event global::MonoMod.Cil.ILContext.Manipulator? EndInvoke
 			{
 				// EndInvoke is looked up with the same single IAsyncResult parameter regardless of
 				// how many parameters Invoke has.
-				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+				remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Wiring.ToggleTorchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
 			}
 		}
 	}

@@ -22,12 +22,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeSetVanityTreeDrops>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSetVanityTreeDrops",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -47,12 +47,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeSetVanityTreeDrops>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeSetVanityTreeDrops",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -80,12 +80,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsHarvestableHerbWithSeed>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsHarvestableHerbWithSeed",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -103,12 +103,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsHarvestableHerbWithSeed>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsHarvestableHerbWithSeed",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -134,12 +134,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAlchemyPlantHarvestable>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAlchemyPlantHarvestable",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -155,12 +155,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsAlchemyPlantHarvestable>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsAlchemyPlantHarvestable",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -184,12 +184,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_ShouldDropSeeds>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_ShouldDropSeeds",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -206,12 +206,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_ShouldDropSeeds>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_ShouldDropSeeds",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -239,12 +239,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_GetTreeDrops>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_GetTreeDrops",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -265,12 +265,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_GetTreeDrops>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_GetTreeDrops",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -298,12 +298,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_DropBait>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_DropBait",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -320,12 +320,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_DropBait>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_DropBait",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -351,12 +351,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_PlaySounds>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_PlaySounds",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -375,12 +375,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_PlaySounds>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_PlaySounds",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -408,12 +408,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetTileVisualHitbox>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetTileVisualHitbox",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -430,12 +430,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetTileVisualHitbox>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetTileVisualHitbox",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -460,12 +460,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_GetTileDustAmount>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_GetTileDustAmount",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -483,12 +483,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_GetTileDustAmount>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_GetTileDustAmount",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -514,12 +514,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_MakeTileDust>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_MakeTileDust",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -536,12 +536,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeKillTile_MakeTileDust>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeKillTile_MakeTileDust",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -566,12 +566,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsOpenDoorAnchorFrame>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsOpenDoorAnchorFrame",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -588,12 +588,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsOpenDoorAnchorFrame>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsOpenDoorAnchorFrame",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -619,12 +619,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsLockedDoor_Int32_Int32>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsLockedDoor_Int32_Int32",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -641,12 +641,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsLockedDoor_Int32_Int32>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsLockedDoor_Int32_Int32",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -672,12 +672,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsLockedDoor_ITile>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsLockedDoor_ITile",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -694,12 +694,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeIsLockedDoor_ITile>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeIsLockedDoor_ITile",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -723,12 +723,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetDoorItem>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetDoorItem",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -744,12 +744,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetDoorItem>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetDoorItem",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -773,12 +773,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeDropDoorItem>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDropDoorItem",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -795,12 +795,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeDropDoorItem>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeDropDoorItem",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -826,12 +826,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromTileBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromTileBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -847,12 +847,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromTileBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromTileBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -876,12 +876,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromCoinRain>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromCoinRain",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -897,12 +897,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromCoinRain>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromCoinRain",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -928,12 +928,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetNPCSource_FromTileBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetNPCSource_FromTileBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -949,12 +949,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetNPCSource_FromTileBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetNPCSource_FromTileBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -977,12 +977,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromWallBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromWallBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -998,12 +998,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromWallBreak>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromWallBreak",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -1027,12 +1027,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromTreeShake>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromTreeShake",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents
@@ -1049,12 +1049,12 @@ namespace IL.HookEvents.Terraria {
                 global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.HookEvents.Terraria.WorldGen.hook_InvokeGetItemSource_FromTreeShake>(
                         typeof(global::HookEvents.Terraria.WorldGen).GetMethod("InvokeGetItemSource_FromTreeShake",
-                                                                               System.Reflection.BindingFlags.Public |
-                                                                               System.Reflection.BindingFlags
-                                                                                     .NonPublic | System.Reflection
+                                                                               global::System.Reflection.BindingFlags.Public |
+                                                                               global::System.Reflection.BindingFlags
+                                                                                     .NonPublic | global::System.Reflection
                                                                                                         .BindingFlags
                                                                                                         .Static,
-                                                                               null, new System.Type[]
+                                                                               null, new global::System.Type[]
                                                                                      {
                                                                                          typeof(object),
                                                                                          typeof(global::HookEvents

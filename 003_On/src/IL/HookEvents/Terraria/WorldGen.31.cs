@@ -26,11 +26,11 @@ namespace IL.HookEvents.Terraria
                     // target instance and the method pointer. The global:: prefix is required
                     // because inside namespace IL.HookEvents.Terraria a bare HookEvents would bind
                     // to IL.HookEvents, not to the hooked types.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                     // Remove must resolve exactly the same constructor as add and pass the same
                     // handler instance, so Unmodify matches the earlier modification. Keep both
                     // lookups identical when editing either one.
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                 }
             
                 /// <summary>
@@ -41,8 +41,8 @@ namespace IL.HookEvents.Terraria
                 {
                     // The Type array must list Invoke's parameters exactly and in order. GetMethod
                     // returns null when nothing matches; it never picks a near fit.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             
                 /// <summary>
@@ -53,16 +53,16 @@ namespace IL.HookEvents.Terraria
                 {
                     // BeginInvoke takes Invoke's parameters followed by AsyncCallback and object,
                     // so two ints become four entries here.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator EndInvoke
                 {
                     // EndInvoke takes only the IAsyncResult that BeginInvoke returned, whatever
                     // Invoke's parameters are.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.placeLavaTrapEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
                 }
             }
         }
@@ -77,8 +77,8 @@ namespace IL.HookEvents.Terraria
             {
                 // An empty Type array selects the parameterless instance constructor. If the type
                 // only has constructors that take parameters, GetConstructor returns null.
-                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
             }
 
             /// <summary>
@@ -91,8 +91,8 @@ namespace IL.HookEvents.Terraria
                 {
                     // Public | NonPublic | Instance finds a member of any visibility but never a
                     // static one.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator Invoke
@@ -100,22 +100,22 @@ namespace IL.HookEvents.Terraria
                     // The parameters are two ints, a bool array and one more int. If the hooked
                     // delegate changes them, this array, the BeginInvoke array and both remove
                     // lookups must change together.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator BeginInvoke
                 {
                     // These are the four Invoke parameters with AsyncCallback and object appended,
                     // six entries in all.
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(bool[]), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.AreAnyTilesInSetNearbyEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
                 }
             }
         }
@@ -128,8 +128,8 @@ namespace IL.HookEvents.Terraria
         {            
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
             }
 
             /// <summary>
@@ -140,26 +140,26 @@ namespace IL.HookEvents.Terraria
             {
                 public static event ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator Invoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator BeginInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToDungeonToSpawnGhoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
                 }
             }
         }
@@ -172,8 +172,8 @@ namespace IL.HookEvents.Terraria
         {            
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
             }
 
             /// <summary>
@@ -184,26 +184,26 @@ namespace IL.HookEvents.Terraria
             {
                 public static event ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator Invoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator BeginInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, null), (Delegate)value);
                 }
             
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(System.IAsyncResult) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToSpidersToSpawnSpiderBoulderEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), (Delegate)value);
                 }
             }
         }
@@ -216,8 +216,8 @@ namespace IL.HookEvents.Terraria
             /// </summary>
             public static event ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
-                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { }, null), (Delegate)value);
+                add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
+                remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { }, null), (Delegate)value);
             }
 
             public static partial class OriginalMethodDelegate
@@ -228,8 +228,8 @@ namespace IL.HookEvents.Terraria
                 /// </summary>
                 public static event ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
-                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(object), typeof(System.IntPtr) }, null), (Delegate)value);
+                    add => HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
+                    remove => HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.closeEnoughToLavaToSpawnLavaBoulderEventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(global::System.IntPtr) }, null), (Delegate)value);
                 }
             }
         }

@@ -45,11 +45,11 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); }
 
                 /// <summary>
@@ -62,12 +62,12 @@ namespace IL.HookEvents.Terraria
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Byte) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Byte) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Byte) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Byte) },
                     null), value); }
 
                 /// <summary>
@@ -79,12 +79,12 @@ namespace IL.HookEvents.Terraria
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Byte), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Byte), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Byte), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Byte), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); }
 
                 /// <summary>
@@ -95,12 +95,12 @@ namespace IL.HookEvents.Terraria
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); }
 
             }
@@ -141,11 +141,11 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); }
 
                 /// <summary>
@@ -157,12 +157,12 @@ namespace IL.HookEvents.Terraria
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>) },
                     null), value); }
 
                 /// <summary>
@@ -173,12 +173,12 @@ namespace IL.HookEvents.Terraria
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Color>), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); }
 
                 /// <summary>
@@ -189,12 +189,12 @@ namespace IL.HookEvents.Terraria
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatEffectEventArgs.OriginalMethodDelegate).GetMethod(
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); }
 
             }
@@ -232,11 +232,11 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); }
 
                 /// <summary>
@@ -248,12 +248,12 @@ namespace IL.HookEvents.Terraria
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); }
 
                 /// <summary>
@@ -264,12 +264,12 @@ namespace IL.HookEvents.Terraria
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); }
 
                 /// <summary>
@@ -279,12 +279,12 @@ namespace IL.HookEvents.Terraria
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); }
 
             }
@@ -322,11 +322,11 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); }
 
                 /// <summary>
@@ -338,12 +338,12 @@ namespace IL.HookEvents.Terraria
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); }
 
                 /// <summary>
@@ -354,12 +354,12 @@ namespace IL.HookEvents.Terraria
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "BeginInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean), typeof(System.AsyncCallback), typeof(System.Object) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean), typeof(global::System.AsyncCallback), typeof(global::System.Object) },
                     null), value); }
 
                 /// <summary>
@@ -369,12 +369,12 @@ namespace IL.HookEvents.Terraria
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatTileEventArgs.OriginalMethodDelegate).GetMethod(
                     "EndInvoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.IAsyncResult) },
+                    new Type[] { typeof(global::System.IAsyncResult) },
                     null), value); }
 
             }
@@ -406,11 +406,11 @@ namespace IL.HookEvents.Terraria
                 public static event ILContext.Manipulator ctor { add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate).GetConstructor(
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Object), typeof(System.IntPtr) },
+                    new Type[] { typeof(global::System.Object), typeof(global::System.IntPtr) },
                     null), value); }
 
                 /// <summary>
@@ -421,12 +421,12 @@ namespace IL.HookEvents.Terraria
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.paintCoatWallEventArgs.OriginalMethodDelegate).GetMethod(
                     "Invoke",
                     BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                     null,
-                    new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Byte), typeof(System.Boolean), typeof(System.Boolean) },
+                    new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Byte), typeof(global::System.Boolean), typeof(global::System.Boolean) },
                     null), value); }
 
             }

@@ -126,11 +126,11 @@ public static partial class WorldGen
 			{
 				// An empty type array matches only the parameterless constructor of the event-args
 				// class.
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 		}
 
@@ -228,11 +228,11 @@ public static partial class WorldGen
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile3_ITileEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 		}
 
@@ -319,11 +319,11 @@ public static partial class WorldGen
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_PointEventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 		}
 
@@ -406,11 +406,11 @@ public static partial class WorldGen
 		{
 			add
 			{
-				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, System.Array.Empty<Type>(), null), (Delegate)(object)value);
+				HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.WorldGen.SolidTile2_Int32_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, global::System.Array.Empty<Type>(), null), (Delegate)(object)value);
 			}
 		}
 

@@ -16,10 +16,10 @@ namespace IL.HookEvents.Terraria
 				// An empty type array selects only the parameterless constructor, not any
 				// overload. Instance with Public and NonPublic lets the lookup reach a non-public
 				// constructor while leaving out a static one.
-				add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+				add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value); }
 				// Must resolve the same constructor as the add accessor, so keep both lookups
 				// identical.
-				remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{}, null), value); }
+				remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value); }
 			}
 			public static partial class OriginalMethodDelegate
 			{
@@ -31,10 +31,10 @@ namespace IL.HookEvents.Terraria
 					// Every delegate type's constructor takes the bound target object and a native
 					// function pointer. That is why this lookup is (object, IntPtr) rather than
 					// the Point and int the delegate carries.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(IntPtr)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value); }
 					// Same (object, IntPtr) lookup as on add, so the removal reaches the
 					// constructor that received the edit.
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(IntPtr)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_ctor>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(IntPtr)}, null), value); }
 				}
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.Invoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.Invoke</para>
@@ -44,8 +44,8 @@ namespace IL.HookEvents.Terraria
 					// Point must be the Microsoft.Xna.Framework type exactly. GetMethod matches
 					// parameter types by identity and in order, so a same-named type from
 					// elsewhere, or int placed first, yields null.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int)}, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int)}, null), value); }
 				}
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.BeginInvoke</para>
@@ -54,8 +54,8 @@ namespace IL.HookEvents.Terraria
 				{
 					// The Invoke list again, extended by AsyncCallback and object for the
 					// asynchronous begin call.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Point), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
 				}
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.EndInvoke</para>
@@ -63,10 +63,10 @@ namespace IL.HookEvents.Terraria
 				public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 				{
 					// Only IAsyncResult, independent of the Point and int arguments.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value); }
 					// Mirrors the add lookup. The hook_EndInvoke type argument names the On-side
 					// delegate paired with this member and must match the one used on add.
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.InWorld_Point_Int32EventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value); }
 				}
 
 			}

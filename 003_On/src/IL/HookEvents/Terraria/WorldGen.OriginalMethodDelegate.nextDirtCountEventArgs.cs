@@ -18,10 +18,10 @@ namespace IL.HookEvents.Terraria
 					// The type array must list Invoke's parameters exactly, here two ints in
 					// order. Reflection runs again on every add, and a list that no longer matches
 					// makes GetMethod return null instead of the delegate's Invoke.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value); }
 					// Repeats the add lookup word for word, so removal targets the same member.
 					// Changing the signature in one accessor and not the other splits them apart.
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value); }
 				}
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.BeginInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.BeginInvoke</para>
@@ -30,8 +30,8 @@ namespace IL.HookEvents.Terraria
 				{
 					// BeginInvoke takes Invoke's two ints followed by the AsyncCallback and state
 					// object that every delegate's asynchronous pair appends.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(AsyncCallback), typeof(object)}, null), value); }
 				}
 				/// <summary>
 				/// <para>Add modifications using <see cref="On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.EndInvoke"/> such as On.On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.EndInvoke</para>
@@ -40,8 +40,8 @@ namespace IL.HookEvents.Terraria
 				{
 					// EndInvoke's only parameter is the IAsyncResult, whatever Invoke takes, so
 					// this list never grows with the argument count.
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]{typeof(IAsyncResult)}, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.nextDirtCountEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]{typeof(IAsyncResult)}, null), value); }
 				}
 
 			}

@@ -19,11 +19,11 @@ namespace IL.HookEvents.Terraria
                         // name the same member path as the typeof below. If the two drift apart,
                         // the IL edit and the On.* hook point at different members.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                     // The remove accessor repeats the add accessor's lookup with the same flags
                     // and the same parameter types, so both calls resolve to the same MethodBase.
@@ -34,11 +34,11 @@ namespace IL.HookEvents.Terraria
                         // subscription, pass the same delegate reference that was added, not a
                         // second lambda written the same way.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -54,18 +54,18 @@ namespace IL.HookEvents.Terraria
                         // time the hooked method runs, so its cost falls on plugin load and
                         // unload.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         // This lookup must stay identical to the one in the add accessor above, or
                         // the remove targets a different MethodBase than the add.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_ChandeliersEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
             }
@@ -91,16 +91,16 @@ namespace IL.HookEvents.Terraria
                     // chosen. NonPublic is included so the lookup still finds the constructor if
                     // it is not public.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
                 remove
                 {
                     // Keep this lookup the same as the one in the add accessor so that removal
                     // targets the constructor that was modified.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
             }
 
@@ -123,18 +123,18 @@ namespace IL.HookEvents.Terraria
                         // If the delegate's parameters change, this constructor signature stays
                         // the same. Only the Invoke and BeginInvoke lookups need to change.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -150,18 +150,18 @@ namespace IL.HookEvents.Terraria
                         // Instance is required because Invoke is an instance member of the
                         // delegate. With that flag left out, GetMethod would not find it.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         // The parameter list here must match the one in the add accessor. If it
                         // names different types, the removal resolves a different member or none.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -175,20 +175,20 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -201,16 +201,16 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LanternsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
             }
@@ -230,14 +230,14 @@ namespace IL.HookEvents.Terraria
                     // GetItemDrop_LampsEventArgs. Copying a block from another class without
                     // changing both would attach the edit to the wrong type.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
             }
 
@@ -252,18 +252,18 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -276,16 +276,16 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -294,20 +294,20 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -316,16 +316,16 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_LampsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
             }
@@ -344,14 +344,14 @@ namespace IL.HookEvents.Terraria
                     // Modify receives the manipulator as a plain Delegate. The generic On.*
                     // argument is what ties it to this constructor's hook endpoint.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
             }
 
@@ -366,18 +366,18 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -389,16 +389,16 @@ namespace IL.HookEvents.Terraria
                         // Lanterns, Lamps and Pianos delegates are separate types with their own
                         // endpoints.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -407,20 +407,20 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -429,16 +429,16 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_BottlesEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
             }
@@ -458,14 +458,14 @@ namespace IL.HookEvents.Terraria
                     // event-argument classes, so it always selects the parameterless instance
                     // constructor.
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
                 remove
                 {
                     global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.hook_ctor>(
-                        (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
-                        }, null), (System.Delegate)value);
+                        (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
+                        }, null), (global::System.Delegate)value);
                 }
             }
 
@@ -480,18 +480,18 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_ctor>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] {
                                 typeof(object),
                                 typeof(nint),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -502,16 +502,16 @@ namespace IL.HookEvents.Terraria
                         // The int in this array is the delegate's only parameter. It must stay in
                         // the same position as in BeginInvoke's array below.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_Invoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("Invoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -524,20 +524,20 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                  typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(global::System.AsyncCallback),
-                                typeof(System.Object),
-                            }, null), (System.Delegate)value);
+                                typeof(global::System.Object),
+                            }, null), (global::System.Delegate)value);
                     }
                 }
 
@@ -550,16 +550,16 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            (System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                            (global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetItemDrop_PianosEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 typeof(global::System.IAsyncResult),
-                            }, null), (System.Delegate)value);
+                            }, null), (global::System.Delegate)value);
                     }
                 }
             }

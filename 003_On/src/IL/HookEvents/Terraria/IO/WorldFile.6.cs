@@ -28,7 +28,7 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.SaveSignsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveSignsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
                 // Removal has to resolve the same method as the add accessor, so this lookup must
                 // stay identical to the one above. Pass the same manipulator instance that was
@@ -36,7 +36,7 @@ public static partial class WorldFile
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.SaveSignsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveSignsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
             }
 
@@ -124,12 +124,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter) },
                                        null), value);
             }
 
@@ -142,12 +142,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveNPCsEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
             }
 
@@ -220,12 +220,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter) },
                                        null), value);
             }
 
@@ -237,12 +237,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.SaveFooterEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryWriter), typeof(AsyncCallback), typeof(object) },
                                        null), value);
             }
 
@@ -309,12 +309,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryReader) },
+                                       new Type[] { typeof(global::System.IO.BinaryReader) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate.hook_Invoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("Invoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryReader) },
+                                       new Type[] { typeof(global::System.IO.BinaryReader) },
                                        null), value);
             }
 
@@ -326,12 +326,12 @@ public static partial class WorldFile
                 add => HookEndpointManager.Modify<On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryReader), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryReader), typeof(AsyncCallback), typeof(object) },
                                        null), value);
                 remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.IO.WorldFile.LoadWorld_Version2EventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke",
                                        BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                                        null,
-                                       new Type[] { typeof(System.IO.BinaryReader), typeof(AsyncCallback), typeof(object) },
+                                       new Type[] { typeof(global::System.IO.BinaryReader), typeof(AsyncCallback), typeof(object) },
                                        null), value);
             }
 
