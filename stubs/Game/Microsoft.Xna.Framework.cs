@@ -62,7 +62,17 @@ namespace Microsoft.Xna.Framework.Audio
 namespace Microsoft.Xna.Framework.Content
 {
     public class ContentManager { }
-    public class ContentReader { }
+    public class ContentReader
+    {
+        public void ReadColor() { }
+        public void ReadDouble() { }
+        public void ReadMatrix() { }
+        public void ReadQuaternion() { }
+        public void ReadSingle() { }
+        public void ReadVector2() { }
+        public void ReadVector3() { }
+        public void ReadVector4() { }
+    }
     public class ContentTypeReader { }
     public class ContentTypeReaderManager { }
 }
@@ -109,7 +119,13 @@ namespace Microsoft.Xna.Framework.Graphics
     public class ResourceDestroyedEventArgs { }
     public class SamplerState { }
     public class SamplerStateCollection { }
-    public class SpriteBatch { }
+    public class SpriteBatch
+    {
+        public void Begin() { }
+        public void Draw() { }
+        public void DrawString() { }
+        public void End() { }
+    }
     public class SpriteEffects { }
     public class SpriteFont { }
     public class SpriteSortMode { }

@@ -10,24 +10,79 @@ namespace OTAPI
 
     public class Hooks
     {
-        public class Chest { }
-        public class Collision { }
-        public class Initializers { }
-        public class Item { }
+        public class Chest
+        {
+            public class QuickStackEventArgs { }
+        }
+
+        public class Collision
+        {
+            public class PressurePlateEventArgs { }
+        }
+
+        public class Initializers
+        {
+            public class AchievementInitializerLoadEventArgs { }
+        }
+
+        public class Item
+        {
+            public class MechSpawnEventArgs { }
+        }
+
         public class Main
         {
+            public class CommandProcessEventArgs { }
             public class StatusTextChangeArgs { }
         }
-        public class MessageBuffer { }
-        public class NetMessage { }
-        public class Netplay { }
-        public class NPC { }
+
+        public class MessageBuffer
+        {
+            public class ClientUUIDReceivedEventArgs { }
+            public class GetDataEventArgs { }
+            public class NameCollisionEventArgs { }
+        }
+
+        public class NetMessage
+        {
+            public class CreatePacketWriterEventArgs { }
+            public class PlayerAnnounceEventArgs { }
+            public class SendBytesEventArgs { }
+            public class SendDataEventArgs { }
+        }
+
+        public class Netplay
+        {
+            public class CreateTcpListenerEventArgs { }
+        }
+
+        public class NPC
+        {
+            public class BossBagEventArgs { }
+            public class CreateEventArgs { }
+            public class DropLootEventArgs { }
+            public class KilledEventArgs { }
+            public class MechSpawnEventArgs { }
+            public class SpawnEventArgs { }
+            public class TransformingEventArgs { }
+        }
+
         public class Tile
         {
             public delegate global::Terraria.ITile CreateHandler(global::Terraria.ITile existing);
         }
-        public class Wiring { }
-        public class WorldGen { }
+
+        public class Wiring
+        {
+            public class AnnouncementBoxEventArgs { }
+        }
+
+        public class WorldGen
+        {
+            public class HardmodeTilePlaceEventArgs { }
+            public class HardmodeTileUpdateEventArgs { }
+            public class MeteorEventArgs { }
+        }
     }
 
     public class PacketWriter { }

@@ -259,6 +259,35 @@ namespace Terraria
     {
         public static bool generatingWorld;
 
+        public static void AddWire() { }
+        public static void AddWireFromPointToPoint() { }
+        public static void CanUnderwaterPlantGrowHere() { }
+        public static void CheckBamboo() { }
+        public static void CheckChest() { }
+        public static void CheckSeaOat() { }
+        public static void CheckUnderwaterPlant() { }
+        public static void CountGrowingPlantTiles() { }
+        public static void GetChestIcon() { }
+        public static void GetItemDrop_Chests() { }
+        public static void GetWaterDepth() { }
+        public static void GrowSeaOat() { }
+        public static void IsFitToPlaceFlowerIn() { }
+        public static void KillActuator() { }
+        public static void KillWire() { }
+        public static void KillWire2() { }
+        public static void KillWire3() { }
+        public static void KillWire4() { }
+        public static void PlaceActuator() { }
+        public static void PlaceBamboo() { }
+        public static void PlaceCatTail() { }
+        public static void PlaceUnderwaterPlant() { }
+        public static void PlaceWire() { }
+        public static void PlaceWire2() { }
+        public static void PlaceWire3() { }
+        public static void PlaceWire4() { }
+        public static void PlantSeaOat() { }
+        public static void SeaOatWaterCheck() { }
+
         public class CheckTreeSettings
         {
             public delegate bool GroundValidTest(int groundTileType);
@@ -324,6 +353,15 @@ namespace Terraria.Audio
     public class ActiveSound
     {
         public delegate bool LoopedPlayCondition();
+
+        public void DetermineIntendedVolume() { }
+        public void Pause() { }
+        public void Play() { }
+        public void PlayLooped() { }
+        public void Resume() { }
+        public void Stop() { }
+        public void Update() { }
+        public void UseOverrides() { }
     }
 
     public class ASoundEffectBasedAudioTrack { }
@@ -577,7 +615,23 @@ namespace Terraria.DataStructures
 
     public class SoundPlaySet { }
     public struct SpriteBatchBeginner { }
-    public class SpriteDrawBuffer { }
+    public class SpriteDrawBuffer
+    {
+        public void ApplyDefaultSpriteEffect() { }
+        public void Bind() { }
+        public void CheckBuffers() { }
+        public void Draw() { }
+        public void DrawAll() { }
+        public void DrawRange() { }
+        public void DrawSingle() { }
+        public static void GenIndexBuffer() { }
+        public void PushVertex() { }
+        public void QueueSprite() { }
+        public void ResizeArrays() { }
+        public static void SetVertex() { }
+        public void Unbind() { }
+    }
+
     public struct SpriteFrame { }
     public class TileDataType { }
     public class TileDrawInfo { }
@@ -1922,6 +1976,10 @@ namespace Terraria.GameContent.Personalities
     public class BiomePreferenceListTrait
     {
         public class BiomePreference { }
+
+        public void Add() { }
+        public void GetEnumerator() { }
+        public void ModifyShopPrice() { }
     }
 
     public class CorruptionBiome { }
@@ -1934,9 +1992,18 @@ namespace Terraria.GameContent.Personalities
     public interface IShopPersonalityTrait { }
     public class JungleBiome { }
     public class MushroomBiome { }
-    public class NPCPreferenceTrait { }
+    public class NPCPreferenceTrait
+    {
+        public void ModifyShopPrice() { }
+    }
+
     public class OceanBiome { }
-    public class PersonalityDatabase { }
+    public class PersonalityDatabase
+    {
+        public void GetByNPCID() { }
+        public void Register() { }
+    }
+
     public class PersonalityDatabasePopulator { }
     public class PersonalityProfile { }
     public class SnowBiome { }
@@ -2175,6 +2242,41 @@ namespace Terraria.GameContent.Tile_Entities
     public class TEDisplayDoll
     {
         public class DisplayDollPose { }
+
+        public static void AcceptedInWeaponSlot() { }
+        public static void CanQuickSwapIntoDisplayDoll() { }
+        public void ChangePose() { }
+        public void ContainsItems() { }
+        public void Draw() { }
+        public void DrawSlotMisc() { }
+        public void DrawSlotPairSet() { }
+        public void DrawUI() { }
+        public void FixLoadedData() { }
+        public static void Framing_CheckTile() { }
+        public void GetAccessoryTargetSlot() { }
+        public void GetItemGamepadInstructions() { }
+        public void GetShiftClickAction() { }
+        public static void Hook_AfterPlacement() { }
+        public static void IsBreakable() { }
+        public void IsTileValidForEntity() { }
+        public void IsValidPose() { }
+        public void OnInventoryDraw() { }
+        public static void OnPlayerInteraction() { }
+        public void OnPlayerUpdate() { }
+        public void PerformShiftClickAction() { }
+        public void ReadData() { }
+        public static void ReadDummySync() { }
+        public void ReadExtraData() { }
+        public void ReadItem() { }
+        public void ReadPose() { }
+        public static void RegisterUsePose() { }
+        public void SetInventoryFromMannequin() { }
+        public static void TryChangePose() { }
+        public void TryFitting() { }
+        public void WriteData() { }
+        public static void WriteDummySync() { }
+        public void WriteExtraData() { }
+        public void WriteItem() { }
     }
 
     public class TEFoodPlatter { }
@@ -2878,7 +2980,11 @@ namespace Terraria.ID
     public class EnchantmentID { }
     public class ExtrasID { }
     public class GameEventClearedID { }
-    public class GameModeID { }
+    public class GameModeID
+    {
+        public static void IsValid() { }
+    }
+
     public class GlowMaskID { }
     public class HousingCategoryID { }
 
@@ -2922,7 +3028,12 @@ namespace Terraria.ID
 
     public class PlayerItemSlotID
     {
-        public struct SlotReference { }
+        public struct SlotReference
+        {
+            public void TryGetArraySlot() { }
+        }
+
+        public static void AllocateSlots() { }
     }
 
     public class PlayerVariantID
@@ -3177,8 +3288,21 @@ namespace Terraria.Net
     public class NetGroupInfo
     {
         public class InfoProviderId { }
-        public class IPAddressInfoProvider { }
-        public class SteamLobbyInfoProvider { }
+
+        public class IPAddressInfoProvider
+        {
+            public void ProvideInfoNeededToJoin() { }
+        }
+
+        public class SteamLobbyInfoProvider
+        {
+            public void ProvideInfoNeededToJoin() { }
+        }
+
+        public void ComposeInfo() { }
+        public void ConvertFromSafeInfo() { }
+        public void ConvertToSafeInfo() { }
+        public void DecomposeInfo() { }
     }
 
     public class NetManager
