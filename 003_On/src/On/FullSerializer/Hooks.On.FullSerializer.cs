@@ -256,9 +256,9 @@ namespace IL.FullSerializer
         {
             // This lookup must match the On.fsResult.AddMessage event exactly.
             // typeof(System.String) and typeof(string) name the same type.
-            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_AddMessage>(typeof(global::FullSerializer.fsResult).GetMethod("AddMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String)}, null), value); 
+            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_AddMessage>(typeof(global::FullSerializer.fsResult).GetMethod("AddMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String)}, null), value); 
             // Unmodify needs the same manipulator instance that was passed to Modify.
-            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_AddMessage>(typeof(global::FullSerializer.fsResult).GetMethod("AddMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String)}, null), value); 
+            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_AddMessage>(typeof(global::FullSerializer.fsResult).GetMethod("AddMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String)}, null), value); 
         } 
 
         /// <summary>
@@ -290,9 +290,9 @@ namespace IL.FullSerializer
         public static event global::MonoMod.Cil.ILContext.Manipulator Warn
         {
             // Static, as in On.fsResult.Warn. Instance would make GetMethod return null.
-            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_Warn>(typeof(global::FullSerializer.fsResult).GetMethod("Warn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value); 
+            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_Warn>(typeof(global::FullSerializer.fsResult).GetMethod("Warn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(global::System.String)}, null), value); 
             // Keep Static here too, and pass the manipulator instance that was added.
-            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_Warn>(typeof(global::FullSerializer.fsResult).GetMethod("Warn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value); 
+            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_Warn>(typeof(global::FullSerializer.fsResult).GetMethod("Warn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(global::System.String)}, null), value); 
         } 
 
         /// <summary>
@@ -301,9 +301,9 @@ namespace IL.FullSerializer
         public static event global::MonoMod.Cil.ILContext.Manipulator Fail
         {
             // Static lookup with one string parameter, the same as the On event for Fail.
-            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_Fail>(typeof(global::FullSerializer.fsResult).GetMethod("Fail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value); 
+            add => HookEndpointManager.Modify<global::On.FullSerializer.fsResult.hook_Fail>(typeof(global::FullSerializer.fsResult).GetMethod("Fail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(global::System.String)}, null), value); 
             // Mirrors add.
-            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_Fail>(typeof(global::FullSerializer.fsResult).GetMethod("Fail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(System.String)}, null), value); 
+            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsResult.hook_Fail>(typeof(global::FullSerializer.fsResult).GetMethod("Fail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[]{typeof(global::System.String)}, null), value); 
         } 
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace IL.FullSerializer
         {
             // typeof(System.IO.StreamWriter) must stay the same as in the On event, or the two
             // hook kinds would address different overloads.
-            add => HookEndpointManager.Modify<global::On.FullSerializer.fsJsonPrinter.hook_CompressedJson_fsData_StreamWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("CompressedJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(System.IO.StreamWriter)}, null), value); 
+            add => HookEndpointManager.Modify<global::On.FullSerializer.fsJsonPrinter.hook_CompressedJson_fsData_StreamWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("CompressedJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(global::System.IO.StreamWriter)}, null), value); 
             // Mirrors add.
-            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsJsonPrinter.hook_CompressedJson_fsData_StreamWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("CompressedJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(System.IO.StreamWriter)}, null), value); 
+            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsJsonPrinter.hook_CompressedJson_fsData_StreamWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("CompressedJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(global::System.IO.StreamWriter)}, null), value); 
         } 
 
         /// <summary>
@@ -517,9 +517,9 @@ namespace IL.FullSerializer
         public static event global::MonoMod.Cil.ILContext.Manipulator PrettyJson_fsData_TextWriter
         {
             // The two-element type list must match On.fsJsonPrinter.PrettyJson_fsData_TextWriter.
-            add => HookEndpointManager.Modify<global::On.FullSerializer.fsJsonPrinter.hook_PrettyJson_fsData_TextWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("PrettyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(System.IO.TextWriter)}, null), value); 
+            add => HookEndpointManager.Modify<global::On.FullSerializer.fsJsonPrinter.hook_PrettyJson_fsData_TextWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("PrettyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(global::System.IO.TextWriter)}, null), value); 
             // Mirrors add, with the same manipulator instance.
-            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsJsonPrinter.hook_PrettyJson_fsData_TextWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("PrettyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(System.IO.TextWriter)}, null), value); 
+            remove => HookEndpointManager.Unmodify<global::On.FullSerializer.fsJsonPrinter.hook_PrettyJson_fsData_TextWriter>(typeof(global::FullSerializer.fsJsonPrinter).GetMethod("PrettyJson", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[]{typeof(global::FullSerializer.fsData), typeof(global::System.IO.TextWriter)}, null), value); 
         } 
 
     }

@@ -597,8 +597,8 @@ public static partial class Hooks
             /// </summary>
             public static event hook_EndInvoke EndInvoke
             {
-                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult)], null), value);
-                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(System.IAsyncResult)], null), value);
+                add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult)], null), value);
+                remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::OTAPI.Hooks.Tile.CreateHandler).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::System.IAsyncResult)], null), value);
             }
         }
     }
@@ -645,8 +645,8 @@ public static partial class Hooks
         /// </summary>
         public static event hook_InvokeClientUUIDReceived InvokeClientUUIDReceived
         {
-            add => HookEndpointManager.Add<hook_InvokeClientUUIDReceived>(typeof(global::OTAPI.Hooks.MessageBuffer).GetMethod("InvokeClientUUIDReceived", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.MessageBuffer), typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
-            remove => HookEndpointManager.Remove<hook_InvokeClientUUIDReceived>(typeof(global::OTAPI.Hooks.MessageBuffer).GetMethod("InvokeClientUUIDReceived", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.MessageBuffer), typeof(System.IO.BinaryReader), typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
+            add => HookEndpointManager.Add<hook_InvokeClientUUIDReceived>(typeof(global::OTAPI.Hooks.MessageBuffer).GetMethod("InvokeClientUUIDReceived", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.MessageBuffer), typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
+            remove => HookEndpointManager.Remove<hook_InvokeClientUUIDReceived>(typeof(global::OTAPI.Hooks.MessageBuffer).GetMethod("InvokeClientUUIDReceived", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::Terraria.MessageBuffer), typeof(global::System.IO.BinaryReader), typeof(int), typeof(int), typeof(int).MakeByRefType()], null), value);
         }
         public static class NameCollisionEventArgs
         {

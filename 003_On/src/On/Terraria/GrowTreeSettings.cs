@@ -74,12 +74,12 @@ namespace On.Terraria {
                 /// </summary>
                 public static event hook_ctor ctor {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object), typeof(nint)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(nint)}, null), value);
                     }
                     remove {
                         // Remove must resolve the same constructor as add, with identical flags
                         // and types, so the registered handler is found and detached.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(object), typeof(nint)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(object), typeof(nint)}, null), value);
                     }
                 }
 
@@ -89,12 +89,12 @@ namespace On.Terraria {
                 /// </summary>
                 public static event hook_Invoke Invoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Invoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int)}, null), value);
                     }
                     remove {
                         // Detaching needs the same delegate instance that was added. A new lambda
                         // with equal code does not remove the earlier one.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("Invoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Invoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int)}, null), value);
                     }
                 }
 
@@ -106,10 +106,10 @@ namespace On.Terraria {
                     add {
                         // This type list must stay in step with orig_BeginInvoke below, or the
                         // hook delegate will not fit the resolved method.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(int), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(int), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
                     }
                 }
 
@@ -119,10 +119,10 @@ namespace On.Terraria {
                 /// </summary>
                 public static event hook_EndInvoke EndInvoke {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(System.IAsyncResult)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult)}, null), value);
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("EndInvoke", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[]{ typeof(System.IAsyncResult)}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::Terraria.WorldGen.GrowTreeSettings.IsWallTypeFitForTreeBack).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::System.IAsyncResult)}, null), value);
                     }
                 }
 
@@ -171,12 +171,12 @@ namespace On.Terraria {
                     add {
                         // The second parameter is matched as GrowTreeSettings by reference
                         // (MakeByRefType), which is how reflection represents the out parameter.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetFromItemId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromItemId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetFromItemId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromItemId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
                     }
                     remove {
                         // Removal repeats the by-ref lookup. A plain typeof(GrowTreeSettings) here
                         // would miss the method.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetFromItemId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromItemId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetFromItemId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromItemId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
                     }
                 }
 
@@ -186,10 +186,10 @@ namespace On.Terraria {
                 /// </summary>
                 public static event hook_TryGetFromTreeId TryGetFromTreeId {
                     add {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetFromTreeId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromTreeId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetFromTreeId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromTreeId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
                     }
                     remove {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetFromTreeId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromTreeId", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
+                        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetFromTreeId>(typeof(global::Terraria.WorldGen.GrowTreeSettings.Profiles).GetMethod("TryGetFromTreeId", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{ typeof(int), typeof(global::Terraria.WorldGen.GrowTreeSettings).MakeByRefType()}, null), value);
                     }
                 }
 

@@ -49,12 +49,12 @@ namespace On.Terraria {
 		/// them apart.
 		/// </summary>
 		public static event hook_NewRainForced NewRainForced {
-			add => HookEndpointManager.Add<hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-			remove => HookEndpointManager.Remove<hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+			add => HookEndpointManager.Add<hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		public static event hook_NewRain NewRain {
-			add => HookEndpointManager.Add<hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-			remove => HookEndpointManager.Remove<hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+			add => HookEndpointManager.Add<hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			remove => HookEndpointManager.Remove<hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		/// <summary>
 		/// The constructor has no name to pass, so GetConstructor with an empty type list selects
@@ -72,7 +72,7 @@ namespace On.Terraria {
 		public delegate void hook_ClearRain(orig_ClearRain orig);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Vector2 hook_GetRainFallVelocity(orig_GetRainFallVelocity orig);
+		public delegate global::Microsoft.Xna.Framework.Vector2 hook_GetRainFallVelocity(orig_GetRainFallVelocity orig);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_MakeRain(orig_MakeRain orig);
@@ -82,10 +82,10 @@ namespace On.Terraria {
 		/// that int itself.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_NewRain(orig_NewRain orig, Microsoft.Xna.Framework.Vector2 Position, Microsoft.Xna.Framework.Vector2 Velocity);
+		public delegate int hook_NewRain(orig_NewRain orig, global::Microsoft.Xna.Framework.Vector2 Position, global::Microsoft.Xna.Framework.Vector2 Velocity);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int hook_NewRainForced(orig_NewRainForced orig, Microsoft.Xna.Framework.Vector2 Position, Microsoft.Xna.Framework.Vector2 Velocity);
+		public delegate int hook_NewRainForced(orig_NewRainForced orig, global::Microsoft.Xna.Framework.Vector2 Position, global::Microsoft.Xna.Framework.Vector2 Velocity);
 
 		/// <summary>
 		/// Instance targets get the object as an explicit self parameter, placed after orig.
@@ -107,16 +107,16 @@ namespace On.Terraria {
 		public delegate void orig_ClearRain();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate Microsoft.Xna.Framework.Vector2 orig_GetRainFallVelocity();
+		public delegate global::Microsoft.Xna.Framework.Vector2 orig_GetRainFallVelocity();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_MakeRain();
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_NewRain(Microsoft.Xna.Framework.Vector2 Position, Microsoft.Xna.Framework.Vector2 Velocity);
+		public delegate int orig_NewRain(global::Microsoft.Xna.Framework.Vector2 Position, global::Microsoft.Xna.Framework.Vector2 Velocity);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate int orig_NewRainForced(Microsoft.Xna.Framework.Vector2 Position, Microsoft.Xna.Framework.Vector2 Velocity);
+		public delegate int orig_NewRainForced(global::Microsoft.Xna.Framework.Vector2 Position, global::Microsoft.Xna.Framework.Vector2 Velocity);
 
 		/// <summary>
 		/// Self comes first because an instance method's hidden this becomes the first argument
@@ -166,12 +166,12 @@ namespace IL.Terraria {
 			remove => HookEndpointManager.Unmodify<On.Terraria.Rain.hook_Update>(typeof(global::Terraria.Rain).GetMethod(nameof(Update), InstanceFlags, null, Type.EmptyTypes, null), value);
 		}
 		public static event ILContext.Manipulator NewRainForced {
-			add => HookEndpointManager.Modify<On.Terraria.Rain.hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.Rain.hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Terraria.Rain.hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.Rain.hook_NewRainForced>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRainForced), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		public static event ILContext.Manipulator NewRain {
-			add => HookEndpointManager.Modify<On.Terraria.Rain.hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.Terraria.Rain.hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+			add => HookEndpointManager.Modify<On.Terraria.Rain.hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.Terraria.Rain.hook_NewRain>(typeof(global::Terraria.Rain).GetMethod(nameof(NewRain), StaticFlags, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 		}
 		/// <summary>
 		/// Edits the parameterless constructor body; removal needs the same manipulator instance

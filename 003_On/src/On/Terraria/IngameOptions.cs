@@ -111,7 +111,7 @@ public static class IngameOptions
     {
         // Public, NonPublic and Static are all set so that a private static target resolves as
         // well. Instance methods are never matched.
-        add => HookEndpointManager.Add<hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[8]
+        add => HookEndpointManager.Add<hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[8]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -124,7 +124,7 @@ public static class IngameOptions
         }, null), (Delegate)value);
         // Remove resolves the method again with the same arguments as add. The two lookups have to
         // stay identical, or the detach looks up a different method than the one that was hooked.
-        remove => HookEndpointManager.Remove<hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[8]
+        remove => HookEndpointManager.Remove<hook_DrawRightSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawRightSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[8]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -139,7 +139,7 @@ public static class IngameOptions
 
     public static event hook_DrawValue DrawValue
     {
-        add => HookEndpointManager.Add<hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+        add => HookEndpointManager.Add<hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -147,7 +147,7 @@ public static class IngameOptions
             typeof(float),
             typeof(Color)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+        remove => HookEndpointManager.Remove<hook_DrawValue>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -159,7 +159,7 @@ public static class IngameOptions
 
     public static event hook_DrawLeftSide DrawLeftSide
     {
-        add => HookEndpointManager.Add<hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[9]
+        add => HookEndpointManager.Add<hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[9]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -171,7 +171,7 @@ public static class IngameOptions
             typeof(float),
             typeof(float)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[9]
+        remove => HookEndpointManager.Remove<hook_DrawLeftSide>(typeof(global::Terraria.IngameOptions).GetMethod("DrawLeftSide", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[9]
         {
             typeof(SpriteBatch),
             typeof(string),
@@ -187,7 +187,7 @@ public static class IngameOptions
 
     public static event hook_DrawValueBar DrawValueBar
     {
-        add => HookEndpointManager.Add<hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+        add => HookEndpointManager.Add<hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
         {
             typeof(SpriteBatch),
             typeof(float),
@@ -195,7 +195,7 @@ public static class IngameOptions
             typeof(int),
             typeof(global::Terraria.Utils.ColorLerpMethod)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[5]
+        remove => HookEndpointManager.Remove<hook_DrawValueBar>(typeof(global::Terraria.IngameOptions).GetMethod("DrawValueBar", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[5]
         {
             typeof(SpriteBatch),
             typeof(float),
@@ -209,27 +209,27 @@ public static class IngameOptions
     {
         // new Type[0] selects only the parameterless overload. Without it the lookup would not
         // pick out a single Open, so the types are given explicitly.
-        add => HookEndpointManager.Add<hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_Open>(typeof(global::Terraria.IngameOptions).GetMethod("Open", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
     }
 
     public static event hook_Close Close
     {
         // The empty type array here separates Close() from Close(bool). Both events pass the same
         // method name.
-        add => HookEndpointManager.Add<hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_Close>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
     }
 
     public static event hook_Close_bool Close_bool
     {
         // Resolves the overload Close(bool). The hook_Close_bool handler receives quiet as its
         // only argument after orig.
-        add => HookEndpointManager.Add<hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+        add => HookEndpointManager.Add<hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1]
         {
             typeof(bool)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[1]
+        remove => HookEndpointManager.Remove<hook_Close_bool>(typeof(global::Terraria.IngameOptions).GetMethod("Close", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[1]
         {
             typeof(bool)
         }, null), (Delegate)value);
@@ -239,12 +239,12 @@ public static class IngameOptions
     {
         // Draw's first parameter is Main, not SpriteBatch, so the order in this array has to match
         // the target exactly.
-        add => HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+        add => HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[2]
         {
             typeof(global::Terraria.Main),
             typeof(SpriteBatch)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[2]
+        remove => HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.IngameOptions).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[2]
         {
             typeof(global::Terraria.Main),
             typeof(SpriteBatch)
@@ -253,22 +253,22 @@ public static class IngameOptions
 
     public static event hook_MouseOver MouseOver
     {
-        add => HookEndpointManager.Add<hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        add => HookEndpointManager.Add<hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
+        remove => HookEndpointManager.Remove<hook_MouseOver>(typeof(global::Terraria.IngameOptions).GetMethod("MouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[0], null), (Delegate)value);
     }
 
     public static event hook_GetExpectedRectangleForNotification GetExpectedRectangleForNotification
     {
         // The two int parameters sit at the first and last positions, with the two Vector2 anchor
         // and offset values between them. Swapping them would resolve nothing.
-        add => HookEndpointManager.Add<hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[4]
+        add => HookEndpointManager.Add<hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[4]
         {
             typeof(int),
             typeof(Vector2),
             typeof(Vector2),
             typeof(int)
         }, null), (Delegate)value);
-        remove => HookEndpointManager.Remove<hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[4]
+        remove => HookEndpointManager.Remove<hook_GetExpectedRectangleForNotification>(typeof(global::Terraria.IngameOptions).GetMethod("GetExpectedRectangleForNotification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[4]
         {
             typeof(int),
             typeof(Vector2),

@@ -19,14 +19,14 @@ namespace On.Terraria
             // The Type array must match the target's parameters in order and count. If it names a
             // different overload or a wrong type, GetMethod returns null instead of throwing, and
             // the null reaches HookEndpointManager.Add.
-            add => HookEndpointManager.Add<hook_GetDrawHitbox>(typeof(global::Terraria.Item).GetMethod("GetDrawHitbox", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            add => HookEndpointManager.Add<hook_GetDrawHitbox>(typeof(global::Terraria.Item).GetMethod("GetDrawHitbox", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(int),
                 typeof(global::Terraria.Player)
             }, null), value);
             // This must stay identical to the add lookup above. Changing one without the other
             // leaves handlers attached that can no longer be removed.
-            remove => HookEndpointManager.Remove<hook_GetDrawHitbox>(typeof(global::Terraria.Item).GetMethod("GetDrawHitbox", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            remove => HookEndpointManager.Remove<hook_GetDrawHitbox>(typeof(global::Terraria.Item).GetMethod("GetDrawHitbox", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(int),
                 typeof(global::Terraria.Player)
@@ -39,11 +39,11 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DefaultAssignNewItemsToPlayer DefaultAssignNewItemsToPlayer
         {
-            add => HookEndpointManager.Add<hook_DefaultAssignNewItemsToPlayer>(typeof(global::Terraria.Item).GetMethod("DefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+            add => HookEndpointManager.Add<hook_DefaultAssignNewItemsToPlayer>(typeof(global::Terraria.Item).GetMethod("DefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(int)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_DefaultAssignNewItemsToPlayer>(typeof(global::Terraria.Item).GetMethod("DefaultAssignNewItemsToPlayer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+            remove => HookEndpointManager.Remove<hook_DefaultAssignNewItemsToPlayer>(typeof(global::Terraria.Item).GetMethod("DefaultAssignNewItemsToPlayer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(int)
             }, null), value);
@@ -56,7 +56,7 @@ namespace On.Terraria
         /// </summary>
         public static event hook_RequestNewItem RequestNewItem
         {
-            add => HookEndpointManager.Add<hook_RequestNewItem>(typeof(global::Terraria.Item).GetMethod("RequestNewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[8]
+            add => HookEndpointManager.Add<hook_RequestNewItem>(typeof(global::Terraria.Item).GetMethod("RequestNewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[8]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -69,7 +69,7 @@ namespace On.Terraria
             }, null), value);
             // The cast to MethodBase changes nothing at runtime, because GetMethod already returns
             // a MethodInfo, which derives from MethodBase.
-            remove => HookEndpointManager.Remove<hook_RequestNewItem>((System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("RequestNewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[8]
+            remove => HookEndpointManager.Remove<hook_RequestNewItem>((global::System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("RequestNewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[8]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -92,7 +92,7 @@ namespace On.Terraria
             // The twelve types pick the overload whose leading position arguments are plain ints.
             // Their order must match the declaration exactly, since reordering the ints or
             // dropping the bool selects a different method or none.
-            add => HookEndpointManager.Add<hook_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier>(typeof(global::Terraria.Item).GetMethod("NewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[12]
+            add => HookEndpointManager.Add<hook_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier>(typeof(global::Terraria.Item).GetMethod("NewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[12]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(int),
@@ -107,7 +107,7 @@ namespace On.Terraria
                 typeof(global::Microsoft.Xna.Framework.Vector2?),
                 typeof(global::Terraria.Item.NewItemModifier)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier>((System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("NewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[12]
+            remove => HookEndpointManager.Remove<hook_NewItem_IEntitySource_int_int_int_int_int_int_bool_int_NewItemOwnership_Nullable1_NewItemModifier>((global::System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("NewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[12]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(int),
@@ -131,7 +131,7 @@ namespace On.Terraria
         /// </summary>
         public static event hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool
         {
-            add => HookEndpointManager.Add<hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool>(typeof(global::Terraria.Item).GetMethod("NewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[9]
+            add => HookEndpointManager.Add<hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool>(typeof(global::Terraria.Item).GetMethod("NewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[9]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -143,7 +143,7 @@ namespace On.Terraria
                 typeof(global::Terraria.Item.NewItemModifier),
                 typeof(bool)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool>((System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("NewItem", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[9]
+            remove => HookEndpointManager.Remove<hook_NewItem_IEntitySource_Vector2_int_int_int_NewItemOwnership_Nullable1_NewItemModifier_bool>((global::System.Reflection.MethodBase)typeof(global::Terraria.Item).GetMethod("NewItem", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[9]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -162,8 +162,8 @@ namespace On.Terraria
         /// </summary>
         public static event hook_PickAnItemSlotToSpawnItemOn PickAnItemSlotToSpawnItemOn
         {
-            add => HookEndpointManager.Add<hook_PickAnItemSlotToSpawnItemOn>(typeof(global::Terraria.Item).GetMethod("PickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_PickAnItemSlotToSpawnItemOn>(typeof(global::Terraria.Item).GetMethod("PickAnItemSlotToSpawnItemOn", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_PickAnItemSlotToSpawnItemOn>(typeof(global::Terraria.Item).GetMethod("PickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_PickAnItemSlotToSpawnItemOn>(typeof(global::Terraria.Item).GetMethod("PickAnItemSlotToSpawnItemOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -172,14 +172,14 @@ namespace On.Terraria
         /// </summary>
         public static event hook_Clone Clone
         {
-            add => HookEndpointManager.Add<hook_Clone>(typeof(global::Terraria.Item).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_Clone>(typeof(global::Terraria.Item).GetMethod("Clone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_Clone>(typeof(global::Terraria.Item).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_Clone>(typeof(global::Terraria.Item).GetMethod("Clone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_DeepClone DeepClone
         {
-            add => HookEndpointManager.Add<hook_DeepClone>(typeof(global::Terraria.Item).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Terraria.Item).GetMethod("DeepClone", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_DeepClone>(typeof(global::Terraria.Item).GetMethod("DeepClone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_DeepClone>(typeof(global::Terraria.Item).GetMethod("DeepClone", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -188,17 +188,17 @@ namespace On.Terraria
         /// </summary>
         public static event hook_IsNotTheSameAs IsNotTheSameAs
         {
-            add => HookEndpointManager.Add<hook_IsNotTheSameAs>(typeof(global::Terraria.Item).GetMethod("IsNotTheSameAs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
-            remove => HookEndpointManager.Remove<hook_IsNotTheSameAs>(typeof(global::Terraria.Item).GetMethod("IsNotTheSameAs", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
+            add => HookEndpointManager.Add<hook_IsNotTheSameAs>(typeof(global::Terraria.Item).GetMethod("IsNotTheSameAs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
+            remove => HookEndpointManager.Remove<hook_IsNotTheSameAs>(typeof(global::Terraria.Item).GetMethod("IsNotTheSameAs", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
         }
 
         public static event hook_IsNetStateDifferent IsNetStateDifferent
         {
-            add => HookEndpointManager.Add<hook_IsNetStateDifferent>(typeof(global::Terraria.Item).GetMethod("IsNetStateDifferent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+            add => HookEndpointManager.Add<hook_IsNetStateDifferent>(typeof(global::Terraria.Item).GetMethod("IsNetStateDifferent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(global::Terraria.Item)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_IsNetStateDifferent>(typeof(global::Terraria.Item).GetMethod("IsNetStateDifferent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1]
+            remove => HookEndpointManager.Remove<hook_IsNetStateDifferent>(typeof(global::Terraria.Item).GetMethod("IsNetStateDifferent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1]
             {
                 typeof(global::Terraria.Item)
             }, null), value);
@@ -210,12 +210,12 @@ namespace On.Terraria
         /// </summary>
         public static event hook_CanStack CanStack
         {
-            add => HookEndpointManager.Add<hook_CanStack>(typeof(global::Terraria.Item).GetMethod("CanStack", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            add => HookEndpointManager.Add<hook_CanStack>(typeof(global::Terraria.Item).GetMethod("CanStack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Terraria.Item),
                 typeof(global::Terraria.Item)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_CanStack>(typeof(global::Terraria.Item).GetMethod("CanStack", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            remove => HookEndpointManager.Remove<hook_CanStack>(typeof(global::Terraria.Item).GetMethod("CanStack", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Terraria.Item),
                 typeof(global::Terraria.Item)
@@ -224,32 +224,32 @@ namespace On.Terraria
 
         public static event hook_SetNameOverride SetNameOverride
         {
-            add => HookEndpointManager.Add<hook_SetNameOverride>(typeof(global::Terraria.Item).GetMethod("SetNameOverride", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetNameOverride>(typeof(global::Terraria.Item).GetMethod("SetNameOverride", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetNameOverride>(typeof(global::Terraria.Item).GetMethod("SetNameOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetNameOverride>(typeof(global::Terraria.Item).GetMethod("SetNameOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(string) }, null), value);
         }
 
         public static event hook_ClearNameOverride ClearNameOverride
         {
-            add => HookEndpointManager.Add<hook_ClearNameOverride>(typeof(global::Terraria.Item).GetMethod("ClearNameOverride", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ClearNameOverride>(typeof(global::Terraria.Item).GetMethod("ClearNameOverride", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_ClearNameOverride>(typeof(global::Terraria.Item).GetMethod("ClearNameOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ClearNameOverride>(typeof(global::Terraria.Item).GetMethod("ClearNameOverride", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_TurnToAir TurnToAir
         {
-            add => HookEndpointManager.Add<hook_TurnToAir>(typeof(global::Terraria.Item).GetMethod("TurnToAir", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_TurnToAir>(typeof(global::Terraria.Item).GetMethod("TurnToAir", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_TurnToAir>(typeof(global::Terraria.Item).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_TurnToAir>(typeof(global::Terraria.Item).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_OnPurchase OnPurchase
         {
-            add => HookEndpointManager.Add<hook_OnPurchase>(typeof(global::Terraria.Item).GetMethod("OnPurchase", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnPurchase>(typeof(global::Terraria.Item).GetMethod("OnPurchase", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
+            add => HookEndpointManager.Add<hook_OnPurchase>(typeof(global::Terraria.Item).GetMethod("OnPurchase", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnPurchase>(typeof(global::Terraria.Item).GetMethod("OnPurchase", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(global::Terraria.Item) }, null), value);
         }
 
         public static event hook_GetStoreValue GetStoreValue
         {
-            add => HookEndpointManager.Add<hook_GetStoreValue>(typeof(global::Terraria.Item).GetMethod("GetStoreValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_GetStoreValue>(typeof(global::Terraria.Item).GetMethod("GetStoreValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_GetStoreValue>(typeof(global::Terraria.Item).GetMethod("GetStoreValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_GetStoreValue>(typeof(global::Terraria.Item).GetMethod("GetStoreValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -259,8 +259,8 @@ namespace On.Terraria
         /// </summary>
         public static event hook_Serialize Serialize
         {
-            add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Terraria.Item).GetMethod("Serialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryWriter), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Terraria.Item).GetMethod("Serialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryWriter), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_Serialize>(typeof(global::Terraria.Item).GetMethod("Serialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryWriter), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Serialize>(typeof(global::Terraria.Item).GetMethod("Serialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryWriter), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -268,20 +268,20 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DeserializeFrom DeserializeFrom
         {
-            add => HookEndpointManager.Add<hook_DeserializeFrom>(typeof(global::Terraria.Item).GetMethod("DeserializeFrom", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryReader), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DeserializeFrom>(typeof(global::Terraria.Item).GetMethod("DeserializeFrom", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryReader), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_DeserializeFrom>(typeof(global::Terraria.Item).GetMethod("DeserializeFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryReader), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DeserializeFrom>(typeof(global::Terraria.Item).GetMethod("DeserializeFrom", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2] { typeof(BinaryReader), typeof(bool) }, null), value);
         }
 
         public static event hook_ResetPrefix ResetPrefix
         {
-            add => HookEndpointManager.Add<hook_ResetPrefix>(typeof(global::Terraria.Item).GetMethod("ResetPrefix", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ResetPrefix>(typeof(global::Terraria.Item).GetMethod("ResetPrefix", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_ResetPrefix>(typeof(global::Terraria.Item).GetMethod("ResetPrefix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ResetPrefix>(typeof(global::Terraria.Item).GetMethod("ResetPrefix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_Refresh Refresh
         {
-            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::Terraria.Item).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::Terraria.Item).GetMethod("Refresh", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_Refresh>(typeof(global::Terraria.Item).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Refresh>(typeof(global::Terraria.Item).GetMethod("Refresh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -290,14 +290,14 @@ namespace On.Terraria
         /// </summary>
         public static event hook_mfwh_get_Name mfwh_get_Name
         {
-            add => HookEndpointManager.Add<hook_mfwh_get_Name>(typeof(global::Terraria.Item).GetMethod("mfwh_get_Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_get_Name>(typeof(global::Terraria.Item).GetMethod("mfwh_get_Name", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_mfwh_get_Name>(typeof(global::Terraria.Item).GetMethod("mfwh_get_Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_get_Name>(typeof(global::Terraria.Item).GetMethod("mfwh_get_Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_mfwh_get_HoverName mfwh_get_HoverName
         {
-            add => HookEndpointManager.Add<hook_mfwh_get_HoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_get_HoverName", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_get_HoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_get_HoverName", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_mfwh_get_HoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_get_HoverName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_get_HoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_get_HoverName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         /// <summary>
@@ -306,12 +306,12 @@ namespace On.Terraria
         /// </summary>
         public static event hook_mfwh_GetHoverName mfwh_GetHoverName
         {
-            add => HookEndpointManager.Add<hook_mfwh_GetHoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_GetHoverName", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            add => HookEndpointManager.Add<hook_mfwh_GetHoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_GetHoverName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Terraria.Item),
                 typeof(int)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_GetHoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_GetHoverName", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[2]
+            remove => HookEndpointManager.Remove<hook_mfwh_GetHoverName>(typeof(global::Terraria.Item).GetMethod("mfwh_GetHoverName", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[2]
             {
                 typeof(global::Terraria.Item),
                 typeof(int)
@@ -320,15 +320,15 @@ namespace On.Terraria
 
         public static event hook_mfwh_StartCachingType mfwh_StartCachingType
         {
-            add => HookEndpointManager.Add<hook_mfwh_StartCachingType>(typeof(global::Terraria.Item).GetMethod("mfwh_StartCachingType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_StartCachingType>(typeof(global::Terraria.Item).GetMethod("mfwh_StartCachingType", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_StartCachingType>(typeof(global::Terraria.Item).GetMethod("mfwh_StartCachingType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_StartCachingType>(typeof(global::Terraria.Item).GetMethod("mfwh_StartCachingType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
 
         public static event hook_mfwh_DropCache mfwh_DropCache
         {
             // The two Vector2 entries are adjacent, so their order cannot be caught by type. It
             // must match the target's declaration.
-            add => HookEndpointManager.Add<hook_mfwh_DropCache>(typeof(global::Terraria.Item).GetMethod("mfwh_DropCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[5]
+            add => HookEndpointManager.Add<hook_mfwh_DropCache>(typeof(global::Terraria.Item).GetMethod("mfwh_DropCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[5]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -336,7 +336,7 @@ namespace On.Terraria
                 typeof(int),
                 typeof(bool)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_DropCache>(typeof(global::Terraria.Item).GetMethod("mfwh_DropCache", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new Type[5]
+            remove => HookEndpointManager.Remove<hook_mfwh_DropCache>(typeof(global::Terraria.Item).GetMethod("mfwh_DropCache", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new Type[5]
             {
                 typeof(global::Terraria.DataStructures.IEntitySource),
                 typeof(global::Microsoft.Xna.Framework.Vector2),
@@ -351,20 +351,20 @@ namespace On.Terraria
         /// </summary>
         public static event hook_mfwh_GetNPCSource_FromThis mfwh_GetNPCSource_FromThis
         {
-            add => HookEndpointManager.Add<hook_mfwh_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("mfwh_GetNPCSource_FromThis", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("mfwh_GetNPCSource_FromThis", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_mfwh_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("mfwh_GetNPCSource_FromThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("mfwh_GetNPCSource_FromThis", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
 
         public static event hook_mfwh_GetItemSource_Misc mfwh_GetItemSource_Misc
         {
-            add => HookEndpointManager.Add<hook_mfwh_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("mfwh_GetItemSource_Misc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("mfwh_GetItemSource_Misc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("mfwh_GetItemSource_Misc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("mfwh_GetItemSource_Misc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[1] { typeof(int) }, null), value);
         }
 
         public static event hook_mfwh_get_PaintOrCoating mfwh_get_PaintOrCoating
         {
-            add => HookEndpointManager.Add<hook_mfwh_get_PaintOrCoating>(typeof(global::Terraria.Item).GetMethod("mfwh_get_PaintOrCoating", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_get_PaintOrCoating>(typeof(global::Terraria.Item).GetMethod("mfwh_get_PaintOrCoating", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            add => HookEndpointManager.Add<hook_mfwh_get_PaintOrCoating>(typeof(global::Terraria.Item).GetMethod("mfwh_get_PaintOrCoating", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_get_PaintOrCoating>(typeof(global::Terraria.Item).GetMethod("mfwh_get_PaintOrCoating", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic, null, new Type[0], null), value);
         }
     }
 }

@@ -105,8 +105,8 @@ namespace On.Terraria
         {
             // The target is looked up with a single Player parameter. An overload with another
             // parameter list is not what this event hooks.
-            add { HookEndpointManager.Add<hook_mfwh_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("mfwh_GetVisualCritChance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Player) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_mfwh_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("mfwh_GetVisualCritChance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Player) }, null), value); }
+            add { HookEndpointManager.Add<hook_mfwh_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("mfwh_GetVisualCritChance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_mfwh_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("mfwh_GetVisualCritChance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player) }, null), value); }
         }
 
         public static event hook_mfwh_GetPopupRarityColor mfwh_GetPopupRarityColor

@@ -22,7 +22,7 @@ public static partial class Item
 		// type is part of the parameter list and not an implied instance.
 		add => HookEndpointManager.Add<hook_GetHoverName>(typeof(global::Terraria.Item).GetMethod("GetHoverName", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[2]
+			| BindingFlags.Static, null, new global::System.Type[2]
 		{
 			typeof(global::Terraria.Item),
 			typeof(int)
@@ -31,7 +31,7 @@ public static partial class Item
 		// the same delegate instance they added.
 		remove => HookEndpointManager.Remove<hook_GetHoverName>(typeof(global::Terraria.Item).GetMethod("GetHoverName", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[2]
+			| BindingFlags.Static, null, new global::System.Type[2]
 		{
 			typeof(global::Terraria.Item),
 			typeof(int)
@@ -45,10 +45,10 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_StartCachingType>(typeof(global::Terraria.Item).GetMethod("StartCachingType", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Static, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_StartCachingType>(typeof(global::Terraria.Item).GetMethod("StartCachingType", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Static, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	/// <summary>
@@ -59,7 +59,7 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_DropCache>(typeof(global::Terraria.Item).GetMethod("DropCache", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[5]
+			| BindingFlags.Static, null, new global::System.Type[5]
 		{
 			typeof(IEntitySource),
 			typeof(Vector2),
@@ -69,7 +69,7 @@ public static partial class Item
 		}, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_DropCache>(typeof(global::Terraria.Item).GetMethod("DropCache", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[5]
+			| BindingFlags.Static, null, new global::System.Type[5]
 		{
 			typeof(IEntitySource),
 			typeof(Vector2),
@@ -86,10 +86,10 @@ public static partial class Item
 		// lookup ambiguous.
 		add => HookEndpointManager.Add<hook_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("GetNPCSource_FromThis", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetNPCSource_FromThis>(typeof(global::Terraria.Item).GetMethod("GetNPCSource_FromThis", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_GetItemSource_Misc GetItemSource_Misc
@@ -98,10 +98,10 @@ public static partial class Item
 		// hooked above.
 		add => HookEndpointManager.Add<hook_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("GetItemSource_Misc", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetItemSource_Misc>(typeof(global::Terraria.Item).GetMethod("GetItemSource_Misc", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	/// <summary>
@@ -114,20 +114,20 @@ public static partial class Item
 		// or overrides.
 		add => HookEndpointManager.Add<hook_ToString>(typeof(global::Terraria.Item).GetMethod("ToString", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::Terraria.Item).GetMethod("ToString", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_CanHavePrefixes CanHavePrefixes
 	{
 		add => HookEndpointManager.Add<hook_CanHavePrefixes>(typeof(global::Terraria.Item).GetMethod("CanHavePrefixes", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_CanHavePrefixes>(typeof(global::Terraria.Item).GetMethod("CanHavePrefixes", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_Prefix_int Prefix_int
@@ -136,10 +136,10 @@ public static partial class Item
 		// overload that also takes a bool by reference.
 		add => HookEndpointManager.Add<hook_Prefix_int>(typeof(global::Terraria.Item).GetMethod("Prefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_Prefix_int>(typeof(global::Terraria.Item).GetMethod("Prefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_Prefix_int_refBoolean Prefix_int_refBoolean
@@ -149,14 +149,14 @@ public static partial class Item
 		// overload.
 		add => HookEndpointManager.Add<hook_Prefix_int_refBoolean>(typeof(global::Terraria.Item).GetMethod("Prefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[2]
+			| BindingFlags.Instance, null, new global::System.Type[2]
 		{
 			typeof(int),
 			typeof(bool).MakeByRefType()
 		}, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_Prefix_int_refBoolean>(typeof(global::Terraria.Item).GetMethod("Prefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[2]
+			| BindingFlags.Instance, null, new global::System.Type[2]
 		{
 			typeof(int),
 			typeof(bool).MakeByRefType()
@@ -167,10 +167,10 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_CanRollPrefix>(typeof(global::Terraria.Item).GetMethod("CanRollPrefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_CanRollPrefix>(typeof(global::Terraria.Item).GetMethod("CanRollPrefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_GetVisualCritChance GetVisualCritChance
@@ -179,10 +179,10 @@ public static partial class Item
 		// On.Terraria namespace has its own members with the same names.
 		add => HookEndpointManager.Add<hook_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("GetVisualCritChance", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(global::Terraria.Player) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Player) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetVisualCritChance>(typeof(global::Terraria.Item).GetMethod("GetVisualCritChance", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(global::Terraria.Player) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::Terraria.Player) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_GetPopupRarityColor GetPopupRarityColor
@@ -191,10 +191,10 @@ public static partial class Item
 		// GetPopupRarityColor, never the static overload taking an int.
 		add => HookEndpointManager.Add<hook_GetPopupRarityColor>(typeof(global::Terraria.Item).GetMethod("GetPopupRarityColor", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetPopupRarityColor>(typeof(global::Terraria.Item).GetMethod("GetPopupRarityColor", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_GetPopupRarityColor_int GetPopupRarityColor_int
@@ -203,10 +203,10 @@ public static partial class Item
 		// instance overload is bound by the event above.
 		add => HookEndpointManager.Add<hook_GetPopupRarityColor_int>(typeof(global::Terraria.Item).GetMethod("GetPopupRarityColor", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Static, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetPopupRarityColor_int>(typeof(global::Terraria.Item).GetMethod("GetPopupRarityColor", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Static, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Static, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_TryGetPrefixStatMultipliersForItem TryGetPrefixStatMultipliersForItem
@@ -216,7 +216,7 @@ public static partial class Item
 		// passed by value, GetMethod returns null and the hook cannot attach.
 		add => HookEndpointManager.Add<hook_TryGetPrefixStatMultipliersForItem>(typeof(global::Terraria.Item).GetMethod("TryGetPrefixStatMultipliersForItem", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[11]
+			| BindingFlags.Instance, null, new global::System.Type[11]
 		{
 			typeof(int),
 			typeof(float).MakeByRefType(),
@@ -234,7 +234,7 @@ public static partial class Item
 		// makes remove look up another method or none at all.
 		remove => HookEndpointManager.Remove<hook_TryGetPrefixStatMultipliersForItem>(typeof(global::Terraria.Item).GetMethod("TryGetPrefixStatMultipliersForItem", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[11]
+			| BindingFlags.Instance, null, new global::System.Type[11]
 		{
 			typeof(int),
 			typeof(float).MakeByRefType(),
@@ -258,20 +258,20 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_BestPrefixValue>(typeof(global::Terraria.Item).GetMethod("BestPrefixValue", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_BestPrefixValue>(typeof(global::Terraria.Item).GetMethod("BestPrefixValue", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_GetRollablePrefixes GetRollablePrefixes
 	{
 		add => HookEndpointManager.Add<hook_GetRollablePrefixes>(typeof(global::Terraria.Item).GetMethod("GetRollablePrefixes", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_GetRollablePrefixes>(typeof(global::Terraria.Item).GetMethod("GetRollablePrefixes", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_RollAPrefix RollAPrefix
@@ -280,14 +280,14 @@ public static partial class Item
 		// delegate has to carry that by-reference int through to the original.
 		add => HookEndpointManager.Add<hook_RollAPrefix>(typeof(global::Terraria.Item).GetMethod("RollAPrefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[2]
+			| BindingFlags.Instance, null, new global::System.Type[2]
 		{
 			typeof(UnifiedRandom),
 			typeof(int).MakeByRefType()
 		}, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_RollAPrefix>(typeof(global::Terraria.Item).GetMethod("RollAPrefix", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[2]
+			| BindingFlags.Instance, null, new global::System.Type[2]
 		{
 			typeof(UnifiedRandom),
 			typeof(int).MakeByRefType()
@@ -298,50 +298,50 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_IsAPrefixableAccessory>(typeof(global::Terraria.Item).GetMethod("IsAPrefixableAccessory", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_IsAPrefixableAccessory>(typeof(global::Terraria.Item).GetMethod("IsAPrefixableAccessory", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_CanBeEquipped CanBeEquipped
 	{
 		add => HookEndpointManager.Add<hook_CanBeEquipped>(typeof(global::Terraria.Item).GetMethod("CanBeEquipped", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_CanBeEquipped>(typeof(global::Terraria.Item).GetMethod("CanBeEquipped", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_OnlyNeedOneInInventory OnlyNeedOneInInventory
 	{
 		add => HookEndpointManager.Add<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.Item).GetMethod("OnlyNeedOneInInventory", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.Item).GetMethod("OnlyNeedOneInInventory", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_AffixName AffixName
 	{
 		add => HookEndpointManager.Add<hook_AffixName>(typeof(global::Terraria.Item).GetMethod("AffixName", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_AffixName>(typeof(global::Terraria.Item).GetMethod("AffixName", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_RebuildTooltip RebuildTooltip
 	{
 		add => HookEndpointManager.Add<hook_RebuildTooltip>(typeof(global::Terraria.Item).GetMethod("RebuildTooltip", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_RebuildTooltip>(typeof(global::Terraria.Item).GetMethod("RebuildTooltip", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_netDefaults netDefaults
@@ -350,30 +350,30 @@ public static partial class Item
 		// is case sensitive.
 		add => HookEndpointManager.Add<hook_netDefaults>(typeof(global::Terraria.Item).GetMethod("netDefaults", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_netDefaults>(typeof(global::Terraria.Item).GetMethod("netDefaults", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_FitsAmmoSlot FitsAmmoSlot
 	{
 		add => HookEndpointManager.Add<hook_FitsAmmoSlot>(typeof(global::Terraria.Item).GetMethod("FitsAmmoSlot", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_FitsAmmoSlot>(typeof(global::Terraria.Item).GetMethod("FitsAmmoSlot", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_CanFillEmptyAmmoSlot CanFillEmptyAmmoSlot
 	{
 		add => HookEndpointManager.Add<hook_CanFillEmptyAmmoSlot>(typeof(global::Terraria.Item).GetMethod("CanFillEmptyAmmoSlot", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_CanFillEmptyAmmoSlot>(typeof(global::Terraria.Item).GetMethod("CanFillEmptyAmmoSlot", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_SetDefaults1 SetDefaults1
@@ -382,30 +382,30 @@ public static partial class Item
 		// event binds one method by its distinct name.
 		add => HookEndpointManager.Add<hook_SetDefaults1>(typeof(global::Terraria.Item).GetMethod("SetDefaults1", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_SetDefaults1>(typeof(global::Terraria.Item).GetMethod("SetDefaults1", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_SetDefaults2 SetDefaults2
 	{
 		add => HookEndpointManager.Add<hook_SetDefaults2>(typeof(global::Terraria.Item).GetMethod("SetDefaults2", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_SetDefaults2>(typeof(global::Terraria.Item).GetMethod("SetDefaults2", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_SetDefaults3 SetDefaults3
 	{
 		add => HookEndpointManager.Add<hook_SetDefaults3>(typeof(global::Terraria.Item).GetMethod("SetDefaults3", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_SetDefaults3>(typeof(global::Terraria.Item).GetMethod("SetDefaults3", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	/// <summary>
@@ -416,29 +416,29 @@ public static partial class Item
 	{
 		add => HookEndpointManager.Add<hook_DefaultToQuestFish>(typeof(global::Terraria.Item).GetMethod("DefaultToQuestFish", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_DefaultToQuestFish>(typeof(global::Terraria.Item).GetMethod("DefaultToQuestFish", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[0], null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[0], null), (Delegate)(object)value);
 	}
 
 	public static event hook_SetDefaults4 SetDefaults4
 	{
 		add => HookEndpointManager.Add<hook_SetDefaults4>(typeof(global::Terraria.Item).GetMethod("SetDefaults4", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_SetDefaults4>(typeof(global::Terraria.Item).GetMethod("SetDefaults4", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 
 	public static event hook_DefaultToGolfBall DefaultToGolfBall
 	{
 		add => HookEndpointManager.Add<hook_DefaultToGolfBall>(typeof(global::Terraria.Item).GetMethod("DefaultToGolfBall", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		remove => HookEndpointManager.Remove<hook_DefaultToGolfBall>(typeof(global::Terraria.Item).GetMethod("DefaultToGolfBall", BindingFlags.Public
 			| BindingFlags.NonPublic
-			| BindingFlags.Instance, null, new System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			| BindingFlags.Instance, null, new global::System.Type[1] { typeof(int) }, null), (Delegate)(object)value);
 	}
 }

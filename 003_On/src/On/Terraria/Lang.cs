@@ -378,11 +378,11 @@ public static class Lang
         {
             // The parameter list must name Func<object> exactly. A lookup with another delegate
             // type, even a compatible one, would not match this overload.
-            HookEndpointManager.Add<hook_RegisterGlobalSubstitution>(typeof(global::Terraria.Lang).GetMethod("RegisterGlobalSubstitution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(string), typeof(global::System.Func<System.Object>)], null), value);
+            HookEndpointManager.Add<hook_RegisterGlobalSubstitution>(typeof(global::Terraria.Lang).GetMethod("RegisterGlobalSubstitution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(string), typeof(global::System.Func<global::System.Object>)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_RegisterGlobalSubstitution>(typeof(global::Terraria.Lang).GetMethod("RegisterGlobalSubstitution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(string), typeof(global::System.Func<System.Object>)], null), value);
+            HookEndpointManager.Remove<hook_RegisterGlobalSubstitution>(typeof(global::Terraria.Lang).GetMethod("RegisterGlobalSubstitution", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, [typeof(string), typeof(global::System.Func<global::System.Object>)], null), value);
         }
     }
 

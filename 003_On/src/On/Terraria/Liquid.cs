@@ -23,11 +23,11 @@ namespace On.Terraria {
             // delegate to HookEndpointManager, keyed by the Terraria.Liquid method found through
             // reflection. GetMethod needs an exact parameter list, here (int, int). If the game
             // method's signature changes, the lookup returns null instead of a method.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_NetSendLiquid>(typeof(global::Terraria.Liquid).GetMethod("NetSendLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_NetSendLiquid>(typeof(global::Terraria.Liquid).GetMethod("NetSendLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
             // Detaching only works with the same delegate instance that was attached. A new lambda
             // with the same body counts as a different delegate. Remove looks the method up again
             // with the same name, flags and types, so it reaches the same endpoint as add.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_NetSendLiquid>(typeof(global::Terraria.Liquid).GetMethod("NetSendLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_NetSendLiquid>(typeof(global::Terraria.Liquid).GetMethod("NetSendLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.tilesIgnoreWater(System.Boolean)" />.</summary>
@@ -43,8 +43,8 @@ namespace On.Terraria {
         /// would not be matched.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_tilesIgnoreWater tilesIgnoreWater {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_tilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("tilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_tilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("tilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_tilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("tilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_tilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("tilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.worldGenTilesIgnoreWater(System.Boolean)" />.</summary>
@@ -60,8 +60,8 @@ namespace On.Terraria {
         /// same, because the lookup is keyed by method name.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_worldGenTilesIgnoreWater worldGenTilesIgnoreWater {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_worldGenTilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("worldGenTilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_worldGenTilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("worldGenTilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_worldGenTilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("worldGenTilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_worldGenTilesIgnoreWater>(typeof(global::Terraria.Liquid).GetMethod("worldGenTilesIgnoreWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.ReInit" />.</summary>
@@ -76,8 +76,8 @@ namespace On.Terraria {
         /// The empty Type array selects the parameterless overload of ReInit only.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_ReInit ReInit {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_ReInit>(typeof(global::Terraria.Liquid).GetMethod("ReInit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_ReInit>(typeof(global::Terraria.Liquid).GetMethod("ReInit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_ReInit>(typeof(global::Terraria.Liquid).GetMethod("ReInit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_ReInit>(typeof(global::Terraria.Liquid).GetMethod("ReInit", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.QuickWater(System.Int32,System.Int32,System.Int32)" />.</summary>
@@ -94,8 +94,8 @@ namespace On.Terraria {
         /// handled.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_QuickWater QuickWater {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_QuickWater>(typeof(global::Terraria.Liquid).GetMethod("QuickWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_QuickWater>(typeof(global::Terraria.Liquid).GetMethod("QuickWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_QuickWater>(typeof(global::Terraria.Liquid).GetMethod("QuickWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_QuickWater>(typeof(global::Terraria.Liquid).GetMethod("QuickWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.SettleWaterAt(System.Int32,System.Int32)" />.</summary>
@@ -111,8 +111,8 @@ namespace On.Terraria {
         /// before calling orig moves the settle point.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_SettleWaterAt SettleWaterAt {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_SettleWaterAt>(typeof(global::Terraria.Liquid).GetMethod("SettleWaterAt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_SettleWaterAt>(typeof(global::Terraria.Liquid).GetMethod("SettleWaterAt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_SettleWaterAt>(typeof(global::Terraria.Liquid).GetMethod("SettleWaterAt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_SettleWaterAt>(typeof(global::Terraria.Liquid).GetMethod("SettleWaterAt", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveHoney(System.Int32,System.Int32,System.Boolean)" />.</summary>
@@ -128,8 +128,8 @@ namespace On.Terraria {
         /// before calling orig, which changes what orig is told about that tile.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_AttemptToMoveHoney AttemptToMoveHoney {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveHoney>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveHoney", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveHoney>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveHoney", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveHoney>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveHoney", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveHoney>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveHoney", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveLava(System.Int32,System.Int32,System.Boolean)" />.</summary>
@@ -145,8 +145,8 @@ namespace On.Terraria {
         /// is still bound to its own method by name.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_AttemptToMoveLava AttemptToMoveLava {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveLava>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveLava", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveLava>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveLava", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveLava>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveLava", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveLava>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveLava", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AttemptToMoveShimmer(System.Int32,System.Int32,System.Boolean)" />.</summary>
@@ -162,8 +162,8 @@ namespace On.Terraria {
         /// what orig is told about the tile at (X, Y).
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_AttemptToMoveShimmer AttemptToMoveShimmer {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveShimmer>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveShimmer>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AttemptToMoveShimmer>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AttemptToMoveShimmer>(typeof(global::Terraria.Liquid).GetMethod("AttemptToMoveShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UpdateProgressDisplay(System.Int32,System.Int32,System.Int32,System.Int32)" />.</summary>
@@ -179,8 +179,8 @@ namespace On.Terraria {
         /// example, minY 0, maxY 200 and y 50 means a quarter of the range has been covered.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_UpdateProgressDisplay UpdateProgressDisplay {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UpdateProgressDisplay>(typeof(global::Terraria.Liquid).GetMethod("UpdateProgressDisplay", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UpdateProgressDisplay>(typeof(global::Terraria.Liquid).GetMethod("UpdateProgressDisplay", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UpdateProgressDisplay>(typeof(global::Terraria.Liquid).GetMethod("UpdateProgressDisplay", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UpdateProgressDisplay>(typeof(global::Terraria.Liquid).GetMethod("UpdateProgressDisplay", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.Update" />.</summary>
@@ -197,8 +197,8 @@ namespace On.Terraria {
         /// handler can therefore read or replace the instance before passing it on to orig.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_Update Update {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_Update>(typeof(global::Terraria.Liquid).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_Update>(typeof(global::Terraria.Liquid).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_Update>(typeof(global::Terraria.Liquid).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_Update>(typeof(global::Terraria.Liquid).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.StartPanic" />.</summary>
@@ -214,8 +214,8 @@ namespace On.Terraria {
         /// game's panic routine from running for that call.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_StartPanic StartPanic {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_StartPanic>(typeof(global::Terraria.Liquid).GetMethod("StartPanic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_StartPanic>(typeof(global::Terraria.Liquid).GetMethod("StartPanic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_StartPanic>(typeof(global::Terraria.Liquid).GetMethod("StartPanic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_StartPanic>(typeof(global::Terraria.Liquid).GetMethod("StartPanic", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UpdateLiquid" />.</summary>
@@ -231,8 +231,8 @@ namespace On.Terraria {
         /// the instance Update above.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_UpdateLiquid UpdateLiquid {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UpdateLiquid>(typeof(global::Terraria.Liquid).GetMethod("UpdateLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UpdateLiquid>(typeof(global::Terraria.Liquid).GetMethod("UpdateLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UpdateLiquid>(typeof(global::Terraria.Liquid).GetMethod("UpdateLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UpdateLiquid>(typeof(global::Terraria.Liquid).GetMethod("UpdateLiquid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AddWater(System.Int32,System.Int32)" />.</summary>
@@ -248,8 +248,8 @@ namespace On.Terraria {
         /// water is added there by this call.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_AddWater AddWater {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AddWater>(typeof(global::Terraria.Liquid).GetMethod("AddWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AddWater>(typeof(global::Terraria.Liquid).GetMethod("AddWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AddWater>(typeof(global::Terraria.Liquid).GetMethod("AddWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AddWater>(typeof(global::Terraria.Liquid).GetMethod("AddWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.UndergroundDesertCheck(System.Int32,System.Int32)" />.</summary>
@@ -266,8 +266,8 @@ namespace On.Terraria {
         /// itself, for example returning false for every x and y.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_UndergroundDesertCheck UndergroundDesertCheck {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UndergroundDesertCheck>(typeof(global::Terraria.Liquid).GetMethod("UndergroundDesertCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UndergroundDesertCheck>(typeof(global::Terraria.Liquid).GetMethod("UndergroundDesertCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_UndergroundDesertCheck>(typeof(global::Terraria.Liquid).GetMethod("UndergroundDesertCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_UndergroundDesertCheck>(typeof(global::Terraria.Liquid).GetMethod("UndergroundDesertCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LiquidCheck(System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
@@ -283,8 +283,8 @@ namespace On.Terraria {
         /// the handler gets no range check on it.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_LiquidCheck LiquidCheck {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LiquidCheck>(typeof(global::Terraria.Liquid).GetMethod("LiquidCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LiquidCheck>(typeof(global::Terraria.Liquid).GetMethod("LiquidCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LiquidCheck>(typeof(global::Terraria.Liquid).GetMethod("LiquidCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LiquidCheck>(typeof(global::Terraria.Liquid).GetMethod("LiquidCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LiquidOverwriteStrip(System.Int32,System.Int32,System.Int32)" />.</summary>
@@ -300,8 +300,8 @@ namespace On.Terraria {
         /// routine unchanged.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_LiquidOverwriteStrip LiquidOverwriteStrip {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LiquidOverwriteStrip>(typeof(global::Terraria.Liquid).GetMethod("LiquidOverwriteStrip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LiquidOverwriteStrip>(typeof(global::Terraria.Liquid).GetMethod("LiquidOverwriteStrip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LiquidOverwriteStrip>(typeof(global::Terraria.Liquid).GetMethod("LiquidOverwriteStrip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LiquidOverwriteStrip>(typeof(global::Terraria.Liquid).GetMethod("LiquidOverwriteStrip", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.CreateLiquidMergeTile(System.Int32,System.Int32,System.Int32,System.Int32,System.Int32,System.Boolean)" />.</summary>
@@ -318,8 +318,8 @@ namespace On.Terraria {
         /// position.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_CreateLiquidMergeTile CreateLiquidMergeTile {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_CreateLiquidMergeTile>(typeof(global::Terraria.Liquid).GetMethod("CreateLiquidMergeTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_CreateLiquidMergeTile>(typeof(global::Terraria.Liquid).GetMethod("CreateLiquidMergeTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_CreateLiquidMergeTile>(typeof(global::Terraria.Liquid).GetMethod("CreateLiquidMergeTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_CreateLiquidMergeTile>(typeof(global::Terraria.Liquid).GetMethod("CreateLiquidMergeTile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int), typeof(int), typeof(int), typeof(int), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.GetLiquidMergeTypes(System.Int32,System.Int32@,System.Int32@,System.Boolean,System.Boolean,System.Boolean,System.Boolean)" />.</summary>
@@ -337,8 +337,8 @@ namespace On.Terraria {
         /// calling orig or by writing them itself, since C# requires every out parameter to be set.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_GetLiquidMergeTypes GetLiquidMergeTypes {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_GetLiquidMergeTypes>(typeof(global::Terraria.Liquid).GetMethod("GetLiquidMergeTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_GetLiquidMergeTypes>(typeof(global::Terraria.Liquid).GetMethod("GetLiquidMergeTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_GetLiquidMergeTypes>(typeof(global::Terraria.Liquid).GetMethod("GetLiquidMergeTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_GetLiquidMergeTypes>(typeof(global::Terraria.Liquid).GetMethod("GetLiquidMergeTypes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool), typeof(bool), typeof(bool), typeof(bool)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.LavaCheck(System.Int32,System.Int32)" />.</summary>
@@ -354,8 +354,8 @@ namespace On.Terraria {
         /// one is bound by its own method name.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_LavaCheck LavaCheck {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LavaCheck>(typeof(global::Terraria.Liquid).GetMethod("LavaCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LavaCheck>(typeof(global::Terraria.Liquid).GetMethod("LavaCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_LavaCheck>(typeof(global::Terraria.Liquid).GetMethod("LavaCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_LavaCheck>(typeof(global::Terraria.Liquid).GetMethod("LavaCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.HoneyCheck(System.Int32,System.Int32)" />.</summary>
@@ -370,8 +370,8 @@ namespace On.Terraria {
         /// Adds a hook over the honey check at tile (x, y).
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_HoneyCheck HoneyCheck {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_HoneyCheck>(typeof(global::Terraria.Liquid).GetMethod("HoneyCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_HoneyCheck>(typeof(global::Terraria.Liquid).GetMethod("HoneyCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_HoneyCheck>(typeof(global::Terraria.Liquid).GetMethod("HoneyCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_HoneyCheck>(typeof(global::Terraria.Liquid).GetMethod("HoneyCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.ShimmerCheck(System.Int32,System.Int32)" />.</summary>
@@ -386,8 +386,8 @@ namespace On.Terraria {
         /// Adds a hook over the shimmer check at tile (x, y).
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_ShimmerCheck ShimmerCheck {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_ShimmerCheck>(typeof(global::Terraria.Liquid).GetMethod("ShimmerCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_ShimmerCheck>(typeof(global::Terraria.Liquid).GetMethod("ShimmerCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int), typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_ShimmerCheck>(typeof(global::Terraria.Liquid).GetMethod("ShimmerCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_ShimmerCheck>(typeof(global::Terraria.Liquid).GetMethod("ShimmerCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.DelWater(System.Int32)" />.</summary>
@@ -402,8 +402,8 @@ namespace On.Terraria {
         /// l is forwarded to orig as received. This hook does not check it against any bound.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_DelWater DelWater {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_DelWater>(typeof(global::Terraria.Liquid).GetMethod("DelWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_DelWater>(typeof(global::Terraria.Liquid).GetMethod("DelWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_DelWater>(typeof(global::Terraria.Liquid).GetMethod("DelWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_DelWater>(typeof(global::Terraria.Liquid).GetMethod("DelWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {typeof(int)}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.AddGameplaySnapshotComponents" />.</summary>
@@ -418,8 +418,8 @@ namespace On.Terraria {
         /// The empty Type array selects only the parameterless AddGameplaySnapshotComponents.
         /// </summary>
         public static event global::On.Terraria.Liquid.hook_AddGameplaySnapshotComponents AddGameplaySnapshotComponents {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Liquid).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Liquid).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.Liquid.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Liquid).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.Liquid.hook_AddGameplaySnapshotComponents>(typeof(global::Terraria.Liquid).GetMethod("AddGameplaySnapshotComponents", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] {}, null), value);
         }
 
         /// <summary>A detour which represents <see cref="M:Terraria.Liquid.#cctor" />.</summary>

@@ -16,16 +16,16 @@ namespace On.Terraria
             // must match the remove accessor exactly, or a handler gets attached to one method and
             // looked up for removal against another. Passing both Public and NonPublic finds the
             // target whatever its visibility.
-            add => HookEndpointManager.Add<hook_mfwh_NPCCanStickToWalls_Vector2>(typeof(global::Terraria.NPC).GetMethod("mfwh_NPCCanStickToWalls", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_NPCCanStickToWalls_Vector2>(typeof(global::Terraria.NPC).GetMethod("mfwh_NPCCanStickToWalls", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2)
+                typeof(global::Microsoft.Xna.Framework.Vector2)
             }, null), value);
             // This lookup must stay identical to the add accessor above. Detach with the same
             // delegate instance that was attached, because a new lambda with the same body is a
             // different delegate.
-            remove => HookEndpointManager.Remove<hook_mfwh_NPCCanStickToWalls_Vector2>(typeof(global::Terraria.NPC).GetMethod("mfwh_NPCCanStickToWalls", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_NPCCanStickToWalls_Vector2>(typeof(global::Terraria.NPC).GetMethod("mfwh_NPCCanStickToWalls", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2)
+                typeof(global::Microsoft.Xna.Framework.Vector2)
             }, null), value);
         }
         /// <summary>
@@ -35,17 +35,17 @@ namespace On.Terraria
         {
             // Static is used here instead of Instance because the target takes no NPC receiver.
             // With Instance flags, GetMethod would find nothing and return null.
-            add => HookEndpointManager.Add<hook_mfwh_AI_GlobalFiringDistanceCheck>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_GlobalFiringDistanceCheck", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_GlobalFiringDistanceCheck>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_GlobalFiringDistanceCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
             }, null), value);
             // These flags and the two Vector2 parameters mirror the add accessor, so removal
             // resolves to the same static method.
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_GlobalFiringDistanceCheck>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_GlobalFiringDistanceCheck", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_GlobalFiringDistanceCheck>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_GlobalFiringDistanceCheck", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
             }, null), value);
         }
         public static event hook_mfwh_AI_003_Gnomes_ShouldTurnToStone mfwh_AI_003_Gnomes_ShouldTurnToStone
@@ -53,21 +53,21 @@ namespace On.Terraria
             // The empty type array selects only the parameterless overload. It is not a wildcard.
             // If an overload with parameters were added later, this would still bind to the one
             // with none.
-            add => HookEndpointManager.Add<hook_mfwh_AI_003_Gnomes_ShouldTurnToStone>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Gnomes_ShouldTurnToStone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_003_Gnomes_ShouldTurnToStone>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Gnomes_ShouldTurnToStone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
             // The empty array must match the add accessor, so removal targets the same
             // parameterless method.
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_003_Gnomes_ShouldTurnToStone>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Gnomes_ShouldTurnToStone", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_003_Gnomes_ShouldTurnToStone>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Gnomes_ShouldTurnToStone", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_003_Fighters mfwh_AI_003_Fighters
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_003_Fighters>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Fighters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_003_Fighters>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Fighters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_003_Fighters>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Fighters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_003_Fighters>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_003_Fighters", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
@@ -77,17 +77,17 @@ namespace On.Terraria
             // the receiver. The order int, Vector2, NPC must match the target's signature exactly.
             // GetMethod with an explicit type array does not reorder or convert, so swapping two
             // entries finds nothing.
-            add => HookEndpointManager.Add<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Terraria.NPC),
             }, null), value);
             // These must be the same three types in the same order as the add accessor.
-            remove => HookEndpointManager.Remove<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_NotDiscouraged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Vector2),
+                typeof(global::Microsoft.Xna.Framework.Vector2),
                 typeof(global::Terraria.NPC),
             }, null), value);
         }
@@ -95,51 +95,51 @@ namespace On.Terraria
         {
             // This is a static lookup with a single int parameter. The type must be int exactly. A
             // long or a short would not match, because binding here does no widening.
-            add => HookEndpointManager.Add<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction>(typeof(global::Terraria.NPC).GetMethod("mfwh_DespawnEncouragement_AIStyle3_Fighters_CanBeBusyWithAction", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
             }, null), value);
         }
         public static event hook_mfwh_AI_001_Slimes mfwh_AI_001_Slimes
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_001_Slimes>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_001_Slimes>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_Slimes>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_Slimes>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_001_SetRainbowSlimeColor mfwh_AI_001_SetRainbowSlimeColor
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_001_SetRainbowSlimeColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_SetRainbowSlimeColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_001_SetRainbowSlimeColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_SetRainbowSlimeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_SetRainbowSlimeColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_SetRainbowSlimeColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_SetRainbowSlimeColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_SetRainbowSlimeColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_001_Slimes_GenerateItemInsideBody mfwh_AI_001_Slimes_GenerateItemInsideBody
         {
             // A single bool parameter, instance method.
-            add => HookEndpointManager.Add<hook_mfwh_AI_001_Slimes_GenerateItemInsideBody>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes_GenerateItemInsideBody", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_001_Slimes_GenerateItemInsideBody>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes_GenerateItemInsideBody", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(bool),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_Slimes_GenerateItemInsideBody>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes_GenerateItemInsideBody", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_001_Slimes_GenerateItemInsideBody>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_001_Slimes_GenerateItemInsideBody", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(bool),
             }, null), value);
         }
         public static event hook_mfwh_AI_110_Betsy mfwh_AI_110_Betsy
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_110_Betsy>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_110_Betsy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_110_Betsy>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_110_Betsy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_110_Betsy>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_110_Betsy", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_110_Betsy>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_110_Betsy", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
@@ -151,78 +151,78 @@ namespace On.Terraria
             // ints and the two bools sit next to each other, so swapping them keeps the signature
             // valid but changes nothing at lookup. Their meaning is fixed by the target, not by
             // this list.
-            add => HookEndpointManager.Add<hook_mfwh_AI_FindNearbyBook>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_FindNearbyBook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_FindNearbyBook>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_FindNearbyBook", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Point),
+                typeof(global::Microsoft.Xna.Framework.Point),
                 typeof(int),
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Point).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),
                 typeof(bool),
                 typeof(bool),
             }, null), value);
             // This must be the same six types as the add accessor, including the by-ref Point in
             // the fourth slot.
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_FindNearbyBook>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_FindNearbyBook", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_FindNearbyBook>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_FindNearbyBook", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Point),
+                typeof(global::Microsoft.Xna.Framework.Point),
                 typeof(int),
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Point).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),
                 typeof(bool),
                 typeof(bool),
             }, null), value);
         }
         public static event hook_mfwh_AI_026_Unicorns mfwh_AI_026_Unicorns
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_026_Unicorns>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_026_Unicorns", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_026_Unicorns>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_026_Unicorns", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_026_Unicorns>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_026_Unicorns", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_026_Unicorns>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_026_Unicorns", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_107_ImprovedWalkers mfwh_AI_107_ImprovedWalkers
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_107_ImprovedWalkers>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_107_ImprovedWalkers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_107_ImprovedWalkers>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_107_ImprovedWalkers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_107_ImprovedWalkers>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_107_ImprovedWalkers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_107_ImprovedWalkers>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_107_ImprovedWalkers", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_084_LunaticCultist mfwh_AI_084_LunaticCultist
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_084_LunaticCultist>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_084_LunaticCultist", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_084_LunaticCultist>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_084_LunaticCultist", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_084_LunaticCultist>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_084_LunaticCultist", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_084_LunaticCultist>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_084_LunaticCultist", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_108_DivingFlyer mfwh_AI_108_DivingFlyer
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_108_DivingFlyer>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_108_DivingFlyer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_108_DivingFlyer>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_108_DivingFlyer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_108_DivingFlyer>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_108_DivingFlyer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_108_DivingFlyer>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_108_DivingFlyer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_109_DarkMage mfwh_AI_109_DarkMage
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_109_DarkMage>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_109_DarkMage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_109_DarkMage>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_109_DarkMage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_109_DarkMage>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_109_DarkMage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_109_DarkMage>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_109_DarkMage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_AI_111_DD2LightningBug mfwh_AI_111_DD2LightningBug
         {
-            add => HookEndpointManager.Add<hook_mfwh_AI_111_DD2LightningBug>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_111_DD2LightningBug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_AI_111_DD2LightningBug>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_111_DD2LightningBug", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_AI_111_DD2LightningBug>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_111_DD2LightningBug", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_AI_111_DD2LightningBug>(typeof(global::Terraria.NPC).GetMethod("mfwh_AI_111_DD2LightningBug", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
@@ -230,13 +230,13 @@ namespace On.Terraria
         {
             // The Rectangle is by value here, so changes a handler makes to it are not seen by the
             // caller.
-            add => HookEndpointManager.Add<hook_mfwh_ReflectProjectiles>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_ReflectProjectiles>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Rectangle),
+                typeof(global::Microsoft.Xna.Framework.Rectangle),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_ReflectProjectiles>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectiles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_ReflectProjectiles>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectiles", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Rectangle),
+                typeof(global::Microsoft.Xna.Framework.Rectangle),
             }, null), value);
         }
         public static event hook_mfwh_CanReflectProjectile mfwh_CanReflectProjectile
@@ -244,11 +244,11 @@ namespace On.Terraria
             // This takes a Projectile instance and shares the same shape as mfwh_ReflectProjectile
             // below. The two are told apart only by name, so a typo in either string would
             // silently hook the other's shape, or fail.
-            add => HookEndpointManager.Add<hook_mfwh_CanReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_CanReflectProjectile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_CanReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_CanReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Projectile),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_CanReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_CanReflectProjectile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_CanReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_CanReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Projectile),
             }, null), value);
@@ -258,27 +258,27 @@ namespace On.Terraria
             // Both Vector2 parameters are by-reference, so handlers receive them as ref and can
             // write results back to the caller. Dropping MakeByRefType on either would make
             // GetMethod return null.
-            add => HookEndpointManager.Add<hook_mfwh_BloodNautilus_GetMouthPositionAndRotation>(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_GetMouthPositionAndRotation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_BloodNautilus_GetMouthPositionAndRotation>(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_GetMouthPositionAndRotation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
             }, null), value);
             // Both entries must be by-ref here, as in the add accessor.
-            remove => HookEndpointManager.Remove<hook_mfwh_BloodNautilus_GetMouthPositionAndRotation>(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_GetMouthPositionAndRotation", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_BloodNautilus_GetMouthPositionAndRotation>(typeof(global::Terraria.NPC).GetMethod("mfwh_BloodNautilus_GetMouthPositionAndRotation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
-                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
-                typeof(Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(),
             }, null), value);
         }
         public static event hook_mfwh_ReflectProjectile mfwh_ReflectProjectile
         {
             // The name differs from mfwh_ReflectProjectiles above only by the trailing s, and the
             // parameter type differs too (Projectile versus Rectangle). Keep both exact.
-            add => HookEndpointManager.Add<hook_mfwh_ReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_ReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Projectile),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_ReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_ReflectProjectile>(typeof(global::Terraria.NPC).GetMethod("mfwh_ReflectProjectile", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Projectile),
             }, null), value);
@@ -286,11 +286,11 @@ namespace On.Terraria
         public static event hook_mfwh_GetShootingFrame mfwh_GetShootingFrame
         {
             // A single float parameter. The type must be float, not double.
-            add => HookEndpointManager.Add<hook_mfwh_GetShootingFrame>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShootingFrame", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_GetShootingFrame>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShootingFrame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(float),
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_GetShootingFrame>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShootingFrame", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_GetShootingFrame>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShootingFrame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(float),
             }, null), value);
@@ -300,7 +300,7 @@ namespace On.Terraria
             // There are five int parameters. The lookup checks only count and type, so any target
             // with five ints under this name matches. Their order and meaning come from the target
             // method alone.
-            add => HookEndpointManager.Add<hook_mfwh_GetSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetSwingStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_GetSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
                 typeof(int),
@@ -309,7 +309,7 @@ namespace On.Terraria
                 typeof(int),
             }, null), value);
             // This must be five ints, matching the add accessor.
-            remove => HookEndpointManager.Remove<hook_mfwh_GetSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetSwingStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_GetSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
                 typeof(int),
@@ -322,48 +322,48 @@ namespace On.Terraria
         {
             // The last parameter is a Rectangle passed by reference. A handler can replace the
             // rectangle the caller sees. The three ints before it are by value.
-            add => HookEndpointManager.Add<hook_mfwh_TweakSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_TweakSwingStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_TweakSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_TweakSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
                 typeof(int),
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(),
             }, null), value);
             // This must be the same as the add accessor, including the by-ref Rectangle last.
-            remove => HookEndpointManager.Remove<hook_mfwh_TweakSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_TweakSwingStats", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_TweakSwingStats>(typeof(global::Terraria.NPC).GetMethod("mfwh_TweakSwingStats", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
                 typeof(int),
                 typeof(int),
                 typeof(int),
-                typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType(),
+                typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(),
             }, null), value);
         }
         public static event hook_mfwh_UsesPartyHat mfwh_UsesPartyHat
         {
             // This is parameterless like the other frame and party hat hooks below. The empty
             // arrays bind only to the zero-argument overload.
-            add => HookEndpointManager.Add<hook_mfwh_UsesPartyHat>(typeof(global::Terraria.NPC).GetMethod("mfwh_UsesPartyHat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_UsesPartyHat>(typeof(global::Terraria.NPC).GetMethod("mfwh_UsesPartyHat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_UsesPartyHat>(typeof(global::Terraria.NPC).GetMethod("mfwh_UsesPartyHat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_UsesPartyHat>(typeof(global::Terraria.NPC).GetMethod("mfwh_UsesPartyHat", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_GetPartyHatColor mfwh_GetPartyHatColor
         {
-            add => HookEndpointManager.Add<hook_mfwh_GetPartyHatColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetPartyHatColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_GetPartyHatColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetPartyHatColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_GetPartyHatColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetPartyHatColor", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_GetPartyHatColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetPartyHatColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }
         public static event hook_mfwh_SetFrameSize mfwh_SetFrameSize
         {
-            add => HookEndpointManager.Add<hook_mfwh_SetFrameSize>(typeof(global::Terraria.NPC).GetMethod("mfwh_SetFrameSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            add => HookEndpointManager.Add<hook_mfwh_SetFrameSize>(typeof(global::Terraria.NPC).GetMethod("mfwh_SetFrameSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_SetFrameSize>(typeof(global::Terraria.NPC).GetMethod("mfwh_SetFrameSize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]
+            remove => HookEndpointManager.Remove<hook_mfwh_SetFrameSize>(typeof(global::Terraria.NPC).GetMethod("mfwh_SetFrameSize", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
             {
             }, null), value);
         }

@@ -180,13 +180,23 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_mfwh_AI_123_Deerclops_TryMakingSpike_FindBestY(orig_mfwh_AI_123_Deerclops_TryMakingSpike_FindBestY orig, global::Terraria.NPC self, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int x);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_mfwh_AI_123_Deerclops_TryMakingSpike_FindBestY(global::Terraria.NPC self, ref global::Microsoft.Xna.Framework.Point sourceTileCoords, int x);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_124_DeerclopsLeg(orig_mfwh_AI_124_DeerclopsLeg orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_124_DeerclopsLeg(global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_124_ElderSlimeChest(orig_mfwh_AI_124_ElderSlimeChest orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_124_ElderSlimeChest(global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_125_ClumsySlimeBalloon(orig_mfwh_AI_125_ClumsySlimeBalloon orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_125_ClumsySlimeBalloon(global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_126_StatueMimic(orig_mfwh_AI_126_StatueMimic orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_126_StatueMimic(global::Terraria.NPC self);
         /// <summary>
         /// The returned int replaces orig's result. side is by value and only reaches orig if the
         /// hook passes it through.
@@ -202,7 +212,11 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_87_BigMimic_FireStuffCannonBurst(orig_mfwh_AI_87_BigMimic_FireStuffCannonBurst orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_87_BigMimic_FireStuffCannonBurst(global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AI_87_BigMimic_ShootItem(orig_mfwh_AI_87_BigMimic_ShootItem orig, global::Terraria.NPC self, int itemID);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AI_87_BigMimic_ShootItem(global::Terraria.NPC self, int itemID);
         /// <summary>
         /// chosenTile is ref. Its incoming value is visible to the hook, and any change made by
         /// orig or the hook is seen by the caller. The remaining arguments are by value, so
@@ -230,19 +244,27 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AI_FindNearbyBook(orig_mfwh_AI_FindNearbyBook orig, global::Microsoft.Xna.Framework.Point searchPosition, int searchWidth, int searchHeight, out global::Microsoft.Xna.Framework.Point bookPosition, bool closestBook, bool checkPlayerScreenRanges);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AI_FindNearbyBook(global::Microsoft.Xna.Framework.Point searchPosition, int searchWidth, int searchHeight, out global::Microsoft.Xna.Framework.Point bookPosition, bool closestBook, bool checkPlayerScreenRanges);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AI_GlobalFiringDistanceCheck(orig_mfwh_AI_GlobalFiringDistanceCheck orig, global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AI_GlobalFiringDistanceCheck(global::Microsoft.Xna.Framework.Vector2 shootPos, global::Microsoft.Xna.Framework.Vector2 targetPos);
         /// <summary>
         /// This has no parameters beyond orig, so the hook can only run code around the call or
         /// suppress it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AckDamage(orig_mfwh_AckDamage orig);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AckDamage();
         /// <summary>
         /// This passes type, time and quiet by value. A hook can change any of them before
         /// forwarding to orig, for example to shorten time or force quiet.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AddBuff(orig_mfwh_AddBuff orig, global::Terraria.NPC self, int type, int time, bool quiet);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AddBuff(global::Terraria.NPC self, int type, int time, bool quiet);
         /// <summary>
         /// The x0, x1, y0, y1 bounds are by value and forwarded as given. A hook can narrow or
         /// widen them before calling orig.
@@ -255,6 +277,8 @@ namespace On.Terraria {
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AddStrikeDamage(orig_mfwh_AddStrikeDamage orig, global::Terraria.NPC target, int damageTaken);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AddStrikeDamage(global::Terraria.NPC target, int damageTaken);
         /// <summary>
         /// This is static. The three flags are forwarded only if the hook passes them on. Returning
         /// a constant ignores them entirely.
@@ -262,11 +286,19 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyDanger(orig_mfwh_AnyDanger orig, bool quickBossNPCCheck, bool ignorePillarsAndMoonlordCountdown, bool ignoreInvasions);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyDanger(bool quickBossNPCCheck, bool ignorePillarsAndMoonlordCountdown, bool ignoreInvasions);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyHelpfulFairies(orig_mfwh_AnyHelpfulFairies orig);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyHelpfulFairies();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyInteractions(orig_mfwh_AnyInteractions orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyInteractions(global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyLifeCrystalSlimes(orig_mfwh_AnyLifeCrystalSlimes orig);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyLifeCrystalSlimes();
         /// <summary>
         /// This is static and takes only a type id. The result depends on nothing the hook can see
         /// beyond that id and global state.
@@ -274,23 +306,35 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyNPCs(orig_mfwh_AnyNPCs orig, int Type);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyNPCs(int Type);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AnyoneNearCultists(orig_mfwh_AnyoneNearCultists orig);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AnyoneNearCultists();
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_AppearsFriendlyToHunterPotion(orig_mfwh_AppearsFriendlyToHunterPotion orig, global::Terraria.NPC self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_AppearsFriendlyToHunterPotion(global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_ApplyEelWhipDoT(orig_mfwh_ApplyEelWhipDoT orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_ApplyEelWhipDoT(global::Terraria.NPC self);
         /// <summary>
         /// player and localOnly are forwarded as given unless the hook changes them. The same
         /// signature is used for the _Inner variant below.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_ApplyInteraction(orig_mfwh_ApplyInteraction orig, global::Terraria.NPC self, int player, bool localOnly);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_ApplyInteraction(global::Terraria.NPC self, int player, bool localOnly);
         /// <summary>
         /// This matches ApplyInteraction's signature exactly, so one hook body can serve both if it
         /// only forwards to its own orig.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_ApplyInteraction_Inner(orig_mfwh_ApplyInteraction_Inner orig, global::Terraria.NPC self, int player, bool localOnly);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_ApplyInteraction_Inner(global::Terraria.NPC self, int player, bool localOnly);
         /// <summary>
         /// cPosition is a Vector2 by value. Adjusting it or cWidth and cHeight in the hook only
         /// changes the box orig collides with.
@@ -298,9 +342,15 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_ApplyTileCollision(orig_mfwh_ApplyTileCollision orig, global::Terraria.NPC self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_ApplyTileCollision(global::Terraria.NPC self, bool fall, global::Microsoft.Xna.Framework.Vector2 cPosition, int cWidth, int cHeight);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_AttemptToConvertNPCToEvil(orig_mfwh_AttemptToConvertNPCToEvil orig, global::Terraria.NPC self, bool crimson);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_AttemptToConvertNPCToEvil(global::Terraria.NPC self, bool crimson);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate int hook_mfwh_BannerID(orig_mfwh_BannerID orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate int orig_mfwh_BannerID(global::Terraria.NPC self);
         /// <summary>
         /// Both npcIndex and thatNPC are passed. A hook that substitutes one before calling orig
         /// hands orig the other one unchanged.
@@ -308,7 +358,11 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_BeHurtByOtherNPC(orig_mfwh_BeHurtByOtherNPC orig, global::Terraria.NPC self, int npcIndex, global::Terraria.NPC thatNPC);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_BeHurtByOtherNPC(global::Terraria.NPC self, int npcIndex, global::Terraria.NPC thatNPC);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_BigMimicSpawnSmoke(orig_mfwh_BigMimicSpawnSmoke orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_BigMimicSpawnSmoke(global::Terraria.NPC self);
         /// <summary>
         /// This is static: the tile coordinates and the using Player are all the context the hook
         /// receives.
@@ -316,19 +370,27 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_BigMimicSummonCheck(orig_mfwh_BigMimicSummonCheck orig, int x, int y, global::Terraria.Player user);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_BigMimicSummonCheck(int x, int y, global::Terraria.Player user);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_BloodNautilus_CallForHelp(orig_mfwh_BloodNautilus_CallForHelp orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_BloodNautilus_CallForHelp(global::Terraria.NPC self);
         /// <summary>
         /// mouthPosition and mouthDirection are both out Vector2 values. A replacement that does
         /// not call orig has to produce both.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_mfwh_BloodNautilus_GetMouthPositionAndRotation(orig_mfwh_BloodNautilus_GetMouthPositionAndRotation orig, global::Terraria.NPC self, out global::Microsoft.Xna.Framework.Vector2 mouthPosition, out global::Microsoft.Xna.Framework.Vector2 mouthDirection);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_mfwh_BloodNautilus_GetMouthPositionAndRotation(global::Terraria.NPC self, out global::Microsoft.Xna.Framework.Vector2 mouthPosition, out global::Microsoft.Xna.Framework.Vector2 mouthDirection);
         /// <summary>
         /// The extra-target arguments are by value and the result is only a bool. A hook can veto
         /// or allow the shot without touching any state.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_Boss_CanShootExtraAt(orig_mfwh_Boss_CanShootExtraAt orig, global::Terraria.NPC self, int playerIndex, int rotationIndexToAttack, int rotationSize, float attackScanDistance, bool alwaysSkipMainTarget);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_Boss_CanShootExtraAt(global::Terraria.NPC self, int playerIndex, int rotationIndexToAttack, int rotationSize, float attackScanDistance, bool alwaysSkipMainTarget);
         /// <summary>
         /// This returns a bool and takes the ranges by value. A hook changing outerRange or
         /// innerRange before calling orig alters the area orig builds over.
@@ -338,9 +400,15 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_BusyWithAnyInvasionOfSorts(orig_mfwh_BusyWithAnyInvasionOfSorts orig);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_BusyWithAnyInvasionOfSorts();
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_CanAnyPlayerSeeThisTile(orig_mfwh_CanAnyPlayerSeeThisTile orig, int x, int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_CanAnyPlayerSeeThisTile(int x, int y);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_CanApplyHunterPotionEffects(orig_mfwh_CanApplyHunterPotionEffects orig, global::Terraria.NPC self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_CanApplyHunterPotionEffects(global::Terraria.NPC self);
         /// <summary>
         /// attacker is typed as object, so any kind of attacker, or null, can arrive here. A hook
         /// should test the type before casting.
@@ -348,11 +416,17 @@ namespace On.Terraria {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_CanBeChasedBy(orig_mfwh_CanBeChasedBy orig, global::Terraria.NPC self, object attacker, bool ignoreDontTakeDamage);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_CanBeChasedBy(global::Terraria.NPC self, object attacker, bool ignoreDontTakeDamage);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_CanReflectProjectile(orig_mfwh_CanReflectProjectile orig, global::Terraria.NPC self, global::Terraria.Projectile proj);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_CanReflectProjectile(global::Terraria.NPC self, global::Terraria.Projectile proj);
         /// <summary>
         /// This is static and takes only an int who, with no instance to inspect.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_mfwh_CanReleaseNPCs(orig_mfwh_CanReleaseNPCs orig, int who);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool orig_mfwh_CanReleaseNPCs(int who);
     }
 }

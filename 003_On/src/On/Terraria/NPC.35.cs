@@ -38,7 +38,7 @@ namespace On.Terraria
         /// Rectangle?.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Rectangle? orig_mfwh_TryGetAdjustedHitboxFromTransformation(global::Terraria.NPC self, int targetType);
+        public delegate global::Microsoft.Xna.Framework.Rectangle? orig_mfwh_TryGetAdjustedHitboxFromTransformation(global::Terraria.NPC self, int targetType);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_mfwh_TryMoveToTransformableSpaceInto(global::Terraria.NPC self, int targetType);
         [EditorBrowsable(EditorBrowsableState.Never)]

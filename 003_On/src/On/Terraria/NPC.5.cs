@@ -17,12 +17,12 @@ namespace On.Terraria
 			// Rectangle, int and bool in the same order as the target method, or the lookup finds
 			// nothing.
 			add
-				=> HookEndpointManager.Add<hook_HealEffect_Rectangle_int_bool>(typeof(global::Terraria.NPC).GetMethod("HealEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.Int32), typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Add<hook_HealEffect_Rectangle_int_bool>(typeof(global::Terraria.NPC).GetMethod("HealEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.Int32), typeof(global::System.Boolean)}, null), value);
 			// Remove repeats the exact lookup from add, so both resolve the same method. Any
 			// change to the flags or types must be made in add and remove together, or detaching
 			// will target a different method than attaching.
 			remove
-				=> HookEndpointManager.Remove<hook_HealEffect_Rectangle_int_bool>(typeof(global::Terraria.NPC).GetMethod("HealEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(Microsoft.Xna.Framework.Rectangle), typeof(System.Int32), typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Remove<hook_HealEffect_Rectangle_int_bool>(typeof(global::Terraria.NPC).GetMethod("HealEffect", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::System.Int32), typeof(global::System.Boolean)}, null), value);
 		}
 #endregion
 #region FindClosestPlayer()
@@ -68,9 +68,9 @@ namespace On.Terraria
 			// BindingFlags.Static is required here. With Instance instead, the static method would
 			// not be found.
 			add
-				=> HookEndpointManager.Add<hook_BigMimicSummonCheck>(typeof(global::Terraria.NPC).GetMethod("BigMimicSummonCheck", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.Player)}, null), value);
+				=> HookEndpointManager.Add<hook_BigMimicSummonCheck>(typeof(global::Terraria.NPC).GetMethod("BigMimicSummonCheck", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.Player)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_BigMimicSummonCheck>(typeof(global::Terraria.NPC).GetMethod("BigMimicSummonCheck", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32), typeof(System.Int32), typeof(global::Terraria.Player)}, null), value);
+				=> HookEndpointManager.Remove<hook_BigMimicSummonCheck>(typeof(global::Terraria.NPC).GetMethod("BigMimicSummonCheck", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::Terraria.Player)}, null), value);
 		}
 #endregion
 #region ShouldFaceTarget(ref TargetSearchResults, TargetType?)
@@ -79,9 +79,9 @@ namespace On.Terraria
 			// The ref TargetSearchResults is matched by MakeByRefType. The second parameter must
 			// be exactly Nullable<TargetType>, since a plain TargetType would not match.
 			add
-				=> HookEndpointManager.Add<hook_ShouldFaceTarget>(typeof(global::Terraria.NPC).GetMethod("ShouldFaceTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::Terraria.Utilities.NPCUtils.TargetSearchResults).MakeByRefType(), typeof(System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType>)}, null), value);
+				=> HookEndpointManager.Add<hook_ShouldFaceTarget>(typeof(global::Terraria.NPC).GetMethod("ShouldFaceTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::Terraria.Utilities.NPCUtils.TargetSearchResults).MakeByRefType(), typeof(global::System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType>)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_ShouldFaceTarget>(typeof(global::Terraria.NPC).GetMethod("ShouldFaceTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::Terraria.Utilities.NPCUtils.TargetSearchResults).MakeByRefType(), typeof(System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType>)}, null), value);
+				=> HookEndpointManager.Remove<hook_ShouldFaceTarget>(typeof(global::Terraria.NPC).GetMethod("ShouldFaceTarget", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::Terraria.Utilities.NPCUtils.TargetSearchResults).MakeByRefType(), typeof(global::System.Nullable<global::Terraria.Utilities.NPCUtils.TargetType>)}, null), value);
 		}
 		#endregion
 		#region FaceTarget()
@@ -99,18 +99,18 @@ namespace On.Terraria
 		public static event hook_TargetClosest TargetClosest
 		{
 			add
-				=> HookEndpointManager.Add<hook_TargetClosest>(typeof(global::Terraria.NPC).GetMethod("TargetClosest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Add<hook_TargetClosest>(typeof(global::Terraria.NPC).GetMethod("TargetClosest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_TargetClosest>(typeof(global::Terraria.NPC).GetMethod("TargetClosest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Remove<hook_TargetClosest>(typeof(global::Terraria.NPC).GetMethod("TargetClosest", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 		}
 #endregion
 #region TargetClosest_WOF(bool)
 		public static event hook_TargetClosest_WOF TargetClosest_WOF
 		{
 			add
-				=> HookEndpointManager.Add<hook_TargetClosest_WOF>(typeof(global::Terraria.NPC).GetMethod("TargetClosest_WOF", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Add<hook_TargetClosest_WOF>(typeof(global::Terraria.NPC).GetMethod("TargetClosest_WOF", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_TargetClosest_WOF>(typeof(global::Terraria.NPC).GetMethod("TargetClosest_WOF", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Remove<hook_TargetClosest_WOF>(typeof(global::Terraria.NPC).GetMethod("TargetClosest_WOF", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 		}
 #endregion
 #region TryTrackingTarget(out float, out float, out bool, out int, int)
@@ -129,9 +129,9 @@ namespace On.Terraria
 		public static event hook_SetTargetTrackingValues SetTargetTrackingValues
 		{
 			add
-				=> HookEndpointManager.Add<hook_SetTargetTrackingValues>(typeof(global::Terraria.NPC).GetMethod("SetTargetTrackingValues", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean), typeof(System.Single), typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Add<hook_SetTargetTrackingValues>(typeof(global::Terraria.NPC).GetMethod("SetTargetTrackingValues", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean), typeof(global::System.Single), typeof(global::System.Int32)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_SetTargetTrackingValues>(typeof(global::Terraria.NPC).GetMethod("SetTargetTrackingValues", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean), typeof(System.Single), typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Remove<hook_SetTargetTrackingValues>(typeof(global::Terraria.NPC).GetMethod("SetTargetTrackingValues", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean), typeof(global::System.Single), typeof(global::System.Int32)}, null), value);
 		}
 #endregion
 #region DoesntDespawnToInactivityAndCountsNPCSlots()
@@ -210,18 +210,18 @@ namespace On.Terraria
 		public static event hook_GetNPCInvasionGroup GetNPCInvasionGroup
 		{
 			add
-				=> HookEndpointManager.Add<hook_GetNPCInvasionGroup>(typeof(global::Terraria.NPC).GetMethod("GetNPCInvasionGroup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Add<hook_GetNPCInvasionGroup>(typeof(global::Terraria.NPC).GetMethod("GetNPCInvasionGroup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_GetNPCInvasionGroup>(typeof(global::Terraria.NPC).GetMethod("GetNPCInvasionGroup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Remove<hook_GetNPCInvasionGroup>(typeof(global::Terraria.NPC).GetMethod("GetNPCInvasionGroup", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32)}, null), value);
 		}
 #endregion
 #region DropEoWLoot(bool)
 		public static event hook_DropEoWLoot DropEoWLoot
 		{
 			add
-				=> HookEndpointManager.Add<hook_DropEoWLoot>(typeof(global::Terraria.NPC).GetMethod("DropEoWLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Add<hook_DropEoWLoot>(typeof(global::Terraria.NPC).GetMethod("DropEoWLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_DropEoWLoot>(typeof(global::Terraria.NPC).GetMethod("DropEoWLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(System.Boolean)}, null), value);
+				=> HookEndpointManager.Remove<hook_DropEoWLoot>(typeof(global::Terraria.NPC).GetMethod("DropEoWLoot", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Boolean)}, null), value);
 		}
 #endregion
 #region GetMoonEventPointScalar()
@@ -283,18 +283,18 @@ namespace On.Terraria
 			// flag is an out bool matched as bool&. The method is static, so no self parameter
 			// precedes it.
 			add
-				=> HookEndpointManager.Add<hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Add<hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(global::System.Int32)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Remove<hook_SetEventFlagCleared>(typeof(global::Terraria.NPC).GetMethod("SetEventFlagCleared", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(bool).MakeByRefType(), typeof(global::System.Int32)}, null), value);
 		}
 #endregion
 #region OnGameEventClearedForTheFirstTime(int)
 		public static event hook_OnGameEventClearedForTheFirstTime OnGameEventClearedForTheFirstTime
 		{
 			add
-				=> HookEndpointManager.Add<hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Add<hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32)}, null), value);
 			remove
-				=> HookEndpointManager.Remove<hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(System.Int32)}, null), value);
+				=> HookEndpointManager.Remove<hook_OnGameEventClearedForTheFirstTime>(typeof(global::Terraria.NPC).GetMethod("OnGameEventClearedForTheFirstTime", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::System.Int32)}, null), value);
 		}
 #endregion
 #region NPCLoot()

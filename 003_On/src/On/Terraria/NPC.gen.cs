@@ -38,18 +38,18 @@ namespace On.Terraria {
 			// The Color argument is given as a type, so the lookup picks only the overload taking
 			// one Microsoft.Xna.Framework.Color. GetShimmerColor and GetColor below are matched
 			// the same way.
-			add => HookEndpointManager.Add<hook_mfwh_GetAlpha>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetAlpha", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
-			remove => HookEndpointManager.Remove<hook_mfwh_GetAlpha>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetAlpha", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
+			add => HookEndpointManager.Add<hook_mfwh_GetAlpha>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetAlpha", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
+			remove => HookEndpointManager.Remove<hook_mfwh_GetAlpha>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetAlpha", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
 		}
 
 		public static event hook_mfwh_GetShimmerColor mfwh_GetShimmerColor {
-			add => HookEndpointManager.Add<hook_mfwh_GetShimmerColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShimmerColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
-			remove => HookEndpointManager.Remove<hook_mfwh_GetShimmerColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShimmerColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
+			add => HookEndpointManager.Add<hook_mfwh_GetShimmerColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShimmerColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
+			remove => HookEndpointManager.Remove<hook_mfwh_GetShimmerColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetShimmerColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
 		}
 
 		public static event hook_mfwh_GetColor mfwh_GetColor {
-			add => HookEndpointManager.Add<hook_mfwh_GetColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
-			remove => HookEndpointManager.Remove<hook_mfwh_GetColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Color)}, null), value);
+			add => HookEndpointManager.Add<hook_mfwh_GetColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
+			remove => HookEndpointManager.Remove<hook_mfwh_GetColor>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetColor", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null), value);
 		}
 
 		public static event hook_mfwh_ShouldBestiaryGirlBeLycantrope mfwh_ShouldBestiaryGirlBeLycantrope {
@@ -107,8 +107,8 @@ namespace On.Terraria {
 			// The five parameter types must appear in exactly this order: Rectangle, int, then
 			// int, float and Rectangle passed by reference. Any mismatch in order or by-ref
 			// marking leaves the lookup unresolved.
-			add => HookEndpointManager.Add<hook_mfwh_GetMeleeCollisionData>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMeleeCollisionData", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
-			remove => HookEndpointManager.Remove<hook_mfwh_GetMeleeCollisionData>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMeleeCollisionData", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]{typeof(Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
+			add => HookEndpointManager.Add<hook_mfwh_GetMeleeCollisionData>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMeleeCollisionData", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
+			remove => HookEndpointManager.Remove<hook_mfwh_GetMeleeCollisionData>(typeof(global::Terraria.NPC).GetMethod("mfwh_GetMeleeCollisionData", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]{typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int), typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType()}, null), value);
 		}
 
 		public static event hook_mfwh_GetBestiaryCreditId mfwh_GetBestiaryCreditId {

@@ -25,8 +25,8 @@ namespace On.Terraria
         public static event hook_CanScan CanScan
         {
             // This is an Instance lookup. Self is not among the listed types, only (int, int).
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanScan>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("CanScan", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
         }
 
         /// <summary>
@@ -45,8 +45,8 @@ namespace On.Terraria
         /// </summary>
         public static event hook_ScanZonesFor ScanZonesFor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ScanZonesFor>(typeof(global::Terraria.NPCSpawningFlagsForDualDungeons).GetMethod("ScanZonesFor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, [typeof(int), typeof(int)], null), value);
         }
     }
 }

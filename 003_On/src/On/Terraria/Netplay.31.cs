@@ -21,11 +21,11 @@ namespace On.Terraria
             {
                 // The type array requires string then Action, in that order, for the static
                 // overload to match.
-                HookEndpointManager.Add<hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(System.Action) }, null), value);
+                HookEndpointManager.Add<hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::System.Action) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(System.Action) }, null), value);
+                HookEndpointManager.Remove<hook_SetRemoteIPAsync>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsync", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(string), typeof(global::System.Action) }, null), value);
             }
         }
     }

@@ -20,11 +20,11 @@ namespace On.Terraria
             add
             {
                 // Matches the static overload with a single IAsyncResult parameter.
-                HookEndpointManager.Add<hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                HookEndpointManager.Add<hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.IAsyncResult) }, null), value);
+                HookEndpointManager.Remove<hook_SetRemoteIPAsyncCallback>(typeof(global::Terraria.Netplay).GetMethod("SetRemoteIPAsyncCallback", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.IAsyncResult) }, null), value);
             }
         }
     }

@@ -22,11 +22,11 @@ namespace On.Terraria
             {
                 // Matches the static mfwh_set_ServerIP taking one IPAddress; hooks here detour
                 // that method, not a property setter.
-                HookEndpointManager.Add<hook_mfwh_set_ServerIP>(typeof(global::Terraria.Netplay).GetMethod("mfwh_set_ServerIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Net.IPAddress) }, null), value);
+                HookEndpointManager.Add<hook_mfwh_set_ServerIP>(typeof(global::Terraria.Netplay).GetMethod("mfwh_set_ServerIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Net.IPAddress) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_mfwh_set_ServerIP>(typeof(global::Terraria.Netplay).GetMethod("mfwh_set_ServerIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Net.IPAddress) }, null), value);
+                HookEndpointManager.Remove<hook_mfwh_set_ServerIP>(typeof(global::Terraria.Netplay).GetMethod("mfwh_set_ServerIP", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Net.IPAddress) }, null), value);
             }
         }
     }

@@ -148,7 +148,7 @@ namespace On.Terraria {
                 // unlike the instance color hooks above it.
                 HookEndpointManager.Add<Projectile.hook_mfwh_GetFairyQueenWeaponsColorFull>(((MethodBase)(typeof(global::Terraria.Projectile).GetMethod("mfwh_GetFairyQueenWeaponsColorFull", (global::System.Reflection.BindingFlags.NonPublic | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static)), null, new Type[] {
                                 typeof(int), 
-                                typeof(Vector2), 
+                                typeof(global::Microsoft.Xna.Framework.Vector2), 
                                 typeof(float), 
                                 typeof(float), 
                                 typeof(float), 
@@ -158,7 +158,7 @@ namespace On.Terraria {
             remove {
                 HookEndpointManager.Remove<Projectile.hook_mfwh_GetFairyQueenWeaponsColorFull>(((MethodBase)(typeof(global::Terraria.Projectile).GetMethod("mfwh_GetFairyQueenWeaponsColorFull", (global::System.Reflection.BindingFlags.NonPublic | (global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static)), null, new Type[] {
                                 typeof(int), 
-                                typeof(Vector2), 
+                                typeof(global::Microsoft.Xna.Framework.Vector2), 
                                 typeof(float), 
                                 typeof(float), 
                                 typeof(float), 

@@ -207,8 +207,8 @@ namespace On.Terraria
         {
             // typeof(System.Exception) is the declared parameter type. Subclasses are still passed
             // at runtime, but the lookup must use the declared type.
-            add => HookEndpointManager.Add<hook_DisplayException>(typeof(global::Terraria.Program).GetMethod("DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DisplayException>(typeof(global::Terraria.Program).GetMethod("DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
+            add => HookEndpointManager.Add<hook_DisplayException>(typeof(global::Terraria.Program).GetMethod("DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DisplayException>(typeof(global::Terraria.Program).GetMethod("DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_LaunchOTAPI();
@@ -378,8 +378,8 @@ namespace On.Terraria
         /// </summary>
         public static event hook_mfwh_DisplayException mfwh_DisplayException
         {
-            add => HookEndpointManager.Add<hook_mfwh_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
         }
 
         /// <summary>
@@ -410,8 +410,8 @@ namespace On.Terraria
         /// </summary>
         public static event hook_mfwh_orig_DisplayException mfwh_orig_DisplayException
         {
-            add => HookEndpointManager.Add<hook_mfwh_orig_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_orig_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_orig_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_orig_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(System.Exception) }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_orig_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_orig_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_orig_DisplayException>(typeof(global::Terraria.Program).GetMethod("mfwh_orig_DisplayException", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Exception) }, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_mfwh_LaunchOTAPI();

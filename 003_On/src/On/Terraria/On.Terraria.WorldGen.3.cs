@@ -22,14 +22,14 @@ namespace On.Terraria
             {
                 // The empty type array selects only a parameterless overload. Passing null instead
                 // would drop the overload filter and would not choose the parameterless one.
-                HookEndpointManager.Add<hook_CheckExploitDestroyQueue>(typeof(global::Terraria.WorldGen).GetMethod("CheckExploitDestroyQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_CheckExploitDestroyQueue>(typeof(global::Terraria.WorldGen).GetMethod("CheckExploitDestroyQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
                 // Remove must resolve the same MethodInfo and get the same delegate instance that
                 // was added. A new lambda with the same body does not equal the registered one, so
                 // it would not detach anything.
-                HookEndpointManager.Remove<hook_CheckExploitDestroyQueue>(typeof(global::Terraria.WorldGen).GetMethod("CheckExploitDestroyQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_CheckExploitDestroyQueue>(typeof(global::Terraria.WorldGen).GetMethod("CheckExploitDestroyQueue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -39,11 +39,11 @@ namespace On.Terraria
             {
                 // The lookup runs again on every add and remove and nothing is cached. Attaching
                 // or detaching inside a hot path pays the reflection cost each time.
-                HookEndpointManager.Add<hook_GetPlayerForTile>(typeof(global::Terraria.WorldGen).GetMethod("GetPlayerForTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetPlayerForTile>(typeof(global::Terraria.WorldGen).GetMethod("GetPlayerForTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetPlayerForTile>(typeof(global::Terraria.WorldGen).GetMethod("GetPlayerForTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetPlayerForTile>(typeof(global::Terraria.WorldGen).GetMethod("GetPlayerForTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -54,11 +54,11 @@ namespace On.Terraria
                 // typeof(global::Terraria.ITile) is written with the global alias because this
                 // code sits in namespace On.Terraria. Without the alias, Terraria would resolve
                 // against the enclosing namespace.
-                HookEndpointManager.Add<hook_KillTile_DropItems>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_DropItems>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_DropItems>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_DropItems>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropItems", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool)}, null), value);
             }
         }
 
@@ -70,13 +70,13 @@ namespace On.Terraria
                 // typeof(bool) would not match a by-ref parameter, so the lookup would come back
                 // null. The order is fixed: three values, four by-ref ints, one by-ref bool, then
                 // a plain bool.
-                HookEndpointManager.Add<hook_KillTile_GetItemDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetItemDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_GetItemDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetItemDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool)}, null), value);
             }
             remove
             {
                 // This array must stay identical to the one in add. If only one of them is edited,
                 // add and remove resolve different methods, or one of them resolves none.
-                HookEndpointManager.Remove<hook_KillTile_GetItemDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetItemDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_GetItemDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetItemDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool)}, null), value);
             }
         }
 
@@ -86,11 +86,11 @@ namespace On.Terraria
             {
                 // The last two int parameters are by-ref. The handler receives them by reference,
                 // so values it assigns reach the caller.
-                HookEndpointManager.Add<hook_SetGemTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetGemTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_SetGemTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetGemTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetGemTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetGemTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_SetGemTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetGemTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
         }
 
@@ -100,11 +100,11 @@ namespace On.Terraria
             {
                 // Only the last parameter is by-ref. The first int and the ITile come before it,
                 // in that order.
-                HookEndpointManager.Add<hook_SetVanityTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetVanityTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_SetVanityTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetVanityTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetVanityTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetVanityTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_SetVanityTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("SetVanityTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(global::Terraria.ITile), typeof(int).MakeByRefType()}, null), value);
             }
         }
 
@@ -112,11 +112,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_IsHarvestableHerbWithSeed>(typeof(global::Terraria.WorldGen).GetMethod("IsHarvestableHerbWithSeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_IsHarvestableHerbWithSeed>(typeof(global::Terraria.WorldGen).GetMethod("IsHarvestableHerbWithSeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsHarvestableHerbWithSeed>(typeof(global::Terraria.WorldGen).GetMethod("IsHarvestableHerbWithSeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_IsHarvestableHerbWithSeed>(typeof(global::Terraria.WorldGen).GetMethod("IsHarvestableHerbWithSeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -124,11 +124,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_IsAlchemyPlantHarvestable>(typeof(global::Terraria.WorldGen).GetMethod("IsAlchemyPlantHarvestable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_IsAlchemyPlantHarvestable>(typeof(global::Terraria.WorldGen).GetMethod("IsAlchemyPlantHarvestable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsAlchemyPlantHarvestable>(typeof(global::Terraria.WorldGen).GetMethod("IsAlchemyPlantHarvestable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_IsAlchemyPlantHarvestable>(typeof(global::Terraria.WorldGen).GetMethod("IsAlchemyPlantHarvestable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -136,11 +136,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_KillTile_ShouldDropSeeds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_ShouldDropSeeds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_ShouldDropSeeds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_ShouldDropSeeds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_ShouldDropSeeds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_ShouldDropSeeds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_ShouldDropSeeds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_ShouldDropSeeds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -150,11 +150,11 @@ namespace On.Terraria
             {
                 // Two by-ref bools come before two by-ref ints. Swapping the pairs in this array
                 // breaks the match even though the count is unchanged.
-                HookEndpointManager.Add<hook_KillTile_GetTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Add<hook_KillTile_GetTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_GetTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_GetTreeDrops>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTreeDrops", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType()}, null), value);
             }
         }
 
@@ -162,11 +162,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_KillTile_DropBait>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_DropBait>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_DropBait>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_DropBait>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_DropBait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
             }
         }
 
@@ -176,11 +176,11 @@ namespace On.Terraria
             {
                 // The bool comes before the ITile here, while KillTile_DropItems puts the ITile
                 // first. Each array follows its own routine's declared order.
-                HookEndpointManager.Add<hook_KillTile_PlaySounds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_PlaySounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_PlaySounds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_PlaySounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.ITile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_PlaySounds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_PlaySounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_PlaySounds>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_PlaySounds", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(bool), typeof(global::Terraria.ITile)}, null), value);
             }
         }
 
@@ -188,11 +188,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_GetTileVisualHitbox>(typeof(global::Terraria.WorldGen).GetMethod("GetTileVisualHitbox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetTileVisualHitbox>(typeof(global::Terraria.WorldGen).GetMethod("GetTileVisualHitbox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetTileVisualHitbox>(typeof(global::Terraria.WorldGen).GetMethod("GetTileVisualHitbox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetTileVisualHitbox>(typeof(global::Terraria.WorldGen).GetMethod("GetTileVisualHitbox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -201,11 +201,11 @@ namespace On.Terraria
             add
             {
                 // This routine takes no coordinates, only a bool followed by an ITile.
-                HookEndpointManager.Add<hook_KillTile_GetTileDustAmount>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTileDustAmount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(bool), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_GetTileDustAmount>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTileDustAmount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(bool), typeof(global::Terraria.ITile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_GetTileDustAmount>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTileDustAmount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(bool), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_GetTileDustAmount>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_GetTileDustAmount", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(bool), typeof(global::Terraria.ITile)}, null), value);
             }
         }
 
@@ -213,11 +213,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_KillTile_MakeTileDust>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_MakeTileDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Add<hook_KillTile_MakeTileDust>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_MakeTileDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_KillTile_MakeTileDust>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_MakeTileDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Remove<hook_KillTile_MakeTileDust>(typeof(global::Terraria.WorldGen).GetMethod("KillTile_MakeTileDust", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(global::Terraria.ITile)}, null), value);
             }
         }
 
@@ -225,11 +225,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_IsOpenDoorAnchorFrame>(typeof(global::Terraria.WorldGen).GetMethod("IsOpenDoorAnchorFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_IsOpenDoorAnchorFrame>(typeof(global::Terraria.WorldGen).GetMethod("IsOpenDoorAnchorFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsOpenDoorAnchorFrame>(typeof(global::Terraria.WorldGen).GetMethod("IsOpenDoorAnchorFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_IsOpenDoorAnchorFrame>(typeof(global::Terraria.WorldGen).GetMethod("IsOpenDoorAnchorFrame", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -240,11 +240,11 @@ namespace On.Terraria
                 // IsLockedDoor has overloads, so the event name carries a suffix and the type
                 // array picks the (int, int) overload. Adding to this event never touches the
                 // ITile overload.
-                HookEndpointManager.Add<hook_IsLockedDoor_int_int>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_IsLockedDoor_int_int>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsLockedDoor_int_int>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_IsLockedDoor_int_int>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -254,11 +254,11 @@ namespace On.Terraria
             {
                 // This array selects the single-ITile overload of IsLockedDoor. Handlers for the
                 // two overloads are registered and removed independently.
-                HookEndpointManager.Add<hook_IsLockedDoor_ITile>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Add<hook_IsLockedDoor_ITile>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_IsLockedDoor_ITile>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(global::Terraria.ITile)}, null), value);
+                HookEndpointManager.Remove<hook_IsLockedDoor_ITile>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDoor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(global::Terraria.ITile)}, null), value);
             }
         }
 
@@ -268,11 +268,11 @@ namespace On.Terraria
             {
                 // This is the only single-int lookup in the file. Any other overload of
                 // GetDoorItem is left unhooked.
-                HookEndpointManager.Add<hook_GetDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("GetDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("GetDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("GetDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("GetDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int)}, null), value);
             }
         }
 
@@ -280,11 +280,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_DropDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("DropDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_DropDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("DropDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_DropDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("DropDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_DropDoorItem>(typeof(global::Terraria.WorldGen).GetMethod("DropDoorItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -295,11 +295,11 @@ namespace On.Terraria
                 // The item, creature and tree-shake source routines below all share the (int, int)
                 // signature. Only the method name string tells them apart, so a typo in that
                 // string produces no compiler error.
-                HookEndpointManager.Add<hook_GetItemSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetItemSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItemSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetItemSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -307,11 +307,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_GetItemSource_FromCoinRain>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromCoinRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetItemSource_FromCoinRain>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromCoinRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItemSource_FromCoinRain>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromCoinRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetItemSource_FromCoinRain>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromCoinRain", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -319,11 +319,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_GetNPCSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetNPCSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetNPCSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetNPCSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetNPCSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetNPCSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetNPCSource_FromTileBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetNPCSource_FromTileBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -331,11 +331,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_GetItemSource_FromWallBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromWallBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetItemSource_FromWallBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromWallBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItemSource_FromWallBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromWallBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetItemSource_FromWallBreak>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromWallBreak", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -343,11 +343,11 @@ namespace On.Terraria
         {
             add
             {
-                HookEndpointManager.Add<hook_GetItemSource_FromTreeShake>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTreeShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_GetItemSource_FromTreeShake>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTreeShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetItemSource_FromTreeShake>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTreeShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_GetItemSource_FromTreeShake>(typeof(global::Terraria.WorldGen).GetMethod("GetItemSource_FromTreeShake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -357,11 +357,11 @@ namespace On.Terraria
             {
                 // This uses the same lookup pattern as the others. The hook type fixes what the
                 // handler receives and must return.
-                HookEndpointManager.Add<hook_PlayerLOS>(typeof(global::Terraria.WorldGen).GetMethod("PlayerLOS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_PlayerLOS>(typeof(global::Terraria.WorldGen).GetMethod("PlayerLOS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_PlayerLOS>(typeof(global::Terraria.WorldGen).GetMethod("PlayerLOS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_PlayerLOS>(typeof(global::Terraria.WorldGen).GetMethod("PlayerLOS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
 
@@ -371,11 +371,11 @@ namespace On.Terraria
             {
                 // Adding the same delegate twice registers it twice as far as this code shows.
                 // Detach it as many times as it was attached.
-                HookEndpointManager.Add<hook_ChlorophyteDefense>(typeof(global::Terraria.WorldGen).GetMethod("ChlorophyteDefense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Add<hook_ChlorophyteDefense>(typeof(global::Terraria.WorldGen).GetMethod("ChlorophyteDefense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ChlorophyteDefense>(typeof(global::Terraria.WorldGen).GetMethod("ChlorophyteDefense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[]{typeof(int), typeof(int)}, null), value);
+                HookEndpointManager.Remove<hook_ChlorophyteDefense>(typeof(global::Terraria.WorldGen).GetMethod("ChlorophyteDefense", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new global::System.Type[]{typeof(int), typeof(int)}, null), value);
             }
         }
     }

@@ -235,13 +235,13 @@ namespace On.Terraria
             add {
                 // ToString is looked up with an empty parameter list, so only the override with no
                 // arguments is hooked. Other ToString overloads, if any exist, are not affected.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Terraria.WorldItem).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Terraria.WorldItem).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             // Remove repeats the same lookup as add, so both act on the same MethodBase. Pass the
             // same delegate instance that was added. A new lambda with the same body is a
             // different delegate and will not match.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Terraria.WorldItem).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Terraria.WorldItem).GetMethod("ToString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -252,10 +252,10 @@ namespace On.Terraria
                 // The Item type in the array selects the ReplaceWith(Item) overload. If the
                 // parameter type changes, this lookup and the delegate signature have to change
                 // together.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReplaceWith>(typeof(global::Terraria.WorldItem).GetMethod("ReplaceWith", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Item) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReplaceWith>(typeof(global::Terraria.WorldItem).GetMethod("ReplaceWith", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReplaceWith>(typeof(global::Terraria.WorldItem).GetMethod("ReplaceWith", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Item) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReplaceWith>(typeof(global::Terraria.WorldItem).GetMethod("ReplaceWith", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), value);
             }
         }
         /// <summary>
@@ -265,10 +265,10 @@ namespace On.Terraria
             add {
                 // GetConstructor with Instance binding and an empty Type[] matches the default
                 // constructor only. The Item overload has its own event below.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -277,10 +277,10 @@ namespace On.Terraria
         public static event hook_ctor_Item ctor_Item {
             add {
                 // typeof(Item) in the array picks this overload over the parameterless one.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Item>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Item) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Item>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Item>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Item) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Item>(typeof(global::Terraria.WorldItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), value);
             }
         }
         /// <summary>
@@ -290,10 +290,10 @@ namespace On.Terraria
             add {
                 // TurnToAir and TurnToAirAndSync are separate events with separate targets.
                 // Hooking one does not intercept the other.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TurnToAir>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TurnToAir>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TurnToAir>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TurnToAir>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAir", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -301,10 +301,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_Prefix Prefix {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Prefix>(typeof(global::Terraria.WorldItem).GetMethod("Prefix", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Prefix>(typeof(global::Terraria.WorldItem).GetMethod("Prefix", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Prefix>(typeof(global::Terraria.WorldItem).GetMethod("Prefix", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Prefix>(typeof(global::Terraria.WorldItem).GetMethod("Prefix", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -314,10 +314,10 @@ namespace On.Terraria
             add {
                 // A replacing handler must return the bool itself, because the game method's
                 // answer is produced only when orig is called.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.WorldItem).GetMethod("OnlyNeedOneInInventory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.WorldItem).GetMethod("OnlyNeedOneInInventory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.WorldItem).GetMethod("OnlyNeedOneInInventory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnlyNeedOneInInventory>(typeof(global::Terraria.WorldItem).GetMethod("OnlyNeedOneInInventory", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -325,10 +325,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_TryCombiningIntoNearbyItems TryCombiningIntoNearbyItems {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryCombiningIntoNearbyItems>(typeof(global::Terraria.WorldItem).GetMethod("TryCombiningIntoNearbyItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryCombiningIntoNearbyItems>(typeof(global::Terraria.WorldItem).GetMethod("TryCombiningIntoNearbyItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryCombiningIntoNearbyItems>(typeof(global::Terraria.WorldItem).GetMethod("TryCombiningIntoNearbyItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryCombiningIntoNearbyItems>(typeof(global::Terraria.WorldItem).GetMethod("TryCombiningIntoNearbyItems", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -336,10 +336,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_FindOwner FindOwner {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindOwner>(typeof(global::Terraria.WorldItem).GetMethod("FindOwner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindOwner>(typeof(global::Terraria.WorldItem).GetMethod("FindOwner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindOwner>(typeof(global::Terraria.WorldItem).GetMethod("FindOwner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindOwner>(typeof(global::Terraria.WorldItem).GetMethod("FindOwner", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -347,10 +347,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_ReserveFor ReserveFor {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReserveFor>(typeof(global::Terraria.WorldItem).GetMethod("ReserveFor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReserveFor>(typeof(global::Terraria.WorldItem).GetMethod("ReserveFor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReserveFor>(typeof(global::Terraria.WorldItem).GetMethod("ReserveFor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReserveFor>(typeof(global::Terraria.WorldItem).GetMethod("ReserveFor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -358,10 +358,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_ApplySpawnOwnership ApplySpawnOwnership {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplySpawnOwnership>(typeof(global::Terraria.WorldItem).GetMethod("ApplySpawnOwnership", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.NewItemOwnership), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplySpawnOwnership>(typeof(global::Terraria.WorldItem).GetMethod("ApplySpawnOwnership", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NewItemOwnership), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplySpawnOwnership>(typeof(global::Terraria.WorldItem).GetMethod("ApplySpawnOwnership", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.NewItemOwnership), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplySpawnOwnership>(typeof(global::Terraria.WorldItem).GetMethod("ApplySpawnOwnership", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.NewItemOwnership), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -369,10 +369,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_MakeInstanced MakeInstanced {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MakeInstanced>(typeof(global::Terraria.WorldItem).GetMethod("MakeInstanced", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Predicate<global::Terraria.Player>), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MakeInstanced>(typeof(global::Terraria.WorldItem).GetMethod("MakeInstanced", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Predicate<global::Terraria.Player>), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MakeInstanced>(typeof(global::Terraria.WorldItem).GetMethod("MakeInstanced", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Predicate<global::Terraria.Player>), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MakeInstanced>(typeof(global::Terraria.WorldItem).GetMethod("MakeInstanced", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Predicate<global::Terraria.Player>), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -380,10 +380,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_UpdateItem UpdateItem {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateItem>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateItem>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateItem>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateItem>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -391,10 +391,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_UpdateShimmer UpdateShimmer {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateShimmer>(typeof(global::Terraria.WorldItem).GetMethod("UpdateShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateShimmer>(typeof(global::Terraria.WorldItem).GetMethod("UpdateShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateShimmer>(typeof(global::Terraria.WorldItem).GetMethod("UpdateShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateShimmer>(typeof(global::Terraria.WorldItem).GetMethod("UpdateShimmer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -402,10 +402,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_TryFillBucket TryFillBucket {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryFillBucket>(typeof(global::Terraria.WorldItem).GetMethod("TryFillBucket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryFillBucket>(typeof(global::Terraria.WorldItem).GetMethod("TryFillBucket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryFillBucket>(typeof(global::Terraria.WorldItem).GetMethod("TryFillBucket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryFillBucket>(typeof(global::Terraria.WorldItem).GetMethod("TryFillBucket", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -413,10 +413,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_CheckInWorld CheckInWorld {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckInWorld>(typeof(global::Terraria.WorldItem).GetMethod("CheckInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckInWorld>(typeof(global::Terraria.WorldItem).GetMethod("CheckInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckInWorld>(typeof(global::Terraria.WorldItem).GetMethod("CheckInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckInWorld>(typeof(global::Terraria.WorldItem).GetMethod("CheckInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -424,10 +424,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_TryGrantingMakeAWishSet TryGrantingMakeAWishSet {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGrantingMakeAWishSet>(typeof(global::Terraria.WorldItem).GetMethod("TryGrantingMakeAWishSet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGrantingMakeAWishSet>(typeof(global::Terraria.WorldItem).GetMethod("TryGrantingMakeAWishSet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGrantingMakeAWishSet>(typeof(global::Terraria.WorldItem).GetMethod("TryGrantingMakeAWishSet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGrantingMakeAWishSet>(typeof(global::Terraria.WorldItem).GetMethod("TryGrantingMakeAWishSet", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -437,10 +437,10 @@ namespace On.Terraria
             add {
                 // SyncItem has its own event, separate from TurnToAirAndSync and
                 // SyncItemsInSection. Hooking it does not intercept those other paths.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncItem>(typeof(global::Terraria.WorldItem).GetMethod("SyncItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncItem>(typeof(global::Terraria.WorldItem).GetMethod("SyncItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncItem>(typeof(global::Terraria.WorldItem).GetMethod("SyncItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncItem>(typeof(global::Terraria.WorldItem).GetMethod("SyncItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -448,10 +448,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_TurnToAirAndSync TurnToAirAndSync {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TurnToAirAndSync>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAirAndSync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TurnToAirAndSync>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAirAndSync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TurnToAirAndSync>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAirAndSync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TurnToAirAndSync>(typeof(global::Terraria.WorldItem).GetMethod("TurnToAirAndSync", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -459,10 +459,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_SpawnShimmeredItem_int_int_int SpawnShimmeredItem_int_int_int {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnShimmeredItem_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnShimmeredItem_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnShimmeredItem_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnShimmeredItem_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -472,10 +472,10 @@ namespace On.Terraria
             add {
                 // Static in the flags is needed because this overload has no instance. With
                 // Instance in its place the lookup would not match it.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnShimmeredItem_IEntitySource_Vector2_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SpawnShimmeredItem_IEntitySource_Vector2_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnShimmeredItem_IEntitySource_Vector2_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SpawnShimmeredItem_IEntitySource_Vector2_int_int_int>(typeof(global::Terraria.WorldItem).GetMethod("SpawnShimmeredItem", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.IEntitySource), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -483,10 +483,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_DespawnIfMeetingConditions DespawnIfMeetingConditions {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DespawnIfMeetingConditions>(typeof(global::Terraria.WorldItem).GetMethod("DespawnIfMeetingConditions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DespawnIfMeetingConditions>(typeof(global::Terraria.WorldItem).GetMethod("DespawnIfMeetingConditions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DespawnIfMeetingConditions>(typeof(global::Terraria.WorldItem).GetMethod("DespawnIfMeetingConditions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DespawnIfMeetingConditions>(typeof(global::Terraria.WorldItem).GetMethod("DespawnIfMeetingConditions", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -496,10 +496,10 @@ namespace On.Terraria
             add {
                 // CheckLavaDeath and VoodooDollLavaDeath have separate targets. Handlers must be
                 // attached to each one that should be intercepted.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("CheckLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -507,10 +507,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_VoodooDollLavaDeath VoodooDollLavaDeath {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VoodooDollLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("VoodooDollLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_VoodooDollLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("VoodooDollLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VoodooDollLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("VoodooDollLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_VoodooDollLavaDeath>(typeof(global::Terraria.WorldItem).GetMethod("VoodooDollLavaDeath", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -519,10 +519,10 @@ namespace On.Terraria
         public static event hook_CanShimmerAtPosition CanShimmerAtPosition {
             add {
                 // A replacing handler decides the bool the game acts on for shimmer eligibility.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShimmerAtPosition>(typeof(global::Terraria.WorldItem).GetMethod("CanShimmerAtPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanShimmerAtPosition>(typeof(global::Terraria.WorldItem).GetMethod("CanShimmerAtPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShimmerAtPosition>(typeof(global::Terraria.WorldItem).GetMethod("CanShimmerAtPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanShimmerAtPosition>(typeof(global::Terraria.WorldItem).GetMethod("CanShimmerAtPosition", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -530,10 +530,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_MoveInWorld MoveInWorld {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveInWorld>(typeof(global::Terraria.WorldItem).GetMethod("MoveInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveInWorld>(typeof(global::Terraria.WorldItem).GetMethod("MoveInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveInWorld>(typeof(global::Terraria.WorldItem).GetMethod("MoveInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveInWorld>(typeof(global::Terraria.WorldItem).GetMethod("MoveInWorld", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -541,10 +541,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_ApplyMovement ApplyMovement {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyMovement>(typeof(global::Terraria.WorldItem).GetMethod("ApplyMovement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyMovement>(typeof(global::Terraria.WorldItem).GetMethod("ApplyMovement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyMovement>(typeof(global::Terraria.WorldItem).GetMethod("ApplyMovement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyMovement>(typeof(global::Terraria.WorldItem).GetMethod("ApplyMovement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -552,10 +552,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_GetPickedUpByMonsters_Special GetPickedUpByMonsters_Special {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPickedUpByMonsters_Special>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Special", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPickedUpByMonsters_Special>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Special", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPickedUpByMonsters_Special>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Special", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPickedUpByMonsters_Special>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Special", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -563,10 +563,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_GetPickedUpByMonsters_Money GetPickedUpByMonsters_Money {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPickedUpByMonsters_Money>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Money", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPickedUpByMonsters_Money>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Money", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPickedUpByMonsters_Money>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Money", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPickedUpByMonsters_Money>(typeof(global::Terraria.WorldItem).GetMethod("GetPickedUpByMonsters_Money", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -574,10 +574,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_UpdateItem_VisualEffects UpdateItem_VisualEffects {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateItem_VisualEffects>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem_VisualEffects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateItem_VisualEffects>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem_VisualEffects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateItem_VisualEffects>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem_VisualEffects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateItem_VisualEffects>(typeof(global::Terraria.WorldItem).GetMethod("UpdateItem_VisualEffects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -585,10 +585,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_GetNPCSource_FromThis GetNPCSource_FromThis {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNPCSource_FromThis>(typeof(global::Terraria.WorldItem).GetMethod("GetNPCSource_FromThis", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetNPCSource_FromThis>(typeof(global::Terraria.WorldItem).GetMethod("GetNPCSource_FromThis", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNPCSource_FromThis>(typeof(global::Terraria.WorldItem).GetMethod("GetNPCSource_FromThis", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetNPCSource_FromThis>(typeof(global::Terraria.WorldItem).GetMethod("GetNPCSource_FromThis", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -598,10 +598,10 @@ namespace On.Terraria
             add {
                 // itemSourceId is one int, which selects the GetItemSource_Misc(int) overload. The
                 // value is passed through unchecked.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetItemSource_Misc>(typeof(global::Terraria.WorldItem).GetMethod("GetItemSource_Misc", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetItemSource_Misc>(typeof(global::Terraria.WorldItem).GetMethod("GetItemSource_Misc", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetItemSource_Misc>(typeof(global::Terraria.WorldItem).GetMethod("GetItemSource_Misc", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetItemSource_Misc>(typeof(global::Terraria.WorldItem).GetMethod("GetItemSource_Misc", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             }
         }
         /// <summary>
@@ -611,10 +611,10 @@ namespace On.Terraria
             add {
                 // Static binding is required because ShimmerEffect is static. The Type[] holds the
                 // Vector2 by value, not by ref.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShimmerEffect>(typeof(global::Terraria.WorldItem).GetMethod("ShimmerEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShimmerEffect>(typeof(global::Terraria.WorldItem).GetMethod("ShimmerEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShimmerEffect>(typeof(global::Terraria.WorldItem).GetMethod("ShimmerEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShimmerEffect>(typeof(global::Terraria.WorldItem).GetMethod("ShimmerEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -622,10 +622,10 @@ namespace On.Terraria
         /// </summary>
         public static event hook_GetShimmered GetShimmered {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShimmered>(typeof(global::Terraria.WorldItem).GetMethod("GetShimmered", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShimmered>(typeof(global::Terraria.WorldItem).GetMethod("GetShimmered", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShimmered>(typeof(global::Terraria.WorldItem).GetMethod("GetShimmered", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShimmered>(typeof(global::Terraria.WorldItem).GetMethod("GetShimmered", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -637,10 +637,10 @@ namespace On.Terraria
             add {
                 // Static binding with the exact pair int, Point. The hook receives toClient and
                 // sectionCoordinates directly, with no WorldItem instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncItemsInSection>(typeof(global::Terraria.WorldItem).GetMethod("SyncItemsInSection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SyncItemsInSection>(typeof(global::Terraria.WorldItem).GetMethod("SyncItemsInSection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncItemsInSection>(typeof(global::Terraria.WorldItem).GetMethod("SyncItemsInSection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SyncItemsInSection>(typeof(global::Terraria.WorldItem).GetMethod("SyncItemsInSection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
             }
         }
     }

@@ -166,8 +166,8 @@ namespace On.Terraria
             // Rectangle and Vector2 are structs from the XNA framework namespace, passed here by
             // value, not by ref. The lookup needs the fully qualified framework types, and a
             // look-alike type from another assembly will not match.
-            add { HookEndpointManager.Add<hook_CanParryAgainst>(typeof(TerrariaPlayer).GetMethod("CanParryAgainst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_CanParryAgainst>(typeof(TerrariaPlayer).GetMethod("CanParryAgainst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Add<hook_CanParryAgainst>(typeof(TerrariaPlayer).GetMethod("CanParryAgainst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_CanParryAgainst>(typeof(TerrariaPlayer).GetMethod("CanParryAgainst", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         public static event hook_PurgeDD2EnergyCrystals PurgeDD2EnergyCrystals

@@ -113,13 +113,13 @@ namespace On.Terraria
         /// not assume a value is present.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_GetConstellationColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetConstellationColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, global::System.Nullable<float> rawHueOverride);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_GetExplosiveTrapCooldown(global::Terraria.Player player);
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Microsoft.Xna.Framework.Color orig_GetFairyQueenWeaponsColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, System.Nullable<float> rawHueOverride);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetFairyQueenWeaponsColor(global::Terraria.Projectile self, global::System.Single alphaChannelMultiplier, global::System.Single lerpToWhite, global::System.Nullable<float> rawHueOverride);
         
         /// <summary>
         /// This is a static variant taking every input explicitly, playerIndex included, so it can

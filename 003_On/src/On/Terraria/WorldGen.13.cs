@@ -58,11 +58,11 @@ public static partial class WorldGen
   {
     add => HookEndpointManager.Add<WorldGen.hook_mfwh_EligibleForSpawnProtection>((MethodBase) typeof (global::Terraria.WorldGen).GetMethod("mfwh_EligibleForSpawnProtection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[1]
     {
-      typeof (WorldItem)
+      typeof (global::Terraria.WorldItem)
     }, (ParameterModifier[]) null), (Delegate) value);
     remove => HookEndpointManager.Remove<WorldGen.hook_mfwh_EligibleForSpawnProtection>((MethodBase) typeof (global::Terraria.WorldGen).GetMethod("mfwh_EligibleForSpawnProtection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, (Binder) null, new Type[1]
     {
-      typeof (WorldItem)
+      typeof (global::Terraria.WorldItem)
     }, (ParameterModifier[]) null), (Delegate) value);
   }
 

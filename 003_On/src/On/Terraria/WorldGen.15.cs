@@ -31,16 +31,16 @@ namespace On.Terraria {
             /// that call.
             /// </summary>
             public static event hook_Initialize Initialize {
-                add => HookEndpointManager.Add<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_Initialize>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             /// <summary>
             /// A hook here runs in place of WorldLoaded. Skipping orig stops the original routine
             /// from running for that load.
             /// </summary>
             public static event hook_WorldLoaded WorldLoaded {
-                add => HookEndpointManager.Add<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_WorldLoaded>(typeof(global::Terraria.WorldGen.Hooks).GetMethod("WorldLoaded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace On.Terraria {
                 // routines are found as well. Instance methods are never matched by these flags.
                 // CallingConventions.Any places no restriction on the convention. The lookup runs
                 // again on every add and remove; nothing is cached.
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_nearPicture2>(typeof(global::Terraria.WorldGen).GetMethod("nearPicture2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_nearPicture2>(typeof(global::Terraria.WorldGen).GetMethod("nearPicture2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -27,7 +27,7 @@ namespace On.Terraria {
                 // Remove must resolve the same MethodInfo as add and receive the same delegate
                 // instance that was added. A freshly created lambda with identical code is a
                 // different delegate and will not detach the earlier handler.
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_nearPicture2>(typeof(global::Terraria.WorldGen).GetMethod("nearPicture2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_nearPicture2>(typeof(global::Terraria.WorldGen).GetMethod("nearPicture2", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -39,19 +39,19 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_ShimmerCleanUp ShimmerCleanUp {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerCleanUp>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerCleanUp", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
         public static event global::On.Terraria.WorldGen.hook_ShimmerRemoveWater ShimmerRemoveWater {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerRemoveWater>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerRemoveWater", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
@@ -61,12 +61,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_ShimmerMakeBiome ShimmerMakeBiome {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerMakeBiome>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiome", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -74,14 +74,14 @@ namespace On.Terraria {
 
         public static event global::On.Terraria.WorldGen.hook_ShimmerMakeBiomeOpening ShimmerMakeBiomeOpening {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmerMakeBiomeOpening>(typeof(global::Terraria.WorldGen).GetMethod("ShimmerMakeBiomeOpening", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
@@ -91,10 +91,10 @@ namespace On.Terraria {
 
         public static event global::On.Terraria.WorldGen.hook_Shimminate Shimminate {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Shimminate>(typeof(global::Terraria.WorldGen).GetMethod("Shimminate", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
@@ -105,14 +105,14 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_Shimmerator Shimmerator {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(bool),
                     typeof(bool)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Shimmerator>(typeof(global::Terraria.WorldGen).GetMethod("Shimmerator", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(bool),
@@ -126,12 +126,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_ShimmeratorNext ShimmeratorNext {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ShimmeratorNext>(typeof(global::Terraria.WorldGen).GetMethod("ShimmeratorNext", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -142,11 +142,11 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_DungeonDesertCleanup DungeonDesertCleanup {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("DungeonDesertCleanup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("DungeonDesertCleanup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("DungeonDesertCleanup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_DungeonDesertCleanup>(typeof(global::Terraria.WorldGen).GetMethod("DungeonDesertCleanup", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int)}, null), value);
             }
         }
@@ -158,28 +158,28 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_RandHellPicture RandHellPicture {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHellPicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHellPicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHellPicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHellPicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHellPicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
         public static event global::On.Terraria.WorldGen.hook_RandHousePictureDesert RandHousePictureDesert {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePictureDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePictureDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePictureDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHousePictureDesert>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePictureDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
         public static event global::On.Terraria.WorldGen.hook_RandHousePicture RandHousePicture {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_RandHousePicture>(typeof(global::Terraria.WorldGen).GetMethod("RandHousePicture", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
 
@@ -189,12 +189,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_PlaceSandTrap PlaceSandTrap {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_PlaceSandTrap>(typeof(global::Terraria.WorldGen).GetMethod("PlaceSandTrap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_PlaceSandTrap>(typeof(global::Terraria.WorldGen).GetMethod("PlaceSandTrap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_PlaceSandTrap>(typeof(global::Terraria.WorldGen).GetMethod("PlaceSandTrap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_PlaceSandTrap>(typeof(global::Terraria.WorldGen).GetMethod("PlaceSandTrap", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -208,14 +208,14 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_AddBuriedChest_Point_int_bool_int AddBuriedChest_Point_int_bool_int {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Microsoft.Xna.Framework.Point),
                     typeof(int),
                     typeof(bool),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_Point_int_bool_int>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Microsoft.Xna.Framework.Point),
                     typeof(int),
                     typeof(bool),
@@ -230,12 +230,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_IsChestRigged IsChestRigged {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("IsChestRigged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("IsChestRigged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("IsChestRigged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsChestRigged>(typeof(global::Terraria.WorldGen).GetMethod("IsChestRigged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -243,12 +243,12 @@ namespace On.Terraria {
 
         public static event global::On.Terraria.WorldGen.hook_IsUndergroundDesert IsUndergroundDesert {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("IsUndergroundDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("IsUndergroundDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("IsUndergroundDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsUndergroundDesert>(typeof(global::Terraria.WorldGen).GetMethod("IsUndergroundDesert", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -256,12 +256,12 @@ namespace On.Terraria {
 
         public static event global::On.Terraria.WorldGen.hook_IsDungeon IsDungeon {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("IsDungeon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("IsDungeon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("IsDungeon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsDungeon>(typeof(global::Terraria.WorldGen).GetMethod("IsDungeon", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -275,14 +275,14 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_GetDungeonLootAndChestStyle GetDungeonLootAndChestStyle {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("GetDungeonLootAndChestStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("GetDungeonLootAndChestStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int).MakeByRefType(),
                     typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("GetDungeonLootAndChestStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_GetDungeonLootAndChestStyle>(typeof(global::Terraria.WorldGen).GetMethod("GetDungeonLootAndChestStyle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int).MakeByRefType(),
@@ -296,12 +296,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_IsLockedDungeonBiomeChest IsLockedDungeonBiomeChest {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsLockedDungeonBiomeChest>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDungeonBiomeChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_IsLockedDungeonBiomeChest>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDungeonBiomeChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(ushort),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsLockedDungeonBiomeChest>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDungeonBiomeChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_IsLockedDungeonBiomeChest>(typeof(global::Terraria.WorldGen).GetMethod("IsLockedDungeonBiomeChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(ushort),
                     typeof(int)}, null), value);
             }
@@ -315,7 +315,7 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_int_bool_int_bool_ushort AddBuriedChest_int_int_int_bool_int_bool_ushort {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
@@ -325,7 +325,7 @@ namespace On.Terraria {
                     typeof(ushort)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
@@ -344,7 +344,7 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),
@@ -355,7 +355,7 @@ namespace On.Terraria {
                     typeof(ushort)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddBuriedChest_int_int_refPoint_int_bool_int_bool_ushort>(typeof(global::Terraria.WorldGen).GetMethod("AddBuriedChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(),
@@ -374,12 +374,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_AddVoiceChangeItemToChest AddVoiceChangeItemToChest {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Terraria.Chest),
                     typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Terraria.Chest),
                     typeof(int).MakeByRefType()}, null), value);
             }
@@ -391,12 +391,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_AddMonsterVoiceChangeItemToChest AddMonsterVoiceChangeItemToChest {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddMonsterVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddMonsterVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Terraria.Chest),
                     typeof(int).MakeByRefType()}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddMonsterVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_AddMonsterVoiceChangeItemToChest>(typeof(global::Terraria.WorldGen).GetMethod("AddMonsterVoiceChangeItemToChest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(global::Terraria.Chest),
                     typeof(int).MakeByRefType()}, null), value);
             }
@@ -408,12 +408,12 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_UnlockDoor UnlockDoor {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("UnlockDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("UnlockDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("UnlockDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_UnlockDoor>(typeof(global::Terraria.WorldGen).GetMethod("UnlockDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int)}, null), value);
             }
@@ -421,13 +421,13 @@ namespace On.Terraria {
 
         public static event global::On.Terraria.WorldGen.hook_OpenDoor OpenDoor {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("OpenDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("OpenDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("OpenDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_OpenDoor>(typeof(global::Terraria.WorldGen).GetMethod("OpenDoor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int)}, null), value);
@@ -440,13 +440,13 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_Check1xX Check1xX {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("Check1xX", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("Check1xX", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(short)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("Check1xX", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_Check1xX>(typeof(global::Terraria.WorldGen).GetMethod("Check1xX", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(short)}, null), value);
@@ -459,7 +459,7 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_ValidateTileSquareIsActiveAndOfType ValidateTileSquareIsActiveAndOfType {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("ValidateTileSquareIsActiveAndOfType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("ValidateTileSquareIsActiveAndOfType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
@@ -467,7 +467,7 @@ namespace On.Terraria {
                     typeof(int)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("ValidateTileSquareIsActiveAndOfType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[] {
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_ValidateTileSquareIsActiveAndOfType>(typeof(global::Terraria.WorldGen).GetMethod("ValidateTileSquareIsActiveAndOfType", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[] {
                     typeof(int),
                     typeof(int),
                     typeof(int),
@@ -482,10 +482,10 @@ namespace On.Terraria {
         /// </summary>
         public static event global::On.Terraria.WorldGen.hook_GetRandomStatueStyleForStatueMimics GetRandomStatueStyleForStatueMimics {
             add {
-                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("GetRandomStatueStyleForStatueMimics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Add<global::On.Terraria.WorldGen.hook_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("GetRandomStatueStyleForStatueMimics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
             remove {
-                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("GetRandomStatueStyleForStatueMimics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, System.Reflection.CallingConventions.Any, new System.Type[0], null), value);
+                HookEndpointManager.Remove<global::On.Terraria.WorldGen.hook_GetRandomStatueStyleForStatueMimics>(typeof(global::Terraria.WorldGen).GetMethod("GetRandomStatueStyleForStatueMimics", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, global::System.Reflection.CallingConventions.Any, new global::System.Type[0], null), value);
             }
         }
     }

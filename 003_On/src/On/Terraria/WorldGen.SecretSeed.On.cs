@@ -35,8 +35,8 @@ namespace On.Terraria {
                     // GetMethod searches public and non-public static members and asks for exactly
                     // one double parameter. If the target is renamed, made an instance method or
                     // given another signature, the lookup returns null and the hook cannot bind.
-                    add => HookEndpointManager.Add<hook_errorWorldAdjustment>(typeof(global::Terraria.WorldGen.SecretSeed.Variations).GetMethod("errorWorldAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(double) }, null), value);
-                    remove => HookEndpointManager.Remove<hook_errorWorldAdjustment>(typeof(global::Terraria.WorldGen.SecretSeed.Variations).GetMethod("errorWorldAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(double) }, null), value);
+                    add => HookEndpointManager.Add<hook_errorWorldAdjustment>(typeof(global::Terraria.WorldGen.SecretSeed.Variations).GetMethod("errorWorldAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(double) }, null), value);
+                    remove => HookEndpointManager.Remove<hook_errorWorldAdjustment>(typeof(global::Terraria.WorldGen.SecretSeed.Variations).GetMethod("errorWorldAdjustment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(double) }, null), value);
                 }
             }
 
@@ -565,16 +565,16 @@ namespace On.Terraria {
             public static event hook_DoPooEverywhere DoPooEverywhere {
                 // The empty Type array picks the overload with no parameters. An overload that
                 // does take parameters would not be matched.
-                add => HookEndpointManager.Add<hook_DoPooEverywhere>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPooEverywhere", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_DoPooEverywhere>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPooEverywhere", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_DoPooEverywhere>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPooEverywhere", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_DoPooEverywhere>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPooEverywhere", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             /// <summary>
             /// Detours on the same method stack. Each hook's orig runs the next hook in the chain,
             /// or the original routine.
             /// </summary>
             public static event hook_DoPortalGunInChests DoPortalGunInChests {
-                add => HookEndpointManager.Add<hook_DoPortalGunInChests>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPortalGunInChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_DoPortalGunInChests>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPortalGunInChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_DoPortalGunInChests>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPortalGunInChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_DoPortalGunInChests>(typeof(global::Terraria.WorldGen.SecretSeed).GetMethod("DoPortalGunInChests", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
     }

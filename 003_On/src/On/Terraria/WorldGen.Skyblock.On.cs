@@ -40,16 +40,16 @@ namespace On.Terraria {
             /// null, no hook can be attached.
             /// </summary>
             public static event hook_Calculate Calculate {
-                add => HookEndpointManager.Add<hook_Calculate>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("Calculate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_Calculate>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("Calculate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_Calculate>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("Calculate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_Calculate>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("Calculate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
             /// <summary>
             /// ScanTiles binds the same way as Calculate. Removing a handler needs the same
             /// delegate instance that was added.
             /// </summary>
             public static event hook_ScanTiles ScanTiles {
-                add => HookEndpointManager.Add<hook_ScanTiles>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("ScanTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
-                remove => HookEndpointManager.Remove<hook_ScanTiles>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("ScanTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { }, null), value);
+                add => HookEndpointManager.Add<hook_ScanTiles>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("ScanTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+                remove => HookEndpointManager.Remove<hook_ScanTiles>(typeof(global::Terraria.WorldGen.Skyblock).GetMethod("ScanTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
             }
         }
     }

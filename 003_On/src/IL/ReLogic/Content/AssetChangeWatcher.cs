@@ -23,11 +23,11 @@ namespace IL.ReLogic.Content {
             // receiver, matched through Instance.
             add => HookEndpointManager.Modify<On.ReLogic.Content.AssetChangeWatcher.hook_UpdateSources>(typeof(global::ReLogic.Content.AssetChangeWatcher).GetMethod("UpdateSources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
-                typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
+                typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.ReLogic.Content.AssetChangeWatcher.hook_UpdateSources>(typeof(global::ReLogic.Content.AssetChangeWatcher).GetMethod("UpdateSources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
-                typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
+                typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
             }, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
@@ -48,11 +48,11 @@ namespace On.ReLogic.Content {
         public static event hook_UpdateSources UpdateSources {
             add => HookEndpointManager.Add<hook_UpdateSources>(typeof(global::ReLogic.Content.AssetChangeWatcher).GetMethod("UpdateSources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
-                typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
+                typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
             }, null), value);
             remove => HookEndpointManager.Remove<hook_UpdateSources>(typeof(global::ReLogic.Content.AssetChangeWatcher).GetMethod("UpdateSources", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
             {
-                typeof(System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
+                typeof(global::System.Collections.Generic.IEnumerable<global::ReLogic.Content.Sources.IContentSource>)
             }, null), value);
         }
         public static event hook_ctor ctor {

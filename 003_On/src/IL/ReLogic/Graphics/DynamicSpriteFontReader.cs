@@ -20,14 +20,14 @@ namespace IL.ReLogic.Graphics {
         public static event global::MonoMod.Cil.ILContext.Manipulator Read {
             // Read is an instance method, so Instance is set. The receiver is not part of the Type
             // array; only input and existingInstance are listed.
-            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontReader.hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2]
+            add => HookEndpointManager.Modify<On.ReLogic.Graphics.DynamicSpriteFontReader.hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
-                typeof(Microsoft.Xna.Framework.Content.ContentReader),
+                typeof(global::Microsoft.Xna.Framework.Content.ContentReader),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont)
             }, null), (Delegate)(object)value);
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontReader.hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.DynamicSpriteFontReader.hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
-                typeof(Microsoft.Xna.Framework.Content.ContentReader),
+                typeof(global::Microsoft.Xna.Framework.Content.ContentReader),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont)
             }, null), (Delegate)(object)value);
         }
@@ -48,14 +48,14 @@ namespace On.ReLogic.Graphics {
     /// </summary>
     public static class DynamicSpriteFontReader {
         public static event hook_Read Read {
-            add => HookEndpointManager.Add<hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2]
+            add => HookEndpointManager.Add<hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
-                typeof(Microsoft.Xna.Framework.Content.ContentReader),
+                typeof(global::Microsoft.Xna.Framework.Content.ContentReader),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont)
             }, null), (Delegate)(object)value);
-            remove => HookEndpointManager.Remove<hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[2]
+            remove => HookEndpointManager.Remove<hook_Read>(typeof(global::ReLogic.Graphics.DynamicSpriteFontReader).GetMethod("Read", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[2]
             {
-                typeof(Microsoft.Xna.Framework.Content.ContentReader),
+                typeof(global::Microsoft.Xna.Framework.Content.ContentReader),
                 typeof(global::ReLogic.Graphics.DynamicSpriteFont)
             }, null), (Delegate)(object)value);
         }

@@ -23,21 +23,21 @@ namespace IL.ReLogic.Graphics {
             // below would make a handler read each list as the other.
             add => HookEndpointManager.Modify<On.ReLogic.Graphics.FontPage.hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.Texture2D),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<char>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector3>)
+                typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<char>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector3>)
             }, null), value);
             // Same five types as the add side; new Type and new System.Type name the same array
             // type.
-            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.FontPage.hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[5]
+            remove => HookEndpointManager.Unmodify<On.ReLogic.Graphics.FontPage.hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.Texture2D),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<char>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector3>)
+                typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<char>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector3>)
             }, null), value);
         }
 #pragma warning restore CS0067
@@ -48,19 +48,19 @@ namespace On.ReLogic.Graphics {
         public static event hook_ctor ctor {
             add => HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.Texture2D),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<char>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector3>)
+                typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<char>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector3>)
             }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[5]
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Graphics.FontPage).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[5]
             {
-                typeof(Microsoft.Xna.Framework.Graphics.Texture2D),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Rectangle>),
-                typeof(System.Collections.Generic.List<char>),
-                typeof(System.Collections.Generic.List<Microsoft.Xna.Framework.Vector3>)
+                typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Rectangle>),
+                typeof(global::System.Collections.Generic.List<char>),
+                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Vector3>)
             }, null), value);
         }
     }

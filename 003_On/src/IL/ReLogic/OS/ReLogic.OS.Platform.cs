@@ -20,7 +20,7 @@ namespace IL.ReLogic.OS {
             // PlatformType parameter selects which instance constructor is modified.
             remove => HookEndpointManager.Unmodify<hook_ctor>(
                 typeof(global::ReLogic.OS.Platform).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.OS.PlatformType)
@@ -28,7 +28,7 @@ namespace IL.ReLogic.OS {
                     null),
                 value); add => HookEndpointManager.Modify<hook_ctor>(
                 typeof(global::ReLogic.OS.Platform).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.OS.PlatformType)
@@ -42,14 +42,14 @@ namespace IL.ReLogic.OS {
             // would resolve the parameterless Dispose, and manipulators meant for one overload
             // would land on the other.
             remove => HookEndpointManager.Unmodify<hook_Dispose_bool>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(bool)
                     },
                     null),
                 value); add => HookEndpointManager.Modify<hook_Dispose_bool>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(bool)
@@ -61,12 +61,12 @@ namespace IL.ReLogic.OS {
         public static event ILContext.Manipulator Dispose {
             // The same name with Type.EmptyTypes resolves only the parameterless overload.
             remove => HookEndpointManager.Unmodify<hook_Dispose>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Modify<hook_Dispose>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -98,7 +98,7 @@ namespace On.ReLogic.OS {
         public static event hook_ctor ctor {
             remove => HookEndpointManager.Remove<hook_ctor>(
                 typeof(global::ReLogic.OS.Platform).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.OS.PlatformType)
@@ -106,7 +106,7 @@ namespace On.ReLogic.OS {
                     null),
                 value); add => HookEndpointManager.Add<hook_ctor>(
                 typeof(global::ReLogic.OS.Platform).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.OS.PlatformType)
@@ -125,14 +125,14 @@ namespace On.ReLogic.OS {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_Dispose_bool Dispose_bool {
             remove => HookEndpointManager.Remove<hook_Dispose_bool>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(bool)
                     },
                     null),
                 value); add => HookEndpointManager.Add<hook_Dispose_bool>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(bool)
@@ -151,12 +151,12 @@ namespace On.ReLogic.OS {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_Dispose Dispose {
             remove => HookEndpointManager.Remove<hook_Dispose>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_Dispose>(
-                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Platform).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),

@@ -64,14 +64,14 @@ namespace IL.Terraria.Cinematics
 				// FrameEvent is a delegate type, so its constructor takes the target object and a
 				// native-int method pointer. The Type[] {object, nint} must match that pair
 				// exactly, or GetConstructor returns null.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
 			}
 			remove
 			{
 				// Remove repeats the add lookup with the same flags and Type[]. Keep the two
 				// lookups identical so removal targets the member the manipulator was registered
 				// on, and pass the Manipulator instance that was added.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(object), typeof(nint), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(object), typeof(nint), }, null), value);
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace IL.Terraria.Cinematics
 			{
 				// Invoke takes a single FrameEventData, matching the delegate's declared
 				// signature. If that signature changes, this Type[] must change with it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("Invoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
 			}
 		}
 
@@ -95,11 +95,11 @@ namespace IL.Terraria.Cinematics
 			{
 				// BeginInvoke takes the delegate's own parameters followed by AsyncCallback and
 				// object, in that order.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("BeginInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), typeof(global::System.AsyncCallback), typeof(object), }, null), value);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace IL.Terraria.Cinematics
 			{
 				// EndInvoke takes only the IAsyncResult, whatever the delegate's own parameters
 				// are.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Cinematics.FrameEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("EndInvoke", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Cinematics.FrameEvent.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.FrameEvent).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null), value);
 			}
 		}
 	}
@@ -136,24 +136,24 @@ namespace On.Terraria.Cinematics
 				// matches AddSequence, while AddSequences needs FrameEvent[] in the last slot.
 				// Each lookup has to name its parameter types because members with the same name
 				// would otherwise be ambiguous.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddSequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 			remove
 			{
 				// Pass the delegate instance that was given to add, so that the detour registered
 				// for this method is the one removed.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
 		public static event Film.hook_AppendSequence AppendSequence
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendSequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
 		public static event Film.hook_AddSequences AddSequences
@@ -162,22 +162,22 @@ namespace On.Terraria.Cinematics
 			{
 				// AddSequences differs from AddSequence only in taking FrameEvent[]. The array
 				// type in the Type[] is what keeps the two lookups apart.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddSequences>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequences", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddSequences>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddSequences", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
 		public static event Film.hook_AppendSequences AppendSequences
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendSequences>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequences>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendSequences>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendSequences", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
 		public static event Film.hook_AppendEmptySequence AppendEmptySequence
@@ -185,11 +185,11 @@ namespace On.Terraria.Cinematics
 			add
 			{
 				// AppendEmptySequence takes only a duration, so its hook receives no FrameEvent.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendEmptySequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendEmptySequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendEmptySequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendEmptySequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendEmptySequence>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendEmptySequence", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendEmptySequence>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendEmptySequence", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), }, null), value);
 			}
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,11 +202,11 @@ namespace On.Terraria.Cinematics
 			{
 				// The single-FrameEvent Type[] keeps this lookup apart from AppendKeyFrames, which
 				// takes FrameEvent[].
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendKeyFrame>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendKeyFrame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendKeyFrame>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendKeyFrame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrame", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -217,11 +217,11 @@ namespace On.Terraria.Cinematics
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AppendKeyFrames>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AppendKeyFrames>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AppendKeyFrames", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
 		public static event Film.hook_AddKeyFrame AddKeyFrame
@@ -231,11 +231,11 @@ namespace On.Terraria.Cinematics
 				// AddKeyFrame and AppendSequence share the parameter types {int, FrameEvent}, so
 				// only the name tells them apart. Both the name string and the Type[] must stay in
 				// step with Film.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddKeyFrame>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddKeyFrame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrame>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrame>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrame", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent), }, null), value);
 			}
 		}
 		public static event Film.hook_AddKeyFrames AddKeyFrames
@@ -244,11 +244,11 @@ namespace On.Terraria.Cinematics
 			{
 				// AddKeyFrames takes a frame index followed by an array, in the order {int,
 				// FrameEvent[]}.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_AddKeyFrames>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrames>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_AddKeyFrames>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("AddKeyFrames", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(global::Terraria.Cinematics.FrameEvent[]), }, null), value);
 			}
 		}
 		public static event Film.hook_OnUpdate OnUpdate
@@ -257,11 +257,11 @@ namespace On.Terraria.Cinematics
 			{
 				// The lookup passes only GameTime. The bool result belongs to the delegate types,
 				// not to the Type[].
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnUpdate>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnUpdate>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.GameTime), }, null), value);
 			}
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -274,11 +274,11 @@ namespace On.Terraria.Cinematics
 			{
 				// An empty Type[] selects only the parameterless OnBegin. Passing null instead of
 				// an empty array makes GetMethod throw ArgumentNullException.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnBegin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnBegin>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnBegin>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnBegin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnBegin>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnBegin", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -289,11 +289,11 @@ namespace On.Terraria.Cinematics
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnEnd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_OnEnd>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnEnd>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnEnd", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_OnEnd>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("OnEnd", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -310,11 +310,11 @@ namespace On.Terraria.Cinematics
 			{
 				// EmptyFrameEvent is looked up with BindingFlags.Static, unlike every other member
 				// here. With Instance in its place it would not be found.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_EmptyFrameEvent>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("EmptyFrameEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_EmptyFrameEvent>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("EmptyFrameEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_EmptyFrameEvent>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("EmptyFrameEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_EmptyFrameEvent>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetMethod("EmptyFrameEvent", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEventData), }, null), value);
 			}
 		}
 		/// <summary>
@@ -332,11 +332,11 @@ namespace On.Terraria.Cinematics
 				// An empty Type[] matches only Film's parameterless constructor. The hook receives
 				// self already allocated, and calling orig runs the original constructor body on
 				// it.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
 			}
 		}
 
@@ -352,11 +352,11 @@ namespace On.Terraria.Cinematics
 					// The Type[] follows the Sequence constructor's own order, {FrameEvent, int,
 					// int}, not the {int, int, FrameEvent} order of Film.AddSequence. Swapping the
 					// entries makes the lookup match nothing.
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.Sequence.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), typeof(int), typeof(int), }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Film.Sequence.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), typeof(int), typeof(int), }, null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.Sequence.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), typeof(int), typeof(int), }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Film.Sequence.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Cinematics.Film.Sequence).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Cinematics.FrameEvent), typeof(int), typeof(int), }, null), value);
 				}
 			}
 		}

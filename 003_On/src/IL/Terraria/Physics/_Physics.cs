@@ -16,11 +16,11 @@ namespace IL.Terraria.Physics {
         /// changes, the lookup finds no constructor.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Physics.BallState) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Physics.BallState) }, null), value);
             // The constructor is looked up again here rather than cached. Unmodify can only match
             // the earlier Modify if both lookups resolve to the same constructor. Remove with the
             // same manipulator instance that was added.
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Physics.BallState) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Physics.BallState) }, null), value);
         }
         /// <summary>
         /// The lookup uses Static flags and an empty type array, so only a parameterless static
@@ -30,22 +30,22 @@ namespace IL.Terraria.Physics {
         public static event ILContext.Manipulator OutOfBounds {
             // Public and NonPublic are both set so the lookup still succeeds if the target's
             // visibility changes.
-            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("OutOfBounds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("OutOfBounds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("OutOfBounds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("OutOfBounds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         /// <summary>
         /// Same shape as OutOfBounds: a static, parameterless Moving, looked up by exact name.
         /// </summary>
         public static event ILContext.Manipulator Moving {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Moving", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Moving", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Moving", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Moving", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
         /// <summary>
         /// Same shape as OutOfBounds: a static, parameterless Resting, looked up by exact name.
         /// </summary>
         public static event ILContext.Manipulator Resting {
-            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Resting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Resting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Resting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.BallStepResult).GetMethod("Resting", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 }
 }
@@ -75,10 +75,10 @@ namespace On.Terraria.Physics {
             // The name string must match the target method's name character for character. The six
             // types must appear in declaration order; they select the overload. The orig and hook
             // delegates above must keep the same parameter order, or the detour cannot bind.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeElipticalLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeElipticalLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
             // Remove repeats the lookup, so it must use the same name and type list as Add.
             // Otherwise the handler is not matched and stays attached.
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeElipticalLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeElipticalLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
         }
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeRects(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Rectangle,System.Boolean)" />.
@@ -96,8 +96,8 @@ namespace On.Terraria.Physics {
         public static event hook_VisualizeRects VisualizeRects {
             // The type list is two Rectangles and a bool. A Vector2 or Rectangle overload of the
             // same name with other types is not picked.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeRects", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeRects", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeRects", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeRects", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(bool) }, null), value);
         }
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeFast(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
@@ -116,8 +116,8 @@ namespace On.Terraria.Physics {
             // VisualizeConeFast and VisualizeConeSlow have the same parameter types. Only the name
             // string tells the two lookups apart, so copying one block into the other must also
             // change the string.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeFast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeFast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeFast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeFast", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
         }
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeConeSlow(global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Rectangle,System.Single,System.Single,System.Single,System.Boolean)" />.
@@ -134,8 +134,8 @@ namespace On.Terraria.Physics {
         /// </summary>
         public static event hook_VisualizeConeSlow VisualizeConeSlow {
             // Same parameter list as VisualizeConeFast; the string alone selects the slow variant.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeSlow", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeSlow", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeSlow", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeConeSlow", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
         }
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvLine(global::Microsoft.Xna.Framework.Rectangle,global::Microsoft.Xna.Framework.Vector2,global::Microsoft.Xna.Framework.Vector2,System.Single)" />.
@@ -153,8 +153,8 @@ namespace On.Terraria.Physics {
         public static event hook_VisualizeAABBvLine VisualizeAABBvLine {
             // The order is Rectangle, then two Vector2 values, then a float. Swapping the
             // Rectangle to the end would select a different signature, or none.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvLine", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
         }
         /// <summary>
         /// Represents the method which handles changes to <see cref="global::Terraria.Physics.CollisionVisualizer.VisualizeAABBvMultiPoint(global::Microsoft.Xna.Framework.Rectangle,global::Terraria.DataStructures.MultiPointHitbox)" />.
@@ -172,8 +172,8 @@ namespace On.Terraria.Physics {
         public static event hook_VisualizeAABBvMultiPoint VisualizeAABBvMultiPoint {
             // The second parameter type is MultiPointHitbox from Terraria.DataStructures. Its type
             // is named in full so that the lookup does not depend on the usings in this file.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvMultiPoint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.DataStructures.MultiPointHitbox) }, null), value);
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvMultiPoint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.DataStructures.MultiPointHitbox) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvMultiPoint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.DataStructures.MultiPointHitbox) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.CollisionVisualizer).GetMethod("VisualizeAABBvMultiPoint", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Terraria.DataStructures.MultiPointHitbox) }, null), value);
         }
     }
 
@@ -201,9 +201,9 @@ namespace On.Terraria.Physics {
             // The lookup uses Instance flags and exactly (float, float), matching gravity then
             // drag. Swapping the two floats in the delegates would not change which constructor is
             // found, but the handler would then receive the values under the wrong names.
-            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+            add => HookEndpointManager.Add(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             // Repeats the Add lookup exactly so that Remove detaches the same handler.
-            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
         }
     }
 }
@@ -223,9 +223,9 @@ namespace IL.Terraria.Physics {
         public static event ILContext.Manipulator ctor {
             // Uses the same constructor lookup as the On hook, so both kinds of hook attach to one
             // constructor.
-            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             // Pass the same manipulator instance that was added, or Unmodify has nothing to match.
-            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::Terraria.Physics.PhysicsProperties).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
         }
     }
 }

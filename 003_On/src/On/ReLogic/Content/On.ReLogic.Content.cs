@@ -36,7 +36,7 @@ namespace On.ReLogic.Content
                 // Registers a detour on the single-argument constructor. If the hook never calls
                 // orig, the constructor body does not run and the new instance keeps default field
                 // values. Instance-only flags mean a static constructor is never targeted.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_AssetReaderCollection>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_AssetReaderCollection>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection) }, null), value);
             }
 
             remove
@@ -44,7 +44,7 @@ namespace On.ReLogic.Content
                 // Remove repeats the same lookup as add and must be handed the delegate that was
                 // added. A separately created lambda with the same body is in general a different
                 // delegate instance.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AssetReaderCollection>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AssetReaderCollection>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection) }, null), value);
             }
         }
 
@@ -64,12 +64,12 @@ namespace On.ReLogic.Content
                 // The trailing int is what separates this constructor from the single-argument
                 // one. The hook sees maxCreationsPerTransfer and may forward a different value to
                 // orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_AssetReaderCollection_int>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_AssetReaderCollection_int>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection), typeof(int) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AssetReaderCollection_int>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection), typeof(int) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_AssetReaderCollection_int>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Content.AssetReaderCollection), typeof(int) }, null), value);
             }
         }
 
@@ -88,12 +88,12 @@ namespace On.ReLogic.Content
             {
                 // The hook receives the Type argument before the original runs and can substitute
                 // another Type when it calls orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequireTypeCreationOnTransfer>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("RequireTypeCreationOnTransfer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Type) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequireTypeCreationOnTransfer>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("RequireTypeCreationOnTransfer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Type) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequireTypeCreationOnTransfer>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("RequireTypeCreationOnTransfer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Type) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequireTypeCreationOnTransfer>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("RequireTypeCreationOnTransfer", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Type) }, null), value);
             }
         }
 
@@ -112,12 +112,12 @@ namespace On.ReLogic.Content
             {
                 // The empty type array selects the parameterless TransferCompleted. A hook that
                 // returns without calling orig skips the original body entirely.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransferCompleted>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("TransferCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TransferCompleted>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("TransferCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransferCompleted>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("TransferCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TransferCompleted>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("TransferCompleted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -136,12 +136,12 @@ namespace On.ReLogic.Content
             {
                 // Start takes no parameters, so the hook controls only whether and when the
                 // original runs, relative to its own code before and after orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Start>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Start>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Start", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -160,12 +160,12 @@ namespace On.ReLogic.Content
             {
                 // Stop is matched the same way as Start. Hooks on the two are separate
                 // registrations and are added and removed independently.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Stop>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Stop>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Stop", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
 
@@ -185,12 +185,12 @@ namespace On.ReLogic.Content
                 // Matches Dispose(bool) only. The hook receives the disposing flag and has to pass
                 // it on to orig for the original to take the same branch it would have taken
                 // without the hook.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose_bool>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose_bool>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
 
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose_bool>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose_bool>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -209,14 +209,14 @@ namespace On.ReLogic.Content
             {
                 // The empty type array selects the parameterless Dispose. A detour here and one on
                 // Dispose(bool) above are distinct registrations on distinct methods.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Dispose>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
 
             remove
             {
                 // The lookup runs again on every removal. If the target cannot be found, GetMethod
                 // returns null instead of throwing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Dispose>(typeof(global::ReLogic.Content.AsyncAssetLoader).GetMethod("Dispose", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
     }

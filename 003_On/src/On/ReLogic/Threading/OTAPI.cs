@@ -20,7 +20,7 @@ namespace On.ReLogic.Threading
                 // An empty Type array together with BindingFlags.Instance selects the
                 // parameterless instance constructor, never the static one. A lookup with no match
                 // returns null rather than throwing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             // add and remove repeat the same lookup so both resolve the same member. If the flags
             // or the Type array change in one accessor and not the other, removal targets a
@@ -28,7 +28,7 @@ namespace On.ReLogic.Threading
             remove {
                 // Removal goes by the delegate passed in. Keep a reference to the instance that
                 // was added and pass that same one here.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -36,20 +36,20 @@ namespace On.ReLogic.Threading
             add {
                 // The empty Type array picks Dispose() and not Dispose(bool). A lookup by name and
                 // flags alone would match both overloads and throw AmbiguousMatchException.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
         public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool Dispose_bool {
             add {
                 // typeof(bool) is what sends this lookup to Dispose(bool) instead of Dispose().
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
             }
         }
         
@@ -58,10 +58,10 @@ namespace On.ReLogic.Threading
                 // NonPublic in the flags lets the lookup reach members that are not public.
                 // Without it, only public members would be found and a non-public
                 // LoaderThreadStart would not resolve.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -73,19 +73,19 @@ namespace On.ReLogic.Threading
             add {
                 // The Type array must stay in step with Queue's declared parameter list, here a
                 // single System.Action.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.Action)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.Action)}, null), value);
             }
         }
         
         public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start Start {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -95,10 +95,10 @@ namespace On.ReLogic.Threading
         /// </summary>
         public static event global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop Stop {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
     }
@@ -115,21 +115,21 @@ namespace IL.ReLogic.Threading
             add {
                 // The type argument is the matching On hook_ delegate, and the lookup repeats the
                 // one in that On event, so both refer to the same member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             // Unmodify takes the manipulator passed in. Pass the same instance that was given to
             // add.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_ctor>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator Dispose {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
@@ -137,46 +137,46 @@ namespace IL.ReLogic.Threading
             add {
                 // typeof(bool) selects Dispose(bool), matching the Dispose_bool event in the On
                 // class.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(bool)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Dispose_bool>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Dispose", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(bool)}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator LoaderThreadStart {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_LoaderThreadStart>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("LoaderThreadStart", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator Queue {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.Action)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(System.Action)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Queue>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Queue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.Action)}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator Start {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Start>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Start", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator Stop {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.AsyncActionDispatcher.hook_Stop>(typeof(global::ReLogic.Threading.AsyncActionDispatcher).GetMethod("Stop", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{}, null), value);
             }
         }
     }
@@ -213,10 +213,10 @@ namespace On.ReLogic.Threading
             add {
                 // The five Type entries must stay in declared order. Two of them are object, so
                 // position alone distinguishes context from the trailing object parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             }
         }
         
@@ -224,20 +224,20 @@ namespace On.ReLogic.Threading
             add {
                 // The constructor lookup needs both typeof(object) and typeof(nint) in that order.
                 // An empty array here would look for a parameterless constructor instead.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
             }
         }
         
         public static event global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke EndInvoke {
             add {
                 // EndInvoke is found by its single IAsyncResult parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
             }
         }
         
@@ -245,10 +245,10 @@ namespace On.ReLogic.Threading
             add {
                 // Invoke's lookup lists int, int, object. This differs from BeginInvoke's, so each
                 // event resolves only its own member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
             }
         }
     }
@@ -266,38 +266,38 @@ namespace IL.ReLogic.Threading
                 // This is the same five-entry lookup as
                 // On.ReLogic.Threading.ParallelForAction.BeginInvoke. Keep the two in step when
                 // either changes.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object), typeof(System.AsyncCallback), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_BeginInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object), typeof(global::System.AsyncCallback), typeof(object)}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
                 // This is the same (object, nint) constructor lookup as the On ctor event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(object), typeof(nint)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_ctor>(typeof(global::ReLogic.Threading.ParallelForAction).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(object), typeof(nint)}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_EndInvoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(global::System.IAsyncResult)}, null), value);
             }
         }
         
         public static event global::MonoMod.Cil.ILContext.Manipulator Invoke {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Threading.ParallelForAction.hook_Invoke>(typeof(global::ReLogic.Threading.ParallelForAction).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]{typeof(int), typeof(int), typeof(object)}, null), value);
             }
         }
     }

@@ -53,13 +53,13 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_string>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_string>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
 		}
 		// Remove looks up the same method again. It only unhooks if it is given the same delegate
 		// instance that was added.
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_string>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_string>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -71,7 +71,7 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_string_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_string_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(string),
 				typeof(int)
@@ -79,7 +79,7 @@ public static class Crc32
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_string_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_string_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(string),
 				typeof(int)
@@ -91,11 +91,11 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_ByteArray>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(byte[]) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_ByteArray>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(byte[]) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_ByteArray>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(byte[]) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_ByteArray>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(byte[]) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -107,7 +107,7 @@ public static class Crc32
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_ByteArray_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Crc32.hook_Calculate_ByteArray_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(byte[]),
 				typeof(int)
@@ -115,7 +115,7 @@ public static class Crc32
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_ByteArray_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Crc32.hook_Calculate_ByteArray_int>((MethodBase)typeof(global::ReLogic.Utilities.Crc32).GetMethod("Calculate", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(byte[]),
 				typeof(int)

@@ -52,7 +52,7 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_ctor_double_double_double_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_ctor_double_double_double_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 				{
 					typeof(double),
 					typeof(double),
@@ -62,7 +62,7 @@ public static class MultiTimer
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_ctor_double_double_double_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_ctor_double_double_double_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 				{
 					typeof(double),
 					typeof(double),
@@ -80,11 +80,11 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_ctor_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_ctor_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_ctor_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_ctor_double>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
 			}
 		}
 
@@ -95,11 +95,11 @@ public static class MultiTimer
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_AddTick>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.TimerData.hook_AddTick>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_AddTick>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.TimerData.hook_AddTick>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer.TimerData).GetMethod("AddTick", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(double) }, null), (Delegate)(object)value);
 			}
 		}
 	}
@@ -142,11 +142,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_ctor>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_ctor>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_ctor>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_ctor>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(int) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -157,11 +157,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_Start>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_Start>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_Start>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_Start>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 	}
 
@@ -172,11 +172,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_Record>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_Record>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_Record>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_Record>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("Record", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(string) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -187,11 +187,11 @@ public static class MultiTimer
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_StopAndPrint>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<MultiTimer.hook_StopAndPrint>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_StopAndPrint>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<MultiTimer.hook_StopAndPrint>((MethodBase)typeof(global::ReLogic.Utilities.MultiTimer).GetMethod("StopAndPrint", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 	}
 }

@@ -49,13 +49,13 @@ namespace On.Terraria.Audio
                 // These accessors use Add and Remove rather than Modify. They wrap the whole call
                 // instead of rewriting its instructions. typeof(nint) is the same type as IntPtr,
                 // so this lookup matches the (object, IntPtr) constructor named in the summary.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(object),
                             typeof(nint)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(object),
                             typeof(nint)}, null), value);
             }
@@ -66,7 +66,7 @@ namespace On.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(int)}, null), value);
             }
@@ -74,7 +74,7 @@ namespace On.Terraria.Audio
             // added. A new lambda with the same body leaves the first hook active.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(int)}, null), value);
             }
@@ -87,7 +87,7 @@ namespace On.Terraria.Audio
             {
                 // All four parameters must be listed, including the AsyncCallback and the state
                 // object, with the two ints first in the same order as Invoke.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(global::System.AsyncCallback),
@@ -95,7 +95,7 @@ namespace On.Terraria.Audio
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(global::System.AsyncCallback),
@@ -108,12 +108,12 @@ namespace On.Terraria.Audio
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.Audio.AudioTrackPlayCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::System.IAsyncResult)}, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.Audio.AudioTrackPlayCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Audio.AudioTrackPlayCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                             typeof(global::System.IAsyncResult)}, null), value);
             }
         }

@@ -31,20 +31,20 @@ namespace On.Terraria.Audio
         {
             // The constructor is found by the exact (float, float, SoundType) list. This list must
             // stay identical to the one in remove and to the one in the IL event.
-            add => HookEndpointManager.Add<SoundStyle.hook_ctor_float_float_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[3]
+            add => HookEndpointManager.Add<SoundStyle.hook_ctor_float_float_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
             {
                 typeof (float),
                 typeof (float),
                 typeof (global::Terraria.Audio.SoundType)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
             // Remove is given the handler as passed here. It must be the same delegate instance
             // that was added.
-            remove => HookEndpointManager.Remove<SoundStyle.hook_ctor_float_float_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[3]
+            remove => HookEndpointManager.Remove<SoundStyle.hook_ctor_float_float_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[3]
             {
                 typeof (float),
                 typeof (float),
                 typeof (global::Terraria.Audio.SoundType)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -55,21 +55,21 @@ namespace On.Terraria.Audio
 
         public static event SoundStyle.hook_ctor_SoundType ctor_SoundType
         {
-            add => HookEndpointManager.Add<SoundStyle.hook_ctor_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+            add => HookEndpointManager.Add<SoundStyle.hook_ctor_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
             {
                 typeof (global::Terraria.Audio.SoundType)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<SoundStyle.hook_ctor_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<SoundStyle.hook_ctor_SoundType>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
             {
                 typeof (global::Terraria.Audio.SoundType)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         public static event SoundStyle.hook_GetRandomPitch GetRandomPitch
         {
             // An empty type array matches only the parameterless GetRandomPitch.
-            add => HookEndpointManager.Add<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            add => HookEndpointManager.Add<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<SoundStyle.hook_GetRandomPitch>((MethodBase)typeof(global::Terraria.Audio.SoundStyle).GetMethod("GetRandomPitch", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
     }
 }

@@ -25,14 +25,14 @@ namespace On.Terraria.Audio
         {
             // The constructor is looked up by its single System.IO.Stream parameter. The same list
             // is repeated in remove, so both accessors resolve the same constructor.
-            add => HookEndpointManager.Add<WAVAudioTrack.hook_ctor>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+            add => HookEndpointManager.Add<WAVAudioTrack.hook_ctor>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
             {
                 typeof (global::System.IO.Stream)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_ctor>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[1]
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_ctor>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[1]
             {
                 typeof (global::System.IO.Stream)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         /// <summary>
@@ -49,16 +49,16 @@ namespace On.Terraria.Audio
         {
             // Static is required in these flags. The Instance flags used by the other lookups
             // would make GetMethod return null for SkipJunk.
-            add => HookEndpointManager.Add<WAVAudioTrack.hook_SkipJunk>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("SkipJunk", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+            add => HookEndpointManager.Add<WAVAudioTrack.hook_SkipJunk>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("SkipJunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder)null, new global::System.Type[2]
             {
                 typeof (global::System.IO.BinaryReader),
                 typeof (int)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_SkipJunk>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("SkipJunk", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[2]
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_SkipJunk>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("SkipJunk", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, (global::System.Reflection.Binder)null, new global::System.Type[2]
             {
                 typeof (global::System.IO.BinaryReader),
                 typeof (int)
-            }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            }, (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -71,8 +71,8 @@ namespace On.Terraria.Audio
         {
             // ReadAheadPutAChunkIntoTheBuffer is a parameterless instance method, so its hooks
             // receive only self.
-            add => HookEndpointManager.Add<WAVAudioTrack.hook_ReadAheadPutAChunkIntoTheBuffer>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("ReadAheadPutAChunkIntoTheBuffer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_ReadAheadPutAChunkIntoTheBuffer>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("ReadAheadPutAChunkIntoTheBuffer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            add => HookEndpointManager.Add<WAVAudioTrack.hook_ReadAheadPutAChunkIntoTheBuffer>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("ReadAheadPutAChunkIntoTheBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_ReadAheadPutAChunkIntoTheBuffer>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("ReadAheadPutAChunkIntoTheBuffer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -85,8 +85,8 @@ namespace On.Terraria.Audio
         {
             // Reuse is matched by name with an empty type list, so only a parameterless instance
             // Reuse is found.
-            add => HookEndpointManager.Add<WAVAudioTrack.hook_Reuse>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Reuse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_Reuse>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Reuse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            add => HookEndpointManager.Add<WAVAudioTrack.hook_Reuse>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Reuse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_Reuse>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Reuse", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -101,8 +101,8 @@ namespace On.Terraria.Audio
         /// </summary>
         public static event WAVAudioTrack.hook_Dispose Dispose
         {
-            add => HookEndpointManager.Add<WAVAudioTrack.hook_Dispose>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
-            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_Dispose>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Dispose", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[0], (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+            add => HookEndpointManager.Add<WAVAudioTrack.hook_Dispose>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
+            remove => HookEndpointManager.Remove<WAVAudioTrack.hook_Dispose>((MethodBase)typeof(global::Terraria.Audio.WAVAudioTrack).GetMethod("Dispose", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, (global::System.Reflection.Binder)null, new global::System.Type[0], (global::System.Reflection.ParameterModifier[])null), (global::System.Delegate)value);
         }
     }
 }

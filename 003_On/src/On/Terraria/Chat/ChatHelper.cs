@@ -25,11 +25,11 @@ namespace On.Terraria.Chat
             // target's signature changes, this array must change with it, or a different overload
             // or no method at all will be resolved. The flags include NonPublic, so private
             // targets are found, but only static ones.
-            add => HookEndpointManager.Add<hook_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_DisplayMessageOnClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
             // Removal repeats the same lookup as add, so the two type arrays must stay identical.
             // Pass the same delegate instance that was added; a new lambda with the same body is
             // not relied on to match.
-            remove => HookEndpointManager.Remove<hook_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_DisplayMessageOnClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessageOnClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_SendChatMessageToClient SendChatMessageToClient
         {
-            add => HookEndpointManager.Add<hook_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_SendChatMessageToClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageToClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_SendChatMessageToClientAs SendChatMessageToClientAs
         {
-            add => HookEndpointManager.Add<hook_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_SendChatMessageToClientAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageToClientAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageToClientAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_BroadcastChatMessage BroadcastChatMessage
         {
-            add => HookEndpointManager.Add<hook_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_BroadcastChatMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_BroadcastChatMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_BroadcastChatMessageAs BroadcastChatMessageAs
         {
-            add => HookEndpointManager.Add<hook_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_BroadcastChatMessageAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_BroadcastChatMessageAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("BroadcastChatMessageAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_OnlySendToPlayersWhoAreLoggedIn OnlySendToPlayersWhoAreLoggedIn
         {
-            add => HookEndpointManager.Add<hook_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_OnlySendToPlayersWhoAreLoggedIn>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnlySendToPlayersWhoAreLoggedIn>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("OnlySendToPlayersWhoAreLoggedIn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), }, null), value);
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_SendChatMessageFromClient SendChatMessageFromClient
         {
-            add => HookEndpointManager.Add<hook_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
-            remove => HookEndpointManager.Remove<hook_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            add => HookEndpointManager.Add<hook_SendChatMessageFromClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            remove => HookEndpointManager.Remove<hook_SendChatMessageFromClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("SendChatMessageFromClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
         }
 
         /// <summary>
@@ -98,8 +98,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_DisplayMessage DisplayMessage
         {
-            add => HookEndpointManager.Add<hook_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
-            remove => HookEndpointManager.Remove<hook_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            add => HookEndpointManager.Add<hook_DisplayMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            remove => HookEndpointManager.Remove<hook_DisplayMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("DisplayMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
         }
 
         /// <summary>
@@ -108,23 +108,23 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_CacheMessage CacheMessage
         {
-            add => HookEndpointManager.Add<hook_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
-            remove => HookEndpointManager.Remove<hook_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            add => HookEndpointManager.Add<hook_CacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            remove => HookEndpointManager.Remove<hook_CacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("CacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
         }
 
         public static event hook_ShowCachedMessages ShowCachedMessages
         {
             // An empty type array matches only the parameterless overload of ShowCachedMessages.
-            add => HookEndpointManager.Add<hook_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ShowCachedMessages>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ShowCachedMessages>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShowCachedMessages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         public static event hook_ClearDelayedMessagesCache ClearDelayedMessagesCache
         {
             // Also matched as a parameterless method. A handler that skips orig leaves the
             // delayed-message cache as it was.
-            add => HookEndpointManager.Add<hook_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ClearDelayedMessagesCache>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ClearDelayedMessagesCache>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ClearDelayedMessagesCache", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -133,8 +133,8 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_ShouldCacheMessage ShouldCacheMessage
         {
-            add => HookEndpointManager.Add<hook_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ShouldCacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ShouldCacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("ShouldCacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -143,78 +143,78 @@ namespace On.Terraria.Chat
         /// </summary>
         public static event hook_mfwh_DisplayMessageOnClient mfwh_DisplayMessageOnClient
         {
-            add => HookEndpointManager.Add<hook_mfwh_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessageOnClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_DisplayMessageOnClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessageOnClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessageOnClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_SendChatMessageToClient mfwh_SendChatMessageToClient
         {
-            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_SendChatMessageToClientAs mfwh_SendChatMessageToClientAs
         {
-            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClientAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageToClientAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageToClientAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageToClientAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_BroadcastChatMessage mfwh_BroadcastChatMessage
         {
-            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_BroadcastChatMessageAs mfwh_BroadcastChatMessageAs
         {
-            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessageAs>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_BroadcastChatMessageAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_BroadcastChatMessageAs>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_BroadcastChatMessageAs", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(byte), typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_OnlySendToPlayersWhoAreLoggedIn mfwh_OnlySendToPlayersWhoAreLoggedIn
         {
             // Same lookup rules as the unprefixed OnlySendToPlayersWhoAreLoggedIn, with only the
             // method name changed.
-            add => HookEndpointManager.Add<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_OnlySendToPlayersWhoAreLoggedIn>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_OnlySendToPlayersWhoAreLoggedIn", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int), }, null), value);
         }
 
         public static event hook_mfwh_SendChatMessageFromClient mfwh_SendChatMessageFromClient
         {
-            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageFromClient>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_SendChatMessageFromClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_SendChatMessageFromClient>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_SendChatMessageFromClient", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Chat.ChatMessage), }, null), value);
         }
 
         public static event hook_mfwh_DisplayMessage mfwh_DisplayMessage
         {
             // The type array ends with byte here too, matching the NetworkText, Color, byte order
             // of mfwh_DisplayMessage.
-            add => HookEndpointManager.Add<hook_mfwh_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_DisplayMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_DisplayMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_DisplayMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(global::Terraria.Localization.NetworkText), typeof(global::Microsoft.Xna.Framework.Color), typeof(byte), }, null), value);
         }
 
         public static event hook_mfwh_CacheMessage mfwh_CacheMessage
         {
-            add => HookEndpointManager.Add<hook_mfwh_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_CacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_CacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_CacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_CacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Microsoft.Xna.Framework.Color), }, null), value);
         }
 
         public static event hook_mfwh_ShowCachedMessages mfwh_ShowCachedMessages
         {
-            add => HookEndpointManager.Add<hook_mfwh_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_ShowCachedMessages>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_ShowCachedMessages>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ShowCachedMessages>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShowCachedMessages", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         public static event hook_mfwh_ClearDelayedMessagesCache mfwh_ClearDelayedMessagesCache
         {
-            add => HookEndpointManager.Add<hook_mfwh_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_ClearDelayedMessagesCache>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_ClearDelayedMessagesCache>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ClearDelayedMessagesCache>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ClearDelayedMessagesCache", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         public static event hook_mfwh_ShouldCacheMessage mfwh_ShouldCacheMessage
         {
-            add => HookEndpointManager.Add<hook_mfwh_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_mfwh_ShouldCacheMessage>((System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_mfwh_ShouldCacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_mfwh_ShouldCacheMessage>((global::System.Reflection.MethodBase)typeof(global::Terraria.Chat.ChatHelper).GetMethod("mfwh_ShouldCacheMessage", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -15,11 +15,11 @@ namespace On.Terraria.DataStructures
             {
                 // The type array holds one int, so a constructor with any other parameter list is
                 // not matched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_ByProjectileSourceId.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_ByProjectileSourceId).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int)], null), value);
             }
         }
     }

@@ -15,11 +15,11 @@ namespace On.Terraria.DataStructures
             {
                 // With the empty type array plus Instance, only the parameterless instance
                 // constructor matches, never the static initializer.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OldOnesArmy).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OldOnesArmy).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OldOnesArmy).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_OldOnesArmy.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_OldOnesArmy).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
         }
     }

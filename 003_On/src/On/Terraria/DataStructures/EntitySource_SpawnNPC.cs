@@ -15,12 +15,12 @@ namespace On.Terraria.DataStructures
             {
                 // The empty type array selects the constructor with no parameters.
                 // BindingFlags.Instance keeps the static type initializer out of the match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_SpawnNPC.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_SpawnNPC).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<global::On.Terraria.DataStructures.EntitySource_SpawnNPC.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_SpawnNPC).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
             remove
             {
                 // Pass the delegate instance used with add.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_SpawnNPC.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_SpawnNPC).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<global::On.Terraria.DataStructures.EntitySource_SpawnNPC.hook_ctor>(typeof(global::Terraria.DataStructures.EntitySource_SpawnNPC).GetConstructor(global::System.Reflection.BindingFlags.Default | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null), value);
             }
         }
     }

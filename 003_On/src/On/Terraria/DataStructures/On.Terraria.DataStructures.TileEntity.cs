@@ -23,19 +23,19 @@ namespace On.Terraria.DataStructures
                 // type array matches only the parameterless overload. Giving an explicit type
                 // array also keeps GetMethod from throwing AmbiguousMatchException when several
                 // overloads share the name.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("AssignNewID", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("AssignNewID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
                 // A handler receives orig as its first argument. If it never calls orig, the
                 // original body does not run, and neither does anything further along the chain.
                 // The int the handler returns is what callers of AssignNewID receive.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AssignNewID>(mi, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AssignNewID>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("AssignNewID", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("AssignNewID", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
                 // Removal must be given the same delegate that was added, or one equal to it, such
                 // as a method group with the same method and target. A new lambda with an
                 // identical body is a different delegate and will not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AssignNewID>(mi, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AssignNewID>(mi, value);
             }
         }
 
@@ -46,13 +46,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Clear", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Clear", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Clear", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Clear", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(mi, value);
             }
         }
 
@@ -64,13 +64,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformUpdates", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformUpdates>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformUpdates", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformUpdates>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformUpdates", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformUpdates>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformUpdates", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformUpdates>(mi, value);
             }
         }
 
@@ -82,13 +82,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateStart", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStart>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateStart", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateStart>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateStart", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStart>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateStart", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateStart>(mi, value);
             }
         }
 
@@ -100,13 +100,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateEnd", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEnd>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateEnd>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateEnd", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEnd>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("UpdateEnd", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateEnd>(mi, value);
             }
         }
 
@@ -120,13 +120,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.TileEntity) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Add>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Add", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.TileEntity) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Add>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Add", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.TileEntity) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Add>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Add", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.TileEntity) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Add>(mi, value);
             }
         }
 
@@ -138,13 +138,13 @@ namespace On.Terraria.DataStructures
                 // explicitly as self, right after orig. If a derived type overrides this method,
                 // the hook sees only calls that reach this declaration, for example through a base
                 // call in the override.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlaced", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlaced>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlaced", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlaced>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlaced", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlaced>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlaced", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlaced>(mi, value);
             }
         }
 
@@ -152,13 +152,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnRemoved", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRemoved>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnRemoved", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnRemoved>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnRemoved", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRemoved>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnRemoved", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnRemoved>(mi, value);
             }
         }
 
@@ -168,13 +168,13 @@ namespace On.Terraria.DataStructures
             {
                 // The type array must list (x, y, type) in declaration order. A reordered array
                 // finds nothing. The int returned by the hook replaces the result of Place.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Place", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Place>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Place", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Place>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Place", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Place>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Place", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Place>(mi, value);
             }
         }
 
@@ -184,13 +184,13 @@ namespace On.Terraria.DataStructures
             {
                 // Same (int, int, int) shape as Place, but this target returns nothing, so a
                 // handler that skips orig simply suppresses the original work.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Kill", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Kill>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Kill", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Kill>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Kill", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Kill>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Kill", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Kill>(mi, value);
             }
         }
 
@@ -200,13 +200,13 @@ namespace On.Terraria.DataStructures
             {
                 // Static target taking (TileEntity, bool). Both types must be listed for the
                 // lookup to match; a one-argument overload would not be selected.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Remove", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.TileEntity), typeof(bool)}, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Remove>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Remove", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.TileEntity), typeof(bool)}, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Remove>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Remove", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.DataStructures.TileEntity), typeof(bool)}, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Remove>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Remove", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.TileEntity), typeof(bool)}, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Remove>(mi, value);
             }
         }
 
@@ -217,13 +217,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("InitializeAll", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitializeAll>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("InitializeAll", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitializeAll>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("InitializeAll", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitializeAll>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("InitializeAll", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitializeAll>(mi, value);
             }
         }
 
@@ -234,13 +234,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PlaceEntityNet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaceEntityNet>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PlaceEntityNet", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaceEntityNet>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PlaceEntityNet", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaceEntityNet>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PlaceEntityNet", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaceEntityNet>(mi, value);
             }
         }
 
@@ -252,13 +252,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Update", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(mi, value);
             }
         }
 
@@ -270,13 +270,13 @@ namespace On.Terraria.DataStructures
                 // extra bytes to writer before or after calling orig, the reading side needs a
                 // matching hook that consumes the same bytes in the same order. Otherwise every
                 // later read from that stream is shifted.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Write", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(global::Terraria.DataStructures.TileEntity), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Write>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Write", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(global::Terraria.DataStructures.TileEntity), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Write>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Write", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(global::Terraria.DataStructures.TileEntity), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Write>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Write", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(global::Terraria.DataStructures.TileEntity), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Write>(mi, value);
             }
         }
 
@@ -288,13 +288,13 @@ namespace On.Terraria.DataStructures
                 // TileEntity. The entity the hook returns is what callers get, whether it is
                 // orig's result or another instance. A hook that reads extra bytes must mirror
                 // exactly what the writing hook produced.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Read", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Read>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Read", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Read>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Read", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Read>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("Read", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Read>(mi, value);
             }
         }
 
@@ -305,13 +305,13 @@ namespace On.Terraria.DataStructures
                 // Instance counterpart of Write, resolved with Instance flags and (BinaryWriter,
                 // bool). Bytes a hook adds here need a matching hook on ReadInner that consumes
                 // them, or the stream becomes misaligned.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteInner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteInner>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteInner", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteInner>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteInner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteInner>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteInner", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteInner>(mi, value);
             }
         }
 
@@ -321,13 +321,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target taking (BinaryReader, int, bool). It must read exactly the bytes
                 // its writing side produced, in the same order.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadInner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadInner>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadInner", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadInner>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadInner", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadInner>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadInner", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadInner>(mi, value);
             }
         }
 
@@ -337,13 +337,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target taking (BinaryWriter, bool). Extra bytes written here need a
                 // matching hook on ReadExtraData that consumes them.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteExtraData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteExtraData>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteExtraData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WriteExtraData>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteExtraData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryWriter), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteExtraData>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("WriteExtraData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryWriter), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WriteExtraData>(mi, value);
             }
         }
 
@@ -353,13 +353,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target with the same (BinaryReader, int, bool) shape as ReadInner.
                 // Reads must mirror WriteExtraData byte for byte.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadExtraData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadExtraData>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadExtraData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ReadExtraData>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadExtraData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadExtraData>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("ReadExtraData", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::System.IO.BinaryReader), typeof(int), typeof(bool) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ReadExtraData>(mi, value);
             }
         }
 
@@ -371,13 +371,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlayerUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlayerUpdate>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlayerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnPlayerUpdate>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlayerUpdate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlayerUpdate>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnPlayerUpdate", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnPlayerUpdate>(mi, value);
             }
         }
 
@@ -390,13 +390,13 @@ namespace On.Terraria.DataStructures
                 // A hook_IsOccupied handler must assign interactingPlayer on every path before it
                 // returns, either by passing it through to orig or by setting it directly, because
                 // C# requires this for out parameters.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsOccupied", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsOccupied>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsOccupied", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsOccupied>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsOccupied", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsOccupied>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsOccupied", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int).MakeByRefType() }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsOccupied>(mi, value);
             }
         }
 
@@ -407,13 +407,13 @@ namespace On.Terraria.DataStructures
                 // Instance target taking (Player, SpriteBatch), where SpriteBatch comes from
                 // Microsoft.Xna.Framework.Graphics. The hook receives the same SpriteBatch the
                 // caller passed in.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnInventoryDraw", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInventoryDraw>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnInventoryDraw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnInventoryDraw>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnInventoryDraw", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInventoryDraw>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnInventoryDraw", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnInventoryDraw>(mi, value);
             }
         }
 
@@ -423,13 +423,13 @@ namespace On.Terraria.DataStructures
             {
                 // The target returns a nullable AlternateClickAction, so a handler may return null
                 // as well as a value. Whatever it returns replaces orig's result.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GetShiftClickAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShiftClickAction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GetShiftClickAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetShiftClickAction>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GetShiftClickAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShiftClickAction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GetShiftClickAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetShiftClickAction>(mi, value);
             }
         }
 
@@ -439,13 +439,13 @@ namespace On.Terraria.DataStructures
             {
                 // Same (Item[], int, int) parameter shape as GetShiftClickAction, but this target
                 // returns bool. The handler's bool is what callers see.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformShiftClickAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformShiftClickAction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformShiftClickAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformShiftClickAction>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformShiftClickAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformShiftClickAction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("PerformShiftClickAction", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Item[]), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformShiftClickAction>(mi, value);
             }
         }
 
@@ -455,13 +455,13 @@ namespace On.Terraria.DataStructures
             {
                 // Static target taking (Player, int, int, int). SetInteractionAnchor has the same
                 // parameter list, so the method name alone decides which of the two is detoured.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("BasicOpenCloseInteraction", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BasicOpenCloseInteraction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("BasicOpenCloseInteraction", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BasicOpenCloseInteraction>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("BasicOpenCloseInteraction", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BasicOpenCloseInteraction>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("BasicOpenCloseInteraction", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BasicOpenCloseInteraction>(mi, value);
             }
         }
 
@@ -472,13 +472,13 @@ namespace On.Terraria.DataStructures
                 // Static target with the same (Player, int, int, int) shape as
                 // BasicOpenCloseInteraction. The name passed to GetMethod must not be swapped with
                 // that one.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("SetInteractionAnchor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetInteractionAnchor>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("SetInteractionAnchor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetInteractionAnchor>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("SetInteractionAnchor", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetInteractionAnchor>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("SetInteractionAnchor", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Player), typeof(int), typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetInteractionAnchor>(mi, value);
             }
         }
 
@@ -488,13 +488,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target taking a single int, assignedID, as declared in
                 // orig_RegisterTileEntityID.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RegisterTileEntityID>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RegisterTileEntityID>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RegisterTileEntityID>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RegisterTileEntityID>(mi, value);
             }
         }
 
@@ -504,13 +504,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target taking (int, int). IsTileValidForEntity shares this shape, so
                 // only the name keeps the two lookups apart.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("NetPlaceEntityAttempt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NetPlaceEntityAttempt>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("NetPlaceEntityAttempt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NetPlaceEntityAttempt>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("NetPlaceEntityAttempt", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NetPlaceEntityAttempt>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("NetPlaceEntityAttempt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NetPlaceEntityAttempt>(mi, value);
             }
         }
 
@@ -520,13 +520,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target taking (int, int) and returning bool. The handler's bool is what
                 // callers see.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsTileValidForEntity>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsTileValidForEntity>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(int), typeof(int) }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsTileValidForEntity>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(int), typeof(int) }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsTileValidForEntity>(mi, value);
             }
         }
 
@@ -537,13 +537,13 @@ namespace On.Terraria.DataStructures
                 // Instance target with no parameters that returns a TileEntity. Whatever the
                 // handler returns, including an instance other than orig's result, is what callers
                 // receive.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateInstance>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GenerateInstance>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateInstance>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GenerateInstance>(mi, value);
             }
         }
 
@@ -553,13 +553,13 @@ namespace On.Terraria.DataStructures
             {
                 // Instance target with no parameters, so hook_OnWorldLoaded receives only orig and
                 // self.
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnWorldLoaded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnWorldLoaded>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnWorldLoaded", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnWorldLoaded>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnWorldLoaded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnWorldLoaded>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetMethod("OnWorldLoaded", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnWorldLoaded>(mi, value);
             }
         }
 
@@ -573,13 +573,13 @@ namespace On.Terraria.DataStructures
         {
             add
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(mi, value);
             }
             remove
             {
-                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] {  }, null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(mi, value);
+                var mi = typeof(global::Terraria.DataStructures.TileEntity).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] {  }, null);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(mi, value);
             }
         }
 
@@ -643,9 +643,9 @@ namespace On.Terraria.DataStructures
         public delegate void hook_NetPlaceEntityAttempt(orig_NetPlaceEntityAttempt orig, global::Terraria.DataStructures.TileEntity self, int x, int y);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_OnInventoryDraw(global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        public delegate void orig_OnInventoryDraw(global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_OnInventoryDraw(orig_OnInventoryDraw orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        public delegate void hook_OnInventoryDraw(orig_OnInventoryDraw orig, global::Terraria.DataStructures.TileEntity self, global::Terraria.Player player, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_OnPlaced(global::Terraria.DataStructures.TileEntity self);

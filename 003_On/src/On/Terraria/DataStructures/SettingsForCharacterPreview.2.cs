@@ -38,13 +38,13 @@ namespace On.Terraria.DataStructures {
 
         public static event hook_ApplyTo ApplyTo {
             add {
-                HookEndpointManager.Add<hook_ApplyTo>(Find(typeof(Target), "ApplyTo", InstanceFlags, typeof(Projectile), typeof(bool)), value);
+                HookEndpointManager.Add<hook_ApplyTo>(Find(typeof(Target), "ApplyTo", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool)), value);
             }
             // Remove repeats the same lookup so it targets the method Add hooked. Pass the same
             // delegate instance that was added, because a new lambda with the same body is a
             // different delegate.
             remove {
-                HookEndpointManager.Remove<hook_ApplyTo>(Find(typeof(Target), "ApplyTo", InstanceFlags, typeof(Projectile), typeof(bool)), value);
+                HookEndpointManager.Remove<hook_ApplyTo>(Find(typeof(Target), "ApplyTo", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool)), value);
             }
         }
 
@@ -150,19 +150,19 @@ namespace On.Terraria.DataStructures {
             /// </summary>
             public static event hook_Invoke Invoke {
                 add {
-                    HookEndpointManager.Add<hook_Invoke>(Find(typeof(Target.CustomAnimationCode), "Invoke", InstanceFlags, typeof(Projectile), typeof(bool)), value);
+                    HookEndpointManager.Add<hook_Invoke>(Find(typeof(Target.CustomAnimationCode), "Invoke", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool)), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_Invoke>(Find(typeof(Target.CustomAnimationCode), "Invoke", InstanceFlags, typeof(Projectile), typeof(bool)), value);
+                    HookEndpointManager.Remove<hook_Invoke>(Find(typeof(Target.CustomAnimationCode), "Invoke", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool)), value);
                 }
             }
 
             public static event hook_BeginInvoke BeginInvoke {
                 add {
-                    HookEndpointManager.Add<hook_BeginInvoke>(Find(typeof(Target.CustomAnimationCode), "BeginInvoke", InstanceFlags, typeof(Projectile), typeof(bool), typeof(AsyncCallback), typeof(object)), value);
+                    HookEndpointManager.Add<hook_BeginInvoke>(Find(typeof(Target.CustomAnimationCode), "BeginInvoke", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool), typeof(AsyncCallback), typeof(object)), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_BeginInvoke>(Find(typeof(Target.CustomAnimationCode), "BeginInvoke", InstanceFlags, typeof(Projectile), typeof(bool), typeof(AsyncCallback), typeof(object)), value);
+                    HookEndpointManager.Remove<hook_BeginInvoke>(Find(typeof(Target.CustomAnimationCode), "BeginInvoke", InstanceFlags, typeof(global::Terraria.Projectile), typeof(bool), typeof(AsyncCallback), typeof(object)), value);
                 }
             }
 
@@ -179,10 +179,10 @@ namespace On.Terraria.DataStructures {
         public static partial class SelectionBasedSettings {
             public static event hook_ApplyTo ApplyTo {
                 add {
-                    HookEndpointManager.Add<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(Projectile)), value);
+                    HookEndpointManager.Add<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(global::Terraria.Projectile)), value);
                 }
                 remove {
-                    HookEndpointManager.Remove<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(Projectile)), value);
+                    HookEndpointManager.Remove<hook_ApplyTo>(Find(typeof(Target.SelectionBasedSettings), "ApplyTo", InstanceFlags, typeof(global::Terraria.Projectile)), value);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace On.Terraria.DataStructures {
         /// with the hooked method.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyTo(orig_ApplyTo orig, Target self, global::Terraria.DataStructures.Projectile proj, bool walking);
+        public delegate void hook_ApplyTo(orig_ApplyTo orig, Target self, global::Terraria.Projectile proj, bool walking);
 
         /// <summary>
         /// The hook's return value is what the caller receives. A hook that does not call orig must
@@ -221,7 +221,7 @@ namespace On.Terraria.DataStructures {
         public delegate void hook_ctor(orig_ctor orig, Target self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyTo(Target self, global::Terraria.DataStructures.Projectile proj, bool walking);
+        public delegate void orig_ApplyTo(Target self, global::Terraria.Projectile proj, bool walking);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Target orig_WhenNotSelected(Target self, int? startFrame, int? frameCount, int? delayPerFrame, bool? bounceLoop);

@@ -28,13 +28,13 @@ namespace On.Terraria.DataStructures
         /// out values.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Rectangle orig_GetWorldRegion_Player_int(ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
+        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetWorldRegion_Player_int(ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Rectangle hook_GetWorldRegion_Player_int(orig_GetWorldRegion_Player_int orig, ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
+        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetWorldRegion_Player_int(orig_GetWorldRegion_Player_int orig, ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Rectangle orig_GetTileRegion_Player_int(ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
+        public delegate global::Microsoft.Xna.Framework.Rectangle orig_GetTileRegion_Player_int(ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Rectangle hook_GetTileRegion_Player_int(orig_GetTileRegion_Player_int orig, ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
+        public delegate global::Microsoft.Xna.Framework.Rectangle hook_GetTileRegion_Player_int(orig_GetTileRegion_Player_int orig, ref global::Terraria.DataStructures.TileReachCheckSettings self, global::Terraria.Player player, int TB);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_GetRanges(ref global::Terraria.DataStructures.TileReachCheckSettings self, out int x, out int y);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

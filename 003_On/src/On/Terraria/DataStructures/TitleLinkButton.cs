@@ -15,9 +15,9 @@ namespace On.Terraria.DataStructures
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.DataStructures.TitleLinkButton self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.DataStructures.TitleLinkButton self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, Microsoft.Xna.Framework.Vector2 anchorPosition);
+        public delegate void orig_Draw(global::Terraria.DataStructures.TitleLinkButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 anchorPosition);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.DataStructures.TitleLinkButton self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, Microsoft.Xna.Framework.Vector2 anchorPosition);
+        public delegate void hook_Draw(orig_Draw orig, global::Terraria.DataStructures.TitleLinkButton self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 anchorPosition);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void orig_DrawTooltip(global::Terraria.DataStructures.TitleLinkButton self);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

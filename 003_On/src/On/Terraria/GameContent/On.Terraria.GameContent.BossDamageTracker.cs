@@ -30,13 +30,13 @@ namespace On.Terraria.GameContent
                 // Terraria.GameContent.BossDamageTracker would name this hook class and not the
                 // game type. The lookup takes any access level but requires exactly (int,
                 // CustomDefinition). If those parameters change, GetConstructor returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
             }
             remove
             {
                 // This must resolve the same constructor as add, or the handler cannot be found
                 // for removal.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
             }
         }
 
@@ -54,11 +54,11 @@ namespace On.Terraria.GameContent
             {
                 // Matched by name and a single NPC parameter. A rename or added parameter makes
                 // GetMethod return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
 
@@ -71,11 +71,11 @@ namespace On.Terraria.GameContent
             add
             {
                 // EmptyTypes limits the lookup to the overload with no parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace On.Terraria.GameContent
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -103,11 +103,11 @@ namespace On.Terraria.GameContent
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
     }
@@ -130,22 +130,22 @@ namespace IL.Terraria.GameContent
             {
                 // The lookup must stay identical to the one in the On ctor event, so that both
                 // hook styles target one constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.GameContent.NPCDamageTracker.CustomDefinition)], null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckActive
@@ -154,22 +154,22 @@ namespace IL.Terraria.GameContent
             {
                 // EmptyTypes again selects the parameterless CheckActive. A manipulator sees only
                 // that overload's body.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IsActive
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator OnBossKilled
@@ -178,11 +178,11 @@ namespace IL.Terraria.GameContent
             {
                 // Rewriting OnBossKilled's IL also affects every On handler's orig, since orig
                 // runs the modified body.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.BossDamageTracker.hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.BossDamageTracker.hook_OnBossKilled>(typeof(global::Terraria.GameContent.BossDamageTracker).GetMethod("OnBossKilled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
     }

@@ -22,11 +22,11 @@ namespace On.Terraria.GameContent
                 // global:: keeps Terraria from resolving to On.Terraria inside this namespace. The
                 // parameter list must be exactly (int, LocalizedText), or GetConstructor returns
                 // null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
             }
         }
 
@@ -39,11 +39,11 @@ namespace On.Terraria.GameContent
             add
             {
                 // The name plus a single NPC parameter must match. Any other overload is ignored.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace On.Terraria.GameContent
             add
             {
                 // EmptyTypes matches only the parameterless CheckActive.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace On.Terraria.GameContent
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
 
@@ -104,22 +104,22 @@ namespace IL.Terraria.GameContent
             {
                 // This lookup must match the On ctor event, so that IL edits and detours land on
                 // the same constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_ctor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(int), typeof(global::Terraria.Localization.LocalizedText)], null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IncludeDamageFor
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_IncludeDamageFor>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IncludeDamageFor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Terraria.NPC)], null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator CheckActive
@@ -128,22 +128,22 @@ namespace IL.Terraria.GameContent
             {
                 // Only the parameterless CheckActive is rewritten. Its IL changes are also what
                 // any On handler's orig runs.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_CheckActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("CheckActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator IsActive
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.InvasionDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.InvasionDamageTracker.hook_IsActive>(typeof(global::Terraria.GameContent.InvasionDamageTracker).GetMethod("IsActive", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             }
         }
     }

@@ -158,7 +158,7 @@ namespace On.Terraria.GameContent {
             /// so the original sees it.
             /// </summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void orig_PrepareTextureIfNecessary(global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, Texture2D originalTexture, global::System.Nullable<Microsoft.Xna.Framework.Rectangle> sourceRect);
+            public delegate void orig_PrepareTextureIfNecessary(global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, Texture2D originalTexture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> sourceRect);
 
             /// <summary>
             /// This signature has the standard event-handler shape, sender plus EventArgs, after
@@ -181,7 +181,7 @@ namespace On.Terraria.GameContent {
             public delegate void hook_PrepareShader_int_TreePaintingSettings(orig_PrepareShader_int_TreePaintingSettings orig, global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, int paintColor, global::Terraria.GameContent.TreePaintingSettings settings);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_PrepareTextureIfNecessary(orig_PrepareTextureIfNecessary orig, global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, Texture2D originalTexture, global::System.Nullable<Microsoft.Xna.Framework.Rectangle> sourceRect);
+            public delegate void hook_PrepareTextureIfNecessary(orig_PrepareTextureIfNecessary orig, global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, Texture2D originalTexture, global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle> sourceRect);
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Target_ContentLost(orig_Target_ContentLost orig, global::Terraria.GameContent.TilePaintSystemV2.ARenderTargetHolder self, object sender, EventArgs e);

@@ -23,9 +23,9 @@ namespace On.Terraria.GameInput
 			// reaches the game's type instead.
 			add => HookEndpointManager.Add<hook_CloneFrom>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, new[] { typeof(global::Terraria.GameInput.TriggersSet) }, null
 					), value);
 			// This parameter array must match the one in add so both accessors resolve the same
@@ -33,9 +33,9 @@ namespace On.Terraria.GameInput
 			// Type[].
 			remove => HookEndpointManager.Remove<hook_CloneFrom>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CloneFrom",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, new[] { typeof(global::Terraria.GameInput.TriggersSet) }, null
 					), value);
 		}
@@ -44,16 +44,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_Reset>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("Reset",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -62,16 +62,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_SetupKeys>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_SetupKeys>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("SetupKeys",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -80,16 +80,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_GetNavigatorDirections>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_GetNavigatorDirections>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("GetNavigatorDirections",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -102,16 +102,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_CopyInto>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_CopyInto>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyInto",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 		}
@@ -120,16 +120,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_CopyIntoDuringChat>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_CopyIntoDuringChat>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("CopyIntoDuringChat",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.Player)], null
 					), value);
 		}
@@ -142,16 +142,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_ShouldLockTileUsage>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_ShouldLockTileUsage>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("ShouldLockTileUsage",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}
@@ -164,16 +164,16 @@ namespace On.Terraria.GameInput
 		{
 			add => HookEndpointManager.Add<hook_IsInputFromGamepad>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.InputMode)], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_IsInputFromGamepad>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetMethod("IsInputFromGamepad",
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [typeof(global::Terraria.GameInput.InputMode)], null
 					), value);
 		}
@@ -188,16 +188,16 @@ namespace On.Terraria.GameInput
 			// constructor, never a static one.
 			add => HookEndpointManager.Add<hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 			remove => HookEndpointManager.Remove<hook_ctor>(
 					typeof(global::Terraria.GameInput.TriggersSet).GetConstructor(
-						System.Reflection.BindingFlags.Public |
-						System.Reflection.BindingFlags.NonPublic |
-						System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public |
+						global::System.Reflection.BindingFlags.NonPublic |
+						global::System.Reflection.BindingFlags.Instance,
 						null, [], null
 					), value);
 		}

@@ -20,11 +20,11 @@ namespace On.Terraria.Graphics
 				// Draw resolves as an instance method taking one Projectile. Public and non-public
 				// members are both searched, so an access change in the game does not break the
 				// lookup.
-				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.Graphics.FlameLashDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 		}
 

@@ -19,11 +19,11 @@ namespace On.Terraria.Graphics
 			{
 				// Keep the add and remove lookups identical, so that both name one method and one
 				// delegate type.
-				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Projectile) }, null), value);
+				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.Graphics.LightDiscDrawer).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Projectile) }, null), value);
 			}
 		}
 

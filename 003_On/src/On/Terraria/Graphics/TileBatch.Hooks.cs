@@ -73,7 +73,7 @@ namespace On.Terraria.Graphics {
         public static class RecentLayerCacheEntry {
             /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(ref global::Terraria.Graphics.TileBatch.RecentLayerCacheEntry self, Microsoft.Xna.Framework.Graphics.Texture texture, int batchIndex);
+            public delegate void orig_ctor(ref global::Terraria.Graphics.TileBatch.RecentLayerCacheEntry self, global::Microsoft.Xna.Framework.Graphics.Texture texture, int batchIndex);
 
             /// <summary>The detour delegate.</summary>
             /// <remarks>
@@ -82,7 +82,7 @@ namespace On.Terraria.Graphics {
             /// Changing parameters will result in a runtime error.
             /// </remarks>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.Graphics.TileBatch.RecentLayerCacheEntry self, Microsoft.Xna.Framework.Graphics.Texture texture, int batchIndex);
+            public delegate void hook_ctor(orig_ctor orig, ref global::Terraria.Graphics.TileBatch.RecentLayerCacheEntry self, global::Microsoft.Xna.Framework.Graphics.Texture texture, int batchIndex);
         }
 
         #region Static
@@ -105,7 +105,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice);
+        public delegate void orig_ctor(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -114,7 +114,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice);
+        public delegate void hook_ctor(orig_ctor orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.GraphicsDevice graphicsDevice);
         #endregion
         #region Methods
             #region Public
@@ -172,7 +172,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int orig_GetNextSpriteIndex_Texture2D(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture);
+        public delegate int orig_GetNextSpriteIndex_Texture2D(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -181,7 +181,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_GetNextSpriteIndex_Texture2D(orig_GetNextSpriteIndex_Texture2D orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture);
+        public delegate int hook_GetNextSpriteIndex_Texture2D(orig_GetNextSpriteIndex_Texture2D orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -237,7 +237,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Rectangle_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Rectangle destinationRectangle, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void orig_Draw_Texture2D_Rectangle_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -246,11 +246,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Rectangle_Rectangle_VertexColors(orig_Draw_Texture2D_Rectangle_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Rectangle destinationRectangle, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void hook_Draw_Texture2D_Rectangle_Rectangle_VertexColors(orig_Draw_Texture2D_Rectangle_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void orig_Draw_Texture2D_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -259,11 +259,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Rectangle_VertexColors(orig_Draw_Texture2D_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void hook_Draw_Texture2D_Rectangle_VertexColors(orig_Draw_Texture2D_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Rectangle destinationRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
+        public delegate void orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -272,11 +272,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
+        public delegate void hook_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects(orig_Draw_Texture2D_Vector2_Rectangle_VertexColors_Vector2_float_SpriteEffects orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, float scale, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector2_VertexColors(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, global::Terraria.Graphics.VertexColors colors);
+        public delegate void orig_Draw_Texture2D_Vector2_VertexColors(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -285,11 +285,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector2_VertexColors(orig_Draw_Texture2D_Vector2_VertexColors orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector2 position, global::Terraria.Graphics.VertexColors colors);
+        public delegate void hook_Draw_Texture2D_Vector2_VertexColors(orig_Draw_Texture2D_Vector2_VertexColors orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector2 position, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -298,11 +298,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
+        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -311,11 +311,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void hook_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_Rectangle_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Microsoft.Xna.Framework.Rectangle sourceRectangle, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_VertexColors(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors);
+        public delegate void orig_Draw_Texture2D_Vector4_VertexColors(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -324,11 +324,11 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_VertexColors(orig_Draw_Texture2D_Vector4_VertexColors orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors);
+        public delegate void hook_Draw_Texture2D_Vector4_VertexColors(orig_Draw_Texture2D_Vector4_VertexColors orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -337,7 +337,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
+        public delegate void hook_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float(orig_Draw_Texture2D_Vector4_VertexColors_Vector2_SpriteEffects_float orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Microsoft.Xna.Framework.Vector4 destination, global::Terraria.Graphics.VertexColors colors, global::Microsoft.Xna.Framework.Vector2 origin, global::Microsoft.Xna.Framework.Graphics.SpriteEffects effects, float rotation);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -380,7 +380,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Begin_RasterizerState_Matrix(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.RasterizerState rasterizer, Microsoft.Xna.Framework.Matrix transformation);
+        public delegate void orig_Begin_RasterizerState_Matrix(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.RasterizerState rasterizer, global::Microsoft.Xna.Framework.Matrix transformation);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -389,7 +389,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Begin_RasterizerState_Matrix(orig_Begin_RasterizerState_Matrix orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.RasterizerState rasterizer, Microsoft.Xna.Framework.Matrix transformation);
+        public delegate void hook_Begin_RasterizerState_Matrix(orig_Begin_RasterizerState_Matrix orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.RasterizerState rasterizer, global::Microsoft.Xna.Framework.Matrix transformation);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -459,7 +459,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_RenderBatch(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count);
+        public delegate void orig_RenderBatch(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -468,7 +468,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_RenderBatch(orig_RenderBatch orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count);
+        public delegate void hook_RenderBatch(orig_RenderBatch orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -485,7 +485,7 @@ namespace On.Terraria.Graphics {
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int(global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count, int vbSpriteOffset);
+        public delegate void orig_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int(global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count, int vbSpriteOffset);
 
         /// <summary>The detour delegate.</summary>
         /// <remarks>
@@ -494,7 +494,7 @@ namespace On.Terraria.Graphics {
         /// Changing parameters will result in a runtime error.
         /// </remarks>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int(orig_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int orig, global::Terraria.Graphics.TileBatch self, Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count, int vbSpriteOffset);
+        public delegate void hook_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int(orig_FillVertexBuffer_Texture2D_SpriteDataArray_int_int_int orig, global::Terraria.Graphics.TileBatch self, global::Microsoft.Xna.Framework.Graphics.Texture2D texture, global::Terraria.Graphics.TileBatch.SpriteData[] sprites, int offset, int count, int vbSpriteOffset);
 
         /// <summary>Direct detour management utilized internally by On to manage Detours. Using this delegate directly is not recommended unless you are 100% certain what you are doing. Make sure you undo the detour if required.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -14,11 +14,11 @@ public static partial class SoundID
             {
                 // The Type array (float, float, SoundType) selects the three-argument constructor.
                 // Reordering it would match a different constructor or none.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID.SoundStyleDefaults).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(float), typeof(float), typeof(global::Terraria.Audio.SoundType) }, null), value);
             }
         }
     }
@@ -29,10 +29,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_GetTrackableLegacySoundPath GetTrackableLegacySoundPath {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetTrackableLegacySoundPath>(typeof(global::Terraria.ID.SoundID).GetMethod("GetTrackableLegacySoundPath", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(int) }, null), value);
         }
     }
 
@@ -42,11 +42,11 @@ public static partial class SoundID
     /// </summary>
     public static event hook_CreateTrackable_string_SoundStyleDefaults_int CreateTrackable_string_SoundStyleDefaults_int {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
         }
         remove {
             // Remove repeats the same lookup so that it targets the member that add attached to.
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
         }
     }
 
@@ -56,10 +56,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_CreateTrackable_string_int_SoundStyleDefaults_int CreateTrackable_string_int_SoundStyleDefaults_int {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundStyleDefaults_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.ID.SoundID.SoundStyleDefaults), typeof(int) }, null), value);
         }
     }
 
@@ -69,10 +69,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_CreateTrackable_string_SoundType_int CreateTrackable_string_SoundType_int {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
         }
     }
 
@@ -82,10 +82,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_CreateTrackable_string_int_SoundType_int CreateTrackable_string_int_SoundType_int {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CreateTrackable_string_int_SoundType_int>(typeof(global::Terraria.ID.SoundID).GetMethod("CreateTrackable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { typeof(string), typeof(int), typeof(global::Terraria.Audio.SoundType), typeof(int) }, null), value);
         }
     }
 
@@ -94,10 +94,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_FillAccessMap FillAccessMap {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FillAccessMap>(typeof(global::Terraria.ID.SoundID).GetMethod("FillAccessMap", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
     }
 
@@ -107,10 +107,10 @@ public static partial class SoundID
     /// </summary>
     public static event hook_ctor ctor {
         add {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
         remove {
-            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public, null, new System.Type[] { }, null), value);
+            global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.ID.SoundID).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -37,14 +37,14 @@ namespace On.Terraria.Initializers {
 				// empty type array selects only the overload with no parameters. If no method
 				// matches, GetMethod returns null, and that null is what reaches the endpoint
 				// manager.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NothingMoreImportantThanNPCChat>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("NothingMoreImportantThanNPCChat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NothingMoreImportantThanNPCChat>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("NothingMoreImportantThanNPCChat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
 				// Removal resolves the same method the same way as add. To detach, pass the same
 				// delegate instance that was added. A new lambda with an identical body is a
 				// different delegate and will not match.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NothingMoreImportantThanNPCChat>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("NothingMoreImportantThanNPCChat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NothingMoreImportantThanNPCChat>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("NothingMoreImportantThanNPCChat", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -64,11 +64,11 @@ namespace On.Terraria.Initializers {
 				// The type array must list five floats in the declared order: currentValue, min,
 				// max, deadZone, sensitivity. If the game method's parameters change in count or
 				// type, this lookup stops matching and returns null.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleSliderHorizontalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderHorizontalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleSliderHorizontalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderHorizontalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleSliderHorizontalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderHorizontalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleSliderHorizontalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderHorizontalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -82,11 +82,11 @@ namespace On.Terraria.Initializers {
 			{
 				// Same five-float lookup as the horizontal slider, but aimed at the vertical
 				// method. Keep the two arrays in step if either signature changes.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleSliderVerticalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderVerticalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleSliderVerticalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderVerticalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleSliderVerticalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderVerticalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleSliderVerticalInput>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleSliderVerticalInput", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,11 +98,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanExecuteInputCommand>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanExecuteInputCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanExecuteInputCommand>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanExecuteInputCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanExecuteInputCommand>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanExecuteInputCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanExecuteInputCommand>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanExecuteInputCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -118,11 +118,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("Load", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -134,11 +134,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToArmorIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToArmorIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToArmorIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToArmorIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToArmorIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToArmorIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToArmorIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToArmorIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -150,11 +150,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToEquipIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToEquipIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToEquipIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToEquipIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToEquipIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToEquipIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToEquipIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToEquipIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -166,11 +166,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToDisplayDollIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToDisplayDollIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToDisplayDollIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToDisplayDollIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToDisplayDollIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToDisplayDollIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToDisplayDollIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToDisplayDollIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -184,11 +184,11 @@ namespace On.Terraria.Initializers {
 			{
 				// Same empty-array lookup as the other no-parameter methods. An added overload
 				// with parameters would not be selected.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToHatRackIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToHatRackIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_MoveToHatRackIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToHatRackIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToHatRackIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToHatRackIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_MoveToHatRackIfHighlighted>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("MoveToHatRackIfHighlighted", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -208,11 +208,11 @@ namespace On.Terraria.Initializers {
 				// Both int arguments are forwarded unchanged unless the handler alters them before
 				// calling orig. The bool returned is what the caller receives, whether it came
 				// from orig or from the handler.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryQuickCrafting>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("TryQuickCrafting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryQuickCrafting>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("TryQuickCrafting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryQuickCrafting>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("TryQuickCrafting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryQuickCrafting>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("TryQuickCrafting", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int), typeof(int) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -224,11 +224,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanEnterCreativeMenu>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanEnterCreativeMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanEnterCreativeMenu>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanEnterCreativeMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanEnterCreativeMenu>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanEnterCreativeMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanEnterCreativeMenu>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("CanEnterCreativeMenu", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -244,11 +244,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCornerWrapPageIdFromLeftToRight>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromLeftToRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCornerWrapPageIdFromLeftToRight>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromLeftToRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCornerWrapPageIdFromLeftToRight>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromLeftToRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCornerWrapPageIdFromLeftToRight>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromLeftToRight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -260,11 +260,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCornerWrapPageIdFromRightToLeft>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromRightToLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetCornerWrapPageIdFromRightToLeft>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromRightToLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCornerWrapPageIdFromRightToLeft>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromRightToLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetCornerWrapPageIdFromRightToLeft>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("GetCornerWrapPageIdFromRightToLeft", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -282,11 +282,11 @@ namespace On.Terraria.Initializers {
 			{
 				// The type array holds a single int, so only the one-parameter overload taking
 				// direction is detoured.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnFancyUIPageMoveAttempt>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("OnFancyUIPageMoveAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnFancyUIPageMoveAttempt>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("OnFancyUIPageMoveAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnFancyUIPageMoveAttempt>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("OnFancyUIPageMoveAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnFancyUIPageMoveAttempt>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("OnFancyUIPageMoveAttempt", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(int) }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -298,11 +298,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FancyExit>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FancyExit>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FancyExit>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FancyExit>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyExit", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -320,11 +320,11 @@ namespace On.Terraria.Initializers {
 			{
 				// Resolved as a static method with no parameters. An instance method of this name
 				// would not match, because Instance is absent from the flags.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FancyUISpecialInstructions>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyUISpecialInstructions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FancyUISpecialInstructions>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyUISpecialInstructions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FancyUISpecialInstructions>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyUISpecialInstructions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FancyUISpecialInstructions>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("FancyUISpecialInstructions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -336,11 +336,11 @@ namespace On.Terraria.Initializers {
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleOptionsSpecials>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleOptionsSpecials", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_HandleOptionsSpecials>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleOptionsSpecials", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleOptionsSpecials>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleOptionsSpecials", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_HandleOptionsSpecials>(typeof(global::Terraria.Initializers.UILinksInitializer).GetMethod("HandleOptionsSpecials", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -359,11 +359,11 @@ namespace On.Terraria.Initializers {
 				// Constructors are resolved with GetConstructor and Instance binding rather than
 				// GetMethod, so Static is not in the flags. The empty type array picks the
 				// parameterless constructor only.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 			}
 		}
 		/// <summary>
@@ -383,11 +383,11 @@ namespace On.Terraria.Initializers {
 				{
 					// This hooks the nested type's parameterless instance constructor, resolved on
 					// the nested type, not on the outer UILinksInitializer.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer.SomeVarsForUILinkers).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer.SomeVarsForUILinkers).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer.SomeVarsForUILinkers).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Initializers.UILinksInitializer.SomeVarsForUILinkers).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
 				}
 			}
 		}

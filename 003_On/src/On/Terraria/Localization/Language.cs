@@ -20,13 +20,13 @@ namespace On.Terraria.Localization
         /// than the delegate types.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText orig_GetText(string key);
+        public delegate global::Terraria.Localization.LocalizedText orig_GetText(string key);
         /// <summary>
         /// A handler may call orig to keep the normal lookup, call it with a changed key, or skip
         /// it and return its own LocalizedText.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText hook_GetText(orig_GetText orig, string key);
+        public delegate global::Terraria.Localization.LocalizedText hook_GetText(orig_GetText orig, string key);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate string orig_GetTextValue_string(string key);
@@ -69,24 +69,24 @@ namespace On.Terraria.Localization
         public delegate int hook_GetCategorySize(orig_GetCategorySize orig, string key);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] orig_FindAll_Regex(Regex regex);
+        public delegate global::Terraria.Localization.LocalizedText[] orig_FindAll_Regex(Regex regex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] hook_FindAll_Regex(orig_FindAll_Regex orig, Regex regex);
+        public delegate global::Terraria.Localization.LocalizedText[] hook_FindAll_Regex(orig_FindAll_Regex orig, Regex regex);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] orig_FindAll_LanguageSearchFilter(global::Terraria.Localization.LanguageSearchFilter filter);
+        public delegate global::Terraria.Localization.LocalizedText[] orig_FindAll_LanguageSearchFilter(global::Terraria.Localization.LanguageSearchFilter filter);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText[] hook_FindAll_LanguageSearchFilter(orig_FindAll_LanguageSearchFilter orig, global::Terraria.Localization.LanguageSearchFilter filter);
+        public delegate global::Terraria.Localization.LocalizedText[] hook_FindAll_LanguageSearchFilter(orig_FindAll_LanguageSearchFilter orig, global::Terraria.Localization.LanguageSearchFilter filter);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText orig_SelectRandom(global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
+        public delegate global::Terraria.Localization.LocalizedText orig_SelectRandom(global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText hook_SelectRandom(orig_SelectRandom orig, global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
+        public delegate global::Terraria.Localization.LocalizedText hook_SelectRandom(orig_SelectRandom orig, global::Terraria.Localization.LanguageSearchFilter filter, UnifiedRandom random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText orig_RandomFromCategory(string categoryName, UnifiedRandom random);
+        public delegate global::Terraria.Localization.LocalizedText orig_RandomFromCategory(string categoryName, UnifiedRandom random);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate LocalizedText hook_RandomFromCategory(orig_RandomFromCategory orig, string categoryName, UnifiedRandom random);
+        public delegate global::Terraria.Localization.LocalizedText hook_RandomFromCategory(orig_RandomFromCategory orig, string categoryName, UnifiedRandom random);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_TryGetVariation(string key, string variant, out string value);
@@ -313,13 +313,13 @@ namespace On.Terraria.Localization
             {
                 // Hooking the filter overload leaves FindAll(Regex) untouched, and vice versa.
                 HookEndpointManager.Add<hook_FindAll_LanguageSearchFilter>(typeof(global::Terraria.Localization.Language).GetMethod("FindAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                        typeof(LanguageSearchFilter)
+                        typeof(global::Terraria.Localization.LanguageSearchFilter)
                     }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_FindAll_LanguageSearchFilter>(typeof(global::Terraria.Localization.Language).GetMethod("FindAll", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                        typeof(LanguageSearchFilter)
+                        typeof(global::Terraria.Localization.LanguageSearchFilter)
                     }, null), value);
             }
         }
@@ -332,14 +332,14 @@ namespace On.Terraria.Localization
                 // is passed through to orig, so a handler that skips orig does not advance that
                 // generator.
                 HookEndpointManager.Add<hook_SelectRandom>(typeof(global::Terraria.Localization.Language).GetMethod("SelectRandom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                        typeof(LanguageSearchFilter),
+                        typeof(global::Terraria.Localization.LanguageSearchFilter),
                         typeof(UnifiedRandom)
                     }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_SelectRandom>(typeof(global::Terraria.Localization.Language).GetMethod("SelectRandom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {
-                        typeof(LanguageSearchFilter),
+                        typeof(global::Terraria.Localization.LanguageSearchFilter),
                         typeof(UnifiedRandom)
                     }, null), value);
             }

@@ -15,10 +15,10 @@ namespace On.Terraria.Localization {
             // Add and remove each repeat the lookup by exact parameter types, and nothing is
             // cached. Both must name the same types, or remove resolves a different member and the
             // hook stays attached.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Localization.LocalizedText).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(string), typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Localization.LocalizedText).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(string), typeof(string) }, null), value);
             // Pass back the same delegate that was added. The manager matches the hook by that
             // delegate on this constructor.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Localization.LocalizedText).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(string), typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Localization.LocalizedText).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(string), typeof(string) }, null), value);
         }
         /// <summary>
         /// The hook runs in place of the original setter. The stored value changes only if orig is
@@ -27,16 +27,16 @@ namespace On.Terraria.Localization {
         public static event hook_SetValue SetValue {
             // The single string type pins the one-argument SetValue. A change to the target's
             // parameter list makes GetMethod find nothing.
-            add => HookEndpointManager.Add<hook_SetValue>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("SetValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_SetValue>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("SetValue", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_SetValue>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_SetValue>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("SetValue", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
         }
         /// <summary>
         /// An out parameter is a by-ref type in reflection, so the lookup needs MakeByRefType. A
         /// plain typeof(string) would not match this signature.
         /// </summary>
         public static event hook_GetValueIfConditionsMet GetValueIfConditionsMet {
-            add => HookEndpointManager.Add<hook_GetValueIfConditionsMet>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetValueIfConditionsMet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetValueIfConditionsMet>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetValueIfConditionsMet", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_GetValueIfConditionsMet>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetValueIfConditionsMet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetValueIfConditionsMet>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetValueIfConditionsMet", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string).MakeByRefType() }, null), value);
         }
         /// <summary>
         /// TryFormatWith has two overloads that differ only in the first parameter. The suffix on
@@ -45,16 +45,16 @@ namespace On.Terraria.Localization {
         public static event hook_TryFormatWith_object_refString TryFormatWith_object_refString {
             // Both object and the by-ref string must be listed. Dropping either makes the types
             // fit neither overload.
-            add => HookEndpointManager.Add<hook_TryFormatWith_object_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(string).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_TryFormatWith_object_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(string).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_TryFormatWith_object_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(string).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_TryFormatWith_object_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(string).MakeByRefType() }, null), value);
         }
         /// <summary>
         /// The closed generic type Func&lt;string, object&gt; must match the target parameter
         /// exactly. A lookup with a different type argument finds nothing.
         /// </summary>
         public static event hook_TryFormatWith_Func2_refString TryFormatWith_Func2_refString {
-            add => HookEndpointManager.Add<hook_TryFormatWith_Func2_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(System.Func<string, object>), typeof(string).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_TryFormatWith_Func2_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(System.Func<string, object>), typeof(string).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_TryFormatWith_Func2_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(global::System.Func<string, object>), typeof(string).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_TryFormatWith_Func2_refString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("TryFormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(global::System.Func<string, object>), typeof(string).MakeByRefType() }, null), value);
         }
         /// <summary>
         /// FormatWith, ConditionsMetWith, ToNetworkText and Format are overloaded. Each event
@@ -62,82 +62,82 @@ namespace On.Terraria.Localization {
         /// another.
         /// </summary>
         public static event hook_FormatWith_object FormatWith_object {
-            add => HookEndpointManager.Add<hook_FormatWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_FormatWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_FormatWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_FormatWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
         }
         public static event hook_FormatWith_Func2 FormatWith_Func2 {
-            add => HookEndpointManager.Add<hook_FormatWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.Func<string, object>) }, null), value);
-            remove => HookEndpointManager.Remove<hook_FormatWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.Func<string, object>) }, null), value);
+            add => HookEndpointManager.Add<hook_FormatWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.Func<string, object>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_FormatWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("FormatWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.Func<string, object>) }, null), value);
         }
         public static event hook_ConditionsMetWith_object ConditionsMetWith_object {
-            add => HookEndpointManager.Add<hook_ConditionsMetWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ConditionsMetWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_ConditionsMetWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConditionsMetWith_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
         }
         public static event hook_ConditionsMetWith_Func2 ConditionsMetWith_Func2 {
-            add => HookEndpointManager.Add<hook_ConditionsMetWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.Func<string, object>) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ConditionsMetWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(System.Func<string, object>) }, null), value);
+            add => HookEndpointManager.Add<hook_ConditionsMetWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.Func<string, object>) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ConditionsMetWith_Func2>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ConditionsMetWith", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(global::System.Func<string, object>) }, null), value);
         }
         /// <summary>
         /// The empty type array selects the parameterless ToNetworkText, not the object[] overload
         /// below.
         /// </summary>
         public static event hook_ToNetworkText ToNetworkText {
-            add => HookEndpointManager.Add<hook_ToNetworkText>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ToNetworkText>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            add => HookEndpointManager.Add<hook_ToNetworkText>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ToNetworkText>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// The object[] here must stay an array type. Listing a single object would select no
         /// overload of ToNetworkText.
         /// </summary>
         public static event hook_ToNetworkText_ObjectArray ToNetworkText_ObjectArray {
-            add => HookEndpointManager.Add<hook_ToNetworkText_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object[]) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ToNetworkText_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object[]) }, null), value);
+            add => HookEndpointManager.Add<hook_ToNetworkText_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object[]) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ToNetworkText_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToNetworkText", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object[]) }, null), value);
         }
         /// <summary>
         /// The four Format events are told apart only by argument count and by the array form. Keep
         /// each event name and its type array in step.
         /// </summary>
         public static event hook_Format_object Format_object {
-            add => HookEndpointManager.Add<hook_Format_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Format_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_Format_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Format_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object) }, null), value);
         }
         public static event hook_Format_object_object Format_object_object {
-            add => HookEndpointManager.Add<hook_Format_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Format_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(object), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_Format_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Format_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(object), typeof(object) }, null), value);
         }
         public static event hook_Format_object_object_object Format_object_object_object {
-            add => HookEndpointManager.Add<hook_Format_object_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3] { typeof(object), typeof(object), typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Format_object_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[3] { typeof(object), typeof(object), typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_Format_object_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] { typeof(object), typeof(object), typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Format_object_object_object>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[3] { typeof(object), typeof(object), typeof(object) }, null), value);
         }
         /// <summary>
         /// This entry matches only the overload declared with an object[] parameter, not the
         /// fixed-arity ones above.
         /// </summary>
         public static event hook_Format_ObjectArray Format_ObjectArray {
-            add => HookEndpointManager.Add<hook_Format_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object[]) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Format_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(object[]) }, null), value);
+            add => HookEndpointManager.Add<hook_Format_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object[]) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Format_ObjectArray>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("Format", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(object[]) }, null), value);
         }
         /// <summary>
         /// This entry matches only the parameterless ToString of the game class.
         /// </summary>
         public static event hook_ToString ToString {
-            add => HookEndpointManager.Add<hook_ToString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
-            remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[0], null), value);
+            add => HookEndpointManager.Add<hook_ToString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
+            remove => HookEndpointManager.Remove<hook_ToString>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ToString", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[0], null), value);
         }
         /// <summary>
         /// The hook's bool replaces the original answer for every caller while it is attached.
         /// </summary>
         public static event hook_EqualsCommand EqualsCommand {
-            add => HookEndpointManager.Add<hook_EqualsCommand>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("EqualsCommand", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_EqualsCommand>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("EqualsCommand", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[1] { typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_EqualsCommand>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("EqualsCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_EqualsCommand>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("EqualsCommand", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[1] { typeof(string) }, null), value);
         }
         /// <summary>
         /// The first parameter is a plain string and the second is by-ref. Swapping or dropping
         /// MakeByRefType breaks the match.
         /// </summary>
         public static event hook_ParseCommandPrefix ParseCommandPrefix {
-            add => HookEndpointManager.Add<hook_ParseCommandPrefix>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ParseCommandPrefix", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(string), typeof(string).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_ParseCommandPrefix>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ParseCommandPrefix", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[2] { typeof(string), typeof(string).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_ParseCommandPrefix>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ParseCommandPrefix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(string), typeof(string).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_ParseCommandPrefix>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("ParseCommandPrefix", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[2] { typeof(string), typeof(string).MakeByRefType() }, null), value);
         }
         /// <summary>
         /// This target is static, so the lookup uses Static instead of Instance. With Instance it
@@ -146,8 +146,8 @@ namespace On.Terraria.Localization {
         public static event hook_GetPropertyLookupFunc GetPropertyLookupFunc {
             // The hook delegate for this member has no self parameter, because no instance is
             // involved.
-            add => HookEndpointManager.Add<hook_GetPropertyLookupFunc>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetPropertyLookupFunc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1] { typeof(object) }, null), value);
-            remove => HookEndpointManager.Remove<hook_GetPropertyLookupFunc>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetPropertyLookupFunc", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[1] { typeof(object) }, null), value);
+            add => HookEndpointManager.Add<hook_GetPropertyLookupFunc>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetPropertyLookupFunc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[1] { typeof(object) }, null), value);
+            remove => HookEndpointManager.Remove<hook_GetPropertyLookupFunc>(typeof(global::Terraria.Localization.LocalizedText).GetMethod("GetPropertyLookupFunc", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[1] { typeof(object) }, null), value);
         }
         /// <summary>
         /// Every hook delegate takes orig first, then self for instance members, then the target's

@@ -32,8 +32,8 @@ namespace On.Terraria.Localization
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event hook_ctor ctor
 		{
-			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
-			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.String), typeof(System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(System.String[]) ], null), value);
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(global::System.String[]) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.String), typeof(global::System.String), typeof(global::Terraria.Localization.VariableText.Condition[]), typeof(global::System.String[]) ], null), value);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -41,30 +41,30 @@ namespace On.Terraria.Localization
 		{
 			// Out parameters appear in reflection as by-ref types. Without MakeByRefType the
 			// parameter list would not match TryCreate.
-			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
-			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryCreate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, [ typeof(global::System.String), typeof(global::Terraria.Localization.VariableText).MakeByRefType() ], null), value);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event hook_CheckConditionsAndLoadArgs CheckConditionsAndLoadArgs
 		{
-			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
-			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("CheckConditionsAndLoadArgs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event hook_ConditionsMet ConditionsMet
 		{
-			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
-			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>) ], null), value);
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("ConditionsMet", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>) ], null), value);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static event hook_TryFormat TryFormat
 		{
 			// The out string is matched as a by-ref type for the same reason as in TryCreate.
-			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
-			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(System.Func<System.String, System.Object>), typeof(System.String).MakeByRefType() ], null), value);
+			add => HookEndpointManager.Add(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>), typeof(global::System.String).MakeByRefType() ], null), value);
+			remove => HookEndpointManager.Remove(typeof(global::Terraria.Localization.VariableText).GetMethod("TryFormat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [ typeof(global::System.Func<global::System.String, global::System.Object>), typeof(global::System.String).MakeByRefType() ], null), value);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

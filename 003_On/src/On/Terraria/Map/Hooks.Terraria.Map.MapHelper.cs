@@ -20,7 +20,7 @@ public static partial class MapHelper
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int hook_CalcSkyGradient(orig_CalcSkyGradient orig, ushort skyPosition, int maxSkyGradients, int j);
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate MapTile hook_CreateMapTile(orig_CreateMapTile orig, int i, int j, byte Light, int backgroundOverride);
+  public delegate global::Terraria.Map.MapTile hook_CreateMapTile(orig_CreateMapTile orig, int i, int j, byte Light, int backgroundOverride);
   /// <summary>
   /// Buffer lengths are long, not int, and resultLength is out, so a handler that replaces orig
   /// must assign it on every path.
@@ -81,7 +81,7 @@ public static partial class MapHelper
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate int orig_CalcSkyGradient(ushort skyPosition, int maxSkyGradients, int j);
   [EditorBrowsable(EditorBrowsableState.Never)]
-  public delegate MapTile orig_CreateMapTile(int i, int j, byte Light, int backgroundOverride);
+  public delegate global::Terraria.Map.MapTile orig_CreateMapTile(int i, int j, byte Light, int backgroundOverride);
   [EditorBrowsable(EditorBrowsableState.Never)]
   public delegate void orig_DecompressChunk(byte[] srcData, long srcLength, byte[] dstData, long dstLength, out long resultLength);
   [EditorBrowsable(EditorBrowsableState.Never)]

@@ -19,8 +19,8 @@ namespace On.Terraria.Net {
         public static event hook_ctor ctor {
             // An empty type array matches only the parameterless instance constructor, whether it
             // is public or not.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.NetModule).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.NetModule).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.NetModule).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.NetModule).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
     }

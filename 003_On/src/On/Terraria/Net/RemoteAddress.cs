@@ -9,8 +9,8 @@ namespace On.Terraria.Net {
 
         public static event hook_ctor ctor {
             // Only the parameterless instance constructor matches, whether it is public or not.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.RemoteAddress).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.RemoteAddress).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Net.RemoteAddress).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Net.RemoteAddress).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
         }
 
     }

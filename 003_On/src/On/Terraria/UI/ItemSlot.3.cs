@@ -38,7 +38,7 @@ public static partial class ItemSlot
             // The type array must match the constructor's parameters exactly and in order:
             // (object, IntPtr). Instance and NonPublic are both set so the lookup finds the
             // constructor whatever its accessibility.
-            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(object),
                 typeof(IntPtr)
@@ -46,7 +46,7 @@ public static partial class ItemSlot
             // Removal repeats the add lookup. It only matches when given the same resolved member
             // and the same delegate instance that was added, so keep a reference to the handler
             // rather than passing a fresh lambda.
-            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(object),
                 typeof(IntPtr)
@@ -74,8 +74,8 @@ public static partial class ItemSlot
         /// <param name="value">The event(<c>Invoke</c> = <c>(ItemSlot.ItemTransferEvent self, ItemSlot.ItemTransferInfo info)</c>)</param>
         public static event ItemSlot.ItemTransferEvent.hook_Invoke Invoke
         {
-            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_Invoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo) }, null), (value));
-            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_Invoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo) }, null), (value));
+            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_Invoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo) }, null), (value));
+            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_Invoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("Invoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo) }, null), (value));
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ public static partial class ItemSlot
             add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_BeginInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo), typeof(AsyncCallback), typeof(object) }, null), (value));
             // typeof(System.Object) and typeof(object) name the same type, so this resolves the
             // same BeginInvoke as the add accessor.
-            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_BeginInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo), typeof(AsyncCallback), typeof(System.Object) }, null), (value));
+            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_BeginInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("BeginInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo), typeof(AsyncCallback), typeof(global::System.Object) }, null), (value));
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ public static partial class ItemSlot
         /// <param name="value">The event(<c>EndInvoke</c> = <c>(ItemSlot.ItemTransferEvent self, IAsyncResult result)</c>)</param>
         public static event ItemSlot.ItemTransferEvent.hook_EndInvoke EndInvoke
         {
-            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_EndInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), (value));
-            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_EndInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(IAsyncResult) }, null), (value));
+            add => HookEndpointManager.Add<ItemSlot.ItemTransferEvent.hook_EndInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), (value));
+            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferEvent.hook_EndInvoke>(typeof(global::Terraria.UI.ItemSlot.ItemTransferEvent).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(IAsyncResult) }, null), (value));
         }
     }
 
@@ -161,14 +161,14 @@ public static partial class ItemSlot
             // Parameter types in declaration order: the Item, then three ints for fromContext,
             // toContext and transferAmount. Reordering them resolves a different constructor or
             // none.
-            add => HookEndpointManager.Add<ItemSlot.ItemTransferInfo.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            add => HookEndpointManager.Add<ItemSlot.ItemTransferInfo.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Item),
                 typeof(int),
                 typeof(int),
                 typeof(int)
             }, null), (value));
-            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferInfo.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            remove => HookEndpointManager.Remove<ItemSlot.ItemTransferInfo.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.ItemTransferInfo).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(global::Terraria.Item),
                 typeof(int),
@@ -189,7 +189,7 @@ public static partial class ItemSlot
             // GetSellOrTrash is static, hence BindingFlags.Static and no self parameter in its
             // delegates.
             add => HookEndpointManager.Add<ItemSlot.AlternateClickAction.hook_GetSellOrTrash>(typeof(global::Terraria.UI.ItemSlot.AlternateClickAction).GetMethod("GetSellOrTrash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Terraria.Item) }, null), (value));
-            remove => HookEndpointManager.Remove<ItemSlot.AlternateClickAction.hook_GetSellOrTrash>(typeof(global::Terraria.UI.ItemSlot.AlternateClickAction).GetMethod("GetSellOrTrash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Item) }, null), (value));
+            remove => HookEndpointManager.Remove<ItemSlot.AlternateClickAction.hook_GetSellOrTrash>(typeof(global::Terraria.UI.ItemSlot.AlternateClickAction).GetMethod("GetSellOrTrash", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Item) }, null), (value));
         }
 
         /// <summary>
@@ -243,15 +243,15 @@ public static partial class ItemSlot
         public static event ItemSlot.PulseEffect.hook_ctor ctor
         {
             // The lookup lists SlotReference, then the XNA Color, in that order.
-            add => HookEndpointManager.Add<ItemSlot.PulseEffect.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.PulseEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            add => HookEndpointManager.Add<ItemSlot.PulseEffect.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.PulseEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(global::Terraria.ID.PlayerItemSlotID.SlotReference),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (value));
-            remove => HookEndpointManager.Remove<ItemSlot.PulseEffect.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.PulseEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new System.Type[]
+            remove => HookEndpointManager.Remove<ItemSlot.PulseEffect.hook_ctor>(typeof(global::Terraria.UI.ItemSlot.PulseEffect).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new global::System.Type[]
             {
                 typeof(global::Terraria.ID.PlayerItemSlotID.SlotReference),
-                typeof(Microsoft.Xna.Framework.Color)
+                typeof(global::Microsoft.Xna.Framework.Color)
             }, null), (value));
         }
 

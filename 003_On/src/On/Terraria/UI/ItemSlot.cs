@@ -64,8 +64,8 @@ namespace On.Terraria.UI {
         public static event hook_Draw_SpriteBatch_refItem_int_Vector2_Color Draw_SpriteBatch_refItem_int_Vector2_Color {
             // The Item argument is passed by ref, so its type has to be built with MakeByRefType.
             // Plain typeof(Item) matches no overload, and GetMethod then returns null.
-            add => HookEndpointManager.Add<hook_Draw_SpriteBatch_refItem_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item).MakeByRefType(), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Color) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Draw_SpriteBatch_refItem_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item).MakeByRefType(), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            add => HookEndpointManager.Add<hook_Draw_SpriteBatch_refItem_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item).MakeByRefType(), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Draw_SpriteBatch_refItem_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item).MakeByRefType(), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace On.Terraria.UI {
         /// list selects the array overload instead of the by-ref single-item one.
         /// </summary>
         public static event hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color Draw_SpriteBatch_ItemArray_int_int_Vector2_Color {
-            add => HookEndpointManager.Add<hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item[]), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Color) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item[]), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Color) }, null), value);
+            add => HookEndpointManager.Add<hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item[]), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Draw_SpriteBatch_ItemArray_int_int_Vector2_Color>(typeof(global::Terraria.UI.ItemSlot).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Terraria.Item[]), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
         }
 
         public static event hook_GetColorByLoadout GetColorByLoadout {
@@ -93,8 +93,8 @@ namespace On.Terraria.UI {
         public static event hook_TryGetSlotColor TryGetSlotColor {
             // The Color is passed by ref, so it needs MakeByRefType just like the by-ref Item in
             // Draw.
-            add => HookEndpointManager.Add<hook_TryGetSlotColor>(typeof(global::Terraria.UI.ItemSlot).GetMethod("TryGetSlotColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_TryGetSlotColor>(typeof(global::Terraria.UI.ItemSlot).GetMethod("TryGetSlotColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_TryGetSlotColor>(typeof(global::Terraria.UI.ItemSlot).GetMethod("TryGetSlotColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_TryGetSlotColor>(typeof(global::Terraria.UI.ItemSlot).GetMethod("TryGetSlotColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value);
         }
 
         public static event hook_ShiftHueByLoadout ShiftHueByLoadout {
@@ -118,8 +118,8 @@ namespace On.Terraria.UI {
         public static event hook_DrawItemIcon DrawItemIcon {
             // This signature has nine parameters, the longest in this class. Any change in their
             // count, order or types on the target makes GetMethod return null.
-            add => HookEndpointManager.Add<hook_DrawItemIcon>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItemIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(int), typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color), typeof(float), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawItemIcon>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItemIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(int), typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(Microsoft.Xna.Framework.Color), typeof(float), typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_DrawItemIcon>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItemIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawItemIcon>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItemIcon", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(int), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(float), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -134,8 +134,8 @@ namespace On.Terraria.UI {
             // Four of the seven parameters are by-ref: the first Color, the Rectangle, the second
             // Color and the last float. Position and by-ref marking must both match, so swapping
             // the two Color entries or dropping one MakeByRefType breaks the lookup.
-            add => HookEndpointManager.Add<hook_DrawItem_GetColorAndScale>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItem_GetColorAndScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(float), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float), typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawItem_GetColorAndScale>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItem_GetColorAndScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(float), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float), typeof(Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+            add => HookEndpointManager.Add<hook_DrawItem_GetColorAndScale>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItem_GetColorAndScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(float), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawItem_GetColorAndScale>(typeof(global::Terraria.UI.ItemSlot).GetMethod("DrawItem_GetColorAndScale", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(global::Terraria.Item), typeof(float), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float), typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
         }
 
         public static event hook_GetGamepadPointForSlot GetGamepadPointForSlot {

@@ -39,8 +39,8 @@ namespace On.Terraria.UI
 			// The list object is shared between hook and orig. Entries a hook adds before calling
 			// orig are visible to the original body, and entries it adds after orig returns stay
 			// in the caller's list.
-			add => HookEndpointManager.Add<hook_AddSortingPrioritiesBasedOnPlayerDamage>(typeof(global::Terraria.UI.ItemSorting).GetMethod("AddSortingPrioritiesBasedOnPlayerDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.UI.ItemSorting.ItemSortingLayer>) }, null), value);
-			remove => HookEndpointManager.Remove<hook_AddSortingPrioritiesBasedOnPlayerDamage>(typeof(global::Terraria.UI.ItemSorting).GetMethod("AddSortingPrioritiesBasedOnPlayerDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.UI.ItemSorting.ItemSortingLayer>) }, null), value);
+			add => HookEndpointManager.Add<hook_AddSortingPrioritiesBasedOnPlayerDamage>(typeof(global::Terraria.UI.ItemSorting).GetMethod("AddSortingPrioritiesBasedOnPlayerDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.UI.ItemSorting.ItemSortingLayer>) }, null), value);
+			remove => HookEndpointManager.Remove<hook_AddSortingPrioritiesBasedOnPlayerDamage>(typeof(global::Terraria.UI.ItemSorting).GetMethod("AddSortingPrioritiesBasedOnPlayerDamage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<global::Terraria.UI.ItemSorting.ItemSortingLayer>) }, null), value);
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_AddSortingPrioritiesBasedOnPlayerDamage(orig_AddSortingPrioritiesBasedOnPlayerDamage orig, global::System.Collections.Generic.List<global::Terraria.UI.ItemSorting.ItemSortingLayer> list);
@@ -54,8 +54,8 @@ namespace On.Terraria.UI
 		/// give zero; otherwise any ordering built on it becomes inconsistent.
 		/// </summary>
 		public static event hook_Descending Descending {
-			add => HookEndpointManager.Add<hook_Descending>(typeof(global::Terraria.UI.ItemSorting).GetMethod("Descending", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry), typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry) }, null), value);
-			remove => HookEndpointManager.Remove<hook_Descending>(typeof(global::Terraria.UI.ItemSorting).GetMethod("Descending", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry), typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry) }, null), value);
+			add => HookEndpointManager.Add<hook_Descending>(typeof(global::Terraria.UI.ItemSorting).GetMethod("Descending", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry), typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry) }, null), value);
+			remove => HookEndpointManager.Remove<hook_Descending>(typeof(global::Terraria.UI.ItemSorting).GetMethod("Descending", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry), typeof(global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry) }, null), value);
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate int hook_Descending(orig_Descending orig, global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry x, global::Terraria.UI.ItemSorting.DamageTypeSortingLayerEntry y);
@@ -142,8 +142,8 @@ namespace On.Terraria.UI
 			// SortInventory has a parameterless overload, hooked by the SortInventory event above.
 			// The Chest, bool, bool type array is the only thing that selects this one. The suffix
 			// in the event name lets both events live in one class.
-			add => HookEndpointManager.Add<hook_SortInventory_Chest_bool_bool>(typeof(global::Terraria.UI.ItemSorting).GetMethod("SortInventory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Chest), typeof(bool), typeof(bool) }, null), value);
-			remove => HookEndpointManager.Remove<hook_SortInventory_Chest_bool_bool>(typeof(global::Terraria.UI.ItemSorting).GetMethod("SortInventory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Terraria.Chest), typeof(bool), typeof(bool) }, null), value);
+			add => HookEndpointManager.Add<hook_SortInventory_Chest_bool_bool>(typeof(global::Terraria.UI.ItemSorting).GetMethod("SortInventory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Chest), typeof(bool), typeof(bool) }, null), value);
+			remove => HookEndpointManager.Remove<hook_SortInventory_Chest_bool_bool>(typeof(global::Terraria.UI.ItemSorting).GetMethod("SortInventory", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Terraria.Chest), typeof(bool), typeof(bool) }, null), value);
 		}
 		/// <summary>
 		/// withSync and withFeedback reach the original only through what the hook passes to orig.
@@ -262,8 +262,8 @@ namespace On.Terraria.UI
 				// The Func type must be spelled with every generic argument exactly as the
 				// constructor declares it. A different argument order or type makes GetConstructor
 				// return null.
-				add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::System.Func<global::Terraria.UI.ItemSorting.ItemSortingLayer, global::Terraria.Item[], global::System.Collections.Generic.List<int>, global::System.Collections.Generic.List<int>>) }, null), value);
-				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string), typeof(global::System.Func<global::Terraria.UI.ItemSorting.ItemSortingLayer, global::Terraria.Item[], global::System.Collections.Generic.List<int>, global::System.Collections.Generic.List<int>>) }, null), value);
+				add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Func<global::Terraria.UI.ItemSorting.ItemSortingLayer, global::Terraria.Item[], global::System.Collections.Generic.List<int>, global::System.Collections.Generic.List<int>>) }, null), value);
+				remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(global::System.Func<global::Terraria.UI.ItemSorting.ItemSortingLayer, global::Terraria.Item[], global::System.Collections.Generic.List<int>, global::System.Collections.Generic.List<int>>) }, null), value);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 
@@ -277,8 +277,8 @@ namespace On.Terraria.UI
 				// The first parameter type is built with MakeByRefType because the target takes
 				// the list by ref. A plain List<int> type would match no method, and the lookup
 				// would return null.
-				add => HookEndpointManager.Add<hook_Validate>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Collections.Generic.List<int>).MakeByRefType(), typeof(global::Terraria.Item[]) }, null), value);
-				remove => HookEndpointManager.Remove<hook_Validate>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::System.Collections.Generic.List<int>).MakeByRefType(), typeof(global::Terraria.Item[]) }, null), value);
+				add => HookEndpointManager.Add<hook_Validate>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>).MakeByRefType(), typeof(global::Terraria.Item[]) }, null), value);
+				remove => HookEndpointManager.Remove<hook_Validate>(typeof(global::Terraria.UI.ItemSorting.ItemSortingLayer).GetMethod("Validate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<int>).MakeByRefType(), typeof(global::Terraria.Item[]) }, null), value);
 			}
 			/// <summary>
 			/// indexesSortable is passed by ref, so a hook may assign a different list and the
@@ -412,8 +412,8 @@ namespace On.Terraria.UI
 				// Equals_MemoryStamp below picks the typed overload. A hook on one has no effect
 				// on calls that bind to the other, so a change in what counts as equal must be
 				// applied to both.
-				add => HookEndpointManager.Add<hook_Equals_object>(typeof(global::Terraria.UI.ItemSorting.MemoryStamp).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
-				remove => HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Terraria.UI.ItemSorting.MemoryStamp).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
+				add => HookEndpointManager.Add<hook_Equals_object>(typeof(global::Terraria.UI.ItemSorting.MemoryStamp).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
+				remove => HookEndpointManager.Remove<hook_Equals_object>(typeof(global::Terraria.UI.ItemSorting.MemoryStamp).GetMethod("Equals", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object) }, null), value);
 			}
 			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_Equals_object(orig_Equals_object orig, ref global::Terraria.UI.ItemSorting.MemoryStamp self, object obj);

@@ -31,12 +31,12 @@ namespace On.Terraria.UI {
             add {
                 // The empty type array picks the parameterless constructor. The binding flags also
                 // match a non-public one. If no constructor matches, GetConstructor returns null.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
             remove {
                 // This lookup must resolve the same constructor as the one in add, or the handler
                 // is not found to detach. Keep the two type arrays identical.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -58,10 +58,10 @@ namespace On.Terraria.UI {
                 // Passing typeof(Achievement) pins the one-argument constructor. A change to the
                 // game constructor's parameters means this array and both delegates must change
                 // together.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Achievements.Achievement) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Achievements.Achievement) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Achievements.Achievement) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Achievements.Achievement) }, null), value);
             }
         }
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,10 +74,10 @@ namespace On.Terraria.UI {
       /// </summary>
       public static event hook_Update Update {
         add {
-          HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
       /// <summary>
@@ -92,10 +92,10 @@ namespace On.Terraria.UI {
         add {
           // MakeByRefType is required because the target takes ref Vector2. A plain
           // typeof(Vector2) would match no method, and the lookup would return null.
-          HookEndpointManager.Add<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+          HookEndpointManager.Add<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+          HookEndpointManager.Remove<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
       }
       /// <summary>
@@ -110,10 +110,10 @@ namespace On.Terraria.UI {
         add {
           // Only parameter types and their order are matched, never names. So sb here and
           // spriteBatch in the other popup bind the same way.
-          HookEndpointManager.Add<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+          HookEndpointManager.Add<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+          HookEndpointManager.Remove<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
       }
       /// <summary>
@@ -126,10 +126,10 @@ namespace On.Terraria.UI {
       public delegate void hook_OnMouseOver(orig_OnMouseOver orig, global::Terraria.UI.InGamePopups.AchievementUnlockedPopup self);
       public static event hook_OnMouseOver OnMouseOver {
         add {
-          HookEndpointManager.Add<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Add<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Remove<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
       /// <summary>
@@ -144,10 +144,10 @@ namespace On.Terraria.UI {
         add {
           // Both MakeByRefType calls must stay, one for the ref int and the order of the three
           // types must match the target. Otherwise GetMethod finds nothing.
-          HookEndpointManager.Add<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
+          HookEndpointManager.Add<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
+          HookEndpointManager.Remove<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.AchievementUnlockedPopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
         }
       }
     }
@@ -165,10 +165,10 @@ namespace On.Terraria.UI {
             add {
                 // Pins the constructor that takes a UserJoinToServerRequest. Add and remove must
                 // pass the same array.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Social.Base.UserJoinToServerRequest) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Social.Base.UserJoinToServerRequest) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Terraria.Social.Base.UserJoinToServerRequest) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.Social.Base.UserJoinToServerRequest) }, null), value);
             }
         }
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,10 +177,10 @@ namespace On.Terraria.UI {
       public delegate void hook_Update(orig_Update orig, global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup self);
       public static event hook_Update Update {
         add {
-          HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+          HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
       }
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -189,10 +189,10 @@ namespace On.Terraria.UI {
       public delegate void hook_DrawInGame(orig_DrawInGame orig, global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Vector2 bottomAnchorPosition);
       public static event hook_DrawInGame DrawInGame {
         add {
-          HookEndpointManager.Add<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+          HookEndpointManager.Add<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+          HookEndpointManager.Remove<hook_DrawInGame>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
         }
       }
       /// <summary>
@@ -206,10 +206,10 @@ namespace On.Terraria.UI {
       public static event hook_OnMouseOver OnMouseOver {
         add {
           // typeof(bool) selects the one-argument overload. An empty array here would not match.
-          HookEndpointManager.Add<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+          HookEndpointManager.Add<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(bool) }, null), value);
+          HookEndpointManager.Remove<hook_OnMouseOver>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("OnMouseOver", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
         }
       }
       /// <summary>
@@ -222,10 +222,10 @@ namespace On.Terraria.UI {
       public delegate void hook_PushAnchor(orig_PushAnchor orig, global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup self, ref global::Microsoft.Xna.Framework.Vector2 positionAnchorBottom);
       public static event hook_PushAnchor PushAnchor {
         add {
-          HookEndpointManager.Add<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+          HookEndpointManager.Add<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
+          HookEndpointManager.Remove<hook_PushAnchor>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("PushAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType() }, null), value);
         }
       }
       [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -234,10 +234,10 @@ namespace On.Terraria.UI {
       public delegate void hook_DrawInNotificationsArea(orig_DrawInNotificationsArea orig, global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch, global::Microsoft.Xna.Framework.Rectangle area, ref int gamepadPointLocalIndexTouse);
       public static event hook_DrawInNotificationsArea DrawInNotificationsArea {
         add {
-          HookEndpointManager.Add<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
+          HookEndpointManager.Add<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
         }
         remove {
-          HookEndpointManager.Remove<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
+          HookEndpointManager.Remove<hook_DrawInNotificationsArea>(typeof(global::Terraria.UI.InGamePopups.PlayerWantsToJoinGamePopup).GetMethod("DrawInNotificationsArea", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(int).MakeByRefType() }, null), value);
         }
       }
     }

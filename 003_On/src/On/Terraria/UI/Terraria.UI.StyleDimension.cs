@@ -20,14 +20,14 @@ namespace On.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			// Remove repeats the lookup from add word for word. If the two drift apart, removal
 			// targets a different member than the one hooked. The delegate passed must be the one
 			// that was added.
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_ctor>(typeof(global::Terraria.UI.StyleDimension).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -38,11 +38,11 @@ namespace On.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_Set>(typeof(global::Terraria.UI.StyleDimension).GetMethod("Set", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -53,11 +53,11 @@ namespace On.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_GetValue>(typeof(global::Terraria.UI.StyleDimension).GetMethod("GetValue", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -68,33 +68,33 @@ namespace On.Terraria.UI
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_FromPixels>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixels", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		public static event StyleDimension.hook_FromPercent FromPercent
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_FromPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float) }, null), value);
 			}
 		}
 		public static event StyleDimension.hook_FromPixelsAndPercent FromPixelsAndPercent
 		{
 			add
 			{
-				HookEndpointManager.Add<StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Add<StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(float), typeof(float) }, null), value);
+				HookEndpointManager.Remove<StyleDimension.hook_FromPixelsAndPercent>(typeof(global::Terraria.UI.StyleDimension).GetMethod("FromPixelsAndPercent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
 			}
 		}
 	}

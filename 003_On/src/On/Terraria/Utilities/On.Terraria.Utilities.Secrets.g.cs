@@ -18,11 +18,11 @@ namespace On.Terraria.Utilities {
 
         public static event hook_ToSecret ToSecret {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public)), null, new global::System.Type[] {
                                 typeof(string)}, null), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (System.Reflection.BindingFlags.Static | (System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToSecret>(typeof(global::Terraria.Utilities.Secrets).GetMethod("ToSecret", (global::System.Reflection.BindingFlags.Static | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public)), null, new global::System.Type[] {
                                 typeof(string)}, null), value);
             }
         }

@@ -49,11 +49,11 @@ namespace On.Terraria.WorldBuilding
             // parameterless instance overload matches; if that method is renamed or gains
             // parameters, GetMethod returns null and the add fails when first subscribed rather
             // than at compile time.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             // Removal must pass the same delegate instance that was added, since the endpoint
             // manager finds the detour by that delegate; a fresh lambda with the same body will
             // not unhook anything.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_Load(orig_Load orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
@@ -61,8 +61,8 @@ namespace On.Terraria.WorldBuilding
         {
             // Subscribing installs a runtime detour on Load for every AWorldGenerationOption
             // instance, not one object; filter on self inside the hook to target a single option.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.UI.UIElement hook_ProvideUIElement(orig_ProvideUIElement orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
@@ -70,8 +70,8 @@ namespace On.Terraria.WorldBuilding
         {
             // Detours only the base-class method; an override in a derived option with its own
             // body is not intercepted through this event.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ctor(orig_ctor orig, global::Terraria.WorldBuilding.AWorldGenerationOption self);
@@ -79,8 +79,8 @@ namespace On.Terraria.WorldBuilding
         {
             // Constructors are found with GetConstructor, not GetMethod, and again only the
             // parameterless one qualifies.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
     }
 }
@@ -99,24 +99,24 @@ namespace IL.Terraria.WorldBuilding
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator OnEnabledStateChanged
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
             // Unmodify needs the same manipulator instance passed to the add accessor.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_OnEnabledStateChanged>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("OnEnabledStateChanged", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator Load
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_Load>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("Load", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ProvideUIElement
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ProvideUIElement>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, System.Type.EmptyTypes, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.WorldBuilding.AWorldGenerationOption.hook_ctor>(typeof(global::Terraria.WorldBuilding.AWorldGenerationOption).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null), value);
         }
     }
 }

@@ -20,11 +20,11 @@ namespace On.Terraria.WorldBuilding
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(GenAction) }, null), value);
+                    HookEndpointManager.Add<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(global::Terraria.WorldBuilding.GenAction) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(GenAction) }, null), value);
+                    HookEndpointManager.Remove<hook_Perform>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("Perform", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Point), typeof(global::Terraria.WorldBuilding.GenAction) }, null), value);
                 }
             }
 
@@ -35,11 +35,11 @@ namespace On.Terraria.WorldBuilding
                     // Here typeof(Microsoft.Xna.Framework.Rectangle) is the parameter type of
                     // SetArea, not this hook class. Written with the short name, the lookup would
                     // search for a parameter of the wrong type.
-                    HookEndpointManager.Add<hook_SetArea>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("SetArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+                    HookEndpointManager.Add<hook_SetArea>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("SetArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_SetArea>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("SetArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+                    HookEndpointManager.Remove<hook_SetArea>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetMethod("SetArea", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
                 }
             }
 
@@ -51,11 +51,11 @@ namespace On.Terraria.WorldBuilding
             {
                 add
                 {
-                    HookEndpointManager.Add<hook_ctor_Rectangle>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+                    HookEndpointManager.Add<hook_ctor_Rectangle>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Remove<hook_ctor_Rectangle>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Rectangle) }, null), value);
+                    HookEndpointManager.Remove<hook_ctor_Rectangle>(typeof(global::Terraria.WorldBuilding.Shapes.Rectangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
                 }
             }
 

@@ -18,9 +18,9 @@ namespace On.Terraria.WorldBuilding {
 			// handlers get no instance. The reflection lookup runs again on every add and remove
 			// and is never cached.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deserialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Deserialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
 						null,
 						new global::System.Type[] {
 							typeof(string),
@@ -31,9 +31,9 @@ namespace On.Terraria.WorldBuilding {
 			// above. If the two drift apart, GetMethod returns null or another overload, and the
 			// remove no longer targets what the add hooked.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deserialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Deserialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
 						null,
 						new global::System.Type[] {
 							typeof(string),
@@ -46,18 +46,18 @@ namespace On.Terraria.WorldBuilding {
 			// The empty type array matches only the parameterless instance overload. NonPublic is
 			// included so the lookup still succeeds if the method is not public.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Serialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Serialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Serialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Serialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
@@ -69,18 +69,18 @@ namespace On.Terraria.WorldBuilding {
 			// This uses the same parameterless, instance-only lookup as Serialize, so a Clone
 			// overload that takes arguments is not matched.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clone>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Clone",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clone>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Clone",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
@@ -92,18 +92,18 @@ namespace On.Terraria.WorldBuilding {
 			// GetConstructor with an empty type array selects only the parameterless constructor.
 			// Any other constructors are left unhooked.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
@@ -167,9 +167,9 @@ namespace IL.Terraria.WorldBuilding {
 			// hook delegate type is the type argument here, so it must stay in step with the On
 			// event for the same method.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Deserialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Deserialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
 						null,
 						new global::System.Type[] {
 							typeof(string),
@@ -179,9 +179,9 @@ namespace IL.Terraria.WorldBuilding {
 			// Unmodify looks up the manipulator that was passed to Modify. Keep a reference to
 			// that exact delegate so it can be detached.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Deserialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Deserialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static,
 						null,
 						new global::System.Type[] {
 							typeof(string),
@@ -195,18 +195,18 @@ namespace IL.Terraria.WorldBuilding {
 			// This uses the same parameterless instance lookup as the On Serialize event, and both
 			// must change together.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Serialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Serialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Serialize>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Serialize",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
@@ -217,18 +217,18 @@ namespace IL.Terraria.WorldBuilding {
 		/// <summary>Invoked from <see cref="global::Terraria.WorldBuilding.WorldManifest.Clone"/> to manipulate the method's bytecode via an <see cref="ILContext"/>.</summary>
 		public static event global::MonoMod.Cil.ILContext.Manipulator Clone {
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Clone>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Clone",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldManifest.hook_Clone>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetMethod(@"Clone",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
@@ -241,18 +241,18 @@ namespace IL.Terraria.WorldBuilding {
 		public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
 			// This targets the parameterless constructor, the same one the On ctor event hooks.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldManifest.hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldManifest.hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldManifest)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 						},

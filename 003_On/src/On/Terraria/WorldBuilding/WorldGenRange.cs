@@ -17,9 +17,9 @@ namespace On.Terraria.WorldBuilding {
 			// Only the constructor taking two ints matches. The int, int order must follow its
 			// declared parameters, which the delegates name minimum and maximum.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -30,9 +30,9 @@ namespace On.Terraria.WorldBuilding {
 			// This must mirror the add lookup exactly, so a signature change has to be applied to
 			// both accessors and to the IL ctor event below.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -46,9 +46,9 @@ namespace On.Terraria.WorldBuilding {
 			// GetRandom is resolved by its single UnifiedRandom parameter. A handler receives the
 			// same random instance the caller passed.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetRandom>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"GetRandom",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(global::Terraria.Utilities.UnifiedRandom),
@@ -56,9 +56,9 @@ namespace On.Terraria.WorldBuilding {
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetRandom>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"GetRandom",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(global::Terraria.Utilities.UnifiedRandom),
@@ -71,9 +71,9 @@ namespace On.Terraria.WorldBuilding {
 			// ScaleValue is matched by one int parameter, so an overload taking another numeric
 			// type would not be hooked.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ScaleValue>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"ScaleValue",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -81,9 +81,9 @@ namespace On.Terraria.WorldBuilding {
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ScaleValue>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"ScaleValue",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -141,9 +141,9 @@ namespace IL.Terraria.WorldBuilding {
 			// The manipulator runs against the constructor body. The On ctor delegate type is the
 			// type argument and must match this two-int constructor.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -153,9 +153,9 @@ namespace IL.Terraria.WorldBuilding {
 				(global::System.Delegate)value);
 			// Detaching requires the exact manipulator delegate instance that was added.
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_ctor>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetConstructor(
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -170,9 +170,9 @@ namespace IL.Terraria.WorldBuilding {
 			// This uses the same UnifiedRandom-parameter lookup as the On GetRandom event, and
 			// both must change together.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_GetRandom>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"GetRandom",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(global::Terraria.Utilities.UnifiedRandom),
@@ -180,9 +180,9 @@ namespace IL.Terraria.WorldBuilding {
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_GetRandom>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"GetRandom",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(global::Terraria.Utilities.UnifiedRandom),
@@ -196,9 +196,9 @@ namespace IL.Terraria.WorldBuilding {
 			// This uses the same single-int lookup as the On ScaleValue event, and both must
 			// change together.
 			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_ScaleValue>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"ScaleValue",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),
@@ -206,9 +206,9 @@ namespace IL.Terraria.WorldBuilding {
 						null),
 				(global::System.Delegate)value);
 			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.Terraria.WorldBuilding.WorldGenRange.hook_ScaleValue>(
-				(System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
+				(global::System.Reflection.MethodBase)typeof(global::Terraria.WorldBuilding.WorldGenRange)
 					.GetMethod(@"ScaleValue",
-						System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance,
+						global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
 						null,
 						new global::System.Type[] {
 							typeof(int),

@@ -29,7 +29,7 @@ namespace IL.ReLogic.Peripherals.RGB
                 {
                     // The reflection lookup runs again on every subscribe and unsubscribe. Nothing
                     // is cached between calls.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value);
 
                 }
                 // Remove must resolve exactly the same constructor as add, with the same flags and
@@ -37,7 +37,7 @@ namespace IL.ReLogic.Peripherals.RGB
                 // than the one Modify changed.
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(nint) }, null), value);
 
                 }
             }
@@ -50,12 +50,12 @@ namespace IL.ReLogic.Peripherals.RGB
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_Invoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_Invoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
 
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_Invoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_Invoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
 
                 }
             }
@@ -68,12 +68,12 @@ namespace IL.ReLogic.Peripherals.RGB
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_BeginInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_BeginInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
 
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_BeginInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_BeginInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float), typeof(AsyncCallback), typeof(object) }, null), value);
 
                 }
             }
@@ -85,12 +85,12 @@ namespace IL.ReLogic.Peripherals.RGB
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
 
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.Processor.hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(IAsyncResult) }, null), value);
 
                 }
             }
@@ -106,12 +106,12 @@ namespace IL.ReLogic.Peripherals.RGB
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(bool) }, null), value);
 
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(bool) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.BoundProcessor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(bool) }, null), value);
 
                 }
             }
@@ -125,12 +125,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
 
             }
         }
@@ -143,12 +143,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_IsTransparentAt>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("IsTransparentAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_IsTransparentAt>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("IsTransparentAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_IsTransparentAt>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("IsTransparentAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_IsTransparentAt>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("IsTransparentAt", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
         }
@@ -157,12 +157,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Update>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Update>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Update>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Update>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(float) }, null), value);
 
             }
         }
@@ -175,12 +175,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
 
             }
         }
@@ -192,12 +192,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessors>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessors", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessors>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessors", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessors>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessors", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessors>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessors", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
 
             }
         }
@@ -210,12 +210,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(global::ReLogic.Peripherals.RGB.RgbProcessorAttribute) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(global::ReLogic.Peripherals.RGB.RgbProcessorAttribute) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(global::ReLogic.Peripherals.RGB.RgbProcessorAttribute) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ChromaShader.hook_BindProcessor>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader).GetMethod("BindProcessor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor), typeof(global::ReLogic.Peripherals.RGB.RgbProcessorAttribute) }, null), value);
 
             }
         }
@@ -256,14 +256,14 @@ namespace On.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
             // Unsubscribe with the same delegate instance that was subscribed. A new lambda with
             // an identical body is a different delegate.
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
         }
@@ -284,12 +284,12 @@ namespace On.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
 
             }
         }
@@ -312,12 +312,12 @@ namespace On.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
 
             }
         }
@@ -336,12 +336,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ChromaShader), typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel) }, null), value);
 
             }
         }
@@ -354,12 +354,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_Process>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("Process", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(float) }, null), value);
 
             }
         }
@@ -368,12 +368,12 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
 
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.ShaderOperation.hook_WithBlendState>(typeof(global::ReLogic.Peripherals.RGB.ShaderOperation).GetMethod("WithBlendState", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::ReLogic.Peripherals.RGB.ShaderBlendState) }, null), value);
 
             }
         }

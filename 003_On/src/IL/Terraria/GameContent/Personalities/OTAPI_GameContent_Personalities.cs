@@ -1,7 +1,6 @@
 #pragma warning disable CS0626, CS1591
 using MonoMod.Cil;
 using ILContext = MonoMod.Cil.ILContext;
-using ILCursor = MonoMod.Cil.ILCursor;
 using System;
 using System.Collections.Generic;
 using MonoMod.RuntimeDetour;

@@ -10,7 +10,7 @@ namespace IL.Terraria.GameContent.RGB
     /// type, so every reference to the game type is written with global::. Inside this namespace a
     /// bare Terraria would bind to IL.Terraria.
     /// </summary>
-    public static class EyeballShader
+    public static partial class EyeballShader
     {
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor
         {
@@ -127,11 +127,11 @@ namespace On.Terraria.GameContent.RGB
             // With Instance, GetConstructor considers only instance constructors, so the static
             // initializer is never picked. NonPublic lets a private constructor match. If no
             // constructor takes exactly one bool, the lookup yields null.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
             // Remove resolves the constructor the same way add does. Keep the delegate given to +=
             // so the same instance can be given to -=. A new lambda with the same body is a
             // different delegate.
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(bool) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -143,8 +143,8 @@ namespace On.Terraria.GameContent.RGB
             // The Type array must match the parameters exactly. An Update overload with other
             // parameters is not picked. If the game method is renamed or its parameter changes
             // type, GetMethod returns null.
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace On.Terraria.GameContent.RGB
         public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.EyeballShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
         public static event hook_ProcessHighDetail ProcessHighDetail
         {
-            add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -171,8 +171,8 @@ namespace On.Terraria.GameContent.RGB
         /// </summary>
         public static event hook_UpdateEyelid UpdateEyelid
         {
-            add => HookEndpointManager.Add<hook_UpdateEyelid>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("UpdateEyelid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_UpdateEyelid>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("UpdateEyelid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_UpdateEyelid>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("UpdateEyelid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_UpdateEyelid>(typeof(global::Terraria.GameContent.RGB.EyeballShader).GetMethod("UpdateEyelid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -186,8 +186,8 @@ namespace On.Terraria.GameContent.RGB
             {
                 // The lookup expects Vector4 then float. A Ring constructor with the same types in
                 // the other order would not match.
-                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader.Ring).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector4), typeof(float) }, null), value);
-                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader.Ring).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector4), typeof(float) }, null), value);
+                add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader.Ring).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector4), typeof(float) }, null), value);
+                remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.EyeballShader.Ring).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector4), typeof(float) }, null), value);
             }
         }
     }
@@ -204,8 +204,8 @@ namespace On.Terraria.GameContent.RGB
         public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.RGB.HallowSurfaceShader self, float elapsedTime);
         public static event hook_Update Update
         {
-            add => HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -219,8 +219,8 @@ namespace On.Terraria.GameContent.RGB
         public delegate void hook_ProcessLowDetail(orig_ProcessLowDetail orig, global::Terraria.GameContent.RGB.HallowSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
         public static event hook_ProcessLowDetail ProcessLowDetail
         {
-            add => HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -229,8 +229,8 @@ namespace On.Terraria.GameContent.RGB
         public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.HallowSurfaceShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
         public static event hook_ProcessHighDetail ProcessHighDetail
         {
-            add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -245,8 +245,8 @@ namespace On.Terraria.GameContent.RGB
         {
             // An empty Type array selects the parameterless constructor. If the game constructor
             // gains parameters, this lookup yields null.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.RGB.HallowSurfaceShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {}, null), value);
         }
     }
 }

@@ -13,8 +13,8 @@ namespace On.Microsoft.Xna.Framework
     {
         public static event hook_OpenStream OpenStream
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
         }
     }
 }
@@ -29,8 +29,8 @@ namespace IL.Microsoft.Xna.Framework
         /// </summary>
         public static event ILContext.Manipulator OpenStream
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Microsoft.Xna.Framework.TitleContainer.hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.TitleContainer.hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Microsoft.Xna.Framework.TitleContainer.hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Microsoft.Xna.Framework.TitleContainer.hook_OpenStream>(typeof(global::Microsoft.Xna.Framework.TitleContainer).GetMethod("OpenStream", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(string) }, null), value);
         }
     }
 }

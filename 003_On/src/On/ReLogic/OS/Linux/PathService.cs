@@ -19,7 +19,7 @@ namespace On.ReLogic.OS.Linux {
             add {
                 HookEndpointManager.Add<PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -28,7 +28,7 @@ namespace On.ReLogic.OS.Linux {
             remove {
                 HookEndpointManager.Remove<PathService.hook_GetStoragePath>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetMethod("GetStoragePath", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(), null),
+                        global::System.Array.Empty<global::System.Type>(), null),
                     value
                 );
             }
@@ -96,7 +96,7 @@ namespace On.ReLogic.OS.Linux {
             add {
                 HookEndpointManager.Add<PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -107,7 +107,7 @@ namespace On.ReLogic.OS.Linux {
             remove {
                 HookEndpointManager.Remove<PathService.hook_ctor>(
                     typeof(global::ReLogic.OS.Linux.PathService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value

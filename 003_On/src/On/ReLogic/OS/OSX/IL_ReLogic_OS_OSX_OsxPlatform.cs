@@ -22,7 +22,7 @@ namespace On.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Add<OsxPlatform.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -33,7 +33,7 @@ namespace On.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Remove<OsxPlatform.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -85,7 +85,7 @@ namespace IL.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.OSX.OsxPlatform.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -96,7 +96,7 @@ namespace IL.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.OsxPlatform.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.OsxPlatform).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value

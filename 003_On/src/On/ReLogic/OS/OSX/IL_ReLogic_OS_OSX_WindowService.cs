@@ -22,7 +22,7 @@ namespace On.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Add<WindowService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.WindowService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -34,7 +34,7 @@ namespace On.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Remove<WindowService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.WindowService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -58,7 +58,7 @@ namespace IL.ReLogic.OS.OSX {
             add {
                 HookEndpointManager.Modify<On.ReLogic.OS.OSX.WindowService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.WindowService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value
@@ -69,7 +69,7 @@ namespace IL.ReLogic.OS.OSX {
             remove {
                 HookEndpointManager.Unmodify<On.ReLogic.OS.OSX.WindowService.hook_ctor>(
                     typeof(global::ReLogic.OS.OSX.WindowService).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null,
-                        System.Array.Empty<global::System.Type>(),
+                        global::System.Array.Empty<global::System.Type>(),
                         null
                     ),
                     value

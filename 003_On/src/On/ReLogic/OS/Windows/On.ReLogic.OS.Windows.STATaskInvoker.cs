@@ -66,22 +66,22 @@ namespace On.ReLogic.OS.Windows
             {
                 // The Static flag matches the static Invoke. With Instance instead, GetMethod
                 // would return null.
-                HookEndpointManager.Add<hook_Invoke>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Action) }, null), value);
+                HookEndpointManager.Add<hook_Invoke>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Action) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Invoke>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Action) }, null), value);
+                HookEndpointManager.Remove<hook_Invoke>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::System.Action) }, null), value);
             }
         }
         public static event hook_InvokeAndWait InvokeAndWait
         {
             add
             {
-                HookEndpointManager.Add<hook_InvokeAndWait>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("InvokeAndWait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Action) }, null), value);
+                HookEndpointManager.Add<hook_InvokeAndWait>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("InvokeAndWait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Action) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_InvokeAndWait>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("InvokeAndWait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Action) }, null), value);
+                HookEndpointManager.Remove<hook_InvokeAndWait>(typeof(global::ReLogic.OS.Windows.STATaskInvoker).GetMethod("InvokeAndWait", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::System.Action) }, null), value);
             }
         }
         public static event hook_TaskThreadStart TaskThreadStart

@@ -14,12 +14,12 @@ namespace On.ReLogic.OS.Windows {
             // Every target in this class is resolved by name plus parameter types. If the game
             // renames a method or changes its parameters, the lookup no longer matches it.
             remove => HookEndpointManager.Remove<hook_GetClipboard>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetClipboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetClipboard", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_GetClipboard>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetClipboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetClipboard", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -28,14 +28,14 @@ namespace On.ReLogic.OS.Windows {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_SetClipboard SetClipboard {
             remove => HookEndpointManager.Remove<hook_SetClipboard>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("SetClipboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("SetClipboard", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(string)
                     },
                     null),
                 value); add => HookEndpointManager.Add<hook_SetClipboard>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("SetClipboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("SetClipboard", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(string)
@@ -48,12 +48,12 @@ namespace On.ReLogic.OS.Windows {
             // Detaching needs the same delegate instance that was attached. A new lambda with the
             // same body does not remove the earlier hook.
             remove => HookEndpointManager.Remove<hook_TryToGetClipboardText>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("TryToGetClipboardText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("TryToGetClipboardText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_TryToGetClipboardText>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("TryToGetClipboardText", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("TryToGetClipboardText", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -64,14 +64,14 @@ namespace On.ReLogic.OS.Windows {
             // The flags use Static rather than Instance. With Instance, this lookup would not find
             // the static method.
             remove => HookEndpointManager.Remove<hook_InvokeInStaThread>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("InvokeInStaThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("InvokeInStaThread", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::System.Action)
                     },
                     null),
                 value); add => HookEndpointManager.Add<hook_InvokeInStaThread>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("InvokeInStaThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("InvokeInStaThread", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::System.Action)
@@ -82,12 +82,12 @@ namespace On.ReLogic.OS.Windows {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_GetApartmentStateSafely GetApartmentStateSafely {
             remove => HookEndpointManager.Remove<hook_GetApartmentStateSafely>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetApartmentStateSafely", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetApartmentStateSafely", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_GetApartmentStateSafely>(
-                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetApartmentStateSafely", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.OS.Windows.Clipboard).GetMethod("GetApartmentStateSafely", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -99,13 +99,13 @@ namespace On.ReLogic.OS.Windows {
             // constructor.
             remove => HookEndpointManager.Remove<hook_ctor>(
                 typeof(global::ReLogic.OS.Windows.Clipboard).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_ctor>(
                 typeof(global::ReLogic.OS.Windows.Clipboard).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),

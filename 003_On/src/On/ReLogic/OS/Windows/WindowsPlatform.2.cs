@@ -10,7 +10,6 @@ using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using PlayerOrientation = Terraria.DataStructures.PlayerDrawSet.PlayerOrientation;
-using NPCSpawnCaps = global::On.Terraria.GameContent.NPCSpawnParameters.NPCSpawnCaps;
 using ModFramework;
 using Terraria.GameContent.NetModules;
 using System.Collections.Generic;

@@ -118,7 +118,7 @@ namespace On.ReLogic.Peripherals.RGB
 					typeof(global::ReLogic.Peripherals.RGB.Fragment),
 					typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel),
 					typeof(float),
-					typeof(System.AsyncCallback),
+					typeof(global::System.AsyncCallback),
 					typeof(object)
 				}, null), value);
 				// The six-type list mirrors add exactly. Removing the callback or state type would
@@ -129,7 +129,7 @@ namespace On.ReLogic.Peripherals.RGB
 					typeof(global::ReLogic.Peripherals.RGB.Fragment),
 					typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel),
 					typeof(float),
-					typeof(System.AsyncCallback),
+					typeof(global::System.AsyncCallback),
 					typeof(object)
 				}, null), value);
 			}
@@ -140,9 +140,9 @@ namespace On.ReLogic.Peripherals.RGB
 			{
 				// EndInvoke is matched by its single IAsyncResult parameter. A hook receives the
 				// same result object the caller passes in and can forward it to orig.
-				add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(System.IAsyncResult) }, null), value);
+				add => HookEndpointManager.Add<hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::System.IAsyncResult) }, null), value);
 				// The lookup is identical to add so the same handler comes off the same method.
-				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(System.IAsyncResult) }, null), value);
+				remove => HookEndpointManager.Remove<hook_EndInvoke>(typeof(global::ReLogic.Peripherals.RGB.ChromaShader.Processor).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1] { typeof(global::System.IAsyncResult) }, null), value);
 			}
 		}
 		/// <summary>Invokes <see cref="global::ReLogic.Peripherals.RGB.ChromaShader" />'s BindProcessor method.</summary>

@@ -6,8 +6,8 @@ using System.Reflection;
 
 namespace On.ReLogic.Peripherals.RGB
 {
-    using Vector3 = Microsoft.Xna.Framework.Vector3;
-    using Vector4 = Microsoft.Xna.Framework.Vector4;
+    using Vector3 = global::Microsoft.Xna.Framework.Vector3;
+    using Vector4 = global::Microsoft.Xna.Framework.Vector4;
 
     /// <summary>
     /// Hook class named after the game type it targets. Inside this namespace the short name
@@ -41,7 +41,7 @@ namespace On.ReLogic.Peripherals.RGB
                 // its visibility.
                 HookEndpointManager.Add(typeof(global::ReLogic.Peripherals.RGB.ChromaEngineUpdateEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                     {
-                        typeof (System.Single)
+                        typeof (global::System.Single)
                     }, null), (Delegate) value);
             }
             remove
@@ -51,7 +51,7 @@ namespace On.ReLogic.Peripherals.RGB
                 // added.
                 HookEndpointManager.Remove(typeof(global::ReLogic.Peripherals.RGB.ChromaEngineUpdateEventArgs).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[]
                     {
-                        typeof (System.Single)
+                        typeof (global::System.Single)
                     }, null), (Delegate) value);
             }
         }
@@ -82,8 +82,8 @@ namespace IL.ReLogic.Peripherals.RGB
 }
 namespace On.ReLogic.Peripherals.RGB
 {
-    using Vector3 = Microsoft.Xna.Framework.Vector3;
-    using Vector4 = Microsoft.Xna.Framework.Vector4;
+    using Vector3 = global::Microsoft.Xna.Framework.Vector3;
+    using Vector4 = global::Microsoft.Xna.Framework.Vector4;
 
     /// <summary>
     /// Event names carry a suffix for the parameter list because the target has two constructors
@@ -120,10 +120,10 @@ namespace On.ReLogic.Peripherals.RGB
         /// another library would not match the delegate the detour expects.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor_Vector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, global::ReLogic.Peripherals.RGB.Vector3 multiplier);
+        public delegate void orig_ctor_Vector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, Vector3 multiplier);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, global::ReLogic.Peripherals.RGB.Vector3 multiplier);
+        public delegate void hook_ctor_Vector3(orig_ctor_Vector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, Vector3 multiplier);
 
         public static event hook_ctor_Vector3 ctor_Vector3
         {
@@ -133,14 +133,14 @@ namespace On.ReLogic.Peripherals.RGB
                 // Both resolve to Microsoft.Xna.Framework.Vector3.
                 HookEndpointManager.Add(typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof (Microsoft.Xna.Framework.Vector3)
+                        typeof (global::Microsoft.Xna.Framework.Vector3)
                     }, null), (Delegate) value);
             }
             remove
             {
                 HookEndpointManager.Remove(typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                     {
-                        typeof (Microsoft.Xna.Framework.Vector3)
+                        typeof (global::Microsoft.Xna.Framework.Vector3)
                     }, null), (Delegate) value);
             }
         }
@@ -151,10 +151,10 @@ namespace On.ReLogic.Peripherals.RGB
         /// handler returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply_refVector4(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector4 color);
+        public delegate void orig_Apply_refVector4(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector4 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply_refVector4(orig_Apply_refVector4 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector4 color);
+        public delegate void hook_Apply_refVector4(orig_Apply_refVector4 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector4 color);
 
         public static event hook_Apply_refVector4 Apply_refVector4
         {
@@ -179,10 +179,10 @@ namespace On.ReLogic.Peripherals.RGB
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Apply_refVector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector3 color);
+        public delegate void orig_Apply_refVector3(global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector3 color);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Apply_refVector3(orig_Apply_refVector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref global::ReLogic.Peripherals.RGB.Vector3 color);
+        public delegate void hook_Apply_refVector3(orig_Apply_refVector3 orig, global::ReLogic.Peripherals.RGB.DeviceColorProfile self, ref Vector3 color);
 
         public static event hook_Apply_refVector3 Apply_refVector3
         {
@@ -228,11 +228,11 @@ namespace IL.ReLogic.Peripherals.RGB
         {
             add => HookEndpointManager.Modify(typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
-                typeof (Microsoft.Xna.Framework.Vector3)
+                typeof (global::Microsoft.Xna.Framework.Vector3)
             }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
             {
-                typeof (Microsoft.Xna.Framework.Vector3)
+                typeof (global::Microsoft.Xna.Framework.Vector3)
             }, null), value);
         }
 

@@ -11,16 +11,16 @@ namespace On.ReLogic.Peripherals.RGB {
                 // members are found too. Static members are never matched. The parameter array has
                 // to list exactly the constructor's parameter types, Keys then string. If those
                 // types ever differ, GetConstructor finds nothing and returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Input.Keys), typeof(string)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Input.Keys), typeof(string)}, null)
                     , value);
             }
             // Removal repeats the same lookup so that it resolves to the same constructor the hook
             // was added on. Pass the same delegate instance that was added. A fresh lambda with
             // the same body is a different delegate and will not match it.
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Input.Keys), typeof(string)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Input.Keys), typeof(string)}, null)
                     , value);
             }
         }
@@ -30,13 +30,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_SetIntegerRepresentation SetIntegerRepresentation {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetIntegerRepresentation>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetIntegerRepresentation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetIntegerRepresentation>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetIntegerRepresentation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetIntegerRepresentation>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetIntegerRepresentation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(int)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetIntegerRepresentation>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetIntegerRepresentation", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(int)}, null)
                     , value);
             }
         }
@@ -46,13 +46,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_FadeTo FadeTo {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeTo>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("FadeTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FadeTo>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("FadeTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeTo>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("FadeTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FadeTo>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("FadeTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float)}, null)
                     , value);
             }
         }
@@ -64,13 +64,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_SetFlashing_Color_float_float SetFlashing_Color_float_float {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFlashing_Color_float_float>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFlashing_Color_float_float>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFlashing_Color_float_float>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFlashing_Color_float_float>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
                     , value);
             }
         }
@@ -81,37 +81,37 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_SetFlashing_Color_Color_float_float SetFlashing_Color_Color_float_float {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFlashing_Color_Color_float_float>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetFlashing_Color_Color_float_float>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFlashing_Color_Color_float_float>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetFlashing_Color_Color_float_float>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetFlashing", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float)}, null)
                     , value);
             }
         }
         public static event hook_SetBaseColor SetBaseColor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBaseColor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetBaseColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetBaseColor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetBaseColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBaseColor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetBaseColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetBaseColor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetBaseColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
         }
         public static event hook_SetTargetColor SetTargetColor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTargetColor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetTargetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetTargetColor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetTargetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTargetColor>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetTargetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetTargetColor>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetTargetColor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
         }
@@ -122,13 +122,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_SetSolid SetSolid {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSolid>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSolid>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSolid>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSolid>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
         }
@@ -138,13 +138,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_SetSolid_Color SetSolid_Color {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSolid_Color>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSolid_Color>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSolid_Color>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSolid_Color>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("SetSolid", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Color)}, null)
                     , value);
             }
         }
@@ -153,13 +153,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_Clear Clear {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Clear", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
         }
@@ -169,13 +169,13 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_Update Update {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float)}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(float)}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(float)}, null)
                     , value);
             }
         }
@@ -185,37 +185,37 @@ namespace On.ReLogic.Peripherals.RGB {
         /// </summary>
         public static event hook_UpdateSolidEffect UpdateSolidEffect {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateSolidEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateSolidEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateSolidEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateSolidEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateSolidEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateSolidEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateSolidEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateSolidEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
         }
         public static event hook_UpdateFadeEffect UpdateFadeEffect {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateFadeEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFadeEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateFadeEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFadeEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateFadeEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFadeEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateFadeEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFadeEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
         }
         public static event hook_UpdateFlashingEffect UpdateFlashingEffect {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateFlashingEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFlashingEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateFlashingEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFlashingEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateFlashingEffect>(
-                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFlashingEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null)
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateFlashingEffect>(
+                    typeof(global::ReLogic.Peripherals.RGB.RgbKey).GetMethod("UpdateFlashingEffect", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null)
                     , value);
             }
         }

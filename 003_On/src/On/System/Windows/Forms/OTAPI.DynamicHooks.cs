@@ -12,13 +12,13 @@ namespace On.System.Windows.Forms
 			{
 				// The exact parameter list picks the overload that takes a single IMessageFilter,
 				// whether it is public or not. If that signature changes, GetMethod returns null.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 			remove
 			{
 				// This lookup must resolve the same method as the add accessor, or removal targets
 				// a different member.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("AddMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 		}
 
@@ -26,11 +26,11 @@ namespace On.System.Windows.Forms
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveMessageFilter>(typeof(global::System.Windows.Forms.Application).GetMethod("RemoveMessageFilter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{typeof(global::System.Windows.Forms.IMessageFilter)}, null), value);
 			}
 		}
 
@@ -40,11 +40,11 @@ namespace On.System.Windows.Forms
 			{
 				// An empty type array selects the parameterless constructor. The Instance flag
 				// keeps the static initializer out.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::System.Windows.Forms.Application).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
 			}
 		}
 

@@ -18,13 +18,13 @@ namespace On.Terraria.Chat.Commands
         {
             add
             {
-                HookEndpointManager.Add<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.Byte)}, null), value);
+                HookEndpointManager.Add<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String), typeof(global::System.Byte)}, null), value);
             }
             // Detaching looks up the same method with identical flags and types, and should be
             // given the same delegate instance that was attached.
             remove
             {
-                HookEndpointManager.Remove<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(System.String), typeof(System.Byte)}, null), value);
+                HookEndpointManager.Remove<hook_ProcessIncomingMessage>(typeof(global::Terraria.Chat.Commands.SayChatCommand).GetMethod("ProcessIncomingMessage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[]{typeof(global::System.String), typeof(global::System.Byte)}, null), value);
             }
         }
         #pragma warning restore CS0067

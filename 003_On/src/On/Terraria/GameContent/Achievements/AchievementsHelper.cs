@@ -460,8 +460,8 @@ namespace On.Terraria.GameContent.Achievements {
             public static event hook_BeginInvoke BeginInvoke {
                 // The parameter order must be Player, short, int, then AsyncCallback and object,
                 // exactly as the delegate's BeginInvoke declares it.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
             }
 
             /// <summary>
@@ -477,8 +477,8 @@ namespace On.Terraria.GameContent.Achievements {
             /// An on-hook for the ItemPickupEvent.EndInvoke method.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemPickupEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -531,8 +531,8 @@ namespace On.Terraria.GameContent.Achievements {
             public static event hook_BeginInvoke BeginInvoke {
                 // BeginInvoke takes the two Invoke arguments followed by the callback and the
                 // state object.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "BeginInvoke", typeof(short), typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "BeginInvoke", typeof(short), typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "BeginInvoke", typeof(short), typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "BeginInvoke", typeof(short), typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -544,8 +544,8 @@ namespace On.Terraria.GameContent.Achievements {
             /// An on-hook for the ItemCraftEvent.EndInvoke method.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ItemCraftEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -597,8 +597,8 @@ namespace On.Terraria.GameContent.Achievements {
             public static event hook_BeginInvoke BeginInvoke {
                 // BeginInvoke takes Player and ushort followed by the callback and the state
                 // object.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(ushort), typeof(System.AsyncCallback), typeof(object)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(ushort), typeof(System.AsyncCallback), typeof(object)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(ushort), typeof(global::System.AsyncCallback), typeof(object)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -610,8 +610,8 @@ namespace On.Terraria.GameContent.Achievements {
             /// An on-hook for the TileDestroyedEvent.EndInvoke method.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.TileDestroyedEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -662,8 +662,8 @@ namespace On.Terraria.GameContent.Achievements {
             public static event hook_BeginInvoke BeginInvoke {
                 // BeginInvoke takes Player and short followed by the callback and the state
                 // object.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(System.AsyncCallback), typeof(object)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(System.AsyncCallback), typeof(object)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(global::System.AsyncCallback), typeof(object)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "BeginInvoke", typeof(global::Terraria.Player), typeof(short), typeof(global::System.AsyncCallback), typeof(object)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -675,8 +675,8 @@ namespace On.Terraria.GameContent.Achievements {
             /// An on-hook for the NPCKilledEvent.EndInvoke method.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.NPCKilledEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -726,8 +726,8 @@ namespace On.Terraria.GameContent.Achievements {
             public static event hook_BeginInvoke BeginInvoke {
                 // BeginInvoke takes the int event id followed by the callback and the state
                 // object.
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "BeginInvoke", typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "BeginInvoke", typeof(int), typeof(System.AsyncCallback), typeof(object)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "BeginInvoke", typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "BeginInvoke", typeof(int), typeof(global::System.AsyncCallback), typeof(object)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -739,8 +739,8 @@ namespace On.Terraria.GameContent.Achievements {
             /// An on-hook for the ProgressionEventEvent.EndInvoke method.
             /// </summary>
             public static event hook_EndInvoke EndInvoke {
-                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
-                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "EndInvoke", typeof(System.IAsyncResult)), value);
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndInvoke>(InstanceMethod(typeof(global::Terraria.GameContent.Achievements.AchievementsHelper.ProgressionEventEvent), "EndInvoke", typeof(global::System.IAsyncResult)), value);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -30,7 +30,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -43,7 +43,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.BySearch).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -64,7 +64,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -75,7 +75,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -93,7 +93,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -104,7 +104,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -121,7 +121,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -132,7 +132,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -152,7 +152,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "SetSearch",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(string) },
+                            new global::System.Type[] { typeof(string) },
                             null),
                         value);
                 }
@@ -163,7 +163,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "SetSearch",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(string) },
+                            new global::System.Type[] { typeof(string) },
                             null),
                         value);
                 }
@@ -223,7 +223,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -235,7 +235,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -248,7 +248,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -259,7 +259,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -272,7 +272,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -283,7 +283,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -299,7 +299,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -311,7 +311,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByUnlockState).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -356,7 +356,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -367,7 +367,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -380,7 +380,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -391,7 +391,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -404,7 +404,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -415,7 +415,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -430,7 +430,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -440,7 +440,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByRareCreature).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -483,7 +483,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -494,7 +494,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -507,7 +507,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -518,7 +518,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -531,7 +531,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -542,7 +542,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -558,7 +558,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -568,7 +568,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByBoss).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -613,7 +613,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.IBestiaryInfoElement) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.IBestiaryInfoElement) },
                             null),
                         value);
                 }
@@ -625,7 +625,7 @@ namespace On.Terraria.GameContent.Bestiary {
                         typeof(global::Terraria.GameContent.Bestiary.Filters.ByInfoElement).GetConstructor(
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.IBestiaryInfoElement) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.IBestiaryInfoElement) },
                             null),
                         value);
                 }
@@ -642,7 +642,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -653,7 +653,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "FitsFilter",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
+                            new global::System.Type[] { typeof(global::Terraria.GameContent.Bestiary.BestiaryEntry) },
                             null),
                         value);
                 }
@@ -666,7 +666,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -677,7 +677,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetDisplayNameKey",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -694,7 +694,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }
@@ -705,7 +705,7 @@ namespace On.Terraria.GameContent.Bestiary {
                             "GetImage",
                             global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance,
                             null,
-                            new System.Type[] { },
+                            new global::System.Type[] { },
                             null),
                         value);
                 }

@@ -24,8 +24,8 @@ namespace On.Terraria.GameContent.Bestiary
         {
             // The empty type array matches only the parameterless instance constructor, whether
             // public or not.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
         /// <summary>
         /// Handlers are chained, and each orig reaches the next handler until the game method is
@@ -33,16 +33,16 @@ namespace On.Terraria.GameContent.Bestiary
         /// </summary>
         public static event hook_GetBackgroundImage GetBackgroundImage
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
         /// <summary>
         /// GetBackgroundColor takes no parameters besides the instance.
         /// </summary>
         public static event hook_GetBackgroundColor GetBackgroundColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
         /// <summary>
         /// The lookup requires a single BestiaryUICollectionInfo parameter. If the signature
@@ -50,8 +50,8 @@ namespace On.Terraria.GameContent.Bestiary
         /// </summary>
         public static event hook_ProvideUIElement ProvideUIElement
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
         }
     }
 
@@ -71,8 +71,8 @@ namespace IL.Terraria.GameContent.Bestiary
         {
             // The type argument is the On hook delegate for the same member, which ties the edit
             // to the same method lookup.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ctor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
         /// <summary>
@@ -81,8 +81,8 @@ namespace IL.Terraria.GameContent.Bestiary
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetBackgroundImage
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundImage>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
         /// <summary>
@@ -90,8 +90,8 @@ namespace IL.Terraria.GameContent.Bestiary
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator GetBackgroundColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_GetBackgroundColor>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("GetBackgroundColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ }, null), value);
         }
 
         /// <summary>
@@ -99,8 +99,8 @@ namespace IL.Terraria.GameContent.Bestiary
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ProvideUIElement
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement.hook_ProvideUIElement>(typeof(global::Terraria.GameContent.Bestiary.MoonLordPortraitBackgroundProviderBestiaryInfoElement).GetMethod("ProvideUIElement", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::Terraria.GameContent.Bestiary.BestiaryUICollectionInfo) }, null), value);
         }
 
     }

@@ -15,16 +15,16 @@ public static partial class EnchantedSwordBiome
     {
         // The type array must list the target's parameters in their exact order. If any type
         // differs, the lookup finds no method to attach the handler to.
-        add => HookEndpointManager.Add<hook_Place>(typeof(DL.EnchantedSwordBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        add => HookEndpointManager.Add<hook_Place>(typeof(DL.EnchantedSwordBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
         // Removal repeats the same lookup as add, so the handler is detached from the same method
         // it was attached to.
-        remove => HookEndpointManager.Remove<hook_Place>(typeof(DL.EnchantedSwordBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Place>(typeof(DL.EnchantedSwordBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
     }
 
     public static event hook_ctor ctor
     {
-        add => HookEndpointManager.Add<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.EnchantedSwordBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
     
     [EditorBrowsable(EditorBrowsableState.Never)]

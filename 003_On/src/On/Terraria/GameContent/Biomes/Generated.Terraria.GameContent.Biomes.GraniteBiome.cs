@@ -16,34 +16,34 @@ public static class GraniteBiome
     {
         // CanPlace is looked up with Static instead of Instance. Using the wrong flag finds
         // nothing. Being static is also why its delegates below have no self parameter.
-        add => HookEndpointManager.Add<hook_CanPlace>(typeof(DL.GraniteBiome).GetMethod("CanPlace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap) }, null), value);
-        remove => HookEndpointManager.Remove<hook_CanPlace>(typeof(DL.GraniteBiome).GetMethod("CanPlace", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap) }, null), value);
+        add => HookEndpointManager.Add<hook_CanPlace>(typeof(DL.GraniteBiome).GetMethod("CanPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap) }, null), value);
+        remove => HookEndpointManager.Remove<hook_CanPlace>(typeof(DL.GraniteBiome).GetMethod("CanPlace", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap) }, null), value);
     }
 
     public static event hook_Place Place
     {
-        add => HookEndpointManager.Add<hook_Place>(typeof(DL.GraniteBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
-        remove => HookEndpointManager.Remove<hook_Place>(typeof(DL.GraniteBiome).GetMethod("Place", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        add => HookEndpointManager.Add<hook_Place>(typeof(DL.GraniteBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
+        remove => HookEndpointManager.Remove<hook_Place>(typeof(DL.GraniteBiome).GetMethod("Place", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Terraria.WorldBuilding.StructureMap), typeof(global::Terraria.WorldBuilding.GenerationProgress) }, null), value);
     }
 
     public static event hook_BuildMagmaMap BuildMagmaMap
     {
-        add => HookEndpointManager.Add<hook_BuildMagmaMap>(typeof(DL.GraniteBiome).GetMethod("BuildMagmaMap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
-        remove => HookEndpointManager.Remove<hook_BuildMagmaMap>(typeof(DL.GraniteBiome).GetMethod("BuildMagmaMap", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        add => HookEndpointManager.Add<hook_BuildMagmaMap>(typeof(DL.GraniteBiome).GetMethod("BuildMagmaMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Remove<hook_BuildMagmaMap>(typeof(DL.GraniteBiome).GetMethod("BuildMagmaMap", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     public static event hook_SimulatePressure SimulatePressure
     {
         // An out parameter appears in reflection as a by-reference type, so Rectangle must go
         // through MakeByRefType. The plain Rectangle type would not match this method.
-        add => HookEndpointManager.Add<hook_SimulatePressure>(typeof(DL.GraniteBiome).GetMethod("SimulatePressure", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
-        remove => HookEndpointManager.Remove<hook_SimulatePressure>(typeof(DL.GraniteBiome).GetMethod("SimulatePressure", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
+        add => HookEndpointManager.Add<hook_SimulatePressure>(typeof(DL.GraniteBiome).GetMethod("SimulatePressure", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
+        remove => HookEndpointManager.Remove<hook_SimulatePressure>(typeof(DL.GraniteBiome).GetMethod("SimulatePressure", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle).MakeByRefType() }, null), value);
     }
 
     public static event hook_ShouldUseLava ShouldUseLava
     {
-        add => HookEndpointManager.Add<hook_ShouldUseLava>(typeof(DL.GraniteBiome).GetMethod("ShouldUseLava", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
-        remove => HookEndpointManager.Remove<hook_ShouldUseLava>(typeof(DL.GraniteBiome).GetMethod("ShouldUseLava", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        add => HookEndpointManager.Add<hook_ShouldUseLava>(typeof(DL.GraniteBiome).GetMethod("ShouldUseLava", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
+        remove => HookEndpointManager.Remove<hook_ShouldUseLava>(typeof(DL.GraniteBiome).GetMethod("ShouldUseLava", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point) }, null), value);
     }
 
     public static event hook_PlaceGranite PlaceGranite
@@ -51,26 +51,26 @@ public static class GraniteBiome
         // PlaceGranite, CleanupTiles and PlaceDecorations take the same Point and Rectangle
         // parameters. Only the name string tells these lookups apart, so a misspelled name finds
         // no method.
-        add => HookEndpointManager.Add<hook_PlaceGranite>(typeof(DL.GraniteBiome).GetMethod("PlaceGranite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
-        remove => HookEndpointManager.Remove<hook_PlaceGranite>(typeof(DL.GraniteBiome).GetMethod("PlaceGranite", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        add => HookEndpointManager.Add<hook_PlaceGranite>(typeof(DL.GraniteBiome).GetMethod("PlaceGranite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        remove => HookEndpointManager.Remove<hook_PlaceGranite>(typeof(DL.GraniteBiome).GetMethod("PlaceGranite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
     }
 
     public static event hook_CleanupTiles CleanupTiles
     {
-        add => HookEndpointManager.Add<hook_CleanupTiles>(typeof(DL.GraniteBiome).GetMethod("CleanupTiles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
-        remove => HookEndpointManager.Remove<hook_CleanupTiles>(typeof(DL.GraniteBiome).GetMethod("CleanupTiles", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        add => HookEndpointManager.Add<hook_CleanupTiles>(typeof(DL.GraniteBiome).GetMethod("CleanupTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        remove => HookEndpointManager.Remove<hook_CleanupTiles>(typeof(DL.GraniteBiome).GetMethod("CleanupTiles", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
     }
 
     public static event hook_PlaceDecorations PlaceDecorations
     {
-        add => HookEndpointManager.Add<hook_PlaceDecorations>(typeof(DL.GraniteBiome).GetMethod("PlaceDecorations", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
-        remove => HookEndpointManager.Remove<hook_PlaceDecorations>(typeof(DL.GraniteBiome).GetMethod("PlaceDecorations", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        add => HookEndpointManager.Add<hook_PlaceDecorations>(typeof(DL.GraniteBiome).GetMethod("PlaceDecorations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
+        remove => HookEndpointManager.Remove<hook_PlaceDecorations>(typeof(DL.GraniteBiome).GetMethod("PlaceDecorations", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point), typeof(global::Microsoft.Xna.Framework.Rectangle) }, null), value);
     }
 
     public static event hook_ctor ctor
     {
-        add => HookEndpointManager.Add<hook_ctor>(typeof(DL.GraniteBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
-        remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.GraniteBiome).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        add => HookEndpointManager.Add<hook_ctor>(typeof(DL.GraniteBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
+        remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.GraniteBiome).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null), value);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -152,29 +152,29 @@ public static class GraniteBiome
 		{
 			// The constructor is chosen by its (double, double, bool) parameter list, in that
 			// order. Any other constructor overload is not hooked.
-			add => HookEndpointManager.Add<hook_ctor>(typeof(DL.GraniteBiome.Magma).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(bool) }, null), value);
-			remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.GraniteBiome.Magma).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(bool) }, null), value);
+			add => HookEndpointManager.Add<hook_ctor>(typeof(DL.GraniteBiome.Magma).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(bool) }, null), value);
+			remove => HookEndpointManager.Remove<hook_ctor>(typeof(DL.GraniteBiome.Magma).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(double), typeof(double), typeof(bool) }, null), value);
 		}
 
 		public static event hook_ToFlow ToFlow
 		{
 			// The empty type array matches only a ToFlow overload with no parameters.
-			add => HookEndpointManager.Add<hook_ToFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("ToFlow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => HookEndpointManager.Remove<hook_ToFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("ToFlow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => HookEndpointManager.Add<hook_ToFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("ToFlow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => HookEndpointManager.Remove<hook_ToFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("ToFlow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 
 		public static event hook_CreateFlow CreateFlow
 		{
 			// CreateFlow and CreateEmpty are static, so they are found with the Static flag and
 			// their delegates carry no self.
-			add => HookEndpointManager.Add<hook_CreateFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateFlow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double), typeof(double) }, null), value);
-			remove => HookEndpointManager.Remove<hook_CreateFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateFlow", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double), typeof(double) }, null), value);
+			add => HookEndpointManager.Add<hook_CreateFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateFlow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double), typeof(double) }, null), value);
+			remove => HookEndpointManager.Remove<hook_CreateFlow>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateFlow", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double), typeof(double) }, null), value);
 		}
 
 		public static event hook_CreateEmpty CreateEmpty
 		{
-			add => HookEndpointManager.Add<hook_CreateEmpty>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateEmpty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
-			remove => HookEndpointManager.Remove<hook_CreateEmpty>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateEmpty", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			add => HookEndpointManager.Add<hook_CreateEmpty>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateEmpty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
+			remove => HookEndpointManager.Remove<hook_CreateEmpty>(typeof(DL.GraniteBiome.Magma).GetMethod("CreateEmpty", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(double) }, null), value);
 		}
 
 		/// <summary>

@@ -118,16 +118,16 @@ namespace On.Terraria.GameContent.Creative {
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Elements.UIVerticalSlider orig_CreateSlider(System.Func<float> GetSliderValueMethod, System.Action<float> SetValueKeyboardMethod, global::System.Action SetValueGamepadMethod);
+        public delegate global::Terraria.GameContent.UI.Elements.UIVerticalSlider orig_CreateSlider(global::System.Func<float> GetSliderValueMethod, global::System.Action<float> SetValueKeyboardMethod, global::System.Action SetValueGamepadMethod);
         /// <summary>
         /// The three callbacks reach orig exactly as the handler passes them. Wrapping them before
         /// calling orig is how a handler can change how slider values are read or written.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate global::Terraria.GameContent.UI.Elements.UIVerticalSlider hook_CreateSlider(orig_CreateSlider orig, System.Func<float> GetSliderValueMethod, System.Action<float> SetValueKeyboardMethod, global::System.Action SetValueGamepadMethod);
+        public delegate global::Terraria.GameContent.UI.Elements.UIVerticalSlider hook_CreateSlider(orig_CreateSlider orig, global::System.Func<float> GetSliderValueMethod, global::System.Action<float> SetValueKeyboardMethod, global::System.Action SetValueGamepadMethod);
         public static event hook_CreateSlider CreateSlider {
-            add => HookEndpointManager.Add<hook_CreateSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowersHelper).GetMethod("CreateSlider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(System.Func<float>), typeof(System.Action<float>), typeof(System.Action)}, null), value);
-            remove => HookEndpointManager.Remove<hook_CreateSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowersHelper).GetMethod("CreateSlider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(System.Func<float>), typeof(System.Action<float>), typeof(System.Action)}, null), value);
+            add => HookEndpointManager.Add<hook_CreateSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowersHelper).GetMethod("CreateSlider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.Func<float>), typeof(global::System.Action<float>), typeof(global::System.Action)}, null), value);
+            remove => HookEndpointManager.Remove<hook_CreateSlider>(typeof(global::Terraria.GameContent.Creative.CreativePowersHelper).GetMethod("CreateSlider", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::System.Func<float>), typeof(global::System.Action<float>), typeof(global::System.Action)}, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

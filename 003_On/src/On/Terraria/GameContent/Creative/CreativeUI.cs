@@ -16,14 +16,14 @@ namespace On.Terraria.GameContent.Creative {
         public delegate void orig_CloseMenu(global::Terraria.GameContent.Creative.CreativeUI self);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Creative.CreativeUI self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        public delegate void hook_Draw(orig_Draw orig, global::Terraria.GameContent.Creative.CreativeUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Draw(global::Terraria.GameContent.Creative.CreativeUI self, Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
+        public delegate void orig_Draw(global::Terraria.GameContent.Creative.CreativeUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_DrawToggleButton(orig_DrawToggleButton orig, global::Terraria.GameContent.Creative.CreativeUI self, Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch, Microsoft.Xna.Framework.Vector2 location);
+        public delegate void hook_DrawToggleButton(orig_DrawToggleButton orig, global::Terraria.GameContent.Creative.CreativeUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch, global::Microsoft.Xna.Framework.Vector2 location);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_DrawToggleButton(global::Terraria.GameContent.Creative.CreativeUI self, Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch, Microsoft.Xna.Framework.Vector2 location);
+        public delegate void orig_DrawToggleButton(global::Terraria.GameContent.Creative.CreativeUI self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spritebatch, global::Microsoft.Xna.Framework.Vector2 location);
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate global::Terraria.Item hook_GetItemByIndex(orig_GetItemByIndex orig, global::Terraria.GameContent.Creative.CreativeUI self, int itemSlotContext);
@@ -127,9 +127,9 @@ namespace On.Terraria.GameContent.Creative {
         /// time on each frame.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Creative.CreativeUI self, Microsoft.Xna.Framework.GameTime gameTime);
+        public delegate void hook_Update(orig_Update orig, global::Terraria.GameContent.Creative.CreativeUI self, global::Microsoft.Xna.Framework.GameTime gameTime);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::Terraria.GameContent.Creative.CreativeUI self,  Microsoft.Xna.Framework.GameTime gameTime);
+        public delegate void orig_Update(global::Terraria.GameContent.Creative.CreativeUI self,  global::Microsoft.Xna.Framework.GameTime gameTime);
         /// <summary>
         /// Instance constructor hook. It runs around the constructor body, so fields may not be set
         /// until orig returns.

@@ -71,10 +71,10 @@ namespace On.Terraria.GameContent.Drawing
             // The target takes its Color by reference, so the parameter type must be Color made
             // by-ref. A plain typeof(Color) would not match a ref parameter, and GetMethod would
             // find no method.
-            add { HookEndpointManager.Add<hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Add<hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
             // This has the same by-ref Color signature as add, so removal resolves the same
             // method.
-            remove { HookEndpointManager.Remove<hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
         }
         #endregion
 
@@ -84,9 +84,9 @@ namespace On.Terraria.GameContent.Drawing
         {
             // Vector2 is matched by value. A by-ref Vector2 overload would not be selected by this
             // lookup.
-            add { HookEndpointManager.Add<hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Add<hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
             // This must stay identical to the add lookup.
-            remove { HookEndpointManager.Remove<hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
         #endregion
 
@@ -233,15 +233,15 @@ namespace IL.Terraria.GameContent.Drawing
         public static event global::MonoMod.Cil.ILContext.Manipulator ModifyHorizonLight
         {
             // The by-ref Color parameter type must match the On event's lookup exactly.
-            add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
+            add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_ModifyHorizonLight>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("ModifyHorizonLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color).MakeByRefType() }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawSun</summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator DrawSun
         {
-            add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Modify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Terraria.GameContent.Drawing.EmptyHorizonRenderer.hook_DrawSun>(typeof(global::Terraria.GameContent.Drawing.EmptyHorizonRenderer).GetMethod("DrawSun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>IL Manipulator for Terraria.GameContent.Drawing.EmptyHorizonRenderer.DrawSurfaceLayer</summary>

@@ -123,25 +123,25 @@ namespace On.Terraria.GameContent.Drawing
         public delegate int orig_GetBigAnimalCageFrame(global::Terraria.GameContent.Drawing.TileDrawing self, int x, int y, int tileFrameX, int tileFrameY);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetBoulderFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetBoulderFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetCloudFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetCloudFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetFallenStarFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetFallenStarFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetForbiddenFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetForbiddenFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Color orig_GetHallowedFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
+        public delegate global::Microsoft.Xna.Framework.Color orig_GetHallowedFurnitureFlameColor(global::Terraria.GameContent.Drawing.TileDrawing self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_TileVariationkey(orig_GetTileDrawTexture_TileVariationkey orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey key);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_TileVariationkey(orig_GetTileDrawTexture_TileVariationkey orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey key);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_int_int(orig_GetTileDrawTexture_int_int orig, global::Terraria.GameContent.Drawing.TileDrawing self, int tileType, int paintColor);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTileDrawTexture_int_int(orig_GetTileDrawTexture_int_int orig, global::Terraria.GameContent.Drawing.TileDrawing self, int tileType, int paintColor);
 
         /// <summary>
         /// The return is a struct value, so a hook can build and return its own TileFlameData
@@ -157,10 +157,10 @@ namespace On.Terraria.GameContent.Drawing
         public delegate int hook_GetTreeBiome(orig_GetTreeBiome orig, int tileX, int tileY, int tileFrameX, int tileFrameY);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTreeBranchTexture(orig_GetTreeBranchTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, int treeTextureIndex, int treeTextureStyle, byte tileColor);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTreeBranchTexture(orig_GetTreeBranchTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, int treeTextureIndex, int treeTextureStyle, byte tileColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTreeTopTexture(orig_GetTreeTopTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, int treeTextureIndex, int treeTextureStyle, byte tileColor);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_GetTreeTopTexture(orig_GetTreeTopTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, int treeTextureIndex, int treeTextureStyle, byte tileColor);
 
         /// <summary>
         /// Static: orig takes just x and y.
@@ -236,10 +236,10 @@ namespace On.Terraria.GameContent.Drawing
         public delegate float hook_LinearNoise(orig_LinearNoise orig, float x);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_LookupCageTopDrawTexture(orig_LookupCageTopDrawTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.CageTopVariationkey key);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_LookupCageTopDrawTexture(orig_LookupCageTopDrawTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.CageTopVariationkey key);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Microsoft.Xna.Framework.Graphics.Texture2D hook_LookupTileDrawTexture(orig_LookupTileDrawTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey key);
+        public delegate global::Microsoft.Xna.Framework.Graphics.Texture2D hook_LookupTileDrawTexture(orig_LookupTileDrawTexture orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.GameContent.TilePaintSystemV2.TileVariationkey key);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_MakeExtraPreparations(orig_MakeExtraPreparations orig, global::Terraria.GameContent.Drawing.TileDrawing self, global::Terraria.ITile tile, int x, int y);

@@ -22,7 +22,7 @@ namespace On.Terraria.GameContent.Drawing
                 // The target method is found on every add by its name, binding flags and exact
                 // ordered parameter types; the result is not cached. If the game method's
                 // signature changes, GetMethod yields null because nothing matches.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_DrawNature>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawNature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float), typeof(global::Terraria.GameContent.Drawing.SideFlags) }, null), value);
             }
@@ -32,7 +32,7 @@ namespace On.Terraria.GameContent.Drawing
             {
                 // Removal must resolve the same method as the add accessor. Keep the name, flags
                 // and type list here identical to those above whenever either one is edited.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_DrawNature>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawNature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float), typeof(global::Terraria.GameContent.Drawing.SideFlags) }, null), value);
             }
@@ -48,13 +48,13 @@ namespace On.Terraria.GameContent.Drawing
                 // Only this lookup uses BindingFlags.Static, because GetOriginSides is a static
                 // method. With Instance in its place, GetMethod would find no match and yield
                 // null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_GetOriginSides>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("GetOriginSides", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_GetOriginSides>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("GetOriginSides", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
@@ -70,13 +70,13 @@ namespace On.Terraria.GameContent.Drawing
                 // The third type here is Nullable<Rectangle>, not the plain Rectangle used for
                 // DrawNature. Reflection matches parameter types exactly, so writing Rectangle
                 // here would not find DrawGlowmask.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_DrawGlowmask>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawGlowmask", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_DrawGlowmask>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawGlowmask", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float) }, null), value);
             }
@@ -91,13 +91,13 @@ namespace On.Terraria.GameContent.Drawing
             {
                 // This method has only one parameter, but it is still matched by its full type
                 // list. A same-named overload with other parameters would not be picked.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_DrawAfterAllObjects>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawAfterAllObjects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_DrawAfterAllObjects>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawAfterAllObjects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner) }, null), value);
             }
@@ -110,13 +110,13 @@ namespace On.Terraria.GameContent.Drawing
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_DrawWithoutShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithoutShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_DrawWithoutShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithoutShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
@@ -129,13 +129,13 @@ namespace On.Terraria.GameContent.Drawing
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_DrawWithLitNatureShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithLitNatureShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_DrawWithLitNatureShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithLitNatureShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
@@ -151,13 +151,13 @@ namespace On.Terraria.GameContent.Drawing
                 // GetConstructor with an empty type array selects only the parameterless
                 // constructor. Any other constructor would need a lookup with its own parameter
                 // types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Add<hook_ctor>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Remove<hook_ctor>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
@@ -255,7 +255,7 @@ namespace IL.Terraria.GameContent.Drawing
                 // The generic argument is the matching On hook delegate type, while value is the
                 // manipulator. The lookup must match the one in the On class, so that both kinds
                 // of hook reach the same DrawNature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawNature>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawNature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float), typeof(global::Terraria.GameContent.Drawing.SideFlags) }, null), value);
             }
@@ -263,7 +263,7 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // Unmodify must resolve the same method as Modify above and receive the
                 // manipulator that was passed there.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawNature>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawNature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float), typeof(global::Terraria.GameContent.Drawing.SideFlags) }, null), value);
             }
@@ -278,13 +278,13 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // Static for the same reason as in the On class: GetOriginSides is a static
                 // method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_GetOriginSides>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("GetOriginSides", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_GetOriginSides>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("GetOriginSides", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
@@ -299,13 +299,13 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // Nullable<Rectangle> separates this lookup from DrawNature's, just as in the On
                 // class.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawGlowmask>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawGlowmask", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawGlowmask>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawGlowmask", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::System.Nullable<global::Microsoft.Xna.Framework.Rectangle>), typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteEffects), typeof(float) }, null), value);
             }
@@ -320,13 +320,13 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // Both this accessor and the remove accessor below must list the single
                 // SpriteBatchBeginner parameter, or the lookups diverge.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawAfterAllObjects>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawAfterAllObjects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawAfterAllObjects>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawAfterAllObjects", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner) }, null), value);
             }
@@ -341,13 +341,13 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // The two types must stay in the order the game method declares them:
                 // SpriteBatchBeginner, then SpriteBatch.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawWithoutShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithoutShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawWithoutShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithoutShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
@@ -361,13 +361,13 @@ namespace IL.Terraria.GameContent.Drawing
             add
             {
                 // typeof(float) is System.Single, the type named in the summary signature above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawWithLitNatureShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithLitNatureShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_DrawWithLitNatureShader>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetMethod("DrawWithLitNatureShader", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.DataStructures.SpriteBatchBeginner), typeof(float), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
@@ -381,7 +381,7 @@ namespace IL.Terraria.GameContent.Drawing
             add
             {
                 // This selects only the parameterless constructor, matching the On ctor event.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Modify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_ctor>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
@@ -389,7 +389,7 @@ namespace IL.Terraria.GameContent.Drawing
             {
                 // This uses the same empty type array as the add accessor, so removal targets the
                 // same constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager
                     .Unmodify<On.Terraria.GameContent.Drawing.NextNatureRenderer.hook_ctor>(typeof(global::Terraria.GameContent.Drawing.NextNatureRenderer)
                     .GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }

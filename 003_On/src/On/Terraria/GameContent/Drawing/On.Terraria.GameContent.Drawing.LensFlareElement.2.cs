@@ -17,11 +17,11 @@ namespace On.Terraria.GameContent.Drawing {
 			add {
 				// self is not listed among the types because it is the instance the method runs
 				// on.
-				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.Drawing.LensFlareElement).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.Drawing.LensFlareElement).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 			remove {
 				// This lookup must match the one in add, or removal targets a different method.
-				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.Drawing.LensFlareElement).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
+				HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.Drawing.LensFlareElement).GetMethod("Draw", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float) }, null), value);
 			}
 		}
 	}

@@ -24,8 +24,8 @@ public static partial class TileDrawing {
 	public static event hook_DrawBasicTile DrawBasicTile {
 		// Every entry here is by value. A parameter declared ref, in or out would need
 		// MakeByRefType, as in the second GetFinalLight event, or the lookup would not match it.
-		add => HookEndpointManager.Add<hook_DrawBasicTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawBasicTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo), typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawBasicTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawBasicTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo), typeof(Microsoft.Xna.Framework.Rectangle), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawBasicTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawBasicTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawBasicTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawBasicTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo), typeof(global::Microsoft.Xna.Framework.Rectangle), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
 	}
 
 	/// <summary>
@@ -92,8 +92,8 @@ public static partial class TileDrawing {
 	public static event hook_GetWrappedFurnitureFlameColor GetWrappedFurnitureFlameColor {
 		// The Color and two floats must stay in this order. Reordering them selects no method even
 		// though the types are unchanged.
-		add => HookEndpointManager.Add<hook_GetWrappedFurnitureFlameColor>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetWrappedFurnitureFlameColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color), typeof(float), typeof(float) }, null), value);
-		remove => HookEndpointManager.Remove<hook_GetWrappedFurnitureFlameColor>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetWrappedFurnitureFlameColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Color), typeof(float), typeof(float) }, null), value);
+		add => HookEndpointManager.Add<hook_GetWrappedFurnitureFlameColor>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetWrappedFurnitureFlameColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float) }, null), value);
+		remove => HookEndpointManager.Remove<hook_GetWrappedFurnitureFlameColor>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetWrappedFurnitureFlameColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color), typeof(float), typeof(float) }, null), value);
 	}
 
 	public static event hook_GetTileFlameData GetTileFlameData {
@@ -107,8 +107,8 @@ public static partial class TileDrawing {
 	/// method.
 	/// </summary>
 	public static event hook_DrawSingleTile_Flames DrawSingleTile_Flames {
-		add => HookEndpointManager.Add<hook_DrawSingleTile_Flames>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_Flames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawSingleTile_Flames>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_Flames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawSingleTile_Flames>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_Flames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawSingleTile_Flames>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_Flames", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
 	}
 
 	public static event hook_GetPalmTreeVariant GetPalmTreeVariant {
@@ -121,31 +121,31 @@ public static partial class TileDrawing {
 	/// take. Adding a second one would stop the match.
 	/// </summary>
 	public static event hook_DrawSingleTile_SlicedBlock DrawSingleTile_SlicedBlock {
-		add => HookEndpointManager.Add<hook_DrawSingleTile_SlicedBlock>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_SlicedBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawSingleTile_SlicedBlock>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_SlicedBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawSingleTile_SlicedBlock>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_SlicedBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawSingleTile_SlicedBlock>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawSingleTile_SlicedBlock", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
 	}
 
 	public static event hook_DrawXmasTree DrawXmasTree {
-		add => HookEndpointManager.Add<hook_DrawXmasTree>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawXmasTree", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawXmasTree>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawXmasTree", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawXmasTree>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawXmasTree", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawXmasTree>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawXmasTree", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
 	}
 
 	public static event hook_DrawTile_BackRope DrawTile_BackRope {
-		add => HookEndpointManager.Add<hook_DrawTile_BackRope>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_BackRope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawTile_BackRope>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_BackRope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawTile_BackRope>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_BackRope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawTile_BackRope>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_BackRope", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
 	}
 
 	public static event hook_DrawTile_MinecartTrack DrawTile_MinecartTrack {
-		add => HookEndpointManager.Add<hook_DrawTile_MinecartTrack>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_MinecartTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawTile_MinecartTrack>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_MinecartTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawTile_MinecartTrack>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_MinecartTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawTile_MinecartTrack>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_MinecartTrack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.DataStructures.TileDrawInfo) }, null), value);
 	}
 
 	public static event hook_DrawTile_LiquidBehindTile DrawTile_LiquidBehindTile {
 		// Here the bool and int come before the two Vector2 values, unlike the other draw
 		// routines, and the tile is matched as the ITile interface. The type array must follow
 		// that order exactly.
-		add => HookEndpointManager.Add<hook_DrawTile_LiquidBehindTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_LiquidBehindTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.ITile) }, null), value);
-		remove => HookEndpointManager.Remove<hook_DrawTile_LiquidBehindTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_LiquidBehindTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.ITile) }, null), value);
+		add => HookEndpointManager.Add<hook_DrawTile_LiquidBehindTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_LiquidBehindTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.ITile) }, null), value);
+		remove => HookEndpointManager.Remove<hook_DrawTile_LiquidBehindTile>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("DrawTile_LiquidBehindTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(int), typeof(int), typeof(Terraria.ITile) }, null), value);
 	}
 
 	public static event hook_CacheSpecialDraws_Part1 CacheSpecialDraws_Part1 {
@@ -168,14 +168,14 @@ public static partial class TileDrawing {
 	public static event hook_GetFinalLight_ITile_ushort_Color_Color GetFinalLight_ITile_ushort_Color_Color {
 		// Static plus these four types picks the Color overload. Dropping a type or changing the
 		// flag finds neither overload.
-		add => HookEndpointManager.Add<hook_GetFinalLight_ITile_ushort_Color_Color>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color) }, null), value);
-		remove => HookEndpointManager.Remove<hook_GetFinalLight_ITile_ushort_Color_Color>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color) }, null), value);
+		add => HookEndpointManager.Add<hook_GetFinalLight_ITile_ushort_Color_Color>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+		remove => HookEndpointManager.Remove<hook_GetFinalLight_ITile_ushort_Color_Color>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
 	}
 
 	public static event hook_GetFinalLight_ITile_ushort_refVector3_refVector3 GetFinalLight_ITile_ushort_refVector3_refVector3 {
 		// MakeByRefType is required for ref parameters. A plain typeof(Vector3) only matches a
 		// by-value parameter, so the lookup would miss this overload.
-		add => HookEndpointManager.Add<hook_GetFinalLight_ITile_ushort_refVector3_refVector3>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value);
-		remove => HookEndpointManager.Remove<hook_GetFinalLight_ITile_ushort_refVector3_refVector3>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value);
+		add => HookEndpointManager.Add<hook_GetFinalLight_ITile_ushort_refVector3_refVector3>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value);
+		remove => HookEndpointManager.Remove<hook_GetFinalLight_ITile_ushort_refVector3_refVector3>(typeof(Terraria.GameContent.Drawing.TileDrawing).GetMethod("GetFinalLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Terraria.ITile), typeof(ushort), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector3).MakeByRefType() }, null), value);
 	}
 }

@@ -19,7 +19,7 @@ public static class MysticLogFairiesEvent
 /// <summary>
 /// The hook may return a different Point from orig's for the same stumpRandomPoint.
 /// </summary>
-[EditorBrowsable(EditorBrowsableState.Never)] public delegate Point hook_GetStumpTopLeft(orig_GetStumpTopLeft orig, global::Terraria.GameContent.Events.MysticLogFairiesEvent self, Microsoft.Xna.Framework.Point stumpRandomPoint);
+[EditorBrowsable(EditorBrowsableState.Never)] public delegate Point hook_GetStumpTopLeft(orig_GetStumpTopLeft orig, global::Terraria.GameContent.Events.MysticLogFairiesEvent self, global::Microsoft.Xna.Framework.Point stumpRandomPoint);
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_FallenLogDestroyed(orig_FallenLogDestroyed orig, global::Terraria.GameContent.Events.MysticLogFairiesEvent self);
 /// <summary>
 /// A bool gate: returning false without calling orig suppresses whatever the game checks this for.
@@ -41,7 +41,7 @@ public static class MysticLogFairiesEvent
 
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::Terraria.GameContent.Events.MysticLogFairiesEvent self);
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate int orig_GetOneOverSpawnChance(global::Terraria.GameContent.Events.MysticLogFairiesEvent self);
-[EditorBrowsable(EditorBrowsableState.Never)] public delegate Point orig_GetStumpTopLeft(global::Terraria.GameContent.Events.MysticLogFairiesEvent self, Microsoft.Xna.Framework.Point stumpRandomPoint);
+[EditorBrowsable(EditorBrowsableState.Never)] public delegate Point orig_GetStumpTopLeft(global::Terraria.GameContent.Events.MysticLogFairiesEvent self, global::Microsoft.Xna.Framework.Point stumpRandomPoint);
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_FallenLogDestroyed(global::Terraria.GameContent.Events.MysticLogFairiesEvent self);
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_IsAGoodTime(global::Terraria.GameContent.Events.MysticLogFairiesEvent self);
 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ScanWholeOverworldForLogs(global::Terraria.GameContent.Events.MysticLogFairiesEvent self);

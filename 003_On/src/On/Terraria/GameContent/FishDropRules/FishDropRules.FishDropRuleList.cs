@@ -26,7 +26,7 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FishDropRuleList.hook_TryGetItemDropType>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("TryGetItemDropType",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishingContext)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishingContext)}, null), value);
       }
       remove
       {
@@ -35,7 +35,7 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FishDropRuleList.hook_TryGetItemDropType>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("TryGetItemDropType",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishingContext)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishingContext)}, null), value);
       }
     }
 
@@ -51,7 +51,7 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FishDropRuleList.hook_GetDisplayableDrops>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("GetDisplayableDrops",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[]
+            null, new global::System.Type[]
               {typeof (global::Terraria.GameContent.FishDropRules.FishingContext), typeof (List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>) },
             null), value);
       }
@@ -60,7 +60,7 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FishDropRuleList.hook_GetDisplayableDrops>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("GetDisplayableDrops",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[]
+            null, new global::System.Type[]
               {typeof (global::Terraria.GameContent.FishDropRules.FishingContext), typeof (List<global::Terraria.GameContent.FishDropRules.FishPossibilityEntry>) },
             null), value);
       }
@@ -78,14 +78,14 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FishDropRuleList.hook_Add>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Add",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
       }
       remove
       {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FishDropRuleList.hook_Add>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Add",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
       }
     }
 
@@ -99,14 +99,14 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FishDropRuleList.hook_Validate>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Validate",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
       }
       remove
       {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FishDropRuleList.hook_Validate>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetMethod("Validate",
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
+            null, new global::System.Type[] {typeof (global::Terraria.GameContent.FishDropRules.FishDropRule)}, null), value);
       }
     }
 
@@ -121,14 +121,14 @@ namespace On.Terraria.GameContent.FishDropRules
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<FishDropRuleList.hook_ctor>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null), value);
+            null, new global::System.Type[] {}, null), value);
       }
       remove
       {
         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<FishDropRuleList.hook_ctor>(
           typeof (global::Terraria.GameContent.FishDropRules.FishDropRuleList).GetConstructor(
             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-            null, new System.Type[] {}, null), value);
+            null, new global::System.Type[] {}, null), value);
       }
     }
     #endregion // OnHook

@@ -16,14 +16,14 @@ namespace On.Terraria.GameContent.Generation
       {
         // The parameter list must match the constructor exactly (UnifiedRandom, int, int, int). If
         // the game changes it, GetConstructor returns null instead of a constructor.
-        HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int), typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int), typeof(int), typeof(int) }, default), value);
       }
       remove
       {
         // The lookup must repeat the one in add, and the delegate passed here must equal the one
         // that was added. A new lambda with the same body is a different delegate and leaves the
         // first hook in place.
-        HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int), typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.Utilities.UnifiedRandom), typeof(int), typeof(int), typeof(int) }, default), value);
       }
     }
 
@@ -32,11 +32,11 @@ namespace On.Terraria.GameContent.Generation
       add
       {
         // EmptyTypes restricts the lookup to the overload with no parameters.
-        HookEndpointManager.Add<hook_PlaceTeleporters>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, System.Type.EmptyTypes, default), value);
+        HookEndpointManager.Add<hook_PlaceTeleporters>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, global::System.Type.EmptyTypes, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_PlaceTeleporters>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporters", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, System.Type.EmptyTypes, default), value);
+        HookEndpointManager.Remove<hook_PlaceTeleporters>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, global::System.Type.EmptyTypes, default), value);
       }
     }
 
@@ -44,11 +44,11 @@ namespace On.Terraria.GameContent.Generation
     {
       add
       {
-        HookEndpointManager.Add<hook_TryPlaceTeleporterPair>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryPlaceTeleporterPair", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, System.Type.EmptyTypes, default), value);
+        HookEndpointManager.Add<hook_TryPlaceTeleporterPair>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryPlaceTeleporterPair", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, global::System.Type.EmptyTypes, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_TryPlaceTeleporterPair>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryPlaceTeleporterPair", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, System.Type.EmptyTypes, default), value);
+        HookEndpointManager.Remove<hook_TryPlaceTeleporterPair>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryPlaceTeleporterPair", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, global::System.Type.EmptyTypes, default), value);
       }
     }
 
@@ -59,11 +59,11 @@ namespace On.Terraria.GameContent.Generation
         // Both parameters are out int, which reflection sees as by-ref Int32, so MakeByRefType is
         // required. Without it the lookup looks for a TryFindTeleporterSpot(int, int) overload and
         // does not find this method.
-        HookEndpointManager.Add<hook_TryFindTeleporterSpot>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryFindTeleporterSpot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, default), value);
+        HookEndpointManager.Add<hook_TryFindTeleporterSpot>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryFindTeleporterSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_TryFindTeleporterSpot>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryFindTeleporterSpot", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(System.Int32).MakeByRefType(), typeof(System.Int32).MakeByRefType() }, default), value);
+        HookEndpointManager.Remove<hook_TryFindTeleporterSpot>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("TryFindTeleporterSpot", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::System.Int32).MakeByRefType(), typeof(global::System.Int32).MakeByRefType() }, default), value);
       }
     }
 
@@ -71,11 +71,11 @@ namespace On.Terraria.GameContent.Generation
     {
       add
       {
-        HookEndpointManager.Add<hook_CanPutTeleporterHere>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CanPutTeleporterHere", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Add<hook_CanPutTeleporterHere>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CanPutTeleporterHere", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_CanPutTeleporterHere>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CanPutTeleporterHere", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Remove<hook_CanPutTeleporterHere>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CanPutTeleporterHere", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
     }
 
@@ -83,11 +83,11 @@ namespace On.Terraria.GameContent.Generation
     {
       add
       {
-        HookEndpointManager.Add<hook_ClearAreaAboveTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearAreaAboveTeleporter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Add<hook_ClearAreaAboveTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearAreaAboveTeleporter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_ClearAreaAboveTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearAreaAboveTeleporter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Remove<hook_ClearAreaAboveTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearAreaAboveTeleporter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
     }
 
@@ -95,11 +95,11 @@ namespace On.Terraria.GameContent.Generation
     {
       add
       {
-        HookEndpointManager.Add<hook_CleanUpSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CleanUpSupport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Add<hook_CleanUpSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CleanUpSupport", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_CleanUpSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CleanUpSupport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Remove<hook_CleanUpSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("CleanUpSupport", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
     }
 
@@ -109,11 +109,11 @@ namespace On.Terraria.GameContent.Generation
       {
         // This one takes ITile by value, so MakeByRefType is deliberately absent here, unlike
         // ClearTile.
-        HookEndpointManager.Add<hook_PlaceSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceSupport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.ITile), typeof(ushort) }, default), value);
+        HookEndpointManager.Add<hook_PlaceSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceSupport", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.ITile), typeof(ushort) }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_PlaceSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceSupport", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.ITile), typeof(ushort) }, default), value);
+        HookEndpointManager.Remove<hook_PlaceSupport>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceSupport", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(global::Terraria.ITile), typeof(ushort) }, default), value);
       }
     }
 
@@ -123,11 +123,11 @@ namespace On.Terraria.GameContent.Generation
       {
         // The third parameter is an out ITile, so the interface type itself has to be made by-ref.
         // A concrete tile type here would not match the declared signature.
-        HookEndpointManager.Add<hook_ClearTile>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearTile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType() }, default), value);
+        HookEndpointManager.Add<hook_ClearTile>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearTile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType() }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_ClearTile>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearTile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType() }, default), value);
+        HookEndpointManager.Remove<hook_ClearTile>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("ClearTile", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int), typeof(global::Terraria.ITile).MakeByRefType() }, default), value);
       }
     }
 
@@ -135,11 +135,11 @@ namespace On.Terraria.GameContent.Generation
     {
       add
       {
-        HookEndpointManager.Add<hook_PlaceTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Add<hook_PlaceTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
       remove
       {
-        HookEndpointManager.Remove<hook_PlaceTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
+        HookEndpointManager.Remove<hook_PlaceTeleporter>(typeof(global::Terraria.GameContent.Generation.TeleporterGenerator).GetMethod("PlaceTeleporter", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, default, new[] { typeof(int), typeof(int) }, default), value);
       }
     }
 

@@ -28,8 +28,8 @@ namespace On.Terraria.GameContent.Golf
                 // nothing matches. The handler would then not be detached from the member it was
                 // attached to.
                 HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -39,8 +39,8 @@ namespace On.Terraria.GameContent.Golf
                 // Detach with the same delegate object that was attached. A second lambda with the
                 // same body is a different delegate and does not match.
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetConstructor(
-                    System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                    System.Reflection.BindingFlags.Instance, null, new Type[]
+                    global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                    global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int)
                     }, null), value);
@@ -55,10 +55,10 @@ namespace On.Terraria.GameContent.Golf
             add
             {
                 HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod("Update"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(Entity),
+                        typeof(global::Terraria.Entity),
                         typeof(Vector2),
                         typeof(float)
                     }, null), value);
@@ -66,10 +66,10 @@ namespace On.Terraria.GameContent.Golf
             remove
             {
                 HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod("Update"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
-                        typeof(Entity),
+                        typeof(global::Terraria.Entity),
                         typeof(Vector2),
                         typeof(float)
                     }, null), value);
@@ -84,22 +84,22 @@ namespace On.Terraria.GameContent.Golf
             add
             {
                 HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod("Draw"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::Terraria.Graphics.Camera),
-                        typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                        typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                         typeof(float)
                     }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod("Draw"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(global::Terraria.Graphics.Camera),
-                        typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch),
+                        typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                         typeof(float)
                     }, null), value);
             }
@@ -115,8 +115,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Add<hook_GetSectionLength>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetSectionLength"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int),
                         typeof(float).MakeByRefType(),
@@ -127,8 +127,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Remove<hook_GetSectionLength>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetSectionLength"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(int),
                         typeof(float).MakeByRefType(),
@@ -146,8 +146,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Add<hook_GetColor>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetColor"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -156,8 +156,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Remove<hook_GetColor>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetColor"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -169,8 +169,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Add<hook_GetColor2>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetColor2"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -179,8 +179,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Remove<hook_GetColor2>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetColor2"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -195,8 +195,8 @@ namespace On.Terraria.GameContent.Golf
             add
             {
                 HookEndpointManager.Add<hook_GetScale>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod("GetScale"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -205,8 +205,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Remove<hook_GetScale>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetScale"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -222,8 +222,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Add<hook_GetPosition>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetPosition"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -232,8 +232,8 @@ namespace On.Terraria.GameContent.Golf
             {
                 HookEndpointManager.Remove<hook_GetPosition>(typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine).GetMethod(
                     "GetPosition"
-                    , System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                      System.Reflection.BindingFlags.Instance, null, new Type[]
+                    , global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                      global::System.Reflection.BindingFlags.Instance, null, new Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -255,8 +255,8 @@ namespace On.Terraria.GameContent.Golf
                 {
                     HookEndpointManager.Add<hook_ctor>(
                         typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine.PredictionEntity).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                            System.Reflection.BindingFlags.Instance, null, new Type[]
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                            global::System.Reflection.BindingFlags.Instance, null, new Type[]
                             {
 
                             }, null), value);
@@ -265,8 +265,8 @@ namespace On.Terraria.GameContent.Golf
                 {
                     HookEndpointManager.Remove<hook_ctor>(
                         typeof(global::Terraria.GameContent.Golf.FancyGolfPredictionLine.PredictionEntity).GetConstructor(
-                            System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic |
-                            System.Reflection.BindingFlags.Instance, null, new Type[]
+                            global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic |
+                            global::System.Reflection.BindingFlags.Instance, null, new Type[]
                             {
 
                             }, null), value);

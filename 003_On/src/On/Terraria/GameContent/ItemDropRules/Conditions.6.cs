@@ -71,13 +71,13 @@ public static partial class Conditions
         // NonPublic is included so the constructor is found whatever its access level.
         // Type.EmptyTypes limits the lookup to the parameterless constructor, so any other
         // constructor overload is never hooked by this event.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         // This lookup must stay identical to the one in add, or the manager is asked to remove a
         // hook from a different method than the one it was attached to.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -90,7 +90,7 @@ public static partial class Conditions
         // }. nameof(CanDrop) gives this event's own name, so the event must keep the same name as
         // the game method it hooks, and the parameter types must stay in step with that method's
         // signature.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -100,7 +100,7 @@ public static partial class Conditions
         // Remove must resolve the same method the add accessor resolved and must receive the same
         // delegate instance that was added. A lambda written again with the same body is not
         // guaranteed to compare equal to the one that was added.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -114,11 +114,11 @@ public static partial class Conditions
       {
         // Type.EmptyTypes selects the overload that takes no parameters, so the hooked method must
         // keep an empty parameter list.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -129,11 +129,11 @@ public static partial class Conditions
       {
         // Same lookup rule as the other events: the event name doubles as the method name through
         // nameof, and the parameter list must be empty.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsBossAndNotExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsBossAndNotExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsBossAndNotExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }
@@ -176,11 +176,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -191,14 +191,14 @@ public static partial class Conditions
       {
         // The generic argument names the hook delegate type, and the MethodBase names the target.
         // Both refer to LegacyHack_IsABoss here and must agree.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -210,11 +210,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -223,11 +223,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.LegacyHack_IsABoss.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.LegacyHack_IsABoss.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.LegacyHack_IsABoss).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }
@@ -270,11 +270,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -285,14 +285,14 @@ public static partial class Conditions
       {
         // The parameter array must list DropAttemptInfo exactly, or GetMethod does not match the
         // game method.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -304,11 +304,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -317,11 +317,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsExpert.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsExpert).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }
@@ -361,11 +361,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_ctor>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -374,14 +374,14 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -393,11 +393,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
 
@@ -406,11 +406,11 @@ public static partial class Conditions
     {
       add
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsMasterMode.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsMasterMode.hook_GetConditionDescription>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsMasterMode).GetMethod(nameof (GetConditionDescription), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }
@@ -429,7 +429,7 @@ public static partial class Conditions
       {
         // Both the generic delegate argument and the reflected type refer to IsCrimson, so a hook
         // added here only intercepts that game type's CanDrop.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsCrimson.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsCrimson.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -438,7 +438,7 @@ public static partial class Conditions
       {
         // Pass the same delegate instance that was given to add, so the manager can match it
         // against the hook it holds.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsCrimson.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsCrimson.hook_CanDrop>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanDrop), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
           typeof (DropAttemptInfo)
         }, (ParameterModifier[]) null), (Delegate) value);
@@ -455,11 +455,11 @@ public static partial class Conditions
       {
         // Add and remove both resolve the same method with identical flags, which lets a remove
         // find the hook registered here.
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsCrimson.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<Conditions.IsCrimson.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsCrimson.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
+        global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<Conditions.IsCrimson.hook_CanShowItemDropInUI>((MethodBase) typeof (global::Terraria.GameContent.ItemDropRules.Conditions.IsCrimson).GetMethod(nameof (CanShowItemDropInUI), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, Type.EmptyTypes, (ParameterModifier[]) null), (Delegate) value);
       }
     }
   }

@@ -21,23 +21,23 @@ namespace On.Terraria.GameContent.ItemDropRules
             {
                 // Public, NonPublic and Instance together find the constructor whatever its
                 // visibility.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
             }
             remove
             {
                 // Removal only takes effect when given the same delegate instance that was added.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
             }
         }
         public static event hook_AddCondition AddCondition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
             }
         }
         /// <summary>
@@ -76,22 +76,22 @@ namespace IL.Terraria.GameContent.ItemDropRules
             {
                 // The manipulator runs against the constructor's IL. Unmodify needs the same
                 // manipulator instance to undo it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_ctor>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(global::System.Collections.Generic.List<global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition>) }, null), value);
             }
         }
         public static event global::MonoMod.Cil.ILContext.Manipulator AddCondition
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.GameContent.ItemDropRules.DropRateInfo.hook_AddCondition>(typeof(global::Terraria.GameContent.ItemDropRules.DropRateInfo).GetMethod("AddCondition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Terraria.GameContent.ItemDropRules.IItemDropRuleCondition) }, null), value);
             }
         }
     }

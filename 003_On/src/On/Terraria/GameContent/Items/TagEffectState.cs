@@ -25,7 +25,7 @@ namespace On.Terraria.GameContent.Items{
                 // changes, this lookup no longer finds it. NonPublic is included so a non-public
                 // constructor still resolves.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Player) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(il_value, value);
             }
             remove{
                 // This lookup must resolve the same constructor as the add accessor. Otherwise a
@@ -33,7 +33,7 @@ namespace On.Terraria.GameContent.Items{
                 // remove a handler, pass the same delegate instance that was added, because a
                 // fresh lambda does not compare equal to it.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Player) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(il_value, value);
             }
         }
         /// <summary>
@@ -47,11 +47,11 @@ namespace On.Terraria.GameContent.Items{
                 // parameter list, in order, or the lookup no longer finds the method. Instance
                 // excludes static members with the same name.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("IsNPCTagged", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsNPCTagged>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsNPCTagged>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("IsNPCTagged", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsNPCTagged>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsNPCTagged>(il_value, value);
             }
         }
         /// <summary>
@@ -62,22 +62,22 @@ namespace On.Terraria.GameContent.Items{
         public static event hook_CanProcOnNPC CanProcOnNPC{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("CanProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CanProcOnNPC>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("CanProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CanProcOnNPC>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ClearProcOnNPC(global::Terraria.GameContent.Items.TagEffectState self , int npcIndex);
         public static event hook_ClearProcOnNPC ClearProcOnNPC{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ClearProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ClearProcOnNPC>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ClearProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ClearProcOnNPC>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_RemoveAllProcs(global::Terraria.GameContent.Items.TagEffectState self);
@@ -86,22 +86,22 @@ namespace On.Terraria.GameContent.Items{
                 // An empty type array picks only the parameterless RemoveAllProcs. It does not
                 // match an overload that takes arguments.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("RemoveAllProcs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAllProcs>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RemoveAllProcs>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("RemoveAllProcs", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAllProcs>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RemoveAllProcs>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ResetNPCSlotData(global::Terraria.GameContent.Items.TagEffectState self , int npcIndex);
         public static event hook_ResetNPCSlotData ResetNPCSlotData{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetNPCSlotData>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetNPCSlotData>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ResetNPCSlotData", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetNPCSlotData>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetNPCSlotData>(il_value, value);
             }
         }
         /// <summary>
@@ -112,11 +112,11 @@ namespace On.Terraria.GameContent.Items{
         public static event hook_Activate Activate{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Activate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Activate>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Activate>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Activate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Activate>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Activate>(il_value, value);
             }
         }
         /// <summary>
@@ -127,11 +127,11 @@ namespace On.Terraria.GameContent.Items{
         public static event hook_Deactivate Deactivate{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Deactivate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deactivate>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Deactivate>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Deactivate", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deactivate>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Deactivate>(il_value, value);
             }
         }
         /// <summary>
@@ -142,44 +142,44 @@ namespace On.Terraria.GameContent.Items{
         public static event hook_ApplyTagToNPC ApplyTagToNPC{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ApplyTagToNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.NPC) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyTagToNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyTagToNPC>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ApplyTagToNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.NPC) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyTagToNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyTagToNPC>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_EnableProcOnNPC(global::Terraria.GameContent.Items.TagEffectState self , global::Terraria.NPC npc);
         public static event hook_EnableProcOnNPC EnableProcOnNPC{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("EnableProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.NPC) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableProcOnNPC>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("EnableProcOnNPC", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.NPC) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableProcOnNPC>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableProcOnNPC>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Update(global::Terraria.GameContent.Items.TagEffectState self);
         public static event hook_Update Update{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(il_value, value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Clear(global::Terraria.GameContent.Items.TagEffectState self);
         public static event hook_Clear Clear{
             add{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Clear", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("Clear", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{} , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(il_value, value);
             }
         }
         /// <summary>
@@ -193,13 +193,13 @@ namespace On.Terraria.GameContent.Items{
                 // would look for a by-value parameter and fail to match. The three types must stay
                 // in the order Projectile, NPC, ref TagDamageChanges.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ModifyHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Projectile) , typeof(global::Terraria.NPC) , typeof(global::Terraria.GameContent.Items.TagDamageChanges).MakeByRefType() } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ModifyHit>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ModifyHit>(il_value, value);
             }
             remove{
                 // The remove lookup repeats the by-ref type list from the add accessor. Both must
                 // change together.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("ModifyHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Projectile) , typeof(global::Terraria.NPC) , typeof(global::Terraria.GameContent.Items.TagDamageChanges).MakeByRefType() } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ModifyHit>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ModifyHit>(il_value, value);
             }
         }
         /// <summary>
@@ -213,11 +213,11 @@ namespace On.Terraria.GameContent.Items{
                 // Int32 here matches the int parameter. The full parameter list, not just the
                 // name, decides which OnHit is hooked.
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("OnHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Projectile) , typeof(global::Terraria.NPC) , typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnHit>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_OnHit>(il_value, value);
             }
             remove{
                 var il_value = typeof(global::Terraria.GameContent.Items.TagEffectState).GetMethod("OnHit", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance , null , new Type[]{ typeof(global::Terraria.Projectile) , typeof(global::Terraria.NPC) , typeof(global::System.Int32) } , null);
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnHit>(il_value, value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_OnHit>(il_value, value);
             }
         }
         /// <summary>

@@ -72,14 +72,14 @@ namespace On.Terraria.GameContent.ObjectInteractions
                 // Rectangle. NonPublic lets the lookup reach a non-public method, and Instance
                 // leaves out statics. If the game's signature no longer matches, GetMethod returns
                 // null instead of a method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttemptOverridingHoverStatus>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("AttemptOverridingHoverStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AttemptOverridingHoverStatus>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("AttemptOverridingHoverStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
             remove
             {
                 // Remove must resolve the same method as add and receive the same delegate
                 // instance that was added. Otherwise the handler is not found on that method, so
                 // keep both lookups identical.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttemptOverridingHoverStatus>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("AttemptOverridingHoverStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AttemptOverridingHoverStatus>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("AttemptOverridingHoverStatus", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
         }
         /// <summary>
@@ -90,11 +90,11 @@ namespace On.Terraria.GameContent.ObjectInteractions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoHoverEffect>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("DoHoverEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DoHoverEffect>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("DoHoverEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoHoverEffect>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("DoHoverEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DoHoverEffect>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("DoHoverEffect", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
         }
         /// <summary>
@@ -105,11 +105,11 @@ namespace On.Terraria.GameContent.ObjectInteractions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShouldBlockInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("ShouldBlockInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ShouldBlockInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("ShouldBlockInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldBlockInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("ShouldBlockInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ShouldBlockInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("ShouldBlockInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
         }
         /// <summary>
@@ -120,11 +120,11 @@ namespace On.Terraria.GameContent.ObjectInteractions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("PerformInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PerformInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("PerformInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("PerformInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PerformInteraction>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetMethod("PerformInteraction", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Rectangle)}, null), value);
             }
         }
         /// <summary>
@@ -136,11 +136,11 @@ namespace On.Terraria.GameContent.ObjectInteractions
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.ObjectInteractions.PotionOfReturnGateInteractionChecker).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
     }

@@ -83,13 +83,13 @@ namespace On.Terraria.GameContent.RGB {
 			{
 				// The four Type entries must match the declared parameter order and types exactly.
 				// System.Single is C# float.
-				HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
 				// Removal must resolve the same method and receive the same delegate instance that
 				// was added. Otherwise the earlier hook stays attached.
-				HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace On.Terraria.GameContent.RGB {
 		{
 			add
 			{
-				HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -135,11 +135,11 @@ namespace On.Terraria.GameContent.RGB {
 			{
 				// typeof(System.Single) matches the float parameter. Typing it as double would
 				// find no method.
-				HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Single) }, null), value);
+				HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Single) }, null), value);
+				HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -241,11 +241,11 @@ namespace IL.Terraria.GameContent.RGB {
 			{
 				// The float parameter is given as System.Single, the same as in the On Update
 				// event.
-				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_Update>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -256,11 +256,11 @@ namespace IL.Terraria.GameContent.RGB {
 			{
 				// ProcessLowDetail is picked by name plus its four parameter types. The signature
 				// alone would also fit ProcessHighDetail.
-				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessLowDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace IL.Terraria.GameContent.RGB {
 			{
 				// The generic argument is hook_ProcessHighDetail. Pairing it with the low-detail
 				// method would mismatch the delegate and the target.
-				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Modify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(System.Single) }, null), value);
+				HookEndpointManager.Unmodify<global::On.Terraria.GameContent.RGB.CorruptSurfaceShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.CorruptSurfaceShader).GetMethod("ProcessHighDetail", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(RgbDevice),typeof(Fragment),typeof(EffectDetailLevel),typeof(global::System.Single) }, null), value);
 			}
 		}
 	}

@@ -33,11 +33,11 @@ public static event hook_ctor ctor
 {
 // GetConstructor needs both Color types in this order.
 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.DeathShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.DeathShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.DeathShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.DeathShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 }

@@ -40,11 +40,11 @@ public static event hook_ctor ctor
 // GetConstructor needs the two Color parameter types in this order. A reordered or extended
 // constructor is not found.
 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(Microsoft.Xna.Framework.Color), typeof(Microsoft.Xna.Framework.Color)], null),
+typeof(global::Terraria.GameContent.RGB.BrainShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color)], null),
 value
 );
 }

@@ -33,10 +33,10 @@ namespace On.Terraria.GameContent.RGB {
             // The Type array must list the constructor's parameters in the same order as orig_ctor
             // after self. With four Color entries, a constructor taking a different number or
             // order of colors is not the one bound.
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color), typeof(Color)}, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color), typeof(Color)}, null), value); }
             // Remove repeats the lookup from add and must receive the same delegate instance that
             // was added. A new lambda with an identical body does not detach the earlier hook.
-            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color), typeof(Color)}, null), value); }
+            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color), typeof(Color)}, null), value); }
         }
 
         /// <summary>
@@ -55,8 +55,8 @@ namespace On.Terraria.GameContent.RGB {
             // The lookup matches on both the name and the exact parameter types. Public and
             // non-public instance members are both accepted, so an overload with other parameters
             // is never picked.
-            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
-            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -72,10 +72,10 @@ namespace On.Terraria.GameContent.RGB {
         /// </summary>
         /// <param name="value">The hook delegate.</param>
         public static event PirateInvasionShader.hook_ProcessHighDetail ProcessHighDetail {
-            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
             // This must stay identical to the lookup in add, or removal targets a different method
             // and the hook stays attached.
-            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<PirateInvasionShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PirateInvasionShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
     }
 }

@@ -32,10 +32,10 @@ namespace On.Terraria.GameContent.RGB {
             // Three Color entries are listed here, matching orig_ctor after self. Adding, dropping
             // or reordering a color in the target constructor means this lookup no longer finds
             // it.
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color)}, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color)}, null), value); }
             // Detaching requires the very delegate instance passed to add. The lookup must match
             // add exactly, or the wrong member is targeted.
-            remove { HookEndpointManager.Remove<PlanteraShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color)}, null), value); }
+            remove { HookEndpointManager.Remove<PlanteraShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color), typeof(Color)}, null), value); }
         }
 
         /// <summary>
@@ -53,8 +53,8 @@ namespace On.Terraria.GameContent.RGB {
         public static event PlanteraShader.hook_ProcessLowDetail ProcessLowDetail {
             // Matching uses both the name and the exact parameter types, with non-public instance
             // members allowed. A same-named method with a different signature is not bound.
-            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
-            remove { HookEndpointManager.Remove<PlanteraShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<PlanteraShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -70,9 +70,9 @@ namespace On.Terraria.GameContent.RGB {
         /// </summary>
         /// <param name="value">The hook delegate.</param>
         public static event PlanteraShader.hook_ProcessHighDetail ProcessHighDetail {
-            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
             // Must mirror the lookup in add; otherwise the remove call aims at another method.
-            remove { HookEndpointManager.Remove<PlanteraShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<PlanteraShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.PlanteraShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
     }
 }

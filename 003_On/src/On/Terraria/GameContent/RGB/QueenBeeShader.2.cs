@@ -31,10 +31,10 @@ namespace On.Terraria.GameContent.RGB {
         public static event QueenBeeShader.hook_ctor ctor {
             // Two Color entries are listed, matching orig_ctor after self. The lookup only finds a
             // constructor with exactly two Color parameters.
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color)}, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color)}, null), value); }
             // Pass the same delegate instance that was added. A freshly built delegate with the
             // same body will not remove the earlier one.
-            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color)}, null), value); }
+            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(Color), typeof(Color)}, null), value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace On.Terraria.GameContent.RGB {
         public static event QueenBeeShader.hook_ProcessLowDetail ProcessLowDetail {
             // Lookup is by name plus exact parameter types, accepting both public and non-public
             // instance members.
-            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
-            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -68,9 +68,9 @@ namespace On.Terraria.GameContent.RGB {
         /// </summary>
         /// <param name="value">The hook delegate.</param>
         public static event QueenBeeShader.hook_ProcessHighDetail ProcessHighDetail {
-            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            add { HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
             // Keep this identical to the lookup in add, or removal goes to a different member.
-            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
+            remove { HookEndpointManager.Remove<QueenBeeShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.QueenBeeShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] {typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float)}, null), value); }
         }
     }
 }

@@ -26,12 +26,12 @@ public static partial class SlimeRainShader
     /// time.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void orig_ProcessHighDetail(global::Terraria.GameContent.RGB.SlimeRainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
     /// <summary>
     /// The original body runs only if the hook invokes orig.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SlimeRainShader self, ReLogic.Peripherals.RGB.RgbDevice device, ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
+    public delegate void hook_ProcessHighDetail(orig_ProcessHighDetail orig, global::Terraria.GameContent.RGB.SlimeRainShader self, global::ReLogic.Peripherals.RGB.RgbDevice device, global::ReLogic.Peripherals.RGB.Fragment fragment, global::ReLogic.Peripherals.RGB.EffectDetailLevel quality, float time);
 
     /// <summary>
     /// Allows subscribing/unsubscribing to edit the behavior of <see cref="global::Terraria.GameContent.RGB.SlimeRainShader.ProcessHighDetail(ReLogic.Peripherals.RGB.RgbDevice, ReLogic.Peripherals.RGB.Fragment, ReLogic.Peripherals.RGB.EffectDetailLevel, float)"/>
@@ -39,9 +39,9 @@ public static partial class SlimeRainShader
     public static event hook_ProcessHighDetail ProcessHighDetail
     {
         // The Type array must match the four parameters after self, in order.
-        add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.SlimeRainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+        add => HookEndpointManager.Add<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.SlimeRainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
         // Same lookup as add, so the hook is removed from the method it was added to.
-        remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.SlimeRainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(ReLogic.Peripherals.RGB.RgbDevice), typeof(ReLogic.Peripherals.RGB.Fragment), typeof(ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+        remove => HookEndpointManager.Remove<hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.SlimeRainShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
     }
 
     /// <summary>

@@ -34,7 +34,7 @@ namespace On.Terraria.GameContent.RGB
                 // listed, so a non-public constructor still matches, and Instance leaves static
                 // constructors out. self is not in the type array because the instance arrives as
                 // the implicit this.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
 
             remove
@@ -42,7 +42,7 @@ namespace On.Terraria.GameContent.RGB
                 // Detaching repeats the same lookup and needs the handler that was attached. A
                 // second lambda with the same body compiles to a separate method and does not
                 // match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -65,14 +65,14 @@ namespace On.Terraria.GameContent.RGB
             {
                 // GetMethod matches by name and exact parameter types. If ProcessLowDetail's
                 // signature changes, the lookup finds nothing and returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
 
             remove
             {
                 // Must use the same name, flags and types as add, or a different method could be
                 // targeted.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
         }
 
@@ -89,12 +89,12 @@ namespace On.Terraria.GameContent.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.TwinsShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.TwinsShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
         }
 

@@ -24,14 +24,14 @@ namespace On.Terraria.GameContent.RGB
                 // Looks up the three-argument constructor (Color, Color, float). Both visibility
                 // flags are set so that a non-public constructor is still found, and self is left
                 // out because it is the implicit this.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float) }, null), value);
             }
 
             remove
             {
                 // Detaching needs the handler instance that was attached; the lookup must match
                 // add exactly.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetConstructor(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ctor>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::Microsoft.Xna.Framework.Color), typeof(global::Microsoft.Xna.Framework.Color), typeof(float) }, null), value);
             }
         }
 
@@ -52,12 +52,12 @@ namespace On.Terraria.GameContent.RGB
             add
             {
                 // Exact name and parameter types; a changed signature makes GetMethod return null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessLowDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessLowDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessLowDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
         }
 
@@ -74,12 +74,12 @@ namespace On.Terraria.GameContent.RGB
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessHighDetail", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.RGB.UnderworldShader.hook_ProcessHighDetail>(typeof(global::Terraria.GameContent.RGB.UnderworldShader).GetMethod("ProcessHighDetail", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(global::ReLogic.Peripherals.RGB.RgbDevice), typeof(global::ReLogic.Peripherals.RGB.Fragment), typeof(global::ReLogic.Peripherals.RGB.EffectDetailLevel), typeof(float) }, null), value);
             }
         }
 

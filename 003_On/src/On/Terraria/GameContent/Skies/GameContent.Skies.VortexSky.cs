@@ -112,7 +112,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             // The remove side must resolve exactly the member the add side resolved, with the same
             // name, flags and parameter types. Hooks are registered against that member, so a
@@ -125,7 +125,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -142,7 +142,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "OnLoad", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -150,7 +150,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "OnLoad", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -169,7 +169,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.GameTime)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -180,7 +180,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.GameTime)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -199,7 +199,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.Color)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -210,7 +210,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.Color)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -232,7 +232,7 @@ namespace On.Terraria.GameContent.Skies
                     typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                     typeof(float),
                     typeof(float)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -245,7 +245,7 @@ namespace On.Terraria.GameContent.Skies
                     typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                     typeof(float),
                     typeof(float)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -260,7 +260,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "GetCloudAlpha", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -268,7 +268,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "GetCloudAlpha", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -288,7 +288,7 @@ namespace On.Terraria.GameContent.Skies
                 {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -300,7 +300,7 @@ namespace On.Terraria.GameContent.Skies
                 {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -319,7 +319,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -330,7 +330,7 @@ namespace On.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -345,7 +345,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "Reset", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -353,7 +353,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "Reset", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -368,7 +368,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "IsActive", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -376,7 +376,7 @@ namespace On.Terraria.GameContent.Skies
                     .GetMethod(name: "IsActive", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
     }
@@ -406,7 +406,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             // Unmodify must receive the manipulator instance that was given to Modify, together
             // with an identical lookup, for the edit to be dropped.
@@ -416,7 +416,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetConstructor(bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -428,7 +428,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "OnLoad", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -436,7 +436,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "OnLoad", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -455,7 +455,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.GameTime)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -466,7 +466,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.GameTime)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -481,7 +481,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.Color)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -492,7 +492,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(global::Microsoft.Xna.Framework.Color)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -513,7 +513,7 @@ namespace IL.Terraria.GameContent.Skies
                     typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                     typeof(float),
                     typeof(float)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -526,7 +526,7 @@ namespace IL.Terraria.GameContent.Skies
                     typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                     typeof(float),
                     typeof(float)
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -538,7 +538,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "GetCloudAlpha", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -546,7 +546,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "GetCloudAlpha", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -566,7 +566,7 @@ namespace IL.Terraria.GameContent.Skies
                 {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -578,7 +578,7 @@ namespace IL.Terraria.GameContent.Skies
                 {
                     typeof(global::Microsoft.Xna.Framework.Vector2),
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -593,7 +593,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -604,7 +604,7 @@ namespace IL.Terraria.GameContent.Skies
                     | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[]
                 {
                     typeof(object[])
-                }, modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                }, modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -616,7 +616,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "Reset", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -624,7 +624,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "Reset", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
         
@@ -636,7 +636,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "IsActive", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
             remove
             {
@@ -644,7 +644,7 @@ namespace IL.Terraria.GameContent.Skies
                     .GetMethod(name: "IsActive", bindingAttr: global::System.Reflection.BindingFlags.Default
                     | global::System.Reflection.BindingFlags.Public
                     | global::System.Reflection.BindingFlags.NonPublic
-                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<System.Reflection.ParameterModifier>()), value);
+                    | global::System.Reflection.BindingFlags.Instance, binder: null, types: new Type[0], modifiers: Array.Empty<global::System.Reflection.ParameterModifier>()), value);
             }
         }
     }

@@ -26,11 +26,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_ctor>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -39,11 +39,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_RegisterTileEntityID>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("RegisterTileEntityID", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -52,11 +52,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_IsTileValidForEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("IsTileValidForEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -69,11 +69,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_GenerateInstance>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GenerateInstance", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -82,11 +82,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_Kill>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Kill", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -95,11 +95,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_Hook_AfterPlacement>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("Hook_AfterPlacement", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32), typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -108,11 +108,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_FitsItem>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("FitsItem", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
 
@@ -125,11 +125,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_CreateLeashedEntity>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("CreateLeashedEntity", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new Type[] { }, null), value);
          }
       }
 
@@ -138,11 +138,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(System.Int32[]) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(global::System.Int32[]) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(System.Int32[]) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_SetPrototypeCollection>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("SetPrototypeCollection", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::Terraria.GameContent.LeashedEntities.LeashedCritter), typeof(global::System.Int32[]) }, null), value);
          }
       }
 
@@ -151,11 +151,11 @@ namespace On.Terraria.GameContent.Tile_Entities
       {
          add
          {
-            HookEndpointManager.Add<TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Add<TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
          remove
          {
-            HookEndpointManager.Remove<TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static, null, new Type[] { typeof(System.Int32) }, null), value);
+            HookEndpointManager.Remove<TECritterAnchor.hook_GetLeashedCritterPrototype>(typeof(global::Terraria.GameContent.Tile_Entities.TECritterAnchor).GetMethod("GetLeashedCritterPrototype", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static, null, new Type[] { typeof(global::System.Int32) }, null), value);
          }
       }
    }

@@ -158,7 +158,7 @@ namespace On.Terraria.GameContent.UI
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_FindEmptySlots>(typeof(global::Terraria.GameContent.UI.CustomCurrencyManager).GetMethod("FindEmptySlots", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
-					typeof(global::System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>),
+					typeof(global::System.Collections.Generic.Dictionary<int, global::System.Collections.Generic.List<int>>),
 					typeof(global::System.Collections.Generic.List<Point>),
 					typeof(int)
 				}, null), value);
@@ -168,7 +168,7 @@ namespace On.Terraria.GameContent.UI
 				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_FindEmptySlots>(typeof(global::Terraria.GameContent.UI.CustomCurrencyManager).GetMethod("FindEmptySlots", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]
 				{
 					typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
-					typeof(global::System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>),
+					typeof(global::System.Collections.Generic.Dictionary<int, global::System.Collections.Generic.List<int>>),
 					typeof(global::System.Collections.Generic.List<Point>),
 					typeof(int)
 				}, null), value);

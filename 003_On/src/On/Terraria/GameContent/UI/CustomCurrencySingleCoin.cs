@@ -51,7 +51,7 @@ namespace On.Terraria.GameContent.UI
             {
                 // GetConstructor yields a ConstructorInfo, and the cast to MethodBase lets
                 // constructors and methods go through the same Add call.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(long)}, null))), value);
             }
@@ -59,7 +59,7 @@ namespace On.Terraria.GameContent.UI
             // instance that was added; otherwise the hook stays in place.
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_ctor>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetConstructor((global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(int),
                                 typeof(long)}, null))), value);
             }
@@ -76,29 +76,29 @@ namespace On.Terraria.GameContent.UI
             {
                 // The flags include Instance and not Static, matching the self parameter that the
                 // orig and hook delegates carry first.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_TryPurchasing>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_TryPurchasing>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null))), value);
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null))), value);
             }
             remove
             {
                 // This repeats the add-side lookup exactly, so the removal reaches the same
                 // TryPurchasing method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_TryPurchasing>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_TryPurchasing>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("TryPurchasing", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(long),
-                                typeof(System.Collections.Generic.List<global::Terraria.Item[]>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
-                                typeof(System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null))), value);
+                                typeof(global::System.Collections.Generic.List<global::Terraria.Item[]>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>),
+                                typeof(global::System.Collections.Generic.List<global::Microsoft.Xna.Framework.Point>)}, null))), value);
             }
         }
         
@@ -110,7 +110,7 @@ namespace On.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_DrawSavingsMoney>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_DrawSavingsMoney>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                                 typeof(string),
                                 typeof(float),
@@ -120,7 +120,7 @@ namespace On.Terraria.GameContent.UI
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_DrawSavingsMoney>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_DrawSavingsMoney>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("DrawSavingsMoney", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch),
                                 typeof(string),
                                 typeof(float),
@@ -140,7 +140,7 @@ namespace On.Terraria.GameContent.UI
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_GetPriceText>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CustomCurrencySingleCoin.hook_GetPriceText>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(string[]),
                                 typeof(int).MakeByRefType(),
                                 typeof(long)}, null))), value);
@@ -149,7 +149,7 @@ namespace On.Terraria.GameContent.UI
             {
                 // Removal needs the int& type built the same way as in the add lookup, or it
                 // resolves a different method.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_GetPriceText>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new System.Type[] {
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CustomCurrencySingleCoin.hook_GetPriceText>(((global::System.Reflection.MethodBase)(typeof(global::Terraria.GameContent.UI.CustomCurrencySingleCoin).GetMethod("GetPriceText", (global::System.Reflection.BindingFlags.Public | (global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)), null, new global::System.Type[] {
                                 typeof(string[]),
                                 typeof(int).MakeByRefType(),
                                 typeof(long)}, null))), value);

@@ -59,16 +59,16 @@ namespace On.Terraria.GameContent.UI
                 // Color, the same order as the orig and hook delegates above.
                 HookEndpointManager.Add<hook_DrawButtons>(t_NPCChatPanel.GetMethod("DrawButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Microsoft.Xna.Framework.Rectangle),
-                    typeof(Microsoft.Xna.Framework.Color),
+                    typeof(global::Microsoft.Xna.Framework.Rectangle),
+                    typeof(global::Microsoft.Xna.Framework.Color),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_DrawButtons>(t_NPCChatPanel.GetMethod("DrawButtons", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Microsoft.Xna.Framework.Rectangle),
-                    typeof(Microsoft.Xna.Framework.Color),
+                    typeof(global::Microsoft.Xna.Framework.Rectangle),
+                    typeof(global::Microsoft.Xna.Framework.Color),
                 }, null), value);
             }
         }
@@ -133,16 +133,16 @@ namespace On.Terraria.GameContent.UI
                 // copied from DrawButtons would match no method.
                 HookEndpointManager.Add<hook_DrawText>(t_NPCChatPanel.GetMethod("DrawText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Microsoft.Xna.Framework.Color),
-                    typeof(Microsoft.Xna.Framework.Rectangle),
+                    typeof(global::Microsoft.Xna.Framework.Color),
+                    typeof(global::Microsoft.Xna.Framework.Rectangle),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_DrawText>(t_NPCChatPanel.GetMethod("DrawText", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Microsoft.Xna.Framework.Color),
-                    typeof(Microsoft.Xna.Framework.Rectangle),
+                    typeof(global::Microsoft.Xna.Framework.Color),
+                    typeof(global::Microsoft.Xna.Framework.Rectangle),
                 }, null), value);
             }
         }

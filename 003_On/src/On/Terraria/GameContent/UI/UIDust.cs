@@ -82,7 +82,7 @@ namespace On.Terraria.GameContent.UI {
 		/// <param name="newColor"></param>
 		/// <param name="Scale"></param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.Dust orig_NewDustPerfect(global::Terraria.GameContent.UI.UIDust self, Vector2 Position, int Type, System.Nullable<global::Microsoft.Xna.Framework.Vector2> Velocity, int Alpha, Color newColor, float Scale);
+		public delegate global::Terraria.Dust orig_NewDustPerfect(global::Terraria.GameContent.UI.UIDust self, Vector2 Position, int Type, global::System.Nullable<global::Microsoft.Xna.Framework.Vector2> Velocity, int Alpha, Color newColor, float Scale);
 
 		/// <summary>
 		/// Provides access to <see cref="Terraria.GameContent.UI.UIDust.QuickBox(Microsoft.Xna.Framework.Vector2, Microsoft.Xna.Framework.Vector2, System.Int32, Microsoft.Xna.Framework.Color, System.Action`1&lt;Terraria.Dust&gt;)"/>.
@@ -94,7 +94,7 @@ namespace On.Terraria.GameContent.UI {
 		/// <param name="color"></param>
 		/// <param name="manipulator"></param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_QuickBox(global::Terraria.GameContent.UI.UIDust self, Vector2 topLeft, Vector2 bottomRight, int divisions, Color color, System.Action<global::Terraria.Dust> manipulator);
+		public delegate void orig_QuickBox(global::Terraria.GameContent.UI.UIDust self, Vector2 topLeft, Vector2 bottomRight, int divisions, Color color, global::System.Action<global::Terraria.Dust> manipulator);
 
 		/// <summary>
 		/// Provides access to <see cref="Terraria.GameContent.UI.UIDust.QuickCircle(Microsoft.Xna.Framework.Vector2, System.Single, System.Int32, Microsoft.Xna.Framework.Color, System.Action`1&lt;Terraria.Dust&gt;)"/>.
@@ -106,7 +106,7 @@ namespace On.Terraria.GameContent.UI {
 		/// <param name="color"></param>
 		/// <param name="manipulator"></param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_QuickCircle(global::Terraria.GameContent.UI.UIDust self, Vector2 center, float radius, int divisions, Color color, System.Action<global::Terraria.Dust> manipulator);
+		public delegate void orig_QuickCircle(global::Terraria.GameContent.UI.UIDust self, Vector2 center, float radius, int divisions, Color color, global::System.Action<global::Terraria.Dust> manipulator);
 
 		/// <summary>
 		/// Provides access to <see cref="Terraria.GameContent.UI.UIDust.QuickDust(Microsoft.Xna.Framework.Vector2, Microsoft.Xna.Framework.Color)"/>.
@@ -193,19 +193,19 @@ namespace On.Terraria.GameContent.UI {
 		/// </summary>
 		/// <param name="orig">A delegate which points to the original method.</param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate global::Terraria.Dust hook_NewDustPerfect(orig_NewDustPerfect orig, global::Terraria.GameContent.UI.UIDust self, Vector2 Position, int Type, System.Nullable<global::Microsoft.Xna.Framework.Vector2> Velocity, int Alpha, Color newColor, float Scale);
+		public delegate global::Terraria.Dust hook_NewDustPerfect(orig_NewDustPerfect orig, global::Terraria.GameContent.UI.UIDust self, Vector2 Position, int Type, global::System.Nullable<global::Microsoft.Xna.Framework.Vector2> Velocity, int Alpha, Color newColor, float Scale);
 		/// <summary>
 		/// Represents the method that consumes and optionally modifies an invocation of <see cref="Terraria.GameContent.UI.UIDust.QuickBox(Microsoft.Xna.Framework.Vector2, Microsoft.Xna.Framework.Vector2, System.Int32, Microsoft.Xna.Framework.Color, System.Action`1&lt;Terraria.Dust&gt;)"/>.
 		/// </summary>
 		/// <param name="orig">A delegate which points to the original method.</param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_QuickBox(orig_QuickBox orig, global::Terraria.GameContent.UI.UIDust self, Vector2 topLeft, Vector2 bottomRight, int divisions, Color color, System.Action<global::Terraria.Dust> manipulator);
+		public delegate void hook_QuickBox(orig_QuickBox orig, global::Terraria.GameContent.UI.UIDust self, Vector2 topLeft, Vector2 bottomRight, int divisions, Color color, global::System.Action<global::Terraria.Dust> manipulator);
 		/// <summary>
 		/// Represents the method that consumes and optionally modifies an invocation of <see cref="Terraria.GameContent.UI.UIDust.QuickCircle(Microsoft.Xna.Framework.Vector2, System.Single, System.Int32, Microsoft.Xna.Framework.Color, System.Action`1&lt;Terraria.Dust&gt;)"/>.
 		/// </summary>
 		/// <param name="orig">A delegate which points to the original method.</param>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_QuickCircle(orig_QuickCircle orig, global::Terraria.GameContent.UI.UIDust self, Vector2 center, float radius, int divisions, Color color, System.Action<global::Terraria.Dust> manipulator);
+		public delegate void hook_QuickCircle(orig_QuickCircle orig, global::Terraria.GameContent.UI.UIDust self, Vector2 center, float radius, int divisions, Color color, global::System.Action<global::Terraria.Dust> manipulator);
 		/// <summary>
 		/// Represents the method that consumes and optionally modifies an invocation of <see cref="Terraria.GameContent.UI.UIDust.QuickDust(Microsoft.Xna.Framework.Vector2, Microsoft.Xna.Framework.Color)"/>.
 		/// </summary>

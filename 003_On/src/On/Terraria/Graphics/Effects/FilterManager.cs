@@ -78,33 +78,33 @@ public static partial class FilterManager
     {
         add
         {
-            HookEndpointManager.Add<hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Graphics.Effects.Filter), typeof(Vector2)], null), value);
+            HookEndpointManager.Add<hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Graphics.Effects.Filter), typeof(global::Microsoft.Xna.Framework.Vector2)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Graphics.Effects.Filter), typeof(Vector2)], null), value);
+            HookEndpointManager.Remove<hook_OnActivate>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("OnActivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Terraria.Graphics.Effects.Filter), typeof(global::Microsoft.Xna.Framework.Vector2)], null), value);
         }
     }
     public static event hook_BeginCapture BeginCapture
     {
         add
         {
-            HookEndpointManager.Add<hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D)], null), value);
+            HookEndpointManager.Add<hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D)], null), value);
+            HookEndpointManager.Remove<hook_BeginCapture>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("BeginCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)], null), value);
         }
     }
     public static event hook_Update Update
     {
         add
         {
-            HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(GameTime)], null), value);
+            HookEndpointManager.Add<hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(GameTime)], null), value);
+            HookEndpointManager.Remove<hook_Update>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.GameTime)], null), value);
         }
     }
     /// <summary>
@@ -116,11 +116,11 @@ public static partial class FilterManager
     {
         add
         {
-            HookEndpointManager.Add<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D)], null), value);
+            HookEndpointManager.Add<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D)], null), value);
+            HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D)], null), value);
         }
     }
     /// <summary>
@@ -133,11 +133,11 @@ public static partial class FilterManager
         {
             // The three trailing Vector2 entries select this overload instead of the shorter one.
             // Reordering or dropping them would bind to a different method or to none.
-            HookEndpointManager.Add<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(Vector2), typeof(Vector2), typeof(Vector2)], null), value);
+            HookEndpointManager.Add<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)], null), value);
         }
         remove
         {
-            HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(RenderTarget2D), typeof(Vector2), typeof(Vector2), typeof(Vector2)], null), value);
+            HookEndpointManager.Remove<hook_EndCapture_RenderTarget2D_RenderTarget2D_RenderTarget2D_Vector2_Vector2_Vector2>(typeof(global::Terraria.Graphics.Effects.FilterManager).GetMethod("EndCapture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Graphics.RenderTarget2D), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2)], null), value);
         }
     }
     public static event hook_HasActiveFilter HasActiveFilter

@@ -42,21 +42,21 @@ namespace On.Terraria.Graphics.Effects
 
         public static event hook_Load Load
         {
-            add => HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_Load>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("Load", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_Load>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("Load", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         public static event hook_OnLoad OnLoad
         {
-            add => HookEndpointManager.Add<hook_OnLoad>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("OnLoad", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_OnLoad>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("OnLoad", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_OnLoad>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("OnLoad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_OnLoad>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetMethod("OnLoad", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
 
         public static event hook_ctor ctor
         {
             // With an empty Type[], only the parameterless constructor is matched.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.GameEffect).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { }, null), value);
         }
     }
 }

@@ -20,8 +20,8 @@ namespace On.Terraria.Graphics.Effects
         {
             // typeof(string) selects the single-string constructor; no other constructor is
             // matched.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(string) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.MissingEffectException).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(string) }, null), value);
         }
     }
 }

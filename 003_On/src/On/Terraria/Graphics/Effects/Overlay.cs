@@ -23,8 +23,8 @@ namespace On.Terraria.Graphics.Effects
         {
             // GetConstructor compares types by position, so the order must stay EffectPriority,
             // then RenderLayers.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.Overlay).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Graphics.Effects.EffectPriority), typeof(global::Terraria.Graphics.Effects.RenderLayers) }, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.Overlay).GetConstructor(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new System.Type[] { typeof(global::Terraria.Graphics.Effects.EffectPriority), typeof(global::Terraria.Graphics.Effects.RenderLayers) }, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Effects.Overlay).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Graphics.Effects.EffectPriority), typeof(global::Terraria.Graphics.Effects.RenderLayers) }, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Effects.Overlay).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[] { typeof(global::Terraria.Graphics.Effects.EffectPriority), typeof(global::Terraria.Graphics.Effects.RenderLayers) }, null), value);
         }
     }
 }

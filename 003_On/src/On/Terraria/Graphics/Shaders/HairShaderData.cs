@@ -19,13 +19,13 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // The constructor is found by its exact parameter list, Asset<Effect> then String.
                 // If the game's constructor signature changes, GetConstructor returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>), typeof(String) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>), typeof(String) }, null), value);
             }
             remove {
                 // Removal looks up the same constructor again and must be given the same delegate
                 // instance that was added. A new lambda with an identical body is not equal to the
                 // earlier one.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>), typeof(String) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Effect>), typeof(String) }, null), value);
             }
         }
         /// <summary>
@@ -35,10 +35,10 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // Public, NonPublic and Instance are combined so the lookup finds the member
                 // whatever its access level, while static members are excluded.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckCachedParameters>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("CheckCachedParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CheckCachedParameters>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("CheckCachedParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckCachedParameters>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("CheckCachedParameters", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CheckCachedParameters>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("CheckCachedParameters", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -48,10 +48,10 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // The Type array must list Nullable<DrawData>, not DrawData. With plain DrawData
                 // the signature does not match and GetMethod returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.Nullable<global::Terraria.DataStructures.DrawData>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Apply>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.Nullable<global::Terraria.DataStructures.DrawData>) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("Apply", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(System.Nullable<global::Terraria.DataStructures.DrawData>) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Apply>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("Apply", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::System.Nullable<global::Terraria.DataStructures.DrawData>) }, null), value);
             }
         }
 
@@ -69,10 +69,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_GetColor GetColor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetColor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("GetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetColor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("GetColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetColor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("GetColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetColor>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("GetColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Player), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -94,10 +94,10 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // The three typeof(float) entries are what separate this overload from the
                 // single-argument UseColor overloads in the lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -107,10 +107,10 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // Uses the same method name as the other UseColor events. Only the Type array
                 // decides which overload is detoured.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -124,10 +124,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseColor_Vector3 UseColor_Vector3 {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
         }
 
@@ -141,10 +141,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseImage UseImage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseImage", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseImage>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseImage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(String) }, null), value);
             }
         }
         /// <summary>
@@ -153,10 +153,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseOpacity UseOpacity {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseOpacity>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseOpacity>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseOpacity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseOpacity>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseOpacity", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseOpacity>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseOpacity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -165,10 +165,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseSecondaryColor_float_float_float UseSecondaryColor_float_float_float {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_float_float_float>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -176,10 +176,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseSecondaryColor_Color UseSecondaryColor_Color {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_Color>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -193,10 +193,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseSecondaryColor_Vector3 UseSecondaryColor_Vector3 {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSecondaryColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSecondaryColor_Vector3>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSecondaryColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector3) }, null), value);
             }
         }
 
@@ -210,10 +210,10 @@ namespace On.Terraria.Graphics.Shaders {
         /// </summary>
         public static event hook_UseSaturation UseSaturation {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSaturation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSaturation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSaturation", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseSaturation>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseSaturation", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -224,12 +224,12 @@ namespace On.Terraria.Graphics.Shaders {
             add {
                 // If the game's method is renamed or its parameter type changes, this lookup
                 // returns null.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseTargetPosition>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UseTargetPosition>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseTargetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove {
                 // Detaching needs the same handler instance that was attached. Handlers can be
                 // added and removed while the game runs, one event at a time.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseTargetPosition>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseTargetPosition", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UseTargetPosition>(typeof(global::Terraria.Graphics.Shaders.HairShaderData).GetMethod("UseTargetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 

@@ -19,7 +19,7 @@ namespace On.Terraria.Net.Sockets
                 // resolves to On.Terraria, so typeof would name this hook class instead of the
                 // game's delegate type. The constructor is found by its exact parameter list
                 // (object, nint), where nint is IntPtr.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
@@ -27,7 +27,7 @@ namespace On.Terraria.Net.Sockets
                 // identical to the add accessor. It must also be given the same delegate instance
                 // that was added. A new lambda with the same body is a different instance and
                 // leaves the earlier handler attached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -40,11 +40,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -56,11 +56,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -72,11 +72,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketReceiveCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketReceiveCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
     }
@@ -98,13 +98,13 @@ namespace IL.Terraria.Net.Sockets
                 // The type argument is the matching On hook delegate and the method is resolved
                 // exactly as in the On class. That way IL edits and On detours for one member are
                 // registered against the same method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
                 // Removal needs the same manipulator instance that was passed to Modify, and the
                 // same lookup as the add accessor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace IL.Terraria.Net.Sockets
             {
                 // The parameter list must stay equal to the one used by the On Invoke event, or
                 // the two will resolve different members.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -126,11 +126,11 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(int), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -138,11 +138,11 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketReceiveCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketReceiveCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
     }
@@ -160,11 +160,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -176,11 +176,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -192,11 +192,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -204,11 +204,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketSendCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketSendCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
     }
@@ -225,11 +225,11 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -238,11 +238,11 @@ namespace IL.Terraria.Net.Sockets
             add
             {
                 // The single (object) parameter mirrors the On Invoke event for the send callback.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -250,11 +250,11 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -262,11 +262,11 @@ namespace IL.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Terraria.Net.Sockets.SocketSendCallback.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketSendCallback).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
     }
@@ -283,11 +283,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_ctor>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(object), typeof(nint) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -296,11 +296,11 @@ namespace On.Terraria.Net.Sockets
             add
             {
                 // The lookup names ISocket, the declared parameter type of Invoke.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_Invoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_Invoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("Invoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -310,11 +310,11 @@ namespace On.Terraria.Net.Sockets
             {
                 // ISocket followed by AsyncCallback and a state object gives (ISocket,
                 // AsyncCallback, object).
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_BeginInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_BeginInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::Terraria.Net.Sockets.ISocket), typeof(global::System.AsyncCallback), typeof(object) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 
@@ -322,11 +322,11 @@ namespace On.Terraria.Net.Sockets
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SocketConnectionAccepted.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_EndInvoke>((System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SocketConnectionAccepted.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::Terraria.Net.Sockets.SocketConnectionAccepted).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, (global::System.Reflection.Binder?)null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, (global::System.Reflection.ParameterModifier[]?)null), (global::System.Delegate)value);
             }
         }
 

@@ -106,14 +106,14 @@ namespace On.Terraria.Net.Sockets
       {
         HookEndpointManager.Add<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Connect>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.Connect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (RemoteAddress)
+          typeof (global::Terraria.Net.RemoteAddress)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_Connect>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.Connect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (RemoteAddress)
+          typeof (global::Terraria.Net.RemoteAddress)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }
@@ -165,7 +165,7 @@ namespace On.Terraria.Net.Sockets
           typeof (byte[]),
           typeof (int),
           typeof (int),
-          typeof (SocketSendCallback),
+          typeof (global::Terraria.Net.Sockets.SocketSendCallback),
           typeof (object)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
@@ -176,7 +176,7 @@ namespace On.Terraria.Net.Sockets
           typeof (byte[]),
           typeof (int),
           typeof (int),
-          typeof (SocketSendCallback),
+          typeof (global::Terraria.Net.Sockets.SocketSendCallback),
           typeof (object)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
@@ -193,7 +193,7 @@ namespace On.Terraria.Net.Sockets
           typeof (byte[]),
           typeof (int),
           typeof (int),
-          typeof (SocketReceiveCallback),
+          typeof (global::Terraria.Net.Sockets.SocketReceiveCallback),
           typeof (object)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
@@ -204,7 +204,7 @@ namespace On.Terraria.Net.Sockets
           typeof (byte[]),
           typeof (int),
           typeof (int),
-          typeof (SocketReceiveCallback),
+          typeof (global::Terraria.Net.Sockets.SocketReceiveCallback),
           typeof (object)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
@@ -240,14 +240,14 @@ namespace On.Terraria.Net.Sockets
       {
         HookEndpointManager.Add<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StartListening>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StartListening", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (SocketConnectionAccepted)
+          typeof (global::Terraria.Net.Sockets.SocketConnectionAccepted)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<On.Terraria.Net.Sockets.TcpSocket.hook_Terraria_Net_Sockets_ISocket_StartListening>((MethodBase) typeof (global::Terraria.Net.Sockets.TcpSocket).GetMethod("Terraria.Net.Sockets.ISocket.StartListening", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new Type[1]
         {
-          typeof (SocketConnectionAccepted)
+          typeof (global::Terraria.Net.Sockets.SocketConnectionAccepted)
         }, (ParameterModifier[]) null), (Delegate) value);
       }
     }

@@ -18,11 +18,11 @@ namespace On.Terraria.Social.WeGame {
             // NonPublic is included so the target resolves whatever its access level. Instance
             // without Static means a static method of the same name is never picked. A null binder
             // and null modifiers leave matching to the exact String parameter type.
-            add => HookEndpointManager.Add<hook_CompleteAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("CompleteAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            add => HookEndpointManager.Add<hook_CompleteAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("CompleteAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
             // Remove receives only the target method and the incoming delegate, so the delegate is
             // the only thing that tells one handler from another. Keep the instance used for the
             // add. A new lambda with the same body is a different delegate.
-            remove => HookEndpointManager.Remove<hook_CompleteAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("CompleteAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            remove => HookEndpointManager.Remove<hook_CompleteAchievement>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("CompleteAchievement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetEncryptionKey()"/>.
@@ -42,10 +42,10 @@ namespace On.Terraria.Social.WeGame {
         public static event hook_GetFloatStat GetFloatStat {
             // The Single a hook returns is the stat value the caller receives. With several hooks
             // attached, each orig leads to the next hook and finally to the original method.
-            add => HookEndpointManager.Add<hook_GetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            add => HookEndpointManager.Add<hook_GetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
             // This is the same lookup as the add, with a String parameter, instance methods of any
             // access.
-            remove => HookEndpointManager.Remove<hook_GetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            remove => HookEndpointManager.Remove<hook_GetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetIntStat(System.String)"/>.
@@ -53,9 +53,9 @@ namespace On.Terraria.Social.WeGame {
         public static event hook_GetIntStat GetIntStat {
             // The Int32 a hook returns replaces the stat read for the caller. Returning without
             // calling orig means the original lookup never runs for that name.
-            add => HookEndpointManager.Add<hook_GetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            add => HookEndpointManager.Add<hook_GetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
             // The type array must keep the single String entry to match the add accessor's target.
-            remove => HookEndpointManager.Remove<hook_GetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            remove => HookEndpointManager.Remove<hook_GetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("GetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.GetMyPlayerAchievement()"/>.
@@ -109,10 +109,10 @@ namespace On.Terraria.Social.WeGame {
         public static event hook_IsAchievementCompleted IsAchievementCompleted {
             // The Boolean a hook returns is what callers see for that name, regardless of what
             // orig would have reported.
-            add => HookEndpointManager.Add<hook_IsAchievementCompleted>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("IsAchievementCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            add => HookEndpointManager.Add<hook_IsAchievementCompleted>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("IsAchievementCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
             // The String-only type array must match the add accessor so the same overload is
             // addressed.
-            remove => HookEndpointManager.Remove<hook_IsAchievementCompleted>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("IsAchievementCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String)}, null), value);
+            remove => HookEndpointManager.Remove<hook_IsAchievementCompleted>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("IsAchievementCompleted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.RailEventCallBack(rail.RAILEventID,rail.EventBase)"/>.
@@ -156,10 +156,10 @@ namespace On.Terraria.Social.WeGame {
             // SetFloatStat returns a Boolean, and callers get the hook's value in place of the
             // original's. A hook that skips orig must still return one. Single must stay second in
             // the type array to match the (String, Single) signature.
-            add => HookEndpointManager.Add<hook_SetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
+            add => HookEndpointManager.Add<hook_SetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Single)}, null), value);
             // Removal needs the same (String, Single) lookup as the add, or it addresses a
             // different method.
-            remove => HookEndpointManager.Remove<hook_SetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
+            remove => HookEndpointManager.Remove<hook_SetFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Single)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.SetIntStat(System.String,System.Int32)"/>.
@@ -168,10 +168,10 @@ namespace On.Terraria.Social.WeGame {
             // Int32 as the second type keeps this lookup on the (String, Int32) signature. As with
             // SetFloatStat, the hook's Boolean is what callers see, whether or not orig was
             // called.
-            add => HookEndpointManager.Add<hook_SetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
+            add => HookEndpointManager.Add<hook_SetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Int32)}, null), value);
             // The flags and type list mirror the add accessor exactly, so both resolve the same
             // MethodInfo.
-            remove => HookEndpointManager.Remove<hook_SetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
+            remove => HookEndpointManager.Remove<hook_SetIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("SetIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Int32)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.Shutdown()"/>.
@@ -200,9 +200,9 @@ namespace On.Terraria.Social.WeGame {
             // The second entry, Single, separates this target from a same-named method with
             // another value type. A hook can pass orig a changed value, which lets it alter the
             // update without replacing it.
-            add => HookEndpointManager.Add<hook_UpdateFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
+            add => HookEndpointManager.Add<hook_UpdateFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Single)}, null), value);
             // The (String, Single) lookup must match the add accessor.
-            remove => HookEndpointManager.Remove<hook_UpdateFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Single)}, null), value);
+            remove => HookEndpointManager.Remove<hook_UpdateFloatStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateFloatStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Single)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to <see cref="Terraria.Social.WeGame.AchievementsSocialModule.UpdateIntStat(System.String,System.Int32)"/>.
@@ -210,9 +210,9 @@ namespace On.Terraria.Social.WeGame {
         public static event hook_UpdateIntStat UpdateIntStat {
             // Int32 as the second type keeps this lookup on the (String, Int32) signature. A hook
             // may forward a different value to orig or drop the update by not calling it.
-            add => HookEndpointManager.Add<hook_UpdateIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
+            add => HookEndpointManager.Add<hook_UpdateIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Int32)}, null), value);
             // This mirrors the add accessor's lookup, so removal addresses the same method.
-            remove => HookEndpointManager.Remove<hook_UpdateIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.String), typeof(System.Int32)}, null), value);
+            remove => HookEndpointManager.Remove<hook_UpdateIntStat>(typeof(global::Terraria.Social.WeGame.AchievementsSocialModule).GetMethod("UpdateIntStat", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::System.String), typeof(global::System.Int32)}, null), value);
         }
         /// <summary>
         /// A detour which will be applied to the default constructor of <see cref="Terraria.Social.WeGame.AchievementsSocialModule"/>.

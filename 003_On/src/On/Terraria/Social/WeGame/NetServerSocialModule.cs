@@ -178,11 +178,11 @@ namespace On.Terraria.Social.WeGame
                 // The parameter type must be exactly the closed List<rail.RailFriendInfo>. List is
                 // a reference type, so the handler gets the caller's list object itself. Items it
                 // adds or removes before or after calling orig are visible to the caller.
-                HookEndpointManager.Add<hook_GetRailFriendList>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("GetRailFriendList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
+                HookEndpointManager.Add<hook_GetRailFriendList>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("GetRailFriendList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GetRailFriendList>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("GetRailFriendList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
+                HookEndpointManager.Remove<hook_GetRailFriendList>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("GetRailFriendList", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
             }
         }
 
@@ -239,11 +239,11 @@ namespace On.Terraria.Social.WeGame
             {
                 // The string returned by the handler replaces the method's result. The list
                 // argument is the caller's own object, as in GetRailFriendList.
-                HookEndpointManager.Add<hook_DumpFriendListString>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("DumpFriendListString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
+                HookEndpointManager.Add<hook_DumpFriendListString>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("DumpFriendListString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_DumpFriendListString>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("DumpFriendListString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
+                HookEndpointManager.Remove<hook_DumpFriendListString>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("DumpFriendListString", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Collections.Generic.List<rail.RailFriendInfo>) }, null), value);
             }
         }
 
@@ -298,11 +298,11 @@ namespace On.Terraria.Social.WeGame
                 // RailID comes last, after the buffer and its size. TryAuthUserByRecvData puts the
                 // RailID first, so copying one lookup into the other would not match this
                 // signature. System.Byte[] and byte[] name the same type.
-                HookEndpointManager.Add<hook_OnPacketRead>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnPacketRead", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Byte[]), typeof(int), typeof(rail.RailID) }, null), value);
+                HookEndpointManager.Add<hook_OnPacketRead>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnPacketRead", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Byte[]), typeof(int), typeof(rail.RailID) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_OnPacketRead>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnPacketRead", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(System.Byte[]), typeof(int), typeof(rail.RailID) }, null), value);
+                HookEndpointManager.Remove<hook_OnPacketRead>(typeof(global::Terraria.Social.WeGame.NetServerSocialModule).GetMethod("OnPacketRead", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Byte[]), typeof(int), typeof(rail.RailID) }, null), value);
             }
         }
 

@@ -218,8 +218,8 @@ namespace On.Terraria.UI.Chat
             // PositionedSnippet hooks receive self by ref. A hook that assigns to self, or to its
             // fields, changes the instance the caller passed, not a local copy. The five types
             // must match snippet, origIndex, line, position and size in that order.
-            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>Delegate type for hooking <c>Terraria.UI.Chat.PositionedSnippet.Scale</c>.</summary>
@@ -248,8 +248,8 @@ namespace IL.Terraria.UI.Chat
         {
             // This lookup must match the On event for this constructor. Keep the five types and
             // their order in step with it.
-            add { HookEndpointManager.Modify<On.Terraria.UI.Chat.PositionedSnippet.hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<On.Terraria.UI.Chat.PositionedSnippet.hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value); }
+            add { HookEndpointManager.Modify<On.Terraria.UI.Chat.PositionedSnippet.hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify<On.Terraria.UI.Chat.PositionedSnippet.hook_ctor>(typeof(global::Terraria.UI.Chat.PositionedSnippet).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.UI.Chat.TextSnippet), typeof(int), typeof(int), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value); }
         }
 
         /// <summary>Event provider for hooking <c>Terraria.UI.Chat.PositionedSnippet.Scale</c>.</summary>

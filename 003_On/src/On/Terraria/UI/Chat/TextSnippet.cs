@@ -3,7 +3,6 @@
 using Microsoft.CodeAnalysis;
 using MonoMod.Backports;
 using MonoMod.Cil;
-using MonoMod.InlineRT;
 using MonoMod.RuntimeDetour;
 using MonoMod.Utils;
 using ReLogic.Graphics;

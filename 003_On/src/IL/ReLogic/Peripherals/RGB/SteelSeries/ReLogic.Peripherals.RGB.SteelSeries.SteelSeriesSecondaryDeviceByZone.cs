@@ -26,7 +26,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
             // constructor whatever its access, and Instance keeps the static constructor out.
             remove => HookEndpointManager.Unmodify<hook_ctor>(
                 typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile),
@@ -38,7 +38,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
                     null),
                 value); add => HookEndpointManager.Modify<hook_ctor>(
                 typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile),
@@ -55,12 +55,12 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
             // Type.EmptyTypes selects only the parameterless Present. An overload taking arguments
             // would need its own event with its own type list.
             remove => HookEndpointManager.Unmodify<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Modify<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -71,12 +71,12 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
             // Detaching works with the same delegate instance that was attached. Keep the
             // manipulator in a field rather than passing a fresh lambda to add and remove.
             remove => HookEndpointManager.Unmodify<hook_TryGetEventUpdateRequest>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Modify<hook_TryGetEventUpdateRequest>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -88,7 +88,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
             // the element types would describe a different signature, and the lookup would not
             // find this method.
             remove => HookEndpointManager.Unmodify<hook_CollectEventsToTrack>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::SteelSeries.GameSense.Bind_Event[]),
@@ -96,7 +96,7 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries {
                     },
                     null),
                 value); add => HookEndpointManager.Modify<hook_CollectEventsToTrack>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::SteelSeries.GameSense.Bind_Event[]),
@@ -132,7 +132,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
             // step if the target's signature changes.
             remove => HookEndpointManager.Remove<hook_ctor>(
                 typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile),
@@ -144,7 +144,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
                     null),
                 value); add => HookEndpointManager.Add<hook_ctor>(
                 typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetConstructor(
-                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                    global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile),
@@ -166,12 +166,12 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_Present Present {
             remove => HookEndpointManager.Remove<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("Present", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -180,12 +180,12 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_TryGetEventUpdateRequest TryGetEventUpdateRequest {
             remove => HookEndpointManager.Remove<hook_TryGetEventUpdateRequest>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
                 value); add => HookEndpointManager.Add<hook_TryGetEventUpdateRequest>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     Type.EmptyTypes,
                     null),
@@ -202,7 +202,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// <summary>Add a hook to a method.</summary>
         public static event hook_CollectEventsToTrack CollectEventsToTrack {
             remove => HookEndpointManager.Remove<hook_CollectEventsToTrack>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::SteelSeries.GameSense.Bind_Event[]),
@@ -210,7 +210,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
                     },
                     null),
                 value); add => HookEndpointManager.Add<hook_CollectEventsToTrack>(
-                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public,
+                typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesSecondaryDeviceByZone).GetMethod("CollectEventsToTrack", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public,
                     null,
                     new Type[]{
                         typeof(global::SteelSeries.GameSense.Bind_Event[]),

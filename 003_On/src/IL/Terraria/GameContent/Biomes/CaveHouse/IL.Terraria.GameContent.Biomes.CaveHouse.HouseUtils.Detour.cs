@@ -199,14 +199,14 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
             {
                 HookEndpointManager.Modify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_AreRoomLocationsValid>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("AreRoomLocationsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_AreRoomLocationsValid>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("AreRoomLocationsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }
@@ -221,14 +221,14 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
                 // apart.
                 HookEndpointManager.Modify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_GetHouseType>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("GetHouseType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_GetHouseType>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("GetHouseType", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }
@@ -243,7 +243,7 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
                 // no match.
                 HookEndpointManager.Modify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_AreRoomsValid>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("AreRoomsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                     typeof(global::Terraria.WorldBuilding.StructureMap),
                     typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType),
                 }, null), value);
@@ -252,7 +252,7 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
             {
                 HookEndpointManager.Unmodify<On.Terraria.GameContent.Biomes.CaveHouse.HouseUtils.hook_AreRoomsValid>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseUtils).GetMethod("AreRoomsValid", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                     typeof(global::Terraria.WorldBuilding.StructureMap),
                     typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType),
                 }, null), value);
@@ -290,14 +290,14 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
                 // then selects the one taking IEnumerable<Rectangle>.
                 HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }
@@ -369,14 +369,14 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
                 // resolve the same ConstructorInfo.
                 HookEndpointManager.Modify<On.Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder.hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.IceHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }
@@ -428,14 +428,14 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
             {
                 HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }
@@ -499,14 +499,14 @@ namespace IL.Terraria.GameContent.Biomes.CaveHouse
                 // JungleHouseBuilder's hook_ctor.
                 HookEndpointManager.Modify<On.Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder.hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder.hook_ctor>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.JungleHouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
                 {
-                    typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
+                    typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>),
                 }, null), value);
             }
         }

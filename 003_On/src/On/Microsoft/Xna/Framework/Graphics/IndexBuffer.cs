@@ -36,10 +36,10 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // The type array must list the parameter types in declaration order (GraphicsDevice,
             // IndexElementSize, Int32, BufferUsage) to match this exact overload. Reordering them
             // or swapping a type picks another overload or none.
-            add { HookEndpointManager.Add<hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::Microsoft.Xna.Framework.Graphics.IndexElementSize), typeof(System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::Microsoft.Xna.Framework.Graphics.IndexElementSize), typeof(global::System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
             // Keep this lookup identical to the add side so removal targets the constructor the
             // hook was attached to.
-            remove { HookEndpointManager.Remove<hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::Microsoft.Xna.Framework.Graphics.IndexElementSize), typeof(System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor_GraphicsDevice_IndexElementSize_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::Microsoft.Xna.Framework.Graphics.IndexElementSize), typeof(global::System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
         }
 
         //args: IndexBuffer self, GraphicsDevice graphicsDevice, Type indexType, int indexCount, BufferUsage usage
@@ -48,10 +48,10 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // Differs from the overload above only in its second parameter, System.Type instead of
             // IndexElementSize. That one type tells the two constructors apart, so each needs its
             // own hook.
-            add { HookEndpointManager.Add<hook_ctor_GraphicsDevice_Type_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.Type), typeof(System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
+            add { HookEndpointManager.Add<hook_ctor_GraphicsDevice_Type_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::System.Type), typeof(global::System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
             // Must mirror the add side, including typeof(System.Type), to detach from this
             // overload and not the IndexElementSize one.
-            remove { HookEndpointManager.Remove<hook_ctor_GraphicsDevice_Type_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(System.Type), typeof(System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_ctor_GraphicsDevice_Type_int_BufferUsage>(typeof(global::Microsoft.Xna.Framework.Graphics.IndexBuffer).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.GraphicsDevice), typeof(global::System.Type), typeof(global::System.Int32), typeof(global::Microsoft.Xna.Framework.Graphics.BufferUsage) }, null), value); }
         }
         ///<summary>Delegate type for the ctor_GraphicsDevice_Type_int_BufferUsage hook. It's recommended to use the hook_ctor_GraphicsDevice_Type_int_BufferUsage for clarity, but you can also use this delegate.</summary>
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -22,10 +22,10 @@ namespace On.Microsoft.Xna.Framework.Graphics
             // Only the overload taking a single string is matched, so calls through any other
             // MeasureString overload bypass this hook. The hook's Vector2 return value replaces
             // the measured size, so a hook that skips orig must produce the size itself.
-            add { HookEndpointManager.Add<hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null), value); }
+            add { HookEndpointManager.Add<hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null), value); }
             // Remove with the same delegate instance that was added, using a lookup that mirrors
             // add.
-            remove { HookEndpointManager.Remove<hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String) }, null), value); }
+            remove { HookEndpointManager.Remove<hook_MeasureString>(typeof(global::Microsoft.Xna.Framework.Graphics.SpriteFont).GetMethod("MeasureString", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String) }, null), value); }
         }
 
         //args: SpriteFont self

@@ -21,11 +21,11 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
         public static event hook_ctor ctor {
             // Self is allocated before the hook runs. Fields set by the original constructor exist
             // only after orig returns.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
             // Pass the same delegate that was added, with a lookup identical to the one in add.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.VendorColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>
@@ -41,11 +41,11 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
         public static event hook_Initialize Initialize {
             // The method is found by name at runtime, and the doc reference above is not checked
             // by the compiler. A rename therefore shows up only here, as a null from GetMethod.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Initialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add lookup.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Initialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Initialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>
         /// This is the teardown counterpart to Initialize. Hooks on one are not applied to the
@@ -59,21 +59,21 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
         /// <summary>Hook on method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.Uninitialize()" />.</summary>
         public static event hook_Uninitialize Uninitialize {
             // The empty type array means only a parameterless Uninitialize matches.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Uninitialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Uninitialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // Use the same lookup and delegate instance as add.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Uninitialize>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Uninitialize>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("Uninitialize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
         /// <summary>Hook on method <see cref="!:ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup.GetEnumerator()" />.</summary>
         public static event hook_GetEnumerator GetEnumerator {
             // The method is matched by name with no parameters. The delegate's
             // IEnumerator<RgbDevice> return type must stay in step with the target's.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEnumerator>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEnumerator>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add lookup. Detaching needs the delegate instance that was added.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEnumerator>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEnumerator>(
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerDeviceGroup).GetMethod("GetEnumerator", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

@@ -22,10 +22,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             // place only after orig returns. The lookup requires exactly one DeviceColorProfile
             // parameter.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
             // This needs the same lookup and the same delegate instance as add.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>
@@ -42,10 +42,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             // This matches only a parameterless instance Present, and non-public members are
             // included.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This mirrors the add lookup.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerHeadset).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

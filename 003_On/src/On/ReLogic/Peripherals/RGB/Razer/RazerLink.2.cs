@@ -22,10 +22,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             // sets up exists only after the hook calls orig. The lookup needs exactly one
             // DeviceColorProfile parameter.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
             // This must match the add lookup and must be given the same delegate to detach it.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile) }, null), value);
         }
         #nullable disable
         /// <summary>
@@ -42,10 +42,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             // The empty type array matches only a parameterless Present, so any overload with
             // parameters is never picked.
             add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             // This uses the same lookup as add and must be passed the delegate that was added.
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Present>(
-                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                typeof(global::ReLogic.Peripherals.RGB.Razer.RazerLink).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
         }
     }
 

@@ -18,12 +18,12 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 // The constructor is looked up by its exact parameter list, a single
                 // DeviceColorProfile. If that signature changes, GetConstructor returns null
                 // rather than picking a nearby overload.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
             remove {
                 // Removal repeats the add lookup word for word, so the same constructor and
                 // handler are addressed. Keep the two in step when editing either.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
         }
 
@@ -31,10 +31,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             add {
                 // The empty type array matches only the parameterless Present. The Instance flag
                 // leaves out any static method with that name.
-                HookEndpointManager.Add<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -48,19 +48,19 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             add {
                 // The On hook_ctor type argument ties this IL edit to the constructor's delegate
                 // shape. This class breaks if the On delegates are renamed.
-                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
-                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerKeypad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerKeypad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 

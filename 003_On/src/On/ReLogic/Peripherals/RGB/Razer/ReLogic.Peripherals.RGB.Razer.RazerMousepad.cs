@@ -18,10 +18,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             add {
                 // The constructor is matched on exactly one DeviceColorProfile parameter, as for
                 // the other devices.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
         }
 
@@ -30,12 +30,12 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
                 // CreatePositionList is static, so Static is used in place of Instance. With
                 // Instance the lookup returns null. The empty type array allows only the
                 // parameterless overload.
-                HookEndpointManager.Add<hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
             remove {
                 // Removal uses the same static lookup as add. Changing one flag set without the
                 // other leaves the two accessors pointing at different members.
-                HookEndpointManager.Remove<hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -43,10 +43,10 @@ namespace On.ReLogic.Peripherals.RGB.Razer {
             add {
                 // Present here is an instance method, so Instance is back in the flags, unlike the
                 // static lookup above.
-                HookEndpointManager.Add<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Add<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Remove<hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -62,10 +62,10 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
         
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
             add {
-                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
+                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Peripherals.RGB.DeviceColorProfile)}, null), value);
             }
         }
 
@@ -73,19 +73,19 @@ namespace IL.ReLogic.Peripherals.RGB.Razer {
             add {
                 // The static lookup is paired with the On hook_CreatePositionList delegate, whose
                 // shape has no instance parameter.
-                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_CreatePositionList>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("CreatePositionList", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new global::System.Type[]{}, null), value);
             }
         }
 
         public static event global::MonoMod.Cil.ILContext.Manipulator Present {
             add {
-                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[]{}, null), value);
+                HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.Razer.RazerMousepad.hook_Present>(typeof(global::ReLogic.Peripherals.RGB.Razer.RazerMousepad).GetMethod("Present", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 

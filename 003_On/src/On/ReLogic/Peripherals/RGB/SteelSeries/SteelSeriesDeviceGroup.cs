@@ -31,7 +31,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// different enumerator changes which devices they see.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator<RgbDevice> hook_GetEnumerator(orig_GetEnumerator orig, RealSteelSeriesDeviceGroup self);
+        public delegate IEnumerator<global::ReLogic.Peripherals.RGB.RgbDevice> hook_GetEnumerator(orig_GetEnumerator orig, RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Initialize(orig_Initialize orig, RealSteelSeriesDeviceGroup self);
@@ -53,13 +53,13 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// the device untracked and off the list.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_TrackDeviceAndAddItToList(orig_TrackDeviceAndAddItToList orig, RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.SteelSeries.RgbDevice device);
+        public delegate void hook_TrackDeviceAndAddItToList(orig_TrackDeviceAndAddItToList orig, RealSteelSeriesDeviceGroup self, List<global::ReLogic.Peripherals.RGB.RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.RgbDevice device);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Uninitialize(orig_Uninitialize orig, RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateDeviceList(orig_UpdateDeviceList orig, RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList);
+        public delegate void hook_UpdateDeviceList(orig_UpdateDeviceList orig, RealSteelSeriesDeviceGroup self, List<global::ReLogic.Peripherals.RGB.RgbDevice> deviceList);
 
         /// <summary>
         /// These two handlers mirror the connection's active and inactive transitions. Hooking them
@@ -76,7 +76,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         /// original constructor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.SteelSeries.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
+        public delegate void hook_ctor(orig_ctor orig, RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Application_ApplicationExit(RealSteelSeriesDeviceGroup self, object sender, EventArgs e);
@@ -88,7 +88,7 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         public delegate void orig_DisconnectFromGameSense(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate IEnumerator<RgbDevice> orig_GetEnumerator(RealSteelSeriesDeviceGroup self);
+        public delegate IEnumerator<global::ReLogic.Peripherals.RGB.RgbDevice> orig_GetEnumerator(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Initialize(RealSteelSeriesDeviceGroup self);
@@ -106,13 +106,13 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         public delegate void orig_SendUpdatesForBindEvents(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_TrackDeviceAndAddItToList(RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.SteelSeries.RgbDevice device);
+        public delegate void orig_TrackDeviceAndAddItToList(RealSteelSeriesDeviceGroup self, List<global::ReLogic.Peripherals.RGB.RgbDevice> deviceList, global::ReLogic.Peripherals.RGB.RgbDevice device);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Uninitialize(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_UpdateDeviceList(RealSteelSeriesDeviceGroup self, List<RgbDevice> deviceList);
+        public delegate void orig_UpdateDeviceList(RealSteelSeriesDeviceGroup self, List<global::ReLogic.Peripherals.RGB.RgbDevice> deviceList);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig__gameSenseConnection_OnConnectionBecameActive(RealSteelSeriesDeviceGroup self);
@@ -121,6 +121,6 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries {
         public delegate void orig__gameSenseConnection_OnConnectionBecameInactive(RealSteelSeriesDeviceGroup self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.SteelSeries.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
+        public delegate void orig_ctor(RealSteelSeriesDeviceGroup self, global::ReLogic.Peripherals.RGB.VendorColorProfile colorProfiles, string gameNameIdInAllCaps, string gameDisplayName, IconColor iconColor);
     }
 }

@@ -24,11 +24,11 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
 			{
 				// The one-element type array must match the constructor's single tracker
 				// parameter, or the lookup finds no constructor.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -44,13 +44,13 @@ namespace On.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
 				// Remove with the same delegate instance given to add; a fresh delegate with the
 				// same target is a different instance.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 	}
@@ -67,11 +67,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_ctor>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::ReLogic.Peripherals.RGB.ARgbGameValueTracker)], null)!, value);
 			}
 		}
 		/// <summary>
@@ -82,11 +82,11 @@ namespace IL.ReLogic.Peripherals.RGB.SteelSeries
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay.hook_TryGetEventUpdateRequest>(typeof(global::ReLogic.Peripherals.RGB.SteelSeries.SteelSeriesEventRelay).GetMethod("TryGetEventUpdateRequest", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [], null)!, value);
 			}
 		}
 	}

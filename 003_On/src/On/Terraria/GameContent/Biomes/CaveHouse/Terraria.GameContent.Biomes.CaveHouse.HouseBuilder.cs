@@ -68,11 +68,11 @@ namespace On.Terraria.GameContent.Biomes.CaveHouse
                 // Overloads are chosen by exact parameter types in declaration order. The second
                 // entry must be IEnumerable<Rectangle> itself, not List<Rectangle> or any other
                 // concrete collection. Keep this array identical to the one in remove.
-                HookEndpointManager.Add<hook_ctor_HouseType_IEnumerable1>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType), typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>) }, null), value);
+                HookEndpointManager.Add<hook_ctor_HouseType_IEnumerable1>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor_HouseType_IEnumerable1>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType), typeof(System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>) }, null), value);
+                HookEndpointManager.Remove<hook_ctor_HouseType_IEnumerable1>(typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseBuilder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.GameContent.Biomes.CaveHouse.HouseType), typeof(global::System.Collections.Generic.IEnumerable<global::Microsoft.Xna.Framework.Rectangle>) }, null), value);
             }
         }
         /// <summary>

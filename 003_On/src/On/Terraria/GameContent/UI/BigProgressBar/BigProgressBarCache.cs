@@ -17,7 +17,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
       add
       {
         // Both parameters are float and are matched in order: current, then max.
-        HookEndpointManager.Add<BigProgressBarCache.hook_SetLife>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetLife", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Add<BigProgressBarCache.hook_SetLife>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetLife", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
@@ -25,7 +25,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
       }
       remove
       {
-        HookEndpointManager.Remove<BigProgressBarCache.hook_SetLife>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetLife", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Remove<BigProgressBarCache.hook_SetLife>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetLife", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
@@ -37,7 +37,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
     {
       add
       {
-        HookEndpointManager.Add<BigProgressBarCache.hook_SetShield>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Add<BigProgressBarCache.hook_SetShield>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)
@@ -45,7 +45,7 @@ namespace On.Terraria.GameContent.UI.BigProgressBar
       }
       remove
       {
-        HookEndpointManager.Remove<BigProgressBarCache.hook_SetShield>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new System.Type[2]
+        HookEndpointManager.Remove<BigProgressBarCache.hook_SetShield>((MethodBase) typeof (global::Terraria.GameContent.UI.BigProgressBar.BigProgressBarCache).GetMethod("SetShield", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, (Binder) null, new global::System.Type[2]
         {
           typeof (float),
           typeof (float)

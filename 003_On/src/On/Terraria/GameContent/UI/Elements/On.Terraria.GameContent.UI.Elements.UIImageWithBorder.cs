@@ -29,11 +29,11 @@ namespace On.Terraria.GameContent.UI.Elements {
             // Finds the constructor by its exact parameter types, including non-public ones, so
             // this type array must stay identical to the constructor's signature. If it no longer
             // matches, GetConstructor returns null instead of a constructor.
-            add => HookEndpointManager.Add<hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            add => HookEndpointManager.Add<hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
             // Removal looks up the same constructor again and needs the same delegate instance
             // that was added. A new lambda with the same body is a different delegate and matches
             // nothing.
-            remove => HookEndpointManager.Remove<hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_Asset1_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// Asset overload above.
         /// </summary>
         public static event hook_ctor_Texture2D_Texture2D ctor_Texture2D_Texture2D {
-            add => HookEndpointManager.Add<hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            add => HookEndpointManager.Add<hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor_Texture2D_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D), typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         public static event hook_SetBorder_Asset1 SetBorder_Asset1 {
             // Both this lookup and the one in remove must resolve the same overload, or removal
             // targets a different method than the one that was added.
-            add => HookEndpointManager.Add<hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
-            remove => HookEndpointManager.Remove<hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            add => HookEndpointManager.Add<hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
+            remove => HookEndpointManager.Remove<hook_SetBorder_Asset1>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>)}, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -75,8 +75,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// Asset overload, which is a separate method.
         /// </summary>
         public static event hook_SetBorder_Texture2D SetBorder_Texture2D {
-            add => HookEndpointManager.Add<hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
-            remove => HookEndpointManager.Remove<hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            add => HookEndpointManager.Add<hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
+            remove => HookEndpointManager.Remove<hook_SetBorder_Texture2D>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("SetBorder", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.Texture2D)}, null), value);
         }
 
         /// <summary>
@@ -90,8 +90,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// public or protected.
         /// </summary>
         public static event hook_DrawSelf DrawSelf {
-            add => HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            add => HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIImageWithBorder).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
     }
 }

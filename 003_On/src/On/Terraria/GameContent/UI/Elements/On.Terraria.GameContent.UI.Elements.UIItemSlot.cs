@@ -23,8 +23,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void orig_ctor(global::Terraria.GameContent.UI.Elements.UIItemSlot self, global::Terraria.Item[] itemArray, int itemIndex, int itemSlotContext);
         public static event hook_ctor ctor {
             // Order matters in the type array: Item[] first, then two ints.
-            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
-            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
+            add => HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
+            remove => HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.Item[]), typeof(int), typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         public static event hook_HandleItemSlotLogic HandleItemSlotLogic {
             // The empty type array selects the parameterless overload. Matching by name alone
             // would become ambiguous if another overload with the same name existed.
-            add => HookEndpointManager.Add<hook_HandleItemSlotLogic>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("HandleItemSlotLogic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
-            remove => HookEndpointManager.Remove<hook_HandleItemSlotLogic>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("HandleItemSlotLogic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{}, null), value);
+            add => HookEndpointManager.Add<hook_HandleItemSlotLogic>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("HandleItemSlotLogic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+            remove => HookEndpointManager.Remove<hook_HandleItemSlotLogic>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("HandleItemSlotLogic", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -50,8 +50,8 @@ namespace On.Terraria.GameContent.UI.Elements {
         /// instance.
         /// </summary>
         public static event hook_DrawSelf DrawSelf {
-            add => HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
-            remove => HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            add => HookEndpointManager.Add<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+            remove => HookEndpointManager.Remove<hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UIItemSlot).GetMethod("DrawSelf", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
         }
     }
 }

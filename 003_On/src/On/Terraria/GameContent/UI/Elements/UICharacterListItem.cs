@@ -33,7 +33,7 @@ namespace On.Terraria.GameContent.UI.Elements {
                 // by int, in that order. NonPublic is included so a non-public constructor is
                 // still found. Static is omitted, so only instance members are candidates. If the
                 // signature changes, GetConstructor returns null and there is nothing to detour.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.IO.PlayerFileData), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.IO.PlayerFileData), typeof(int)}, null), value);
             }
             remove {
                 // Detaching works only when this lookup finds the same member as the one in add,
@@ -41,7 +41,7 @@ namespace On.Terraria.GameContent.UI.Elements {
                 // lambda with an identical body is a different delegate, so it will not remove
                 // anything and the first hook stays active. To detach later, keep the handler in a
                 // field and unsubscribe with that field.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.IO.PlayerFileData), typeof(int)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.IO.PlayerFileData), typeof(int)}, null), value);
             }
         }
 
@@ -59,10 +59,10 @@ namespace On.Terraria.GameContent.UI.Elements {
                 // is renamed, or its parameters change from UIMouseEvent and UIElement, GetMethod
                 // returns null and there is nothing to attach to. The project still compiles in
                 // that case.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -72,10 +72,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_FavoriteMouseOver(orig_FavoriteMouseOver orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_FavoriteMouseOver FavoriteMouseOver {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -85,10 +85,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_CloudMouseOver(orig_CloudMouseOver orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_CloudMouseOver CloudMouseOver {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -98,10 +98,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_PlayMouseOver(orig_PlayMouseOver orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_PlayMouseOver PlayMouseOver {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -111,10 +111,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_DeleteMouseOver(orig_DeleteMouseOver orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_DeleteMouseOver DeleteMouseOver {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -128,10 +128,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_DeleteMouseOut(orig_DeleteMouseOut orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_DeleteMouseOut DeleteMouseOut {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -145,10 +145,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_ButtonMouseOut(orig_ButtonMouseOut orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_ButtonMouseOut ButtonMouseOut {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ButtonMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("ButtonMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ButtonMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("ButtonMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ButtonMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("ButtonMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_ButtonMouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("ButtonMouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -162,10 +162,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_RenameButtonClick(orig_RenameButtonClick orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_RenameButtonClick RenameButtonClick {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_RenameButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("RenameButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -182,10 +182,10 @@ namespace On.Terraria.GameContent.UI.Elements {
             add {
                 // The lookup matches a single string parameter. An overload with extra parameters
                 // is not selected.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_OnFinishedSettingName>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("OnFinishedSettingName", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(string)}, null), value);
             }
         }
 
@@ -201,10 +201,10 @@ namespace On.Terraria.GameContent.UI.Elements {
             add {
                 // An empty type array selects the parameterless GoBackHere only. An overload that
                 // takes arguments is never matched by this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_GoBackHere>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("GoBackHere", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_GoBackHere>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("GoBackHere", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_GoBackHere>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("GoBackHere", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_GoBackHere>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("GoBackHere", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), value);
             }
         }
 
@@ -218,10 +218,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_CloudButtonClick(orig_CloudButtonClick orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_CloudButtonClick CloudButtonClick {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CloudButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CloudButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -235,10 +235,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_DeleteButtonClick(orig_DeleteButtonClick orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_DeleteButtonClick DeleteButtonClick {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DeleteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DeleteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -252,10 +252,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_PlayGame(orig_PlayGame orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_PlayGame PlayGame {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayGame>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayGame>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayGame>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_PlayGame>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("PlayGame", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -269,10 +269,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_FavoriteButtonClick(orig_FavoriteButtonClick orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Terraria.UI.UIMouseEvent evt, global::Terraria.UI.UIElement listeningElement);
         public static event hook_FavoriteButtonClick FavoriteButtonClick {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_FavoriteButtonClick>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("FavoriteButtonClick", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent), typeof(global::Terraria.UI.UIElement)}, null), value);
             }
         }
 
@@ -294,10 +294,10 @@ namespace On.Terraria.GameContent.UI.Elements {
             add {
                 // Matching on typeof(object) binds to CompareTo(object) only. A CompareTo overload
                 // with a more specific parameter type would not be selected by this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_CompareTo>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("CompareTo", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(object)}, null), value);
             }
         }
 
@@ -314,10 +314,10 @@ namespace On.Terraria.GameContent.UI.Elements {
                 // The single UIMouseEvent parameter is what separates this whole-entry handler
                 // from the button handlers, which take two parameters. Changing the type array
                 // would attach the hook to a different member.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOver>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOver", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
         }
 
@@ -329,10 +329,10 @@ namespace On.Terraria.GameContent.UI.Elements {
             add {
                 // This lookup uses the same one-parameter rule as MouseOver, so it targets the
                 // entry-level MouseOut rather than DeleteMouseOut or ButtonMouseOut.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_MouseOut>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("MouseOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Terraria.UI.UIMouseEvent)}, null), value);
             }
         }
 
@@ -350,10 +350,10 @@ namespace On.Terraria.GameContent.UI.Elements {
             add {
                 // The types must be SpriteBatch, Vector2 and float in that order. A double or a
                 // different vector type would not match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawPanel>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawPanel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawPanel>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawPanel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawPanel>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawPanel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawPanel>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawPanel", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(float)}, null), value);
             }
         }
 
@@ -369,10 +369,10 @@ namespace On.Terraria.GameContent.UI.Elements {
         public delegate void hook_DrawSelf(orig_DrawSelf orig, global::Terraria.GameContent.UI.Elements.UICharacterListItem self, global::Microsoft.Xna.Framework.Graphics.SpriteBatch spriteBatch);
         public static event hook_DrawSelf DrawSelf {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<On.Terraria.GameContent.UI.Elements.UICharacterListItem.hook_DrawSelf>(typeof(global::Terraria.GameContent.UI.Elements.UICharacterListItem).GetMethod("DrawSelf", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch)}, null), value);
             }
         }
     }

@@ -25,13 +25,13 @@ namespace On.Terraria.GameContent.UI.Elements
         {
             add
             {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
             remove
             {
                 // Removal repeats the same lookup. It must get the same delegate instance that was
                 // passed to add, not an equal lambda written again.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.String), typeof(global::Terraria.GameInput.InputMode), typeof(global::Microsoft.Xna.Framework.Color) }, null), value);
             }
         }
 
@@ -65,11 +65,11 @@ namespace On.Terraria.GameContent.UI.Elements
         {
             add
             {
-                HookEndpointManager.Add<hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Collections.Generic.List<System.String>) }, null), value);
+                HookEndpointManager.Add<hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Collections.Generic.List<global::System.String>) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(System.Collections.Generic.List<System.String>) }, null), value);
+                HookEndpointManager.Remove<hook_GenInput>(typeof(global::Terraria.GameContent.UI.Elements.UIKeybindingListItem).GetMethod("GenInput", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(global::System.Collections.Generic.List<global::System.String>) }, null), value);
             }
         }
 

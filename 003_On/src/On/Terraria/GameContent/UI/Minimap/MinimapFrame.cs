@@ -21,7 +21,7 @@ namespace On.Terraria.GameContent.UI.Minimap
                 // Instance without Static restricts the match to instance constructors, and Public
                 // | NonPublic matches whatever the access level. The Type[] selects the overload
                 // that takes an asset followed by a Vector2, in that order.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             // Every -= runs this accessor. The value passed in must be the delegate that was
             // added, not merely an equivalent lambda written again.
@@ -30,7 +30,7 @@ namespace On.Terraria.GameContent.UI.Minimap
                 // This repeats the add lookup exactly. If the flags or Type[] ever differ from
                 // those in add, removal targets a different member than the one the handler was
                 // added to.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -43,11 +43,11 @@ namespace On.Terraria.GameContent.UI.Minimap
             {
                 // SetResetButton is matched on an asset then a Vector2. A hook may change
                 // hoverTexture or position before passing them to orig.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetResetButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetResetButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetResetButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetResetButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetResetButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetResetButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetResetButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetResetButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace On.Terraria.GameContent.UI.Minimap
             {
                 // Same parameter shape as SetResetButton; the name string alone tells the two
                 // lookups apart.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomInButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomInButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -107,11 +107,11 @@ namespace On.Terraria.GameContent.UI.Minimap
             {
                 // Same parameter shape as SetZoomInButton; only the name string differs, so a typo
                 // here would bind the event to nothing or to the wrong setter.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetZoomOutButton>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("SetZoomOutButton", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
             }
         }
 
@@ -151,11 +151,11 @@ namespace On.Terraria.GameContent.UI.Minimap
             {
                 // DrawBackground and DrawForeground are matched on the single SpriteBatch
                 // parameter. Only the name distinguishes the two lookups.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawBackground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawBackground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawBackground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawBackground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawBackground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawBackground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawBackground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawBackground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
 
@@ -165,11 +165,11 @@ namespace On.Terraria.GameContent.UI.Minimap
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawForeground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawForeground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DrawForeground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawForeground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawForeground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawForeground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DrawForeground>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame).GetMethod("DrawForeground", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
 
@@ -306,11 +306,11 @@ namespace On.Terraria.GameContent.UI.Minimap
                     // The Type[] must list the constructor parameters in declaration order: asset,
                     // Vector2, Action. Action is the non-generic delegate, so a constructor taking
                     // Action<T> or another delegate type would not match.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2), typeof(Action) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Action) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ReLogic.Content.Asset<Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(Microsoft.Xna.Framework.Vector2), typeof(Action) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::ReLogic.Content.Asset<global::Microsoft.Xna.Framework.Graphics.Texture2D>), typeof(global::Microsoft.Xna.Framework.Vector2), typeof(Action) }, null), value);
                 }
             }
 
@@ -338,11 +338,11 @@ namespace On.Terraria.GameContent.UI.Minimap
                 {
                     // Draw is matched on a SpriteBatch then a Vector2. Both types are distinct, so
                     // the lookup fixes the order.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("Draw", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
             }
 
@@ -355,11 +355,11 @@ namespace On.Terraria.GameContent.UI.Minimap
                 {
                     // Both parameters are Vector2, so this lookup relies on the name and the
                     // parameter count of two.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsTouchingPoint>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("IsTouchingPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsTouchingPoint>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("IsTouchingPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsTouchingPoint>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("IsTouchingPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(Microsoft.Xna.Framework.Vector2), typeof(Microsoft.Xna.Framework.Vector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsTouchingPoint>(typeof(global::Terraria.GameContent.UI.Minimap.MinimapFrame.Button).GetMethod("IsTouchingPoint", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2), typeof(global::Microsoft.Xna.Framework.Vector2) }, null), value);
                 }
             }
         }

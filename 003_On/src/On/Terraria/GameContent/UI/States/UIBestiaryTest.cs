@@ -488,11 +488,11 @@ namespace On.Terraria.GameContent.UI.States
             {
                 // SpriteBatch comes from the Microsoft.Xna.Framework.Graphics using. Only the Draw
                 // overload taking exactly one SpriteBatch is matched.
-                HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+                HookEndpointManager.Add<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+                HookEndpointManager.Remove<hook_Draw>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("Draw", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
 
@@ -502,11 +502,11 @@ namespace On.Terraria.GameContent.UI.States
             {
                 // SetupGamepadPoints is also matched on a single SpriteBatch parameter, so it is
                 // found by name separately from Draw.
-                HookEndpointManager.Add<hook_SetupGamepadPoints>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("SetupGamepadPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+                HookEndpointManager.Add<hook_SetupGamepadPoints>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("SetupGamepadPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_SetupGamepadPoints>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("SetupGamepadPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(SpriteBatch) }, null), value);
+                HookEndpointManager.Remove<hook_SetupGamepadPoints>(typeof(global::Terraria.GameContent.UI.States.UIBestiaryTest).GetMethod("SetupGamepadPoints", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Graphics.SpriteBatch) }, null), value);
             }
         }
 

@@ -28,11 +28,11 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         /// </summary>
         public static event hook_ctor ctor {
             add {
-                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Add<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
         }
@@ -49,11 +49,11 @@ namespace On.Terraria.GameContent.Generation.Dungeon.Rooms {
         
         public static event hook_GetBoundingRadius GetBoundingRadius {
             add {
-                HookEndpointManager.Add<hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Add<hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new System.Type[] {
+                HookEndpointManager.Remove<hook_GetBoundingRadius>(typeof(global::Terraria.GameContent.Generation.Dungeon.Rooms.WormlikeDungeonRoomSettings).GetMethod("GetBoundingRadius", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
                                 }, null), value);
             }
         }
