@@ -76,21 +76,21 @@ namespace IL.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// EndInvoke is looked up by a single IAsyncResult parameter, the value that
+                /// EndInvoke is looked up by the by-ref parameters and the IAsyncResult that
                 /// BeginInvoke returns.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(global::System.IAsyncResult)
+                typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
             }, null), (global::System.Delegate)value);
                     } 
 
-                    // Same single-parameter lookup as the add, so both sides resolve the same
+                    // Same lookup as the add, so both sides resolve the same
                     // method.
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.Damage_PVE_InnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(global::System.IAsyncResult)
+                typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
             }, null), (global::System.Delegate)value);
                     } 
                 }

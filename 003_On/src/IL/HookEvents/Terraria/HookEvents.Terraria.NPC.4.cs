@@ -225,8 +225,8 @@ namespace IL.HookEvents.Terraria
 
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
-					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(IAsyncResult)], null), value);
+					add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)], null), value);
+					remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.AI_FindNearbyBookEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)], null), value);
 				}
 			}
 		}

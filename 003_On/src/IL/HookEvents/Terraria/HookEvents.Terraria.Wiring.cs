@@ -401,18 +401,18 @@ namespace IL.HookEvents.Terraria
         {
           add
           {
-            // EndInvoke takes only the IAsyncResult, so its signature is the same for every
-            // delegate here, whatever the Invoke parameters are.
-            HookEndpointManager.Modify<On.HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+            // EndInvoke takes Invoke's by-ref parameters, then the IAsyncResult, so its
+            // signature follows the by-ref parameters of Invoke.
+            HookEndpointManager.Modify<On.HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[3]
             {
-              typeof (IAsyncResult)
+              typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof (IAsyncResult)
             }, (ParameterModifier[]) null), (Delegate) value);
           }
           remove
           {
-            HookEndpointManager.Unmodify<On.HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+            HookEndpointManager.Unmodify<On.HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationInnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[3]
             {
-              typeof (IAsyncResult)
+              typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof (IAsyncResult)
             }, (ParameterModifier[]) null), (Delegate) value);
           }
         }
@@ -528,16 +528,16 @@ namespace IL.HookEvents.Terraria
         {
           add
           {
-            HookEndpointManager.Modify<On.HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+            HookEndpointManager.Modify<On.HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[3]
             {
-              typeof (IAsyncResult)
+              typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof (IAsyncResult)
             }, (ParameterModifier[]) null), (Delegate) value);
           }
           remove
           {
-            HookEndpointManager.Unmodify<On.HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[1]
+            HookEndpointManager.Unmodify<On.HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase) typeof (global::HookEvents.Terraria.Wiring.MassWireOperationStepEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, (Binder) null, new Type[3]
             {
-              typeof (IAsyncResult)
+              typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof (IAsyncResult)
             }, (ParameterModifier[]) null), (Delegate) value);
           }
         }

@@ -13,7 +13,7 @@ namespace IL.HookEvents.Terraria {
         public static partial class AI_189_VolcanoEventArgs {
             public static partial class OriginalMethodDelegate {
                 /// <summary>
-                /// Hooks the EndInvoke of this delegate. Whatever the Invoke signature, EndInvoke
+                /// Hooks the EndInvoke of this delegate. Invoke has no by-ref parameters, so EndInvoke
                 /// takes a single IAsyncResult, so it is looked up with that one parameter type.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
@@ -94,8 +94,8 @@ namespace IL.HookEvents.Terraria {
                     }
                 }
                 /// <summary>
-                /// EndInvoke here has the same single IAsyncResult parameter as every other
-                /// EndInvoke in this file.
+                /// EndInvoke here has a single IAsyncResult parameter, as Invoke has no by-ref
+                /// parameters.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
@@ -161,15 +161,15 @@ namespace IL.HookEvents.Terraria {
                     }
                 }
                 /// <summary>
-                /// The by-ref parameters are not listed here, because this lookup matches only the
-                /// single IAsyncResult parameter.
+                /// EndInvoke takes the by-ref parameters before the IAsyncResult, so they are
+                /// listed here too.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.RandomizeInsanityShadowForEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }
@@ -271,12 +271,12 @@ namespace IL.HookEvents.Terraria {
                 }
                 public static event ILContext.Manipulator EndInvoke {
                     add {
-                        // A change in the by-ref parameters does not affect this lookup, which
-                        // depends only on the IAsyncResult parameter.
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        // EndInvoke takes the by-ref parameters before the IAsyncResult, so a change
+                        // in them changes this lookup too.
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                     remove {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Projectile.AI_187_ShadowHand_GetVariationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -58,13 +58,13 @@ namespace IL.HookEvents.Terraria
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    // The lookup is by name plus the exact parameter list, here a single
+                    // The lookup is by name plus the exact parameter list, here the by-ref ones and
                     // IAsyncResult. When no method with that exact list exists, GetMethod returns
                     // null instead of a near match.
-                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)(object)value);
+                    add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), (Delegate)(object)value);
                     // This mirrors the add lookup. Keep the type array identical to the one in add
                     // so both accessors resolve to the same method.
-                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)(object)value);
+                    remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_053_HandleSentryNPCTargetingEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4] { typeof(int).MakeByRefType(), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null), (Delegate)(object)value);
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace IL.HookEvents.Terraria
 
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    // This is the same IAsyncResult-only lookup as the other EndInvoke hooks. Only
+                    // This is an IAsyncResult-only lookup, as Invoke has no by-ref parameters. Only
                     // the declaring type in typeof and the generic argument differ.
                     add => HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)(object)value);
                     remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.AI_197_HandleTileCollisionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(IAsyncResult) }, null), (Delegate)(object)value);

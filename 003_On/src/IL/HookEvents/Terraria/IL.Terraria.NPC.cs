@@ -669,20 +669,20 @@ namespace IL.HookEvents.Terraria
                 {
                     add
                     {
-                        // This EndInvoke lookup lists only IAsyncResult, and remove repeats it
-                        // exactly.
+                        // This EndInvoke lookup lists the by-ref parameters and IAsyncResult, and
+                        // remove repeats it exactly.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
 
                     remove
                     {
-                        // Same single-type list as in add, so both accessors resolve one method.
+                        // Same type list as in add, so both accessors resolve one method.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetPendingDamageEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), value);
                     }
                 }

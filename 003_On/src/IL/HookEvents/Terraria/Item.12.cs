@@ -139,8 +139,8 @@ namespace IL.HookEvents.Terraria
           remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(int).MakeByRefType(), typeof(AsyncCallback), typeof(object)}, null), value);
         }
         public static event ILContext.Manipulator EndInvoke {
-          add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(IAsyncResult)}, null), value);
-          remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(IAsyncResult)}, null), value);
+          add => HookEndpointManager.Modify<global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
+          remove => HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.Item.TryAddStackEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value);
         }
       }
     }

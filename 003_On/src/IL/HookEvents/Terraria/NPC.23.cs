@@ -38,8 +38,8 @@ public static partial class NPC
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
-				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
-				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(IAsyncResult) }, null), value);
 			}
 		}
 	}
@@ -88,8 +88,8 @@ public static partial class NPC
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
-				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
-				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooksEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(IAsyncResult) }, null), value);
 			}
 		}
 	}
@@ -128,8 +128,8 @@ public static partial class NPC
 			}
 			public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
 			{
-				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
-				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+				add => HookEndpointManager.Modify<R.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+				remove => HookEndpointManager.Unmodify<R.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(T.AI_AttemptToFindTeleportSpotNearBooks_SearchWallEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", Public | NonPublic | Instance, null, new[] { typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
 			}
 		}
 	}

@@ -184,16 +184,16 @@ public static partial class NPC
 			{
 				add
 				{
-					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 					{
-						typeof(IAsyncResult)
+						typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_FindSpotToSpawnSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[3]
 					{
-						typeof(IAsyncResult)
+						typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 			}
@@ -305,16 +305,16 @@ public static partial class NPC
 			{
 				add
 				{
-					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 					{
-						typeof(IAsyncResult)
+						typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 					{
-						typeof(IAsyncResult)
+						typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 			}
@@ -410,16 +410,16 @@ public static partial class NPC
 			{
 				add
 				{
-					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 					{
-						typeof(IAsyncResult)
+						typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[1]
+					HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.NPC.AI_123_Deerclops_TryMakingSpike_FindBestYEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[2]
 					{
-						typeof(IAsyncResult)
+						typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof(IAsyncResult)
 					}, null), value);
 				}
 			}

@@ -391,17 +391,17 @@ namespace IL.HookEvents.Terraria
 				{
 					add
 					{
-						// Matches an EndInvoke whose only parameter is IAsyncResult.
-						HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+						// Matches an EndInvoke of the by-ref parameters and IAsyncResult.
+						HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 						{
-							typeof(IAsyncResult)
+							typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult)
 						}, null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1]
+						HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 						{
-							typeof(IAsyncResult)
+							typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult)
 						}, null), value);
 					}
 				}

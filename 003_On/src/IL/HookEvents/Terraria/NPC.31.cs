@@ -82,8 +82,8 @@ namespace IL.HookEvents.Terraria
 
         public static event ILContext.Manipulator EndInvoke
         {
-          add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof (global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof (IAsyncResult) }, null), value);
-          remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof (global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof (IAsyncResult) }, null), value);
+          add => HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof (global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof (IAsyncResult) }, null), value);
+          remove => HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof (global::HookEvents.Terraria.NPC.GetFairyTreasureCoordsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(global::Microsoft.Xna.Framework.Point).MakeByRefType(), typeof (IAsyncResult) }, null), value);
         }
       }
     }

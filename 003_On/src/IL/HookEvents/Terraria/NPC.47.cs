@@ -31,15 +31,15 @@ namespace IL.HookEvents.Terraria
                     remove => HookEndpointManager.Unmodify<Hooks.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.hook_BeginInvoke>(typeof(Target.UnlockOrExchangePetEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool).MakeByRefType(), typeof(int), typeof(string), typeof(int), typeof(AsyncCallback), typeof(object) }, null), value);
                 }
                 /// <summary>
-                /// EndInvoke is looked up by its IAsyncResult parameter alone.
+                /// EndInvoke is looked up by its by-ref parameters and IAsyncResult.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     // The generic argument is the matching hook delegate type from the On
                     // namespace. It changes from member to member, while the method lookup follows
                     // the same pattern each time.
-                    add => HookEndpointManager.Modify<Hooks.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Target.UnlockOrExchangePetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
-                    remove => HookEndpointManager.Unmodify<Hooks.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Target.UnlockOrExchangePetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IAsyncResult) }, null), value);
+                    add => HookEndpointManager.Modify<Hooks.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Target.UnlockOrExchangePetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
+                    remove => HookEndpointManager.Unmodify<Hooks.UnlockOrExchangePetEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(Target.UnlockOrExchangePetEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                 }
             }
         }

@@ -333,7 +333,7 @@ namespace IL.HookEvents.Terraria
           add
           {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
               (Delegate)value
             );
           }
@@ -341,7 +341,7 @@ namespace IL.HookEvents.Terraria
           remove
           {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasLuckTextForWizardEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
               (Delegate)value
             );
           }
@@ -439,9 +439,9 @@ namespace IL.HookEvents.Terraria
         {
           add
           {
-            // EndInvoke is looked up with only the IAsyncResult parameter.
+            // EndInvoke is looked up with the by-ref parameters and the IAsyncResult.
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
               (Delegate)value
             );
           }
@@ -449,7 +449,7 @@ namespace IL.HookEvents.Terraria
           remove
           {
             global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult), }, null),
+              (MethodBase)(object)typeof(global::HookEvents.Terraria.NPC.HasSpecialEventTextEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string).MakeByRefType(), typeof(global::System.IAsyncResult), }, null),
               (Delegate)value
             );
           }

@@ -38,7 +38,7 @@ namespace IL.HookEvents.Terraria
 				// delegate. The type array must list the wrapper's parameters in their declared
 				// order, and if it drifts, GetMethod returns null rather than throwing. NonPublic
 				// is included so the lookup still matches a wrapper that is not public.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_IsInPhase2>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsInPhase2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_IsInPhase2EventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_IsInPhase2>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsInPhase2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_IsInPhase2EventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			// Removal repeats the reflection lookup rather than reusing a cached MethodInfo, so
 			// add and remove resolve the same method only while both argument lists stay
@@ -47,7 +47,7 @@ namespace IL.HookEvents.Terraria
 			{
 				// Pass the same delegate instance that was added. A new lambda with the same body
 				// is a different delegate and will not undo the earlier registration.
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_IsInPhase2>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsInPhase2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_IsInPhase2EventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_IsInPhase2>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsInPhase2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_IsInPhase2EventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -58,11 +58,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_IsGenuinelyEnraged>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsGenuinelyEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_IsGenuinelyEnragedEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_IsGenuinelyEnraged>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsGenuinelyEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_IsGenuinelyEnragedEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_IsGenuinelyEnraged>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsGenuinelyEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_IsGenuinelyEnragedEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_IsGenuinelyEnraged>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_IsGenuinelyEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_IsGenuinelyEnragedEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -76,11 +76,11 @@ namespace IL.HookEvents.Terraria
 				// After the NPC and the original delegate, the wrapper takes Vector2, int and
 				// float in that order. Reordering them here or in the remove accessor makes the
 				// lookup miss.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_DoMagicEffect>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DoMagicEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_DoMagicEffectEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int), typeof(float) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_DoMagicEffect>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DoMagicEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_DoMagicEffectEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int), typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_DoMagicEffect>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DoMagicEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_DoMagicEffectEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int), typeof(float) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_DoMagicEffect>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DoMagicEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_DoMagicEffectEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int), typeof(float) }, null), value);
 			}
 		}
 		/// <summary>
@@ -93,11 +93,11 @@ namespace IL.HookEvents.Terraria
 			{
 				// The first parameter is typed object, not TerrariaNPC, so the lookup must name
 				// object. Naming TerrariaNPC instead would match no overload.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeShouldEmpressBeEnraged>(typeof(HookEventsNPC).GetMethod("InvokeShouldEmpressBeEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(ShouldEmpressBeEnragedEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeShouldEmpressBeEnraged>(typeof(HookEventsNPC).GetMethod("InvokeShouldEmpressBeEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.ShouldEmpressBeEnragedEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeShouldEmpressBeEnraged>(typeof(HookEventsNPC).GetMethod("InvokeShouldEmpressBeEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(ShouldEmpressBeEnragedEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeShouldEmpressBeEnraged>(typeof(HookEventsNPC).GetMethod("InvokeShouldEmpressBeEnraged", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.ShouldEmpressBeEnragedEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -108,11 +108,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBossEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBossEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBossEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBossEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -125,11 +125,11 @@ namespace IL.HookEvents.Terraria
 			{
 				// The only extra argument is a Vector2 after the original delegate, so this
 				// signature differs from the phase and enrage hooks only by that one position.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_DashTo>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DashTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_DashToEventArgs.OriginalMethodDelegate), typeof(Vector2) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_120_HallowBoss_DashTo>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DashTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_DashToEventArgs.OriginalMethodDelegate), typeof(Vector2) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_DashTo>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DashTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_120_HallowBoss_DashToEventArgs.OriginalMethodDelegate), typeof(Vector2) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_120_HallowBoss_DashTo>(typeof(HookEventsNPC).GetMethod("InvokeAI_120_HallowBoss_DashTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_120_HallowBoss_DashToEventArgs.OriginalMethodDelegate), typeof(Vector2) }, null), value);
 			}
 		}
 		/// <summary>
@@ -143,11 +143,11 @@ namespace IL.HookEvents.Terraria
 				// There are five extra arguments: int, int, int, float, bool. Because the three
 				// ints share a type, swapping two of them in the wrapper would still satisfy this
 				// lookup while changing what each position means.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeBoss_CanShootExtraAt>(typeof(HookEventsNPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeBoss_CanShootExtraAt>(typeof(HookEventsNPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeBoss_CanShootExtraAt>(typeof(HookEventsNPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeBoss_CanShootExtraAt>(typeof(HookEventsNPC).GetMethod("InvokeBoss_CanShootExtraAt", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.Boss_CanShootExtraAtEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }, null), value);
 			}
 		}
 		/// <summary>
@@ -158,11 +158,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_119_Dandelion>(typeof(HookEventsNPC).GetMethod("InvokeAI_119_Dandelion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_119_DandelionEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_119_Dandelion>(typeof(HookEventsNPC).GetMethod("InvokeAI_119_Dandelion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_119_DandelionEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_119_Dandelion>(typeof(HookEventsNPC).GetMethod("InvokeAI_119_Dandelion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_119_DandelionEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_119_Dandelion>(typeof(HookEventsNPC).GetMethod("InvokeAI_119_Dandelion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_119_DandelionEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -173,11 +173,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_118_Seahorses>(typeof(HookEventsNPC).GetMethod("InvokeAI_118_Seahorses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_118_SeahorsesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_118_Seahorses>(typeof(HookEventsNPC).GetMethod("InvokeAI_118_Seahorses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_118_SeahorsesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_118_Seahorses>(typeof(HookEventsNPC).GetMethod("InvokeAI_118_Seahorses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_118_SeahorsesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_118_Seahorses>(typeof(HookEventsNPC).GetMethod("InvokeAI_118_Seahorses", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_118_SeahorsesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -188,11 +188,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_117_BloodNautilus>(typeof(HookEventsNPC).GetMethod("InvokeAI_117_BloodNautilus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_117_BloodNautilusEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_117_BloodNautilus>(typeof(HookEventsNPC).GetMethod("InvokeAI_117_BloodNautilus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_117_BloodNautilusEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_117_BloodNautilus>(typeof(HookEventsNPC).GetMethod("InvokeAI_117_BloodNautilus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_117_BloodNautilusEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_117_BloodNautilus>(typeof(HookEventsNPC).GetMethod("InvokeAI_117_BloodNautilus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_117_BloodNautilusEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -203,11 +203,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeBloodNautilus_CallForHelp>(typeof(HookEventsNPC).GetMethod("InvokeBloodNautilus_CallForHelp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeBloodNautilus_CallForHelp>(typeof(HookEventsNPC).GetMethod("InvokeBloodNautilus_CallForHelp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeBloodNautilus_CallForHelp>(typeof(HookEventsNPC).GetMethod("InvokeBloodNautilus_CallForHelp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeBloodNautilus_CallForHelp>(typeof(HookEventsNPC).GetMethod("InvokeBloodNautilus_CallForHelp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.BloodNautilus_CallForHelpEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -221,11 +221,11 @@ namespace IL.HookEvents.Terraria
 				// Like the enrage check, this wrapper takes object as its first parameter. The
 				// name keeps the get_ prefix that C# gives a compiled property getter, so the
 				// lookup string must include it exactly as written.
-				HookEndpointManager.Modify<OnNPC.hook_Invokeget_TooWindyForButterflies>(typeof(HookEventsNPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_Invokeget_TooWindyForButterflies>(typeof(HookEventsNPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_Invokeget_TooWindyForButterflies>(typeof(HookEventsNPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_Invokeget_TooWindyForButterflies>(typeof(HookEventsNPC).GetMethod("Invokeget_TooWindyForButterflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.get_TooWindyForButterfliesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -236,11 +236,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_116_WaterStriders>(typeof(HookEventsNPC).GetMethod("InvokeAI_116_WaterStriders", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_116_WaterStridersEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_116_WaterStriders>(typeof(HookEventsNPC).GetMethod("InvokeAI_116_WaterStriders", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_116_WaterStridersEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_116_WaterStriders>(typeof(HookEventsNPC).GetMethod("InvokeAI_116_WaterStriders", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_116_WaterStridersEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_116_WaterStriders>(typeof(HookEventsNPC).GetMethod("InvokeAI_116_WaterStriders", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_116_WaterStridersEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -251,11 +251,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_115_LadyBugs>(typeof(HookEventsNPC).GetMethod("InvokeAI_115_LadyBugs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_115_LadyBugsEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_115_LadyBugs>(typeof(HookEventsNPC).GetMethod("InvokeAI_115_LadyBugs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_115_LadyBugsEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_115_LadyBugs>(typeof(HookEventsNPC).GetMethod("InvokeAI_115_LadyBugs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_115_LadyBugsEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_115_LadyBugs>(typeof(HookEventsNPC).GetMethod("InvokeAI_115_LadyBugs", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_115_LadyBugsEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -266,11 +266,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_114_Dragonflies>(typeof(HookEventsNPC).GetMethod("InvokeAI_114_Dragonflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_114_DragonfliesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_114_Dragonflies>(typeof(HookEventsNPC).GetMethod("InvokeAI_114_Dragonflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_114_DragonfliesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_114_Dragonflies>(typeof(HookEventsNPC).GetMethod("InvokeAI_114_Dragonflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_114_DragonfliesEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_114_Dragonflies>(typeof(HookEventsNPC).GetMethod("InvokeAI_114_Dragonflies", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_114_DragonfliesEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -281,11 +281,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_113_WindyBalloon>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_113_WindyBalloonEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_113_WindyBalloon>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_113_WindyBalloonEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_113_WindyBalloon>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_113_WindyBalloonEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_113_WindyBalloon>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_113_WindyBalloonEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -296,11 +296,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_113_WindyBalloon_GetSlaveNPC>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon_GetSlaveNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_113_WindyBalloon_GetSlaveNPCEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_113_WindyBalloon_GetSlaveNPC>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon_GetSlaveNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_113_WindyBalloon_GetSlaveNPCEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_113_WindyBalloon_GetSlaveNPC>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon_GetSlaveNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_113_WindyBalloon_GetSlaveNPCEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_113_WindyBalloon_GetSlaveNPC>(typeof(HookEventsNPC).GetMethod("InvokeAI_113_WindyBalloon_GetSlaveNPC", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_113_WindyBalloon_GetSlaveNPCEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -311,11 +311,11 @@ namespace IL.HookEvents.Terraria
 		{
 			add
 			{
-				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_112_FairyCritter>(typeof(HookEventsNPC).GetMethod("InvokeAI_112_FairyCritter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_112_FairyCritterEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeAI_112_FairyCritter>(typeof(HookEventsNPC).GetMethod("InvokeAI_112_FairyCritter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_112_FairyCritterEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_112_FairyCritter>(typeof(HookEventsNPC).GetMethod("InvokeAI_112_FairyCritter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(AI_112_FairyCritterEventArgs.OriginalMethodDelegate) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeAI_112_FairyCritter>(typeof(HookEventsNPC).GetMethod("InvokeAI_112_FairyCritter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.AI_112_FairyCritterEventArgs.OriginalMethodDelegate) }, null), value);
 			}
 		}
 		/// <summary>
@@ -329,11 +329,11 @@ namespace IL.HookEvents.Terraria
 				// This wrapper takes object first and then Vector2 and int. It is the only hook in
 				// this class that has both an object first parameter and extra arguments, so both
 				// parts of the list must change together.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeFairyEffects>(typeof(HookEventsNPC).GetMethod("InvokeFairyEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(FairyEffectsEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeFairyEffects>(typeof(HookEventsNPC).GetMethod("InvokeFairyEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeFairyEffects>(typeof(HookEventsNPC).GetMethod("InvokeFairyEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(FairyEffectsEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeFairyEffects>(typeof(HookEventsNPC).GetMethod("InvokeFairyEffects", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(object), typeof(global::HookEvents.Terraria.NPC.FairyEffectsEventArgs.OriginalMethodDelegate), typeof(Vector2), typeof(int) }, null), value);
 			}
 		}
 		/// <summary>
@@ -347,11 +347,11 @@ namespace IL.HookEvents.Terraria
 				// Point resolves to Microsoft.Xna.Framework.Point through the using directives.
 				// The two ints and the two bools must stay in the wrapper's order, because
 				// neighbours of the same type can be swapped without the lookup noticing.
-				HookEndpointManager.Modify<OnNPC.hook_InvokeGetBirdFlightRecommendation>(typeof(HookEventsNPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(Point), typeof(bool), typeof(bool) }, null), value);
+				HookEndpointManager.Modify<OnNPC.hook_InvokeGetBirdFlightRecommendation>(typeof(HookEventsNPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(Point), typeof(bool), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<OnNPC.hook_InvokeGetBirdFlightRecommendation>(typeof(HookEventsNPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(Point), typeof(bool), typeof(bool) }, null), value);
+				HookEndpointManager.Unmodify<OnNPC.hook_InvokeGetBirdFlightRecommendation>(typeof(HookEventsNPC).GetMethod("InvokeGetBirdFlightRecommendation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(TerrariaNPC), typeof(global::HookEvents.Terraria.NPC.GetBirdFlightRecommendationEventArgs.OriginalMethodDelegate), typeof(int), typeof(int), typeof(Point), typeof(bool), typeof(bool) }, null), value);
 			}
 		}
 	}

@@ -215,8 +215,8 @@ namespace IL.HookEvents.Terraria
                 }
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
-                    add { HookEndpointManager.Modify<OnNPC.GetLifeStatsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-                    remove { HookEndpointManager.Unmodify<OnNPC.GetLifeStatsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
+                    add { HookEndpointManager.Modify<OnNPC.GetLifeStatsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
+                    remove { HookEndpointManager.Unmodify<OnNPC.GetLifeStatsEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(TargetNPC.GetLifeStatsEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
                 }
             }
         }

@@ -200,7 +200,7 @@ namespace IL.HookEvents.Terraria {
             }
         /// <summary>
         /// The resync delegate takes one Microsoft.Xna.Framework.Rectangle. Every member hooked
-        /// here is reached through typeof(ResyncTiles_RectangleEventArgs) or its nested delegate.
+        /// here is reached through typeof(global::HookEvents.Terraria.and.here.ResyncTiles_RectangleEventArgs) or its nested delegate.
         /// </summary>
         public static partial class ResyncTiles_RectangleEventArgs {
             /// <summary>

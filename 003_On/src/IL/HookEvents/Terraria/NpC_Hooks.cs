@@ -390,18 +390,18 @@ namespace IL.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// EndInvoke is looked up by the IAsyncResult parameter alone.
+                /// EndInvoke is looked up by the by-ref parameters and the IAsyncResult.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Modify<On.HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.NPCAimedTarget).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
 
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value);
+                        HookEndpointManager.Unmodify<On.HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.NPC.ShouldRunAwayEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.DataStructures.NPCAimedTarget).MakeByRefType(), typeof(IAsyncResult) }, null), value);
                     }
                 }
             }

@@ -452,13 +452,13 @@ namespace IL.HookEvents.Terraria
                     add
                     {
                         HookEndpointManager.Modify<OnNPC.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(Hooks.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
+                            typeof(Hooks.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null),
                             value);
                     }
                     remove
                     {
                         HookEndpointManager.Unmodify<OnNPC.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate.hook_EndInvoke>(
-                            typeof(Hooks.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null),
+                            typeof(Hooks.FindClosestPlayer_SingleByRefEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float).MakeByRefType(), typeof(IAsyncResult) }, null),
                             value);
                     }
                 }

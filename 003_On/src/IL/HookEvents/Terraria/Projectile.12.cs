@@ -101,8 +101,8 @@ namespace IL.HookEvents.Terraria
 
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    add { HookEndpointManager.Modify<Hooks.TryLookupEventArgs.OriginalMethodDelegate.hook_EndInvoke>(ProjectileHookTargets.Method(typeof(Target.TryLookupEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value); }
-                    remove { HookEndpointManager.Unmodify<Hooks.TryLookupEventArgs.OriginalMethodDelegate.hook_EndInvoke>(ProjectileHookTargets.Method(typeof(Target.TryLookupEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(IAsyncResult)), value); }
+                    add { HookEndpointManager.Modify<Hooks.TryLookupEventArgs.OriginalMethodDelegate.hook_EndInvoke>(ProjectileHookTargets.Method(typeof(Target.TryLookupEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(global::Terraria.Projectile).MakeByRefType(), typeof(IAsyncResult)), value); }
+                    remove { HookEndpointManager.Unmodify<Hooks.TryLookupEventArgs.OriginalMethodDelegate.hook_EndInvoke>(ProjectileHookTargets.Method(typeof(Target.TryLookupEventArgs.OriginalMethodDelegate), "EndInvoke", typeof(global::Terraria.Projectile).MakeByRefType(), typeof(IAsyncResult)), value); }
                 }
             }
         }

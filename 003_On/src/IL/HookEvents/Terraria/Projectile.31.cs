@@ -304,12 +304,12 @@ namespace IL.HookEvents.Terraria
 				public static event ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.AI_GetMyGroupIndexAndFillBlackListEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-							typeof(global::System.IAsyncResult)
+							typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
 						}, null), value);
 					}
 					remove {
 						HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.AI_GetMyGroupIndexAndFillBlackListEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-							typeof(global::System.IAsyncResult)
+							typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
 						}, null), value);
 					}
 				}
@@ -401,12 +401,12 @@ namespace IL.HookEvents.Terraria
 				public static event ILContext.Manipulator EndInvoke {
 					add {
 						HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-							typeof(global::System.IAsyncResult)
+							typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult)
 						}, null), value);
 					}
 					remove {
 						HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.AI_156_GetIdlePositionEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-							typeof(global::System.IAsyncResult)
+							typeof(global::Microsoft.Xna.Framework.Vector2).MakeByRefType(), typeof(float).MakeByRefType(), typeof(global::System.IAsyncResult)
 						}, null), value);
 					}
 				}

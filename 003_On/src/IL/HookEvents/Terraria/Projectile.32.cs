@@ -179,10 +179,10 @@ namespace IL.HookEvents.Terraria
 				}
 				public static event ILContext.Manipulator EndInvoke
 				{
-					// This is looked up by IAsyncResult alone, with the same flags as the other
+					// This is looked up by the by-ref parameters and IAsyncResult, with the same flags as the other
 					// members.
-					add { HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {typeof(IAsyncResult)}, null), value); }
-					remove { HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {typeof(IAsyncResult)}, null), value); }
+					add { HookEndpointManager.Modify<global::On.HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value); }
+					remove { HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate.hook_EndInvoke>((MethodBase)typeof(global::HookEvents.Terraria.Projectile.FindBlockSurfaceEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] {typeof(int).MakeByRefType(), typeof(IAsyncResult)}, null), value); }
 				}
 			}
 		}

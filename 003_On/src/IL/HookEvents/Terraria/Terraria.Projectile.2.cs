@@ -89,13 +89,13 @@ namespace IL.HookEvents.Terraria
                     remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Terraria.Entity), typeof(float), typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(AsyncCallback), typeof(object) }, null), value); }
                 }
                 /// <summary>
-                /// Only IAsyncResult is listed, so the lookup matches an EndInvoke with exactly
-                /// that one parameter.
+                /// The by-ref parameters and IAsyncResult are listed, so the lookup matches an EndInvoke with exactly
+                /// those parameters.
                 /// </summary>
                 public static event ILContext.Manipulator EndInvoke
                 {
-                    add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-                    remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
+                    add { HookEndpointManager.Modify(typeof(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
+                    remove { HookEndpointManager.Unmodify(typeof(global::HookEvents.Terraria.Projectile.IsInRangeOfMeOrMyOwnerEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float).MakeByRefType(), typeof(float).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
                 }
             }
         }

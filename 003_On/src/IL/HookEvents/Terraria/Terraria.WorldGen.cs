@@ -157,7 +157,7 @@ namespace IL.HookEvents.Terraria
                                 binder: null,
                                 types: new Type[]
                                 {
-                                    typeof(IAsyncResult)
+                                    typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)
                                 },
                                 modifiers: null
                             ),
@@ -174,7 +174,7 @@ namespace IL.HookEvents.Terraria
                                 binder: null,
                                 types: new Type[]
                                 {
-                                    typeof(IAsyncResult)
+                                    typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(IAsyncResult)
                                 },
                                 modifiers: null
                             ),

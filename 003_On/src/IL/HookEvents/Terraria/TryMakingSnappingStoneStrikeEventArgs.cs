@@ -121,19 +121,19 @@ namespace IL.HookEvents.Terraria
                 }
 
                 /// <summary>
-                /// The single IAsyncResult parameter identifies EndInvoke. Public and NonPublic
+                /// The by-ref parameters and IAsyncResult identify EndInvoke. Public and NonPublic
                 /// together find it whatever its declared visibility.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke {
                     add {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HookEvents.Terraria.Projectile.TryMakingSnappingStoneStrikeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.TryMakingSnappingStoneStrikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(global::System.IAsyncResult)
+                typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
             }, null), (global::System.Delegate)value);
                     } 
 
                     remove {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HookEvents.Terraria.Projectile.TryMakingSnappingStoneStrikeEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.Projectile.TryMakingSnappingStoneStrikeEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {
-                typeof(global::System.IAsyncResult)
+                typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
             }, null), (global::System.Delegate)value);
                     } 
                 }

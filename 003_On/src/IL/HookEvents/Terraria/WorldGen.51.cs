@@ -222,24 +222,24 @@ namespace IL.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// EndInvoke for this delegate is looked up by its IAsyncResult parameter alone.
+                /// EndInvoke for this delegate is looked up by its by-ref parameters and IAsyncResult.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
                     add
                     {
-                        // The same single-parameter lookup is used in both accessors of this
+                        // The same lookup is used in both accessors of this
                         // event.
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.GetDesiredStalagtiteStyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetDesiredStalagtiteStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.GetDesiredStalagtiteStyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetDesiredStalagtiteStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(bool).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(int).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), (global::System.Delegate)value);
                     }
                 }
@@ -363,7 +363,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// Looked up with IAsyncResult as its only parameter.
+                /// Looked up with the by-ref parameters and IAsyncResult.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {
@@ -371,14 +371,14 @@ namespace IL.HookEvents.Terraria
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.HookEvents.Terraria.WorldGen.GetStalagtiteStyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetStalagtiteStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), (global::System.Delegate)value);
                     }
                     remove
                     {
                         global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.HookEvents.Terraria.WorldGen.GetStalagtiteStyleEventArgs.OriginalMethodDelegate.hook_EndInvoke>((global::System.Reflection.MethodBase)typeof(global::HookEvents.Terraria.WorldGen.GetStalagtiteStyleEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]
                         {
-                            typeof(global::System.IAsyncResult)
+                            typeof(int).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(global::System.IAsyncResult)
                         }, null), (global::System.Delegate)value);
                     }
                 }
@@ -487,7 +487,7 @@ namespace IL.HookEvents.Terraria
                     }
                 }
                 /// <summary>
-                /// Looked up with a single IAsyncResult parameter, like the other EndInvoke events.
+                /// Looked up with a single IAsyncResult parameter, as Invoke has no by-ref parameters.
                 /// </summary>
                 public static event global::MonoMod.Cil.ILContext.Manipulator EndInvoke
                 {

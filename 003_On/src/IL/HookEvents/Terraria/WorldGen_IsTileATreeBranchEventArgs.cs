@@ -54,8 +54,8 @@ namespace IL.HookEvents.Terraria
 				}
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeBranchEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
 				}
 			}
 		}

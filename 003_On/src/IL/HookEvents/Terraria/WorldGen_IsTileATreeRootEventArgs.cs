@@ -56,8 +56,8 @@ namespace IL.HookEvents.Terraria
 				}
 				public static event ILContext.Manipulator EndInvoke
 				{
-					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
-					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IAsyncResult) }, null), value); }
+					add { HookEndpointManager.Modify<On.HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
+					remove { HookEndpointManager.Unmodify<On.HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate.hook_EndInvoke>(typeof(global::HookEvents.Terraria.WorldGen.IsTileATreeRootEventArgs.OriginalMethodDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int).MakeByRefType(), typeof(IAsyncResult) }, null), value); }
 				}
 			}
 		}
